@@ -1,0 +1,9 @@
+namespace BACnetAPIs
+{
+    /// <summary>
+    /// Event Information Data
+    /// </summary>
+    public class EventInformationData : EventNotificationsData
+    {
+    }
+}

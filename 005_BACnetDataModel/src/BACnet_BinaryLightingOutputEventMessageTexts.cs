@@ -1,0 +1,61 @@
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// Fixed array of event message texts for a binary lighting output.
+    /// </summary>
+    public class BACnet_BinaryLightingOutputEventMessageTexts : ArrayOf
+    {
+
+        #region ' Contructors '
+
+        public BACnet_BinaryLightingOutputEventMessageTexts()
+            : this(AsnType)
+        {
+        }
+
+        protected BACnet_BinaryLightingOutputEventMessageTexts(TypeASN1 aTypeASN1)
+            : base(aTypeASN1)
+        {
+        }
+
+        #endregion
+
+        #region ' Methods '
+
+        public BACnet_CharacterString GetBACnetElement(uint aIndex)
+        {
+            // The cast must match the element type registered below.
+            return (BACnet_CharacterString)GetIndexValue(aIndex);
+        }
+
+        #endregion
+
+        public static readonly TypeASN1 AsnType = new TypeASN1("BINARY-LIGHTING-OUTPUT.event-message-texts");
+
+        #region ' TypeASN.1 class '
+
+        public class TypeASN1 : ArrayOf.TypeASN1
+        {
+            #region ' Constructors '
+
+            public TypeASN1(string aClassName)
+                : base(aClassName, BACnet_CharacterString.AsnType, 3)
+            {
+            }
+
+            #endregion
+
+            #region ' Methods '
+
+            public override ObjectASN1 NewObjectASN1()
+            {
+                // Factory that creates instances bound to this description.
+                return new BACnet_BinaryLightingOutputEventMessageTexts(this);
+            }
+
+            #endregion
+        }
+
+        #endregion
+    }
+}

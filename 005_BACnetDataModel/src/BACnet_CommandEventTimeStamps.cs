@@ -1,0 +1,60 @@
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// Fixed array of event time stamps for a command object.
+    /// </summary>
+    public class BACnet_CommandEventTimeStamps : ArrayOf
+    {
+
+        #region ' Contructors '
+
+        public BACnet_CommandEventTimeStamps()
+            : this(AsnType)
+        {
+        }
+
+        protected BACnet_CommandEventTimeStamps(TypeASN1 aTypeASN1)
+            : base(aTypeASN1)
+        {
+        }
+
+        #endregion
+
+        #region ' Methods '
+
+        public BACnet_TimeStamp GetBACnetElement(uint aIndex)
+        {
+            // The cast holds only while BACnet_TimeStamp stays the registered element type.
+            return (BACnet_TimeStamp)GetIndexValue(aIndex);
+        }
+
+        #endregion
+
+        public static readonly TypeASN1 AsnType = new TypeASN1("COMMAND.event-time-stamps");
+        #region ' TypeASN.1 class '
+
+        public class TypeASN1 : ArrayOf.TypeASN1
+        {
+            #region ' Constructors '
+
+            public TypeASN1(string aClassName)
+                : base(aClassName, BACnet_TimeStamp.AsnType, 3)
+            {
+            }
+
+            #endregion
+
+            #region ' Methods '
+
+            public override ObjectASN1 NewObjectASN1()
+            {
+                // Factory that creates instances bound to this description.
+                return new BACnet_CommandEventTimeStamps(this);
+            }
+
+            #endregion
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,61 @@
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// Variable-length array of name/value tags for a command object.
+    /// </summary>
+    public class BACnet_CommandTags : ArrayOf
+    {
+
+        #region ' Contructors '
+
+        public BACnet_CommandTags()
+            : this(AsnType)
+        {
+        }
+
+        protected BACnet_CommandTags(TypeASN1 aTypeASN1)
+            : base(aTypeASN1)
+        {
+        }
+
+        #endregion
+
+        #region ' Methods '
+
+        public BACnet_NameValue GetBACnetElement(uint aIndex)
+        {
+            // The cast depends on BACnet_NameValue being the registered element type.
+            return (BACnet_NameValue)GetIndexValue(aIndex);
+        }
+
+        #endregion
+
+        public static readonly TypeASN1 AsnType = new TypeASN1("COMMAND.tags");
+
+        #region ' TypeASN.1 class '
+
+        public class TypeASN1 : ArrayOf.TypeASN1
+        {
+            #region ' Constructors '
+
+            public TypeASN1(string aClassName)
+                : base(aClassName, BACnet_NameValue.AsnType)
+            {
+            }
+
+            #endregion
+
+            #region ' Methods '
+
+            public override ObjectASN1 NewObjectASN1()
+            {
+                // Factory that creates instances bound to this description.
+                return new BACnet_CommandTags(this);
+            }
+
+            #endregion
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// ArrayOf TypeASN1 : BACnet_TimeStamp
+    /// </summary>
+    public class BACnet_IntegerValueEventTimeStamps : ArrayOf
+    {
+        /// <summary>
+        /// Shared type descriptor for every event time stamp list of this kind.
+        /// </summary>
+        public static readonly BACnet_IntegerValueEventTimeStamps.TypeASN1 AsnType = new TypeASN1("INTEGER-VALUE.event-time-stamps");
+        #region + ASN1 Type Class
+
+        // ../../BACnet Standard/Clause 20/20.2/20.2.1_General_Type_Definition/20.2.1.3_Constructed_Data/20.2.1.3.1_SequenceOf_Type.htm
+        public class TypeASN1 : ArrayOf.TypeASN1
+        {
+            /// <summary>
+            /// Elements are BACnet_TimeStamp, and 3 is passed where the open lists pass null.
+            /// </summary>
+            public TypeASN1(
+                string aClassName )
+                : base(
+                    aClassName,
+                    BACnet_TimeStamp.AsnType,
+                    3 )
+            {
+            }
+
+            public override ObjectASN1 NewObjectASN1()
+            {
+                // Builds through the protected constructor so the instance keeps this descriptor.
+                return new BACnet_IntegerValueEventTimeStamps( this );
+            }
+        }
+        #endregion
+
+        #region + Constructor
+        public BACnet_IntegerValueEventTimeStamps()
+            : this( AsnType )
+        {
+        }
+
+        protected BACnet_IntegerValueEventTimeStamps(
+            TypeASN1 aTypeASN1 )
+            : base( aTypeASN1 )
+        {
+        }
+        #endregion
+
+        #region + SequenceOf Logic
+
+        /// <summary>
+        /// The cast throws InvalidCastException for a non-time-stamp element; a null element comes
+        /// back as null.
+        /// </summary>
+        public BACnet_TimeStamp GetBACnetElement( uint aIndex )
+        {
+            return (BACnet_TimeStamp)GetIndexValue( aIndex );
+        }
+        #endregion
+    }
+}

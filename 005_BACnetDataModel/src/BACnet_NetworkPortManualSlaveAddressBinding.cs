@@ -1,0 +1,65 @@
+using System;
+
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// ASN-Type : BACnet-Network-Port.Manual-Slave-Address-Binding
+    /// </summary>
+    public class BACnet_NetworkPortManualSlaveAddressBinding : SequenceOf
+    {
+        /// <summary>
+        /// ASN-Type : BACnet-Network-Port.Manual-Slave-Address-Binding
+        /// </summary>
+        public static BACnet_NetworkPortManualSlaveAddressBinding.TypeASN1 AsnType = new BACnet_NetworkPortManualSlaveAddressBinding.TypeASN1("Network-Port.manual-slave-address-binding");
+
+        /// <summary>
+        /// Construct object
+        /// </summary>
+        public BACnet_NetworkPortManualSlaveAddressBinding() : this(AsnType)
+        {
+        }
+
+        /// <summary>
+        /// Construct object
+        /// </summary>
+        protected BACnet_NetworkPortManualSlaveAddressBinding(BACnet_NetworkPortManualSlaveAddressBinding.TypeASN1 aTypeASN1) : base(aTypeASN1)
+        {
+        }
+
+        /// <summary>
+        /// ASN1-Type Manager
+        /// </summary>
+        public class TypeASN1 : SequenceOf.TypeASN1
+        {
+            /// <summary>
+            /// Construct object
+            /// </summary>
+            public TypeASN1(string aClassName) : base(aClassName, BACnet_AddressBinding.AsnType, null)
+            {
+            }
+
+            /// <summary>
+            /// Create new instance of ObjectASN1.
+            /// </summary>
+            /// <returns>new instance.</returns>
+            public override ObjectASN1 NewObjectASN1()
+            {
+                // Instances made here use BACnet_AddressBinding as the element type, as the slave
+                // address binding table does, and have no fixed length.
+                return new BACnet_NetworkPortManualSlaveAddressBinding(this);
+            }
+        }
+
+        /// <summary>
+        /// This function return SequenceOf element at specific index.
+        /// </summary>
+        /// <param name="aIndex">SequenceOf index.</param>
+        /// <returns></returns>
+        public BACnet_AddressBinding GetBACnetElement(uint aIndex)
+        {
+            // The cast requires a BACnet_AddressBinding at the index, so the same element type is
+            // shared with BACnet_NetworkPortSlaveAddressBinding.
+            return (BACnet_AddressBinding)base.GetIndexValue(aIndex);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// NPDU network-layer message types, as encoded on the wire.
+    /// </summary>
+    public enum BACnet_NpduServices : byte
+    {
+        WhoIsRouterToNetwork = 0,
+        IAmRouterToNetwork = 1,
+        ICouldBeRouterToNetwork = 2,
+        RejectMessageToNetwork = 3,
+        RouterBusyToNetwork = 4,
+        InitializeRoutingTable = 5,
+        InitializeRoutingTableAck = 6,
+        EstablishConnectionToNetwork = 7,
+        DisconnectConnectionToNetwork = 8,
+    }
+}

@@ -1,0 +1,36 @@
+using BACnetLogger;
+using Md = WiresharkLogDissector.MetaData;
+using Tax = WiresharkLogDissector.TextAnalyser;
+using Wsld = WiresharkLogDissector;
+
+namespace BACnetDataModel
+{
+    public class BACnet_PositiveIntegerValueEventMessageTextsConfig : ArrayOf
+    {
+        // begin generated changes, do not edit changes after this line
+        public BACnet_PositiveIntegerValueEventMessageTextsConfig() : this(AsnType) { }
+        protected BACnet_PositiveIntegerValueEventMessageTextsConfig(BACnet_PositiveIntegerValueEventMessageTextsConfig.TypeASN1 aTypeASN1) : base(aTypeASN1) { }
+
+        public BACnet_CharacterString GetBACnetElement(uint aIndex)
+        {
+            return (BACnet_CharacterString)GetIndexValue(aIndex);
+        }
+
+        public class TypeASN1 : ArrayOf.TypeASN1
+        {
+            public TypeASN1(string aClassName)
+                : base(aClassName, BACnet_CharacterString.AsnType, 3)
+            {
+            }
+
+            public override ObjectASN1 NewObjectASN1()
+            {
+                return new BACnet_PositiveIntegerValueEventMessageTextsConfig(this);
+            }
+        }
+
+        public static readonly TypeASN1 AsnType = new BACnet_PositiveIntegerValueEventMessageTextsConfig.TypeASN1("POSITIVE-INTEGER-VALUE.event-message-texts-config");
+
+        // end generated changes, do not edit changes before this line
+    }
+}

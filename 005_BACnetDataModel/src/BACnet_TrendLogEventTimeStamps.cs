@@ -1,0 +1,51 @@
+using System;
+
+namespace BACnetDataModel
+{
+    /// <summary>
+    /// Array of three timestamps for a trend log's events, one per entry.
+    /// </summary>
+    public class BACnet_TrendLogEventTimeStamps : ArrayOf
+    {
+        public static readonly TypeASN1 AsnType = new TypeASN1("TREND-LOG.event-time-stamps");
+
+
+        public class TypeASN1 : ArrayOf.TypeASN1
+        {
+            /// <summary>
+            /// The 3 fixes the length, the same as the event text arrays.
+            /// </summary>
+            public TypeASN1(string aClassName)
+                : base(aClassName, BACnet_TimeStamp.AsnType,  3)
+            {
+
+            }
+
+            public override ObjectASN1 NewObjectASN1()
+            {
+                return new BACnet_TrendLogEventTimeStamps(this);
+            }
+        }
+
+        public BACnet_TrendLogEventTimeStamps()
+            : this(AsnType)
+        {
+
+        }
+
+        protected BACnet_TrendLogEventTimeStamps(TypeASN1 aTypeASN1)
+            : base(aTypeASN1)
+        {
+        }
+
+
+        #region Index Get/Set Functions
+        public BACnet_TimeStamp GetBACnetElement(UInt32 aIndex)
+        {
+            return (BACnet_TimeStamp)GetIndexValue(aIndex);
+        }
+
+
+        #endregion
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using BACnetDataModel;
+using BACnetDataModel.Stack.Apdu;
+using BACnetLogger;
+
+namespace BACnet.Server
+{
+    /// <summary>
+    /// Service implemented can be used to respond to request received as SubscribeCov
+    /// </summary>
+    public class BACnet_ServerSubscribeCov : IClientExecuteConfirmedService
+    {
+        private readonly AbstractLocalDevice localDevice;
+        private IDeviceCovNotificationItf covNotificationItf;
+
+        /// <summary>
+        /// Delegate for executing server SubscribeCov
+        /// </summary>
+        public delegate void ServerSubscribeCovRequestEventHandler(BACnet_SubscribeCovRequest requestData, BACnet_Address aSrcAddress, BACnet_Address aDstAddress, uint? invokeId);
+        /// <summary>
+        /// Event called to respond to /SubscribeCov/ request (set for all objects)
+        /// </summary>
+        public static event ServerSubscribeCovRequestEventHandler ServerSubscribeCovRequestEvent;
+
+
+        /// <summary>
+        /// Constructor of the BACnet_ServerSubscribeCov service
+        /// </summary>
+        public BACnet_ServerSubscribeCov(AbstractLocalDevice aLocalDevice)
+        {
+            this.localDevice = aLocalDevice;
+            if (localDevice == null)
+            {
+                throw new Exception("LocalDevice is null");
+            }
+            covNotificationItf = localDevice as IDeviceCovNotificationItf;
+            if (covNotificationItf == null)
+            {
+                throw new Exception("LocalDevice doesn't implement DEVICE_COV_NOTIFICATION_ITF");
+            }
+            // Subscription state is initialised on the device when the service is created, before
+            // any request arrives.
+            covNotificationItf.DeviceSubscribeCovInit();
+        }
+
+        #region ITF_METHODS
+
+
+
+        /// <summary>
+        /// Notify the local device that this service is called by a client (remote or local)
+        /// </summary>
+        public bool ConfirmedServiceIndication(ApduIncomingData aIncomingRequest)
+        {
+            /* call back handler */
+            ServerSubscribeCovRequestEventHandler handler = ServerSubscribeCovRequestEvent;
+            if (handler != null)
+            {
+                BACnet_ConfirmedRequestPdu BACnet_ConfirmedRequestPdu = aIncomingRequest.GetBACnetConfirmedRequestPdu();
+                BACnet_SubscribeCovRequest requestData = BACnet_ConfirmedRequestPdu.GetBACnetServiceRequest().GetBACnetSubscribeCov();
+                BACnet_ConfirmedRequestPduInvokeId invokeId01 = BACnet_ConfirmedRequestPdu.GetBACnetInvokeId();
+                handler(requestData, aIncomingRequest.GetPeerAddress(), aIncomingRequest.GetLocalAddress(), invokeId01.HasValue ? (uint?)invokeId01.Value : null);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Notify the local device that the service procedure was aborted.
+        /// </summary>
+        public bool AbortIndicationServer(ApduIncomingData aIncomingRequest, bool aServer, BACnet_AbortReason.EnumChoice aAbortReason)
+        {
+            return false;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+internal interface ILifecycle
+{
+    /// <summary>
+    /// Start and Stop pair up.
+    /// </summary>
+    void Start();
+    void Stop();
+}

@@ -1,0 +1,11 @@
+using System.Collections;
+using Siemens.BT.Messaging.IBLTransport;
+
+/// <summary>
+/// Routes messages to services; enumerable over its contents.
+/// </summary>
+internal interface IMessageRouter : IEnumerable
+{
+    bool RouteMessage(string name, IVersionedService service, string address, bool secure, bool replace);
+    bool AttachTransport(IMessageTransport transport);
+}

@@ -1,0 +1,11 @@
+namespace Siemens.BT.Scheduler
+{
+    internal enum PeriodType
+    {
+        DATE,
+        DATE_RANGE,
+        WEEKNDAY,
+        CALENDAR_REF,
+        UNDEFINED
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Concurrent;
+
+using BACnetAPIs;
+
+namespace Siemens.SelvoLor.Mobile.API.Win
+{
+    /// <summary>
+    /// Empty placeholder type.
+    /// </summary>
+    internal sealed class StubHandler
+    {
+    }
+}

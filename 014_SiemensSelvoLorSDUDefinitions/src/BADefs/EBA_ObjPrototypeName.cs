@@ -1,0 +1,122 @@
+namespace Siemens.SelvoLor.SDUDefinitions.BADefs
+{
+    /// <summary>
+    /// Each member's number is the identifier that devices, projects and tools share, so a member
+    /// must never be renumbered and a number must never be reused. No member has the value 57 or
+    /// 75. Casting either number still compiles and gives an unnamed value, so data read from
+    /// outside should be checked with Enum.IsDefined.
+    /// </summary>
+    public enum EBA_ObjPrototypeName : uint
+    {
+        BAAnalogInput = 1,
+        BAAnalogProcessValue = 2,
+        BAAnalogOutput = 3,
+        BABinaryInput = 4,
+        BABinaryProcessValue = 5,
+        BABinaryOutput = 6,
+        BAMultistateInput = 7,
+        BAMultistateProcessValue = 8,
+        BAMultistateOutput = 9,
+        BADeviceObject = 10,
+        BAAnalogConfigValue = 11,
+        BAAnalogCalculatedValue = 12,
+        BABinaryConfigValue = 13,
+        BABinaryCalculatedValue = 14,
+        BAMultistateConfigValue = 15,
+        BAMultistateCalculatedValue = 16,
+        BAUnsignedConfigValue = 17,
+        BALightInput = 18,
+        BALightOutputAnalog = 19,
+        BALightOutputBinary = 20,
+        BAMultistateTriggerValue = 21,
+        BABlindsInput = 22,
+        BABlindsOutput = 23,
+        BAPeripheralDevice = 24,
+        BAFieldBusManagement = 25,
+        BAProgramObject = 26,
+        BADiagnosticsObject = 27,
+        BAEmergencyLighting = 28,
+        BAGroupMaster = 29,
+        BAGroupMember = 30,
+        BAFileObject = 31,
+        BACommand = 32,
+        BAFeedbackControlLoop = 33,
+        BAEventEnrollment = 34,
+        BAEventLog = 35,
+        BATrendLogSimple = 36,
+        BANotificationClass = 37,
+        BAVNObjectInfrastructure = 38,
+        BAChoiceObject = 39,
+        BAVNObjectFunctional = 40,
+        BAVNObjectCollection = 41,
+        BAVNObjectDevice = 42,
+        BAVNObjectNetwork = 43,
+        BAVNObjectArea = 44,
+        BAAggregatedState = 45,
+        BAEventEnrollmentObject = 46,
+        BAAggregatedEvtEnrollment = 47,
+        BADeviceAlert = 48,
+        BAWebServerDeviceObject = 49,
+        BARouterDeviceObject = 50,
+        BAVNObjectAutomationDevice = 51,
+        BAVNObjectFavoriteObject = 52,
+        BAApplicationConfig = 53,
+        BAMSTPNetworkPort = 54,
+        BAIPNetworkPort = 55,
+        /// <summary>
+        /// The next member, BACalendar, is 58 rather than 57. Keep that gap when adding members.
+        /// </summary>
+        BASchedule = 56,
+        BACalendar = 58,
+        BAAccumulator = 59,
+        BAOctetStringCalculatedValue = 60,
+        BAOctetStringProcessValue = 61,
+        BACCLNetworkPort = 62,
+        BABrowserNetworkPort = 63,
+        BALonTalkNetworkPort = 64,
+        BACertificate = 65,
+        BAAnalogConfigValueRef = 66,
+        BABinaryConfigValueRef = 67,
+        BAMultistateConfigValueRef = 68,
+        BAUnsignedConfigValueRef = 69,
+        BAVNObjectEngineering = 70,
+        BAVNObjectSystem = 71,
+        BAWebPortObject = 72,
+        BAAlarmHistory = 73,
+        BACommissioningHistory = 74,
+        /// <summary>
+        /// Numbering continues at 76 here, after 74. Keep that gap when adding members.
+        /// </summary>
+        FITimerObject = 76,
+        FILifeSafetyPoint = 77,
+        FILifeSafetyZone = 78,
+        FireDeviceObject = 79,
+        FactoryParameterObject = 80,
+        BAMODBUSRTUNetworkPort = 81,
+        BAMODBUSTCPNetworkPort = 82,
+        BAIPv6NetworkPort = 83,
+        BAWLANNetworkPort = 84,
+        BAAnalogScheduler = 85,
+        BABinaryScheduler = 86,
+        BAMultistateScheduler = 87,
+        BACloudNetworkPort = 88,
+        BAUnsignedCalcValue = 89,
+        BAIntegerCalculatedValue = 90,
+        BAIntegerConfigValue = 91,
+        BADateTimeCalculatedValue = 92,
+        BADateCalculatedValue = 93,
+        BATimeCalculatedValue = 94,
+        BADateTimeConfigValue = 95,
+        BADateConfigValue = 96,
+        BATimeConfigValue = 97,
+        BASupervisor = 98,
+        BAVNObjectSysHierarchy = 99,
+        BAOctetStringConfigurationValue = 100,
+        BASCNetworkPort = 101,
+        /// <summary>
+        /// 65535 (0xFFFF) is the sentinel that every enum here uses for "any or dummy". It fits in
+        /// 16 bits even though the base type is uint. Add new members below it.
+        /// </summary>
+        AnyOrDummyValue = 65535
+    }
+}

@@ -1,0 +1,68 @@
+namespace Siemens.SelvoLor.SDUDefinitions.BADefs
+{
+    /// <summary>
+    /// The name of each member encodes its offset from GMT: M means minus and P means plus,
+    /// followed by hhmm. For example, GMTP0530NewDelhi is +5:30. The numbers have gaps and are not
+    /// sorted by offset: GMTP0900Irkutsk (57) falls between two +08:00 members. An offset must
+    /// therefore never be derived from a member's number.
+    /// </summary>
+    public enum EGMT_Time_Zones : uint
+    {
+        GMTM1200Kwajalein = 0,
+        GMTM1100SamoaMidway = 1,
+        GMTM1000Hawaii = 2,
+        GMTM0900Alaska = 3,
+        GMTM0800PacificTime = 4,
+        GMTM0700Arizona = 5,
+        GMTM0700Chihuahua = 6,
+        GMTM0700MountainTime = 7,
+        GMTM0600CentralAmerica = 8,
+        GMTM0600CentralTime = 9,
+        GMTM0600MexicoCity = 10,
+        GMTM0600Saskatchewan = 11,
+        GMTM0500BogotaLima = 12,
+        GMTM0500EasternTime = 13,
+        GMTM0500IndianaUSA = 14,
+        GMTM0400AtlanticTime = 15,
+        GMTM0400CaracasLaPaz = 16,
+        GMTM0400Santiago = 17,
+        GMTM0300Brasilia = 19,
+        GMTM0200MidAtlantic = 22,
+        GMT0000LondonDublinLisbon = 26,
+        GMTP0100BerlinRome = 27,
+        GMTP0100BudapestPrague = 28,
+        GMTP0100ParisMadrid = 29,
+        GMTP0100ViennaWarsaw = 30,
+        GMTP0200AthensIstanbul = 32,
+        GMTP0200Bucharest = 33,
+        GMTP0200Cairo = 34,
+        GMTP0200HararePretoria = 35,
+        GMTP0200HelsinkiRiga = 36,
+        GMTP0200Jerusalem = 37,
+        GMTP0300KuwaitRiyadh = 39,
+        GMTP0300Moscow = 40,
+        GMTP0330Tehran = 42,
+        GMTP0400AbuDhabiMuscat = 43,
+        GMTP0400BakuTbilisi = 44,
+        GMTP0500Ekaterinburg = 46,
+        GMTP0530NewDelhi = 48,
+        GMTP0600Novosibirsk = 50,
+        GMTP0700BangkokJakarta = 54,
+        GMTP0700Krasnoyarsk = 55,
+        GMTP0800BeijingHongKong = 56,
+        GMTP0900Irkutsk = 57,
+        GMTP0800KualaLumpur = 58,
+        GMTP0800Perth = 59,
+        GMTP0800Taipei = 60,
+        GMTP0900TokyoOsaka = 61,
+        GMTP0900Seoul = 62,
+        GMTP0900Yakutsk = 63,
+        GMTP0930Adelaide = 64,
+        GMTP0930Darwin = 65,
+        GMTP1000Brisbane = 66,
+        GMTP1000MelbourneSydney = 67,
+        GMTP1000Vladivostok = 70,
+        GMTP1200AucklandWellington = 72,
+        AnyOrDummyValue = 65535
+    }
+}

@@ -18,7 +18,7 @@ namespace Siemens.SelvoLor.Basics.Basics.AbtSettings
             UseRelativeExportPath = false;
             // Default used when the file has no ExportPath entry, for example the shared documents
             // folder plus Siemens\DESIGO\Exports.
-            ExportPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "Siemens", "DESIGO", "Exports");
+            ExportPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonDocuments), "Siemens", "DESIGO", "Exports");
             AbtProjectTemplatePath = string.Empty;
             // OemLibraryPath gets no default, so it stays null unless the settings file supplies
             // it.

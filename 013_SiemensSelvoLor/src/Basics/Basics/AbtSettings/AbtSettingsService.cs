@@ -43,7 +43,7 @@ namespace Siemens.SelvoLor.Basics.Basics.AbtSettings
         {
             // For release "120" this resolves to LocalApplicationData\Siemens\Abt\120, so each
             // release keeps a separate settings file.
-            return new AbtSettingsService(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"Siemens\Abt", Constants.ReleaseManagement.ActualVersion));
+            return new AbtSettingsService(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), @"Siemens\Abt", Constants.ReleaseManagement.ActualVersion));
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Siemens.SelvoLor.Basics.Basics.AbtSettings
             // exports on, the result is then Desktop\Exports.
             if (string.IsNullOrEmpty(projectEntityPath) || !Directory.Exists(projectEntityPath))
             {
-                projectEntityPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                projectEntityPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
             }
 
             IAbtSettings abtSettings = ((IAbtSettingsService)this).GetAbtSettings();

@@ -29,11 +29,11 @@ public struct ObjectIdentifier : IEquatable<ObjectIdentifier>
 		get
 		{
 			// The top 10 bits hold the object type and the low 22 bits the instance number. Type
-			// codes not in the enum come back as UNDEFINED.
+			// codes not in the enum come back as AnyOrDummyValue.
 			uint num = (objectIdentifier & 0xFFC00000u) >> 22;
-			if (!Enum.IsDefined(typeof(EBACnetObjectType), (int)num))
+			if (!Enum.IsDefined(typeof(EBACnetObjectType), num))
 			{
-				return EBACnetObjectType.UNDEFINED;
+				return EBACnetObjectType.AnyOrDummyValue;
 			}
 			return (EBACnetObjectType)num;
 		}

@@ -9,7 +9,7 @@ namespace Siemens.SelvoLor.Basics.Basics.Helper
     /// </summary>
     /// <example>
     ///     {
-    ///       var result = TimeSpan.FromMilliseconds(32303.34).GetStringRepresentation(EBA_Presentation_Format.SS_MS); 
+    ///       var result = TimeSpan.FromMilliseconds(32303.34).GetStringRepresentation(EBA_Presentation_Format.DurationSecondsMilliseconds); 
     ///       //returns string equals 32:303 
     ///     }
     /// </example>
@@ -22,21 +22,21 @@ namespace Siemens.SelvoLor.Basics.Basics.Helper
         {
             switch (presentationFormat)
             {
-                case EBA_Presentation_Format.SS:
+                case EBA_Presentation_Format.DurationSeconds:
                     return Get_SS_Representation(timeSpan);
-                case EBA_Presentation_Format.SS_MS:
+                case EBA_Presentation_Format.DurationSecondsMilliseconds:
                     return Get_SS_MS_Representation(timeSpan);
-                case EBA_Presentation_Format.HH:
+                case EBA_Presentation_Format.DurationHours:
                     return Get_HH_Representation(timeSpan);
-                case EBA_Presentation_Format.HH_MM:
+                case EBA_Presentation_Format.DurationHoursMinutes:
                     return Get_HH_MM_Representation(timeSpan);
-                case EBA_Presentation_Format.HH_MM_SS:
+                case EBA_Presentation_Format.DurationHoursMinutesSeconds:
                     return Get_HH_MM_SS_Representation(timeSpan);
-                case EBA_Presentation_Format.MM:
+                case EBA_Presentation_Format.DurationMinutes:
                     return Get_MM_Representation(timeSpan);
-                case EBA_Presentation_Format.MM_SS:
+                case EBA_Presentation_Format.DurationMinutesSeconds:
                     return Get_MM_SS_Representation(timeSpan);
-                case EBA_Presentation_Format.MM_SS_MS:
+                case EBA_Presentation_Format.DurationMinutesSecondsMilliseconds:
                     return Get_MM_SS_MS_Representation(timeSpan);
                 default:
                     throw new ArgumentOutOfRangeException("presentationFormat");

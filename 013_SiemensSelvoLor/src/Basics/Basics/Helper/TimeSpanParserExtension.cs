@@ -29,28 +29,28 @@ namespace Siemens.SelvoLor.Basics.Basics.Helper
             TimeSpanParseResult parseResult;
             switch (presentationFormat)
             {
-                case EBA_Presentation_Format.SS:
+                case EBA_Presentation_Format.DurationSeconds:
                     parseResult = valueInStringFormat.ParseSs();
                     break;
-                case EBA_Presentation_Format.SSMS:
+                case EBA_Presentation_Format.DurationSecondsMilliseconds:
                     parseResult = valueInStringFormat.ParseSsMs();
                     break;
-                case EBA_Presentation_Format.HH:
+                case EBA_Presentation_Format.DurationHours:
                     parseResult = valueInStringFormat.ParseHh();
                     break;
-                case EBA_Presentation_Format.HHMM:
+                case EBA_Presentation_Format.DurationHoursMinutes:
                     parseResult = valueInStringFormat.ParseHhMm();
                     break;
-                case EBA_Presentation_Format.HHMMSS:
+                case EBA_Presentation_Format.DurationHoursMinutesSeconds:
                     parseResult = valueInStringFormat.ParseHhMmSs();
                     break;
-                case EBA_Presentation_Format.MM:
+                case EBA_Presentation_Format.DurationMinutes:
                     parseResult = valueInStringFormat.ParseMm();
                     break;
-                case EBA_Presentation_Format.MMSS:
+                case EBA_Presentation_Format.DurationMinutesSeconds:
                     parseResult = valueInStringFormat.ParseMmSs();
                     break;
-                case EBA_Presentation_Format.MMSSMS:
+                case EBA_Presentation_Format.DurationMinutesSecondsMilliseconds:
                     parseResult = valueInStringFormat.ParseMmSsMs();
                     break;
                 default:

@@ -9,6 +9,11 @@ namespace Siemens.SelvoLor.Basics.Common
     /// </summary>
     public static class Constants
     {
+        /// <summary>
+        /// Separates the address from the port in "host:port".
+        /// </summary>
+        public const string IPPORTDELIMITER = ":";
+
         ///<summary>
         /// Holds Constants for AbtSysDevExternalTree file name
         /// </summary>

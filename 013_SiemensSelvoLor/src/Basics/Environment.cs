@@ -87,7 +87,20 @@ namespace Siemens.SelvoLor.Basics
         /// <summary>
         /// Needed
         /// </summary>
-        LocalLibraries
+        LocalLibraries,
+        MetaLibraryRootFolder,
+        SetupFolder,
+        ValidateMetaSetMetaDataFolder,
+        ValidateMetalibraryFolder,
+        SiteLibraryFolder,
+        SiteLibraryPluginFolder,
+        ProgrammingLibraryFolder,
+        ProgrammingLibraryPluginFolder,
+        OfflineEngineeringFolder,
+        TempFolder,
+        LocalUserDefaultsForRadioModem,
+        PortableConfigFolder,
+        MyDocuments
     }
 
     /// <summary>

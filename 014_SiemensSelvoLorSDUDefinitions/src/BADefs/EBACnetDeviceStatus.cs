@@ -37,6 +37,11 @@ namespace Siemens.SelvoLor.SDUDefinitions.BADefs
     ResetRequired        = 0x40,
 
     /// <summary>
+    /// Not a device value: the device is restarting and does not answer yet.
+    /// </summary>
+    RESTARTING           = 0xFFFE,
+
+    /// <summary>
     /// Special text field for undefined cause, or means any, or dummy value
     /// </summary>
     AnyOrDummyValue      = 0xFFFF

@@ -32,6 +32,7 @@ namespace Siemens.SelvoLor.DeviceAccessTransports.Interfaces
         Uninitialized                                      = 102,
         FailedBindToPort                                   = 103,
         Rejected                                           = 104,
+        InvalidCredentials                                 = 105,
     }
 
     /// <summary>

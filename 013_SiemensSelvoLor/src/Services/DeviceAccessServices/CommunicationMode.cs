@@ -39,7 +39,11 @@ namespace Siemens.SelvoLor.Services.DeviceAccessServices
         /// </summary>
         NETWORKNUMBERUNREACHABLE = 9,
         DUPMACADDRESS =10,
-        DEVICEIDENTITYMISSMATCH = 11
+        DEVICEIDENTITYMISSMATCH = 11,
+        DeviceIsNotOnlineAndInDiagnosticsMode = 12,
+        FailedToLoadSettings = 13,
+        MSTPNetworkIdentificationNeedUpdate = 14,
+        NetworkIdentificationNeedUpdate = 15
     }
 
     /// <summary>
@@ -75,7 +79,12 @@ namespace Siemens.SelvoLor.Services.DeviceAccessServices
         DICPClientIsNull = 6,
         InitBACstacExists = 7,
         InitBACstacError = 8,
-        NETWORKNUMBERUNREACHABLE = 9
+        NETWORKNUMBERUNREACHABLE = 9,
+        Failed = 10,
+        ExceptionOccured = 11,
+        NetworkAdapterNotExisted = 12,
+        BacnetUnitNumberNotExisted = 13,
+        BACnetCommError = 14
     }
 
     /// <summary>
@@ -92,6 +101,18 @@ namespace Siemens.SelvoLor.Services.DeviceAccessServices
         ConnectionTypeKNX = 3,
         ConnectionTypePTP = 4,
         ConnectionTypeWLAN = 5,
+        TCPIP_S = 6,
+        BMS666 = 7,
+        PAE = 8,
+        NIC = 9,
+        Simulator = 10,
+        Controller = 11,
+        PC = 12,
+        Mobile = 13,
+        Connection_ObjectModel = 14,
+        Mstp = 15,
+        Mstp485 = 16,
+        ConnectionTypeUSB = 17,
     }
 
     /// <summary>
@@ -187,5 +208,13 @@ namespace Siemens.SelvoLor.Services.DeviceAccessServices
         TransportTypeKNX       = 4,
         TransportTypeBACnet    = 5,
         TransportTypeH1        = 6,
+        Direct                 = 7,
+        Ethernet               = 8,
+        CAN                    = 9,
+        BACnetMstp             = 10,
+        ConnectionMSTPV6       = 11,
+        ConnectionV0           = 12,
+        TCP                    = 13,
+        USB                    = 14,
     }
 };

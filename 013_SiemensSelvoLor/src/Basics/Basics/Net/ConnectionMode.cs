@@ -6,12 +6,16 @@ namespace Siemens.SelvoLor.Basics.Basics.Net
     public enum ConnectionMode
     {
         /// <summary>
-        /// No explicit values are given, so the members are 0 to 3 in declaration order; inserting
+        /// No explicit values are given, so the members are numbered from 0 in declaration order; inserting
         /// a member shifts every later value.
         /// </summary>
         Wifi,
         DirectWifi,
         Usb,
-        MSTP
+        MSTP,
+        Home,
+        Master,
+        Offline,
+        Visa
     }
 }

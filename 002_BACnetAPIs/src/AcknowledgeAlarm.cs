@@ -215,7 +215,7 @@ namespace BACnetAPIs
             }
             catch (Exception e)
             {
-                Logger.WriteLog(Logger.LogType.error, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
                 // The exception is logged and rethrown so the caller still sees it; a bare throw
                 // keeps the stack trace.
                 throw;
@@ -316,7 +316,7 @@ namespace BACnetAPIs
                 // Unwraps the AggregateException from the wait so the caller sees the original
                 // exception type from SendSync.
                 Exception inner = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.error, inner);
+                Logger.WriteLog(Logger.LogType.Error, inner);
                 throw inner;
             }
         }

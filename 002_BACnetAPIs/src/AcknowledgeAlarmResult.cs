@@ -31,14 +31,14 @@ namespace BACnetAPIs
         /// </summary>
         public AcknowledgeAlarmResult(IRequest requestReceived)
             : base(requestReceived, ResponseType.Ack,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_acknowledge_alarm)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.AcknowledgeAlarm)
         {
             ValidateServiceRequest(requestReceived);
         }
 
         public AcknowledgeAlarmResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
             : base(requestReceived, ResponseType.Abort,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_acknowledge_alarm)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.AcknowledgeAlarm)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -47,7 +47,7 @@ namespace BACnetAPIs
 
         public AcknowledgeAlarmResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
             : base(requestReceived, ResponseType.Reject,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_acknowledge_alarm)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.AcknowledgeAlarm)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -56,7 +56,7 @@ namespace BACnetAPIs
 
         public AcknowledgeAlarmResult(IRequest requestReceived, BACnet_Error errorDetails)
             : base(requestReceived, ResponseType.Error,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_acknowledge_alarm)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.AcknowledgeAlarm)
         {
             ValidateServiceRequest(requestReceived);
             // A new BACnetErrors is created so the details go into its AcknowledgeAlarm slot,

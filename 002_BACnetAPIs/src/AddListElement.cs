@@ -128,7 +128,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
         }
@@ -157,7 +157,7 @@ namespace BACnetAPIs
                 }
 
                 BACnet_Pdu result = AddListElement.SynchronousSend();
-                AddListElementResponse responseAddListElement = new AddListElementResponse(result, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+                AddListElementResponse responseAddListElement = new AddListElementResponse(result, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PropertyArrayIndex = PropertyArrayIndex,
@@ -171,7 +171,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
             finally
@@ -209,7 +209,7 @@ namespace BACnetAPIs
             catch (AggregateException taskEx)
             {
                 var ex = taskEx.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw ex;
             }
         }
@@ -230,7 +230,7 @@ namespace BACnetAPIs
                     return;
                 }
                 BACnet_Pdu result = aOutgoingRequest.GetApduConfirm();
-                AddListElementResponse responseAddListElement = new AddListElementResponse(result, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+                AddListElementResponse responseAddListElement = new AddListElementResponse(result, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PropertyArrayIndex = PropertyArrayIndex,
@@ -252,7 +252,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
             }
             finally
             {

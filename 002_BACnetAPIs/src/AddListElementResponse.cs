@@ -38,7 +38,7 @@ namespace BACnetAPIs
         /// Acknowledgement for a received request; the request must be an add-list-element one.
         /// </summary>
         public AddListElementResponse(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
         {
             ValidateServiceRequest(requestReceived);
         }
@@ -48,7 +48,7 @@ namespace BACnetAPIs
         #region Constructor Prototype 3
 
         public AddListElementResponse(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -60,7 +60,7 @@ namespace BACnetAPIs
         #region Constructor Prototype 4
 
         public AddListElementResponse(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -76,7 +76,7 @@ namespace BACnetAPIs
         /// element) exactly as supplied.
         /// </summary>
         public AddListElementResponse(IRequest requestReceived, BACnet_ChangeListError errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
         {
             ValidateServiceRequest(requestReceived);
             // A fresh error container replaces any inherited one, so the typed Error mirrors the
@@ -91,7 +91,7 @@ namespace BACnetAPIs
         /// that failed.
         /// </summary>
         public AddListElementResponse(IRequest requestReceived, BACnet_Error errorDetails, uint firstFailedElementNumber)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_ADD_LIST_ELEMENT)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement)
         {
             ValidateServiceRequest(requestReceived);
             base.Error = new BACnetErrors();

@@ -126,7 +126,7 @@ namespace BACnetAPIs
             // Builds a File object identifier from the bare instance number, so the caller cannot
             // choose another object type.
             FileObjectIdentifier = new BACnet_ObjectIdentifier(
-                BACnet_ObjectType.EnumChoice.OBJECT_FILE, fileObjectInstance);
+                BACnet_ObjectType.EnumChoice.File, fileObjectInstance);
             IsStreamAccess = isStreamAccess;
             StartPosition = startPosition;
             RequestedCount = requestedCount;

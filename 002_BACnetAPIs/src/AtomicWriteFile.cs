@@ -66,7 +66,7 @@ namespace BACnetAPIs
                        long startPosition, byte[] fileData)
         {
             FileObjectIdentifier = new BACnet_ObjectIdentifier(
-                BACnet_ObjectType.EnumChoice.OBJECT_FILE, fileObjectInstance);
+                BACnet_ObjectType.EnumChoice.File, fileObjectInstance);
             StartPosition = startPosition;
             // Wraps the byte array for stream access. Record data stays null so the stream form is
             // chosen.
@@ -101,7 +101,7 @@ namespace BACnetAPIs
                        long startPosition, List<byte[]> fileRecordData)
         {
             FileObjectIdentifier = new BACnet_ObjectIdentifier(
-                BACnet_ObjectType.EnumChoice.OBJECT_FILE, fileObjectInstance);
+                BACnet_ObjectType.EnumChoice.File, fileObjectInstance);
             StartPosition = startPosition;
             // Each byte array becomes one record, in list order. A null list throws here when the
             // foreach starts, and an empty list gives zero records.

@@ -271,13 +271,13 @@ namespace BACnetAPIs
         public FenreTecStatus SendRawPacket(RawPacket rawPacket)
         {
             // A null packet sends nothing and reports FENRETEC_STATUS_FAIL instead of throwing.
-            FenreTecStatus result = FenreTecStatus.FENRETEC_STATUS_FAIL;
+            FenreTecStatus result = FenreTecStatus.OperationUnsuccessful;
             if (null != rawPacket)
             {
                 // The ref parameter needs an initialised object. This method never reads it after
                 // the call.
                 object objOut = new object();
-                result = ExecuteIoControlRequest(FenreTecIoCtlReqType.IOCTL_SEND_RAW_PACKET_REQ, rawPacket, ref objOut);
+                result = ExecuteIoControlRequest(FenreTecIoCtlReqType.RawPacketTransmit, rawPacket, ref objOut);
             }
             return result;
         }
@@ -294,29 +294,29 @@ namespace BACnetAPIs
         {
             // An object that matches none of the known request types keeps IOCTL_TYPE_NONE and is
             // still passed on to the device.
-            var requestType = FenreTecIoCtlReqType.IOCTL_TYPE_NONE;
+            var requestType = FenreTecIoCtlReqType.DefaultEmptyService;
             /*this .Net WrapperClass allows the user to specify incoming Data as a object,
             we need to check the instance of the incoming Data to decide what type of
            packet data user wants to send */
             if (incomingData is WriteBdtRequest)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_WRITE_BDT_REQ;
+                requestType = FenreTecIoCtlReqType.WriteBroadcastDistributionTable;
             }
             else if (incomingData is ReadBdtRequest)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_READ_BDT_REQ;
+                requestType = FenreTecIoCtlReqType.ReadBroadcastDistributionTable;
             }
             else if (incomingData is ReadFdtRequest)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_READ_FDT_REQ;
+                requestType = FenreTecIoCtlReqType.ReadForeignDeviceTable;
             }
             else if (incomingData is DeleteForeignDeviceEntry)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_DEL_FD_ENTRY_REQ;
+                requestType = FenreTecIoCtlReqType.DeleteForeignDeviceTable;
             }
             else if (incomingData is RawPacket)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_SEND_RAW_PACKET_REQ;
+                requestType = FenreTecIoCtlReqType.RawPacketTransmit;
             }
             //internally call the another variant of execute ioctl request API.
             return ExecuteIoControlRequest(requestType, incomingData, ref outgoingData);
@@ -336,7 +336,7 @@ namespace BACnetAPIs
             // configuration methods.
             if (BACnetConfiguration.BacBoxDevices == null || BACnetConfiguration.BacBoxDevices.Count == 0)
             {
-                return FenreTecStatus.FENRETEC_STATUS_INVALID_HANDLE;
+                return FenreTecStatus.StackNotInitialized;
             }
             var device = BACnetConfiguration.BacBoxDevices[0];
             return device.ExecuteIoRequest(ioctlRequestType, incomingData, ref outgoingData);

@@ -136,7 +136,7 @@ namespace BACnetAPIs
             }
             var objectId = iAmRequest.GetBACnetIAmDeviceIdentifier();
             if (!objectId.IsValid() || objectId.ObjectType.GetEnumValue() !=
-                BACnet_ObjectType.EnumChoice.OBJECT_DEVICE)
+                BACnet_ObjectType.EnumChoice.Device)
             {
                 return;
             }

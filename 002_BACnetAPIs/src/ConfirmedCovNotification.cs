@@ -56,7 +56,7 @@ namespace BACnetAPIs
             SubsriberProcessId = subsriberProcessId;
             // The initiating id is always built as a device object, so only the instance number
             // comes from the caller.
-            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE,
+            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device,
                                                              initiatingDeviceInstance);
             MonitoredObjectId = 
                 new BACnet_ObjectIdentifier(monitoredObjectType, monitoredObjectInstance);
@@ -73,7 +73,7 @@ namespace BACnetAPIs
                                         uint subsriberProcessId, uint timeRemaining = 0)
         {
             SubsriberProcessId = subsriberProcessId;
-            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE,
+            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device,
                                                              initiatingDeviceInstance);
             MonitoredObjectId =
                 new BACnet_ObjectIdentifier(monitoredObjectType, monitoredObjectInstance);
@@ -365,7 +365,7 @@ namespace BACnetAPIs
             // A null InitiatingDeviceId throws a NullReferenceException here, before the helper
             // checks run.
             if (InitiatingDeviceId.ObjectType.GetEnumValue() !=
-                BACnet_ObjectType.EnumChoice.OBJECT_DEVICE)
+                BACnet_ObjectType.EnumChoice.Device)
             {
                 throw new InvalidParameter(string.Format("The request has invalid parameter: \n {0}",
                                                          "Parameter name: InitiatingDeviceId"));

@@ -30,7 +30,7 @@ namespace BACnetAPIs
         /// </summary>
         public ConfirmedCovNotificationResult(IRequest requestReceived)
             : base(requestReceived, ResponseType.Ack,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_cov_notification)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedCovNotification)
         {
             ValidateServiceRequest(requestReceived);
         }
@@ -40,7 +40,7 @@ namespace BACnetAPIs
         /// </summary>
         public ConfirmedCovNotificationResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
             : base(requestReceived, ResponseType.Abort,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_cov_notification)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedCovNotification)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -49,7 +49,7 @@ namespace BACnetAPIs
 
         public ConfirmedCovNotificationResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
             : base(requestReceived, ResponseType.Reject,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_cov_notification)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedCovNotification)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -58,7 +58,7 @@ namespace BACnetAPIs
 
         public ConfirmedCovNotificationResult(IRequest requestReceived, BACnet_Error errorDetails)
             : base(requestReceived, ResponseType.Error,
-                   BACnet_ConfirmedServiceChoice.EnumChoice.confirmed_cov_notification)
+                   BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedCovNotification)
         {
             ValidateServiceRequest(requestReceived);
             // A fresh BACnetErrors holds the details in its ConfirmedCovNotification slot, which

@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using BACnetAPIs.BACnet.Server;
-using BACnetAPIs.BACnetApdu;
+using BACnet.Server;
 using BACnetAppFwk;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Apdu;
@@ -94,7 +93,7 @@ namespace BACnetAPIs
             string messageText = null)
         {
             ProcessIdentifier = processIdentifier;
-            InitiatingDeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE,
+            InitiatingDeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device,
                 initiatingDeviceInstance);
             EventObjectIdentifier = new BACnet_ObjectIdentifier(eventObjectType, eventObjectInstance);
             TimeStamp = timeStamp;
@@ -224,7 +223,7 @@ namespace BACnetAPIs
                 // Blocks the calling thread until the peer's reply, or whatever SynchronousSend
                 // returns instead, arrives.
                 BACnet_Pdu receivedData = reqData.SynchronousSend();
-                var result = new ConfirmedEventNotificationResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+                var result = new ConfirmedEventNotificationResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
                 {
                     PeerAddress = receivedData.SourceAddress,
                     SourceAddress = receivedData.SourceAddress,
@@ -306,7 +305,7 @@ namespace BACnetAPIs
                     return;
                 }
                 BACnet_Pdu receivedData = aOutgoingRequest.GetApduConfirm();
-                var sResult = new ConfirmedEventNotificationResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+                var sResult = new ConfirmedEventNotificationResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
                 {
                     PeerAddress = receivedData.SourceAddress,
                     SourceAddress = receivedData.SourceAddress,
@@ -373,7 +372,7 @@ namespace BACnetAPIs
         {
             // The initiating identifier must be a device object. Other object types are rejected
             // before the general identifier check runs.
-            if(InitiatingDeviceIdentifier.ObjectType.GetEnumValue() != BACnet_ObjectType.EnumChoice.OBJECT_DEVICE)
+            if(InitiatingDeviceIdentifier.ObjectType.GetEnumValue() != BACnet_ObjectType.EnumChoice.Device)
             {
                 throw new InvalidParameter(
                         $"The request has invalid parameter: \n Parameter name: {nameof(InitiatingDeviceIdentifier)}");
@@ -431,7 +430,7 @@ namespace BACnetAPIs
         /// </summary>
         public ConfirmedEventNotificationResult(IRequest requestReceived)
             :
-            base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+            base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
         {
             ValidateServiceRequest(requestReceived);   
         }
@@ -443,7 +442,7 @@ namespace BACnetAPIs
         /// </summary>
         public ConfirmedEventNotificationResult(EventNotificationsData eventData)
             :
-            base(eventData, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+            base(eventData, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
         {
             ValidateServiceRequest(eventData);
         }
@@ -451,7 +450,7 @@ namespace BACnetAPIs
         public ConfirmedEventNotificationResult(IRequest requestReceived,
             BACnet_AbortReason.EnumChoice abortReason)
             : base(requestReceived, ResponseType.Abort,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+                BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -461,7 +460,7 @@ namespace BACnetAPIs
         public ConfirmedEventNotificationResult(IRequest requestReceived,
             BACnet_RejectReason.EnumChoice rejectReason)
             : base(requestReceived, ResponseType.Reject,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+                BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -470,7 +469,7 @@ namespace BACnetAPIs
 
         public ConfirmedEventNotificationResult(IRequest requestReceived, BACnet_Error errorDetails)
             : base(requestReceived, ResponseType.Error,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_CONFIRMED_EVENT_NOTIFICATION)
+                BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification)
         {
             ValidateServiceRequest(requestReceived);
             // base.Error is replaced by a new BACnetErrors, then the typed Error property mirrors

@@ -222,7 +222,7 @@ namespace BACnetAPIs
 
                 // PeerAddress and SourceAddress both take the reply's source, that is the remote
                 // device that answered.
-                CreateObjectResult createObjectResult = new CreateObjectResult(resultPdu, BACnet_ConfirmedServiceChoice.EnumChoice.CREATEOBJECT)
+                CreateObjectResult createObjectResult = new CreateObjectResult(resultPdu, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject)
                 {
                     PeerAddress = resultPdu.SourceAddress,
                     SourceAddress = resultPdu.SourceAddress,
@@ -344,7 +344,7 @@ namespace BACnetAPIs
 
                 BACnet_Pdu resultReceived = aOutgoingRequest.GetApduConfirm();
 
-                CreateObjectResult result = new CreateObjectResult(resultReceived, BACnet_ConfirmedServiceChoice.EnumChoice.CREATEOBJECT)
+                CreateObjectResult result = new CreateObjectResult(resultReceived, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject)
                 {
                     PeerAddress = resultReceived.SourceAddress,
                     SourceAddress = resultReceived.SourceAddress,

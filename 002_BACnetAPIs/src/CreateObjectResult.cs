@@ -29,7 +29,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="objectIdentifierValue">Object identifier</param>
         public CreateObjectResult(IRequest requestReceived, IDataTypeObject objectIdentifierValue)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.CREATEOBJECT)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject)
         {
             // The type and service choice are checked before the ack is built, so a mismatched
             // request throws without a response.
@@ -52,7 +52,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="abortReason">Abort reason</param>
         public CreateObjectResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.CREATEOBJECT)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject)
         {
             this.ValidateServiceRequest(requestReceived);
             this.AbortReason = new BACnet_AbortReason();
@@ -65,7 +65,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="rejectReason">Reject reason</param>
         public CreateObjectResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.CREATEOBJECT)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject)
         {
             this.ValidateServiceRequest(requestReceived);
             this.RejectReason = new BACnet_RejectReason();
@@ -78,7 +78,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="errorDetails">Error details</param>
         public CreateObjectResult(IRequest requestReceived, BACnet_CreateObjectError errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.CREATEOBJECT)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject)
         {
             this.ValidateServiceRequest(requestReceived);
 

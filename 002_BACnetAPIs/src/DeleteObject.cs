@@ -117,7 +117,7 @@ namespace BACnetAPIs
             }
             catch (Exception exception)
             {
-                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Normal, exception);
+                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info, exception);
                 throw;
             }
         }
@@ -153,7 +153,7 @@ namespace BACnetAPIs
                 BACnet_Pdu resultPdu = service.SynchronousSend();
 
                 // PeerAddress and SourceAddress both take the reply's source, the remote device.
-                DeleteObjectResult deleteObjectResult = new DeleteObjectResult(resultPdu, BACnet_ConfirmedServiceChoice.EnumChoice.DELETEOBJECT)
+                DeleteObjectResult deleteObjectResult = new DeleteObjectResult(resultPdu, BACnet_ConfirmedServiceChoice.EnumChoice.DeleteObject)
                 {
                     PeerAddress = resultPdu.SourceAddress,
                     SourceAddress = resultPdu.SourceAddress,
@@ -164,7 +164,7 @@ namespace BACnetAPIs
             }
             catch (Exception exception)
             {
-                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Normal, exception);
+                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info, exception);
                 throw;
             }
             finally
@@ -208,7 +208,7 @@ namespace BACnetAPIs
                 // Only the first inner exception is rethrown, and the rethrow resets its stack
                 // trace.
                 Exception ex2 = ex1.Flatten().InnerException;
-                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Normal, ex2);
+                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info, ex2);
                 throw ex2;
             }
         }
@@ -268,7 +268,7 @@ namespace BACnetAPIs
 
                 BACnet_Pdu resultReceived = aOutgoingRequest.GetApduConfirm();
 
-                DeleteObjectResult result = new DeleteObjectResult(resultReceived, BACnet_ConfirmedServiceChoice.EnumChoice.DELETEOBJECT)
+                DeleteObjectResult result = new DeleteObjectResult(resultReceived, BACnet_ConfirmedServiceChoice.EnumChoice.DeleteObject)
                 {
                     PeerAddress = resultReceived.SourceAddress,
                     SourceAddress = resultReceived.SourceAddress,
@@ -286,7 +286,7 @@ namespace BACnetAPIs
             {
                 // Callback exceptions are logged and swallowed instead of reaching the stack's
                 // thread.
-                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Normal, exception);
+                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info, exception);
             }
             finally
             {

@@ -30,7 +30,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">Request Pdu</param>
         public DeleteObjectResult(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.DELETEOBJECT)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.DeleteObject)
         {
             // The ack carries no body; only the request type and service choice are checked.
             this.ValidateServiceRequest(requestReceived);
@@ -42,7 +42,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="rejectReason">Reject reason</param>
         public DeleteObjectResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.DELETEOBJECT)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.DeleteObject)
         {
             this.ValidateServiceRequest(requestReceived);
             this.RejectReason = new BACnet_RejectReason();
@@ -55,7 +55,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="abortReason">Abort reason</param>
         public DeleteObjectResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.DELETEOBJECT)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.DeleteObject)
         {
             this.ValidateServiceRequest(requestReceived);
             this.AbortReason = new BACnet_AbortReason();
@@ -68,7 +68,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request Pdu</param>
         /// <param name="errorDetails">Error details</param>
         public DeleteObjectResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.DELETEOBJECT)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.DeleteObject)
         {
             this.ValidateServiceRequest(requestReceived);
 

@@ -146,7 +146,7 @@ namespace BACnetAPIs
                 // PeerAddress is set from the response's source address, the same as
                 // SourceAddress, so older callers that read the obsolete property still get the
                 // responding device.
-                var response = new GetAlarmSummaryResult(response0, BACnet_ConfirmedServiceChoice.EnumChoice.getAlarmSummary) { PeerAddress = response0.SourceAddress, SourceAddress = response0.SourceAddress, DestinationAddress = response0.DestinationAddress };
+                var response = new GetAlarmSummaryResult(response0, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary) { PeerAddress = response0.SourceAddress, SourceAddress = response0.SourceAddress, DestinationAddress = response0.DestinationAddress };
                 return response;
             }
             catch (Exception ex)
@@ -254,7 +254,7 @@ namespace BACnetAPIs
                     return;
 
                 var response0 = aOutgoingRequest.GetApduConfirm();
-                var response = new GetAlarmSummaryResult(response0, BACnet_ConfirmedServiceChoice.EnumChoice.getAlarmSummary) { PeerAddress = response0.SourceAddress, SourceAddress = response0.SourceAddress, DestinationAddress = response0.DestinationAddress };
+                var response = new GetAlarmSummaryResult(response0, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary) { PeerAddress = response0.SourceAddress, SourceAddress = response0.SourceAddress, DestinationAddress = response0.DestinationAddress };
                 //Invoke it
                 var delegateRef = GetAlarmSummaryResponseEvent;
                 if (delegateRef != null) delegateRef(response);

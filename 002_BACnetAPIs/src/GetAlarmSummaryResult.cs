@@ -33,7 +33,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request object</param>
         /// <param name="listOfAlarmSummaries">List Of Alarm Summaries object</param>
         public GetAlarmSummaryResult(IRequest requestReceived, IDataTypeObject listOfAlarmSummaries)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.getAlarmSummary)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary)
         {
             // Every server-side constructor first checks that the request is a GetAlarmSummary
             // carrying the getAlarmSummary choice. Otherwise it throws InvalidRequestParam before
@@ -55,7 +55,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request object</param>
         /// <param name="abortReason">Abort reason</param>
         public GetAlarmSummaryResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.getAlarmSummary)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -69,7 +69,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request object</param>
         /// <param name="rejectReason">Reject reason</param>
         public GetAlarmSummaryResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.getAlarmSummary)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -83,7 +83,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Request object</param>
         /// <param name="errorDetails">Error Message</param>
         public GetAlarmSummaryResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.getAlarmSummary)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary)
         {
             ValidateServiceRequest(requestReceived);
             // The reply needs two error fields. This class's Error property holds a copy of the

@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using BACnetAPIs.BACnet.Client;
-using BACnetAPIs.BACnetApdu;
+using BACnet.Client;
 using BACnetAppFwk;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Apdu;
@@ -92,7 +91,7 @@ namespace BACnetAPIs
         /// <param name="priorityFilter">priority filter</param>
         /// <param name="notificationClassFilter">Notify class filter</param>
         public GetEnrollmentSummary(BACnet_GetEnrollmentSummaryRequestAcknowledgmentFilter.EnumChoice acknowledgmentFilter,
-            BACnet_GetEnrollmentSummaryRequestEventStateFilter.EnumChoice eventStateFilter = BACnet_GetEnrollmentSummaryRequestEventStateFilter.EnumChoice.ALL,
+            BACnet_GetEnrollmentSummaryRequestEventStateFilter.EnumChoice eventStateFilter = BACnet_GetEnrollmentSummaryRequestEventStateFilter.EnumChoice.All,
             BACnet_EventType.EnumChoice? eventTypeFilter = null,
             BACnet_RecipientProcess enrollmentFilter = null,
             BACnet_GetEnrollmentSummaryRequestPriorityFilter priorityFilter = null,
@@ -179,7 +178,7 @@ namespace BACnetAPIs
                 // Blocks the calling thread until SynchronousSend returns a reply.
                 BACnet_Pdu receivedData = reqData.SynchronousSend();
 
-                var result = new GetEnrollmentSummaryResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_GET_ENROLLMENT_SUMMARY)
+                var result = new GetEnrollmentSummaryResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary)
                 {
                     PeerAddress = receivedData.SourceAddress,
                     SourceAddress = receivedData.SourceAddress,
@@ -288,7 +287,7 @@ namespace BACnetAPIs
                     return;
                 }
                 BACnet_Pdu receivedData = aOutgoingRequest.GetApduConfirm();
-                var sResult = new GetEnrollmentSummaryResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_GET_ENROLLMENT_SUMMARY)
+                var sResult = new GetEnrollmentSummaryResult(receivedData, BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary)
                 {
                     PeerAddress = receivedData.SourceAddress,
                     SourceAddress = receivedData.SourceAddress,
@@ -363,7 +362,7 @@ namespace BACnetAPIs
         /// </summary>
         public GetEnrollmentSummaryResult(IRequest requestReceived, IDataTypeObject listOfEnrollmentSummaries)
             :
-            base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_GET_ENROLLMENT_SUMMARY)
+            base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary)
         {
             ValidateServiceRequest(requestReceived);
             BACnet_GetEnrollmentSummaryAck ack = new BACnet_GetEnrollmentSummaryAck();
@@ -377,7 +376,7 @@ namespace BACnetAPIs
 
         public GetEnrollmentSummaryResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
             : base(requestReceived, ResponseType.Abort,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_GET_ENROLLMENT_SUMMARY)
+                BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -387,7 +386,7 @@ namespace BACnetAPIs
         public GetEnrollmentSummaryResult(IRequest requestReceived,
             BACnet_RejectReason.EnumChoice rejectReason)
             : base(requestReceived, ResponseType.Reject,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_GET_ENROLLMENT_SUMMARY)
+                BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -396,7 +395,7 @@ namespace BACnetAPIs
 
         public GetEnrollmentSummaryResult(IRequest requestReceived, BACnet_Error errorDetails)
             : base(requestReceived, ResponseType.Error,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_GET_ENROLLMENT_SUMMARY)
+                BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary)
         {
             ValidateServiceRequest(requestReceived);
             base.Error = new BACnetErrors();

@@ -156,7 +156,7 @@ namespace BACnetAPIs
                     BACnet_Pdu apduDetails = aOutgoingRequest.GetApduConfirm();
                     // The request's own LastReceivedObjectIdentifier is copied onto the result so
                     // a caller can match the reply to the request it made.
-                    GetEventInformationResult response = new GetEventInformationResult(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.cscGetEventInformation)
+                    GetEventInformationResult response = new GetEventInformationResult(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation)
                     {
                         LastReceivedObjectIdentifier = LastReceivedObjectIdentifier,
                         PeerAddress = apduDetails.SourceAddress,
@@ -284,7 +284,7 @@ namespace BACnetAPIs
                 // This blocks until the stack produces a reply PDU or fails, for example on a
                 // timeout or once the APDU retries are used up.
                 BACnet_Pdu apduDetails = reqCntlr.SynchronousSend();
-                GetEventInformationResult response = new GetEventInformationResult(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.cscGetEventInformation)
+                GetEventInformationResult response = new GetEventInformationResult(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation)
                 {
                     LastReceivedObjectIdentifier = LastReceivedObjectIdentifier,
                     PeerAddress = apduDetails.SourceAddress,

@@ -76,7 +76,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">GetEventInformation service request object <see cref="GetEventInformation"/></param>
         public GetEventInformationResult(IRequest requestReceived, BACnet_GetEventInformationAck getEventInformationAck)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.cscGetEventInformation)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation)
         {
             // Validating first means a response is never built for a request of another service
             // type.
@@ -96,7 +96,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">GetEventInformation service request object <see cref="GetEventInformation"/></param>
         public GetEventInformationResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.cscGetEventInformation)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -109,7 +109,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">GetEventInformation service request object <see cref="GetEventInformation"/></param>
         public GetEventInformationResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.cscGetEventInformation)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -122,7 +122,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">GetEventInformation service request object <see cref="GetEventInformation"/></param>
         public GetEventInformationResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.cscGetEventInformation)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -146,10 +146,10 @@ namespace BACnetAPIs
             uint index = 0;
             switch (item.ToState)
             {
-                case BACnetEventState.EnumChoice.esFault:
+                case BACnetEventState.EnumChoice.Fault:
                     index = 1;
                     break;
-                case BACnetEventState.EnumChoice.esNormal:
+                case BACnetEventState.EnumChoice.Normal:
                     index = 2;
                     break;
             }
@@ -179,7 +179,7 @@ namespace BACnetAPIs
 
                     //No event type applies to an event summary; event enable and acknowledged transitions
                     //are carried in the message text for description purposes
-                    eventInfo.EventType = BACnet_EventType.EnumChoice.etNone;
+                    eventInfo.EventType = BACnet_EventType.EnumChoice.None;
                     eventInfo.MessageText = new BACnet_CharacterString(
                         "{EventEnable: " + summary.EventEnable + "} {AcknowledgedTransitions: " + summary.AcknowledgedTransitions + "}");
 

@@ -94,7 +94,7 @@ namespace BACnetAPIs
             }
             catch( Exception e )
             {
-                Logger.WriteLog( Logger.LogType.BAC_TRACE_ERROR, e.Message );
+                Logger.WriteLog( Logger.LogType.Error, e.Message );
             }
 
             return retCode;

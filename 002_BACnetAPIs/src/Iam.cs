@@ -134,7 +134,7 @@ namespace BACnetAPIs
                     iamRequest.SetBACnetVendorId(new BACnet_Unsigned16(VendorId));
 
                     //The BACnetObjectIdentifier here contains DeviceType which is set always to 8, and Instance number
-                    iamRequest.SetBACnetIAmDeviceIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.otDevice, DeviceInstance));
+                    iamRequest.SetBACnetIAmDeviceIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, DeviceInstance));
                     reqCntlr.Send();
                 }
                 else

@@ -209,7 +209,7 @@ namespace BACnetAPIs
                 }
                 // Blocks until a reply PDU arrives or the stack gives up.
                 BACnet_Pdu apduDetails = reqCntlr.SynchronousSend();
-                LifeSafetyOperationResponse response = new LifeSafetyOperationResponse(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.cscLifeSafetyOperation)
+                LifeSafetyOperationResponse response = new LifeSafetyOperationResponse(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PeerAddress = apduDetails.SourceAddress,
@@ -354,7 +354,7 @@ namespace BACnetAPIs
                 if (aOutgoingRequest != null)
                 {
                     BACnet_Pdu apduDetails = aOutgoingRequest.GetApduConfirm();
-                    LifeSafetyOperationResponse response = new LifeSafetyOperationResponse(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.cscLifeSafetyOperation)
+                    LifeSafetyOperationResponse response = new LifeSafetyOperationResponse(apduDetails, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation)
                     {
                         ObjectIdentifier = ObjectIdentifier,
                         PeerAddress = apduDetails.SourceAddress,

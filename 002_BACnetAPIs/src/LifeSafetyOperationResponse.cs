@@ -1,6 +1,5 @@
 using BACnet.Client;
 using BACnetDataModel;
-using BACnetDataModel.Helper;
 using BACnetDataModel.Stack.Apdu;
 using BACnetLogger;
 using System;
@@ -35,7 +34,7 @@ namespace BACnetAPIs
         /// Constructor with null parameters
         /// </summary>
         public LifeSafetyOperationResponse(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.life_Safety_Operation)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation)
         {
             // A locally built ack is refused unless the request is a LifeSafetyOperation for the
             // same service, so a reply can never be paired with the wrong request.
@@ -48,7 +47,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="abortReason"></param>
         public LifeSafetyOperationResponse(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.life_Safety_Operation)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation)
         {
             // The request is validated before the abort reason is set, so a mismatched request
             // throws without leaving a half-built reply.
@@ -63,7 +62,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="rejectReason"></param>
         public LifeSafetyOperationResponse(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.life_Safety_Operation)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -75,7 +74,7 @@ namespace BACnetAPIs
         /// Constructor with specified error details
         /// </summary>
         public LifeSafetyOperationResponse(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.life_Safety_Operation)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation)
         {
             ValidateServiceRequest(requestReceived);
             // The base error set is created fresh and the life-safety entry then mirrored into

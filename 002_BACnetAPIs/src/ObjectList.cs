@@ -19,7 +19,7 @@ namespace BACnetAPIs
             AllPropertyList = new List<PropertyList>();
             var property = new PropertyList();
             AllPropertyList = new List<PropertyList> { property };
-            ObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE, DEFAULT_INSTANCE);
+            ObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, DEFAULT_INSTANCE);
         }
 
         public ObjectList(uint objectType, uint objectInstance, List<PropertyList> propertyList)

@@ -13,7 +13,7 @@ namespace BACnetAPIs
         /// </summary>
         public PropertyList()
         {
-            PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.PROP_ALL);
+            PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.All);
             PropertyArrayIndex = null;
         }
 

@@ -88,7 +88,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
         }
@@ -114,7 +114,7 @@ namespace BACnetAPIs
                 // values in the acknowledgement, so callers see what they asked for even on error,
                 // reject or abort.
                 var readPropertyResponse = new ReadPropertyResult(readPropertyResult, GetRawResponse,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY)
+                    BACnet_ConfirmedServiceChoice.EnumChoice.ReadProperty)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PropertyArrayIndex = PropertyArrayIndex,
@@ -128,7 +128,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
             finally
@@ -165,7 +165,7 @@ namespace BACnetAPIs
                 // Unwraps the AggregateException so callers catch the same exception types that
                 // SendSync throws.
                 var throwException = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, throwException);
+                Logger.WriteLog(Logger.LogType.Error, throwException);
                 throw throwException;
             }
         }
@@ -228,7 +228,7 @@ namespace BACnetAPIs
                 var apduConfirm = aOutgoingRequest.GetApduConfirm();
 
                 var readPropertyResponse = new ReadPropertyResult(apduConfirm, GetRawResponse,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY)
+                    BACnet_ConfirmedServiceChoice.EnumChoice.ReadProperty)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PropertyArrayIndex = PropertyArrayIndex,
@@ -250,7 +250,7 @@ namespace BACnetAPIs
                 // Exceptions from building the result or from the caller's handler are only
                 // logged, because this runs on the stack's callback path where no caller can catch
                 // them.
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
             }
             finally
             {

@@ -82,7 +82,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
         }
@@ -105,7 +105,7 @@ namespace BACnetAPIs
                 }
                 var responsePdu = apdu.SynchronousSend();
                 var readPropMultipleResponse = new ReadPropertyMultipleResult(responsePdu, GetRawResponse,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY_MULTIPLE)
+                    BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
                 {
                     PeerAddress = responsePdu.SourceAddress,
                     SourceAddress = responsePdu.SourceAddress,
@@ -119,7 +119,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
             finally
@@ -150,7 +150,7 @@ namespace BACnetAPIs
                 // Rethrows the first inner exception so callers see the same exceptions as
                 // SendSync.
                 var throwException = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, throwException);
+                Logger.WriteLog(Logger.LogType.Error, throwException);
                 throw throwException;
             }
         }
@@ -253,7 +253,7 @@ namespace BACnetAPIs
                 var apduConfirm = aOutgoingRequest.GetApduConfirm();
 
                 var readPropMultipleResponse = new ReadPropertyMultipleResult(apduConfirm, GetRawResponse,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY_MULTIPLE)
+                    BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
                 {
                     PeerAddress = apduConfirm.SourceAddress,
                     SourceAddress = apduConfirm.SourceAddress,
@@ -275,7 +275,7 @@ namespace BACnetAPIs
             {
                 // Exceptions in decoding or in the caller's handler are only logged, because there
                 // is no caller on this callback path to receive them.
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
             }
             finally
             {

@@ -40,7 +40,7 @@ namespace BACnetAPIs
         /// Create a response with Ack (list of object(s) and its property identifiers(s))
         /// </summary>
         /// <param name="requestReceived">Request the response is made for</param>
-        public ReadPropertyMultipleResult(IRequest requestReceived) : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.readPropMultiple)
+        public ReadPropertyMultipleResult(IRequest requestReceived) : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
         {
             // Validation runs first, so a request of the wrong type or service throws before any
             // Ack is built.
@@ -55,7 +55,7 @@ namespace BACnetAPIs
             ResponsePdu.SetBACnetComplexAckPdu(confirmedRequestPdu).SetBACnetReadPropertyMultiple(ack);
         }
 
-        public ReadPropertyMultipleResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason) : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.readPropMultiple)
+        public ReadPropertyMultipleResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason) : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
 
@@ -63,7 +63,7 @@ namespace BACnetAPIs
             AbortReason.SetValue(abortReason);
         }
 
-        public ReadPropertyMultipleResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason) : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.readPropMultiple)
+        public ReadPropertyMultipleResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason) : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
 
@@ -71,7 +71,7 @@ namespace BACnetAPIs
             RejectReason.SetValue(rejectReason);
         }
 
-        public ReadPropertyMultipleResult(IRequest requestReceived, BACnet_Error errorDetails) : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.readPropMultiple)
+        public ReadPropertyMultipleResult(IRequest requestReceived, BACnet_Error errorDetails) : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
 
@@ -94,7 +94,7 @@ namespace BACnetAPIs
         {
             // Stays at success for Abort, Reject and other non-Ack, non-Error types, which decode
             // nothing here.
-            FenreTecStatus status = FenreTecStatus.BBA_SUCCESS;
+            FenreTecStatus status = FenreTecStatus.Ok;
             try
             {
                 if (ResponseType == ResponseType.Ack)
@@ -108,7 +108,7 @@ namespace BACnetAPIs
                     {
                         BACnet_ObjectIdentifier objIdentifier = new BACnet_ObjectIdentifier();
                         status = buffer.DecodePer(objIdentifier, 0);
-                        if (status == FenreTecStatus.BBA_SUCCESS)
+                        if (status == FenreTecStatus.Ok)
                         {
                             ObjectList objectIdentifier = new ObjectList { ObjectIdentifier = objIdentifier };
                             List<PropertyList> propertyList = new List<PropertyList>();
@@ -139,7 +139,7 @@ namespace BACnetAPIs
 
                                     BACnet_PropertyIdentifier propertyIdenf = new BACnet_PropertyIdentifier();
                                     status = buffer.DecodePer(propertyIdenf, 2);
-                                    if (status != FenreTecStatus.BBA_SUCCESS)
+                                    if (status != FenreTecStatus.Ok)
                                     {
                                         break;
                                     }
@@ -149,7 +149,7 @@ namespace BACnetAPIs
                                     BACnet_Unsigned propArrIndex = new BACnet_Unsigned();
                                     // The array index is optional; a failed decode of context tag
                                     // 3 leaves it null instead of failing the packet.
-                                    eachProperty.PropertyArrayIndex = (buffer.DecodePer(propArrIndex, 3) == FenreTecStatus.BBA_SUCCESS) ? propArrIndex.GetUInt32Value() : (uint?)null;
+                                    eachProperty.PropertyArrayIndex = (buffer.DecodePer(propArrIndex, 3) == FenreTecStatus.Ok) ? propArrIndex.GetUInt32Value() : (uint?)null;
 
                                     TagInfo tagInfo = buffer.GetTagInfo();
                                     // Tag type 6 with tag number 5 opens a property access error;
@@ -184,7 +184,7 @@ namespace BACnetAPIs
                                             ObjectASN1 propertyValue = Helper.GetDataTypeInstance(objIdentifier.ObjectType, propertyIdenf) as ObjectASN1;
 
                                             status = buffer.DecodePer(propertyValue, 4);
-                                            if (status != FenreTecStatus.BBA_SUCCESS)
+                                            if (status != FenreTecStatus.Ok)
                                             {
                                                 break;
                                             }
@@ -195,7 +195,7 @@ namespace BACnetAPIs
                                     }
                                     else
                                     {
-                                        status = FenreTecStatus.BBA_FAIL;
+                                        status = FenreTecStatus.OperationUnsuccessful;
                                         break;
                                     }
 
@@ -207,14 +207,14 @@ namespace BACnetAPIs
                         // One bad result marks the whole response invalid and stops decoding;
                         // nothing already decoded is kept, since Ack is only set while the type is
                         // still Ack.
-                        if (status != FenreTecStatus.BBA_SUCCESS)
+                        if (status != FenreTecStatus.Ok)
                         {
                             ResponseType = ResponseType.InvalidPacket;
 
                             // The invoke id is taken from the complex-ack header so the caller can
                             // still match the invalid reply to its request.
                             InvokeId = (uint?)resultReceived.ComplexAckPdu.InvokeId.Value;
-                            InvalidPacketReason = FenreTecStatus.BBA_STATUS_SRVC_ACK_BAD_ENCODING;
+                            InvalidPacketReason = FenreTecStatus.InvalidResponse;
                             BACnetLogger.Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture, "ReadPropertyMultipleResult: RPM Ack decoding failed status: {0}", status));
 
                             break;                              // Invalid packet
@@ -237,8 +237,8 @@ namespace BACnetAPIs
                 // same way as a bad encoding, with status forced to fail.
                 ResponseType = ResponseType.InvalidPacket;
                 InvokeId = (uint?)resultReceived.ComplexAckPdu.InvokeId.Value;
-                InvalidPacketReason = FenreTecStatus.BBA_STATUS_SRVC_ACK_BAD_ENCODING;
-                status = FenreTecStatus.BBA_FAIL;
+                InvalidPacketReason = FenreTecStatus.InvalidResponse;
+                status = FenreTecStatus.OperationUnsuccessful;
 
                 BACnetLogger.Logger.WriteAsErrorLog(ex.Message);       // Log exception if the response is invalid and not handled
             }

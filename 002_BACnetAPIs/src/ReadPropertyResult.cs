@@ -20,7 +20,7 @@ namespace BACnetAPIs
         }
 
         public ReadPropertyResult(IRequest requestReceived, IDataTypeObject propertyValue)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.ReadProperty)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
 
@@ -41,7 +41,7 @@ namespace BACnetAPIs
         }
 
         public ReadPropertyResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.ReadProperty)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -49,7 +49,7 @@ namespace BACnetAPIs
         }
 
         public ReadPropertyResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.ReadProperty)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -57,7 +57,7 @@ namespace BACnetAPIs
         }
 
         public ReadPropertyResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_READ_PROPERTY)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.ReadProperty)
         {
             InitiatePropertiesWithInputRequest(requestReceived);
             Error = new BACnet_Error();
@@ -102,9 +102,9 @@ namespace BACnetAPIs
                     // In raw mode Ack holds the encoded buffer of the property value instead of a
                     // typed object; a failed encode is logged and thrown as InvalidResponseValue.
                     var status = apduBuffer.EncodePer(readPropertyAck.PropertyValue);
-                    if (status != FenreTecStatus.ALL_OK)
+                    if (status != FenreTecStatus.Ok)
                     {
-                        Logger.WriteLog(Logger.LogType.ERROR, "Invalid Property Value ParameterProperty Value = " +
+                        Logger.WriteLog(Logger.LogType.Error, "Invalid Property Value ParameterProperty Value = " +
                                                               readPropertyAck.PropertyValue + "FenreTecStatus=" +
                                                               status);
                         throw new InvalidResponseValue();

@@ -110,7 +110,7 @@ namespace BACnetAPIs
 
                 BACnet_Pdu responsePdu = aOutgoingRequest.GetApduConfirm();
 
-                ReadRangeResult result = new ReadRangeResult(responsePdu, BACnet_ConfirmedServiceChoice.EnumChoice.readRange)
+                ReadRangeResult result = new ReadRangeResult(responsePdu, BACnet_ConfirmedServiceChoice.EnumChoice.ReadRange)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PropertyArrayIndex = PropertyArrayIndex,
@@ -200,7 +200,7 @@ namespace BACnetAPIs
 
                 BACnet_Pdu response = readRequest.SynchronousSend();
 
-                ReadRangeResult result = new ReadRangeResult(response, BACnet_ConfirmedServiceChoice.EnumChoice.readRange)
+                ReadRangeResult result = new ReadRangeResult(response, BACnet_ConfirmedServiceChoice.EnumChoice.ReadRange)
                 {
                     ObjectIdentifier = ObjectIdentifier,
                     PropertyArrayIndex = PropertyArrayIndex,

@@ -37,7 +37,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">Request received to which response is for</param>
         /// <param name="getReadRangeAck">Ack data sent after the request is validated</param>
-        public ReadRangeResult(IRequest requestReceived, BACnet_ReadRangeAck getReadRangeAck) : base(requestReceived, ResponseType.Ack, EnumChoice.readRange)
+        public ReadRangeResult(IRequest requestReceived, BACnet_ReadRangeAck getReadRangeAck) : base(requestReceived, ResponseType.Ack, EnumChoice.ReadRange)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -50,7 +50,7 @@ namespace BACnetAPIs
             ResponsePdu.SetBACnetComplexAckPdu(confirmedRequestPdu).SetBACnetReadRange(readRangeAck);
         }
 
-        public ReadRangeResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason) : base(requestReceived, ResponseType.Abort, EnumChoice.readRange)
+        public ReadRangeResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason) : base(requestReceived, ResponseType.Abort, EnumChoice.ReadRange)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -58,7 +58,7 @@ namespace BACnetAPIs
             AbortReason.SetValue(abortReason);
         }
 
-        public ReadRangeResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason) : base(requestReceived, ResponseType.Reject, EnumChoice.readRange)
+        public ReadRangeResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason) : base(requestReceived, ResponseType.Reject, EnumChoice.ReadRange)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -66,7 +66,7 @@ namespace BACnetAPIs
             RejectReason.SetValue(rejectReason);
         }
 
-        public ReadRangeResult(IRequest requestReceived, BACnet_Error errorDetails) : base(requestReceived, ResponseType.Error, EnumChoice.readRange)
+        public ReadRangeResult(IRequest requestReceived, BACnet_Error errorDetails) : base(requestReceived, ResponseType.Error, EnumChoice.ReadRange)
         {
             ValidateServiceRequest(requestReceived);
 

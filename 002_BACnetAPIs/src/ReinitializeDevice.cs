@@ -121,7 +121,7 @@ namespace BACnetAPIs
             catch (Exception err)
             {
                 // Errors are logged and rethrown with their original stack trace.
-                Logger.WriteLog(Logger.LogType.ERROR, err);
+                Logger.WriteLog(Logger.LogType.Error, err);
                 throw;
             }
         }
@@ -158,7 +158,7 @@ namespace BACnetAPIs
                 BACnet_Pdu response = request.SynchronousSend();
 
                 ReinitializeDeviceResult result = new
-                    ReinitializeDeviceResult(response, BACnet_ConfirmedServiceChoice.EnumChoice.reinitialize_Device)
+                    ReinitializeDeviceResult(response, BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice)
                 {
                     PeerAddress = response.SourceAddress,
                     SourceAddress = response.SourceAddress,
@@ -169,7 +169,7 @@ namespace BACnetAPIs
             }
             catch (Exception err)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, err);
+                Logger.WriteLog(Logger.LogType.Error, err);
                 throw;
             }
         }
@@ -207,7 +207,7 @@ namespace BACnetAPIs
                 // The first inner exception is unwrapped so callers see the same exception type as
                 // from SendSync; rethrowing it this way resets its stack trace.
                 var ex = AggEx.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw ex;
             }
         }
@@ -297,7 +297,7 @@ namespace BACnetAPIs
 
                 BACnet_Pdu response = aOutgoingRequest.GetApduConfirm();
                 ReinitializeDeviceResult result = new
-                     ReinitializeDeviceResult(response, BACnet_ConfirmedServiceChoice.EnumChoice.reinitialize_Device)
+                     ReinitializeDeviceResult(response, BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice)
                 {
                     PeerAddress = response.SourceAddress,
                     SourceAddress = response.SourceAddress,
@@ -315,7 +315,7 @@ namespace BACnetAPIs
             {
                 // Exceptions, including those thrown by user callbacks, are logged and not
                 // rethrown, since this runs on the stack's callback path.
-                Logger.WriteLog(Logger.LogType.ERROR, err);
+                Logger.WriteLog(Logger.LogType.Error, err);
             }
             finally
             {

@@ -29,7 +29,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived"></param>
         public ReinitializeDeviceResult(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.reinitialize_Device)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice)
         {
             // Locally built replies require a ReinitializeDevice request for the same service,
             // otherwise construction throws.
@@ -43,7 +43,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived"></param>
         /// <param name="abortReason"></param>
         public ReinitializeDeviceResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.reinitialize_Device)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -57,7 +57,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived"></param>
         /// <param name="rejectReason"></param>
         public ReinitializeDeviceResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.reinitialize_Device)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -69,7 +69,7 @@ namespace BACnetAPIs
         /// Constructor with specified error details
         /// </summary>
         public ReinitializeDeviceResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.reinitialize_Device)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice)
         {
             ValidateServiceRequest(requestReceived);
             // Unlike the other reply types, Error gets its own copy of the details rather than a

@@ -1,6 +1,5 @@
 using BACnet.Client;
 using BACnetDataModel;
-using BACnetDataModel.Helper;
 using BACnetDataModel.Stack.Apdu;
 using BACnetLogger;
 using System;
@@ -149,7 +148,7 @@ namespace BACnetAPIs
             }
             catch (Exception err)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, err);
+                Logger.WriteLog(Logger.LogType.Error, err);
                 throw;
             }
         }
@@ -182,7 +181,7 @@ namespace BACnetAPIs
 
                 // The requested object, property and index are copied into the reply so a caller
                 // can match it to this request.
-                var response = new RemoveListElementResponse(apduConfirm, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+                var response = new RemoveListElementResponse(apduConfirm, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
                 {
                     ObjectIdentifier = this.ObjectIdentifier,
                     PropertyArrayIndex = this.PropertyArrayIndex,
@@ -197,7 +196,7 @@ namespace BACnetAPIs
             }
             catch (Exception err)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, err);
+                Logger.WriteLog(Logger.LogType.Error, err);
                 throw;
             }
             finally
@@ -227,7 +226,7 @@ namespace BACnetAPIs
                 // The inner exception is unwrapped so callers see the SendSync exception type; its
                 // stack trace is reset by the rethrow.
                 var ex = AggEx.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw ex;
             }
         }
@@ -246,7 +245,7 @@ namespace BACnetAPIs
             catch (AggregateException AggEx)
             {
                 var ex = AggEx.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw ex;
             }
         }
@@ -327,7 +326,7 @@ namespace BACnetAPIs
                 BACnet_Pdu response = aOutgoingRequest.GetApduConfirm();
                 Address srcAddress = new Address(aOutgoingRequest.GetPeerAddress().MacAddress, aOutgoingRequest.GetPeerAddress().NetworkNumber.GetUInt32Value().Value);
                 srcAddress.MacAddress.SetSize(aOutgoingRequest.GetPeerAddress().MacAddress.GetLength());
-                var reponse = new RemoveListElementResponse(response, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+                var reponse = new RemoveListElementResponse(response, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
                 {                    
                     ObjectIdentifier = this.ObjectIdentifier,
                     PropertyArrayIndex = this.PropertyArrayIndex,
@@ -348,7 +347,7 @@ namespace BACnetAPIs
             {
                 // Exceptions, including from user callbacks, are logged and swallowed on the
                 // stack's callback path.
-                Logger.WriteLog(Logger.LogType.ERROR, err);
+                Logger.WriteLog(Logger.LogType.Error, err);
             }
             finally
             {

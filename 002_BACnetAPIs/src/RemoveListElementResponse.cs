@@ -28,7 +28,7 @@ namespace BACnetAPIs
         /// Constructor with null parameters
         /// </summary>
         public RemoveListElementResponse(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
         {
             // Locally built replies require a RemoveListElement request for the same service.
             ValidateServiceRequest(requestReceived);
@@ -40,7 +40,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="abortReason"></param>
         public RemoveListElementResponse(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -53,7 +53,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="rejectReason"></param>
         public RemoveListElementResponse(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -65,7 +65,7 @@ namespace BACnetAPIs
         /// Constructor with specified error details
         /// </summary>
         public RemoveListElementResponse(IRequest requestReceived, BACnet_ChangeListError errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
         {
             ValidateServiceRequest(requestReceived);
             // The base error set is created before its entry is filled, and Error then refers to
@@ -79,7 +79,7 @@ namespace BACnetAPIs
         /// Constructor with specified error details
         /// </summary>
         public RemoveListElementResponse(IRequest requestReceived, BACnet_Error errorDetails, uint firstFailedElementNumber)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.remove_List_Element)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement)
         {
             ValidateServiceRequest(requestReceived);
             base.Error = new BACnetErrors();

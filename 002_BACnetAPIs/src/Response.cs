@@ -119,7 +119,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
         }
@@ -133,30 +133,30 @@ namespace BACnetAPIs
             var pdu = ResponsePdu;
             switch ((BACnet_Pdu.EnumChoice)responseTypeRecv)
             {
-                case BACnet_Pdu.EnumChoice.simpleACK_chosen:
+                case BACnet_Pdu.EnumChoice.SimpleAckPdu:
                     ResponseType = ResponseType.Ack;
                     InvokeId = ((BACnet_Unsigned)pdu.GetBACnetSimpleAckPdu().GetBACnetInvokeId()).GetUInt32Value();
                     break;
-                case BACnet_Pdu.EnumChoice.complexACK_chosen:
+                case BACnet_Pdu.EnumChoice.ComplexAckPdu:
                     ResponseType = ResponseType.Ack;
                     InvokeId = ((BACnet_Unsigned)pdu.GetBACnetComplexAckPdu().GetBACnetInvokeId()).GetUInt32Value();
                     break;
-                case BACnet_Pdu.EnumChoice.error_chosen:
+                case BACnet_Pdu.EnumChoice.ErrorPdu:
                     ResponseType = ResponseType.Error;
                     InvokeId = ((BACnet_Unsigned)pdu.GetBACnetErrorPdu().GetBACnetOriginalInvokeId()).GetUInt32Value();
                     Error = pdu.GetBACnetErrorPdu().GetBACnetError();
                     break;
-                case BACnet_Pdu.EnumChoice.reject_chosen:
+                case BACnet_Pdu.EnumChoice.RejectPdu:
                     ResponseType = ResponseType.Reject;
                     InvokeId = ((BACnet_Unsigned)pdu.GetBACnetRejectPdu().GetBACnetOriginalInvokeId()).GetUInt32Value();
                     RejectReason = pdu.RejectPdu.GetBACnetRejectReason();
                     break;
-                case BACnet_Pdu.EnumChoice.abort_chosen:
+                case BACnet_Pdu.EnumChoice.AbortPdu:
                     ResponseType = ResponseType.Abort;
                     InvokeId = ((BACnet_Unsigned)pdu.GetBACnetAbortPdu().GetBACnetOriginalInvokeId()).GetUInt32Value();
                     AbortReason = pdu.AbortPdu.GetBACnetAbortReason();
                     break;
-                case BACnet_Pdu.EnumChoice.invalid_packet:
+                case BACnet_Pdu.EnumChoice.InvalidPacketPdu:
                     ResponseType = ResponseType.InvalidPacket;
                     // Invalid packets carry their invoke id and reason directly, without a
                     // BACnet_Unsigned wrapper.
@@ -169,7 +169,7 @@ namespace BACnetAPIs
         private void SetAbort(BACnet_AbortReason abortReason)
         {
             var pdu = new BACnet_AbortPdu();
-            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.abort_chosen.GetHashCode());
+            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.AbortPdu.GetHashCode());
             pdu.SetBACnetReserved(0);
             pdu.SetBACnetAbortReason(abortReason);
             pdu.SetBACnetOriginalInvokeId(InvokeId);
@@ -184,7 +184,7 @@ namespace BACnetAPIs
                 return;
 
             var pdu = new BACnet_ErrorPdu();
-            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.error_chosen.GetHashCode());
+            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.ErrorPdu.GetHashCode());
             pdu.SetBACnetReserved(0);
             pdu.SetBACnetOriginalInvokeId(InvokeId);
             pdu.SetBACnetErrorChoice(errorInfo.GetChoiceTag());
@@ -195,7 +195,7 @@ namespace BACnetAPIs
         private void SetReject(BACnet_RejectReason rejectReason)
         {
             var pdu = new BACnet_RejectPdu();
-            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.reject_chosen.GetHashCode());
+            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.RejectPdu.GetHashCode());
             pdu.SetBACnetReserved(0);
             pdu.SetBACnetOriginalInvokeId(InvokeId);
             pdu.SetBACnetRejectReason(rejectReason);
@@ -239,7 +239,7 @@ namespace BACnetAPIs
         private void SetSimpleAck()
         {
             var pdu = new BACnet_SimpleAckPdu();
-            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.simpleACK_chosen.GetHashCode());
+            pdu.SetBACnetPduType(BACnet_Pdu.EnumChoice.SimpleAckPdu.GetHashCode());
             pdu.SetBACnetReserved(0);
             pdu.SetBACnetInvokeId(InvokeId);
             pdu.SetBACnetServiceAckChoice(ServiceChoice);

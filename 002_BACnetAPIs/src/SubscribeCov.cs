@@ -188,7 +188,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
         }
@@ -228,7 +228,7 @@ namespace BACnetAPIs
 
                 // The reply PDU does not repeat the request parameters, so they are copied from
                 // this request into the result.
-                var covResult = new SubscribeCovResult(retval, BACnet_ConfirmedServiceChoice.EnumChoice.subscribeCOV)
+                var covResult = new SubscribeCovResult(retval, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov)
                 {
                     ObjectIdentifier = MonitoredObject,
                     IssueConfirmedNotifications = IssueConfirmedNotifications,
@@ -243,7 +243,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
             finally
@@ -288,7 +288,7 @@ namespace BACnetAPIs
                 // Unwraps the aggregate so callers see the same exception type that SendSync
                 // throws. Rethrowing with "throw ex" resets its stack trace.
                 var ex = ag.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw ex;
             }
         }
@@ -378,7 +378,7 @@ namespace BACnetAPIs
 
                 var pdu = aOutgoingRequest.GetApduConfirm();
 
-                var covResult = new SubscribeCovResult(pdu, BACnet_ConfirmedServiceChoice.EnumChoice.subscribeCOV)
+                var covResult = new SubscribeCovResult(pdu, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov)
                 {
                     ObjectIdentifier = MonitoredObject,
                     IssueConfirmedNotifications = IssueConfirmedNotifications,
@@ -393,7 +393,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
             }
             finally
             {

@@ -165,7 +165,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
         }
@@ -204,7 +204,7 @@ namespace BACnetAPIs
                 // Echoes the request's own parameters into the result, so the caller sees what was
                 // asked together with the remote answer.
                 var response = new SubscribeCovPropertyResult(
-                    gpdu, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_SUBSCRIBE_COV_PROPERTY)
+                    gpdu, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty)
                 {
                     SubscriberProcessIdentifier = SubscriberProcessIdentifier,
                     MonitoredObjectIdentifier = MonitoredObjectIdentifier,
@@ -220,7 +220,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
             finally
@@ -270,7 +270,7 @@ namespace BACnetAPIs
                 // Unwraps the first inner exception so callers see the same exception types as
                 // with SendSync; rethrowing it this way resets its stack trace.
                 var exception = ex.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.ERROR, exception);
+                Logger.WriteLog(Logger.LogType.Error, exception);
                 throw exception;
             }
         }
@@ -372,7 +372,7 @@ namespace BACnetAPIs
                     var gpdu = aOutgoingRequest.GetApduConfirm();
 
                     var result = new SubscribeCovPropertyResult(
-                        gpdu, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_SUBSCRIBE_COV_PROPERTY)
+                        gpdu, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty)
                     {
                         SubscriberProcessIdentifier = SubscriberProcessIdentifier,
                         MonitoredObjectIdentifier = MonitoredObjectIdentifier,
@@ -393,7 +393,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
             }
             finally
             {

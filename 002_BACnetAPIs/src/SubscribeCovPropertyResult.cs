@@ -22,13 +22,13 @@ namespace BACnetAPIs
         }
 
         public SubscribeCovPropertyResult(IRequest requestReceived)
-          : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_SUBSCRIBE_COV_PROPERTY)
+          : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty)
         {
             ValidateServiceRequest(requestReceived);
         }
 
         public SubscribeCovPropertyResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-          : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_SUBSCRIBE_COV_PROPERTY)
+          : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -36,7 +36,7 @@ namespace BACnetAPIs
         }
 
         public SubscribeCovPropertyResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-          : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_SUBSCRIBE_COV_PROPERTY)
+          : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -44,7 +44,7 @@ namespace BACnetAPIs
         }
 
         public SubscribeCovPropertyResult(IRequest requestReceived, BACnet_Error errorDetails)
-          : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_SUBSCRIBE_COV_PROPERTY)
+          : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty)
         {
             ValidateServiceRequest(requestReceived);
             Error = new BACnet_Error();

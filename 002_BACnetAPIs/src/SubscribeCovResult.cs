@@ -33,7 +33,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">The received request.</param>
         public SubscribeCovResult(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, API.BACnet_ConfirmedServiceChoice.EnumChoice.subscribeCOV)
+            : base(requestReceived, ResponseType.Ack, API.BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov)
         {
             ValidateServiceRequest(requestReceived);
         }
@@ -44,7 +44,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">The received request.</param>
         /// <param name="abortReason">The abort reason.</param>
         public SubscribeCovResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, API.BACnet_ConfirmedServiceChoice.EnumChoice.subscribeCOV)
+            : base(requestReceived, ResponseType.Abort, API.BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -58,7 +58,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">The received request.</param>
         /// <param name="rejectReason">The reject reason.</param>
         public SubscribeCovResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, API.BACnet_ConfirmedServiceChoice.EnumChoice.subscribeCOV)
+            : base(requestReceived, ResponseType.Reject, API.BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -72,7 +72,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">The received request.</param>
         /// <param name="errorDetails">The error details.</param>
         public SubscribeCovResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, API.BACnet_ConfirmedServiceChoice.EnumChoice.subscribeCOV)
+            : base(requestReceived, ResponseType.Error, API.BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov)
         {
             // The check runs before any error is stored, so a mismatched request throws without
             // changing the object.

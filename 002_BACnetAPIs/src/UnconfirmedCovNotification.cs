@@ -39,7 +39,7 @@ namespace BACnetAPIs
         public UnconfirmedCovNotification(uint initiatingDeviceInstance, uint monitoredObjectType, uint monitoredObjectInstance, List<BACnet_PropertyValue> listOfPropertyValues, uint subsriberProcessId = 0, uint timeRemaining = 0)
         {
             SubsriberProcessId = subsriberProcessId;
-            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE, initiatingDeviceInstance);
+            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, initiatingDeviceInstance);
             MonitoredObjectId = new BACnet_ObjectIdentifier(monitoredObjectType, monitoredObjectInstance);
             TimeRemaining = timeRemaining;
             if(listOfPropertyValues != null && listOfPropertyValues.Any())
@@ -59,7 +59,7 @@ namespace BACnetAPIs
         public UnconfirmedCovNotification(uint initiatingDeviceInstance, uint monitoredObjectType, uint monitoredObjectInstance, List<PropertyList> listOfPropertyList, uint subsriberProcessId = 0, uint timeRemaining = 0)
         {
             SubsriberProcessId = subsriberProcessId;
-            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE, initiatingDeviceInstance);
+            InitiatingDeviceId = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, initiatingDeviceInstance);
             MonitoredObjectId = new BACnet_ObjectIdentifier(monitoredObjectType, monitoredObjectInstance);
             TimeRemaining = timeRemaining;
             if (listOfPropertyList != null && listOfPropertyList.Any())
@@ -169,7 +169,7 @@ namespace BACnetAPIs
         /// </summary>
         private void ValidateAllParameters()
         {
-            if(InitiatingDeviceId.ObjectType.GetEnumValue() != BACnet_ObjectType.EnumChoice.OBJECT_DEVICE)
+            if(InitiatingDeviceId.ObjectType.GetEnumValue() != BACnet_ObjectType.EnumChoice.Device)
             {
                 throw new InvalidParameter("The request has invalid parameter: \n Parameter name: InitiatingDeviceId");
             }

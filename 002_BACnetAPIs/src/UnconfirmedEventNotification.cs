@@ -52,7 +52,7 @@ namespace BACnetAPIs
             Boolean? ackRequired = null, BACnet_NotificationParameters eventValues = null, string messageText = null)
         {
             ProcessIdentifier = processIdentifier;
-            InitiatingDeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE, initiatingDeviceInstance);
+            InitiatingDeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, initiatingDeviceInstance);
             EventObjectIdentifier = new BACnet_ObjectIdentifier(eventObjectType, eventObjectInstance);
             TimeStamp = timeStamp;
             NotificationClass = notificationClass;
@@ -188,7 +188,7 @@ namespace BACnetAPIs
         private void ValidateAllParameters()
         {
             // The initiating identifier must be a device object.
-            if (InitiatingDeviceIdentifier.ObjectType.GetEnumValue() != BACnet_ObjectType.EnumChoice.OBJECT_DEVICE)
+            if (InitiatingDeviceIdentifier.ObjectType.GetEnumValue() != BACnet_ObjectType.EnumChoice.Device)
             {
                 throw new InvalidParameter("The request has invalid parameter: \n Parameter name: InitiatingDeviceIdentifier");
             }

@@ -139,7 +139,7 @@ namespace BACnetAPIs
                 }                
             }
             catch (Exception ex){
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
             }                
         }
@@ -175,7 +175,7 @@ namespace BACnetAPIs
                 }
             }
             catch (Exception ex){
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
             }                
         } 

@@ -195,7 +195,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
             }
         }
@@ -225,7 +225,7 @@ namespace BACnetAPIs
                 }
 
                  BACnet_Pdu result = newRequest.SynchronousSend();
-                 WritePropertyResult responsePdu = new WritePropertyResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY)
+                 WritePropertyResult responsePdu = new WritePropertyResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty)
                 {
                     ObjectIdentifier = this.ObjectIdentifier,
                     PropertyArrayIndex = this.PropertyArrayIndex,
@@ -239,7 +239,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
             }
             finally
@@ -271,7 +271,7 @@ namespace BACnetAPIs
                 // Unwraps the task's AggregateException so callers see the original exception
                 // type. Rethrowing with "throw ex" resets its stack trace.
                 Exception ex = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw ex;
             }
         }
@@ -287,7 +287,7 @@ namespace BACnetAPIs
             catch (AggregateException ae)
             {
                 Exception ex = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw ex;
             }
         }
@@ -353,9 +353,9 @@ namespace BACnetAPIs
             // ALL, REQUIRED and OPTIONAL name groups of properties and cannot be targets of a
             // single write. PropertyIdentifier must be non-null here, or this throws
             // NullReferenceException.
-            if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_ALL ||
-                PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_REQUIRED ||
-                PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_OPTIONAL)
+            if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.All ||
+                PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Required ||
+                PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Optional)
             {
                 throw new InvalidParameter("Property identifier cannot be ALL, REQUIRED or OPTIONAL");
             }
@@ -376,7 +376,7 @@ namespace BACnetAPIs
                 // Builds the result from the confirmation PDU. Exceptions are only logged, because
                 // this runs on the stack's callback path and nothing above it can catch them.
                 BACnet_Pdu result = aOutgoingRequest.GetApduConfirm();
-                WritePropertyResult responsePdu = new WritePropertyResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY)
+                WritePropertyResult responsePdu = new WritePropertyResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty)
                 {
                     ObjectIdentifier = this.ObjectIdentifier,
                     PropertyArrayIndex = this.PropertyArrayIndex,
@@ -396,7 +396,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
             }
             finally
             {

@@ -87,7 +87,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
             }
         }
@@ -116,7 +116,7 @@ namespace BACnetAPIs
                 BACnet_Pdu result = newRequest.SynchronousSend();
                 // Unlike WriteProperty, the result copies only addresses. Per-property outcomes
                 // come from decoding the PDU.
-                WritePropertyMultipleResult responsePdu = new WritePropertyMultipleResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY_MULTIPLE)
+                WritePropertyMultipleResult responsePdu = new WritePropertyMultipleResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple)
                 {
                     PeerAddress = result.SourceAddress,
                     SourceAddress = result.SourceAddress,
@@ -127,7 +127,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
             }
             finally
@@ -153,7 +153,7 @@ namespace BACnetAPIs
             catch (AggregateException ae)
             {
                 Exception ex = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw ex;
             }
         }
@@ -169,7 +169,7 @@ namespace BACnetAPIs
             catch (AggregateException ae)
             {
                 Exception ex = ae.Flatten().InnerException;
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
                 throw ex;
             }
         }
@@ -195,9 +195,9 @@ namespace BACnetAPIs
                     Helper.ValidatePropertyIdentifier(propertyList.PropertyIdentifier);
                     // Group identifiers are rejected for the same reason as in single
                     // WriteProperty.
-                    if (propertyList.PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_ALL ||
-                        propertyList.PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_REQUIRED ||
-                        propertyList.PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_OPTIONAL)
+                    if (propertyList.PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.All ||
+                        propertyList.PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Required ||
+                        propertyList.PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Optional)
                     {
                         throw new InvalidParameter("Property identifier cannot be ALL, REQUIRED or OPTIONAL");
                     }
@@ -289,7 +289,7 @@ namespace BACnetAPIs
                     return;
                 }
                 BACnet_Pdu result = aOutgoingRequest.GetApduConfirm();
-                WritePropertyMultipleResult responsePdu = new WritePropertyMultipleResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY_MULTIPLE)
+                WritePropertyMultipleResult responsePdu = new WritePropertyMultipleResult(result, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple)
                 {
                     PeerAddress = result.SourceAddress,
                     SourceAddress = result.SourceAddress,
@@ -306,7 +306,7 @@ namespace BACnetAPIs
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.FILE, ex);
+                Logger.WriteLog(Logger.LogType.Info, ex);
             }
             finally
             {

@@ -33,7 +33,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="requestReceived">Matching service request</param>
         public WritePropertyMultipleResult(IRequest requestReceived)
-            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.BACnetConfirmedServiceChoice_writePropertyMultiple)
+            : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple)
         {
             // A request of another service or type throws InvalidRequestParam, so no
             // acknowledgement is built for a mismatched request.
@@ -46,7 +46,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Matching service request</param>
         /// <param name="abortReason">specific Abort reason</param>
         public WritePropertyMultipleResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.BACnetConfirmedServiceChoice_writePropertyMultiple)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -62,7 +62,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Matching service request</param>
         /// <param name="rejectReason">specific Reject reason</param>
         public WritePropertyMultipleResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.BACnetConfirmedServiceChoice_writePropertyMultiple)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple)
         {
             ValidateServiceRequest(requestReceived);
 
@@ -76,7 +76,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived">Matching service request</param>
         /// <param name="errorDetails">BACnet_WritePropertyMultipleError Error</param>
         public WritePropertyMultipleResult(IRequest requestReceived, BACnet_WritePropertyMultipleError errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.BACnetConfirmedServiceChoice_writePropertyMultiple)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple)
         {
             ValidateServiceRequest(requestReceived);
 

@@ -33,7 +33,7 @@ namespace BACnetAPIs
         /// Constructor to send Write property response with Ack
         /// </summary>
         /// <param name="requestReceived"></param>
-        public WritePropertyResult(IRequest requestReceived) : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY)
+        public WritePropertyResult(IRequest requestReceived) : base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty)
         {
             // Reply constructors accept only a WriteProperty request whose service choice matches
             // WRITE_PROPERTY. Otherwise they throw InvalidRequestParam.
@@ -46,7 +46,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived"></param>
         /// <param name="abortReason"></param>
         public WritePropertyResult(IRequest requestReceived, BACnet_AbortReason.EnumChoice abortReason)
-            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY)
+            : base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -60,7 +60,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived"></param>
         /// <param name="rejectReason"></param>
         public WritePropertyResult(IRequest requestReceived, BACnet_RejectReason.EnumChoice rejectReason)
-            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY)
+            : base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -73,7 +73,7 @@ namespace BACnetAPIs
         /// <param name="requestReceived"></param>
         /// <param name="errorDetails"></param>
         public WritePropertyResult(IRequest requestReceived, BACnet_Error errorDetails)
-            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY)
+            : base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty)
         {
             ValidateServiceRequest(requestReceived);
             // This fills the base Error and leaves the hiding Error property null on replies the

@@ -13,7 +13,7 @@ namespace BACnet.Client
         protected ClientAcknowledgeAlarm(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ACKNOWLEDGE_ALARM, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.AcknowledgeAlarm, aApduConf);
         }
 
         /// <summary>

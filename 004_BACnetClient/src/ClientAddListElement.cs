@@ -21,7 +21,7 @@ namespace BACnet.Client
             // then dereference a null request.
             if (aDstAddress != null)
             {
-                request = device.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ADD_LIST_ELEMENT, aApduConf);
+                request = device.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.AddListElement, aApduConf);
             }
         }
 

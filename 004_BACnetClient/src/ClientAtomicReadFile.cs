@@ -15,7 +15,7 @@ namespace BACnet.Client
             AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ATOMIC_READ_FILE, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.AtomicReadFile, aApduConf);
         }
 
         /// <summary>

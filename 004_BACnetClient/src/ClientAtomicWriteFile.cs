@@ -15,7 +15,7 @@ namespace BACnet.Client
         protected ClientAtomicWriteFile(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ATOMIC_WRITE_FILE, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.AtomicWriteFile, aApduConf);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace BACnet.Client
             }
             catch (Exception ex)
             {
-                Logger.WriteLog(Logger.LogType.EXCEPTION, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
             }
             return true;
         }

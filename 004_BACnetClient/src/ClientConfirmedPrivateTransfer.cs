@@ -14,7 +14,7 @@ namespace BACnet.Client
         protected ClientConfirmedPrivateTransfer(AbstractLocalDevice device, BACnet_Address aSourceAddress, BACnet_Address aDestinationAddress, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSourceAddress, aDestinationAddress, BACnet_ConfirmedServiceChoice.EnumChoice.CONFIRMED_PRIVATE_TRANSFER, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSourceAddress, aDestinationAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedPrivateTransfer, aApduConf);
         }
 
         public static ClientConfirmedPrivateTransfer NewRequest(AbstractLocalDevice device, BACnet_Address aSourceAddress, BACnet_Address aDestinationAddress, ApduConf aApduConf)

@@ -15,7 +15,7 @@ namespace BACnet.Client
             AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.CREATE_OBJECT, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.CreateObject, aApduConf);
         }
 
         public static ClientCreateObject NewRequest(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)

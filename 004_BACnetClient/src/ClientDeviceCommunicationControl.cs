@@ -15,7 +15,7 @@ namespace BACnet.Client
             AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.DEVICE_COMMUNICATION_CONTROL, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.DeviceCommunicationControl, aApduConf);
         }
 
         public static ClientDeviceCommunicationControl NewRequest(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)

@@ -13,7 +13,7 @@ namespace BACnet.Client
         protected ClientGetEnrollmentSummary(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.GET_ENROLLMENT_SUMMARY, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.GetEnrollmentSummary, aApduConf);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace BACnet.Client
 		protected ClientGetEventInformation(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)
 		{
 			localDevice = device;
-			request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.get_event_information, aApduConf);
+			request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.GetEventInformation, aApduConf);
 		}
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace BACnet.Client
 		{
 			if (aDstAddress != null)
 			{
-				request = device.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.life_safety_operation, aApduConf);
+				request = device.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.LifeSafetyOperation, aApduConf);
 			}
 		}
 

@@ -56,7 +56,7 @@ namespace BACnet.Client
             this.request = this.localDevice.NewBACnetConfirmedRequestPdu(
                 aSrcAddress,
                 aDstAddress,
-                BACnet_ConfirmedServiceChoice.EnumChoice.READ_RANGE,
+                BACnet_ConfirmedServiceChoice.EnumChoice.ReadRange,
                 aApduConf);
         }
 

@@ -47,7 +47,7 @@ namespace BACnet.Client
                 this.request = this.localDevice.NewBACnetConfirmedRequestPdu(
                     aSrcAddress,
                     aDstAddress,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.REINITIALIZE_DEVICE,
+                    BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice,
                     aApduConf);
             }
         }

@@ -72,7 +72,7 @@ namespace BACnet.Client
                 this.request = device.NewBACnetConfirmedRequestPdu(
                     aSrcAddress,
                     aDstAddress,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.REMOVE_LIST_ELEMENT,
+                    BACnet_ConfirmedServiceChoice.EnumChoice.RemoveListElement,
                     aApduConf);
         }
 

@@ -48,7 +48,7 @@ namespace BACnet.Client
             this.request = this.localDevice.NewBACnetConfirmedRequestPdu(
                 aSrcAddress,
                 aDstAddress,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SUBSCRIBE_COV,
+                BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCov,
                 aApduConf);
         }
 

@@ -56,7 +56,7 @@ namespace BACnet.Client
             this.request = this.localDevice.NewBACnetConfirmedRequestPdu(
                 aSrcAddress,
                 aDstAddress,
-                BACnet_ConfirmedServiceChoice.EnumChoice.SUBSCRIBE_COV_PROPERTY,
+                BACnet_ConfirmedServiceChoice.EnumChoice.SubscribeCovProperty,
                 aApduConf);
         }
 

@@ -18,7 +18,7 @@ namespace BACnet.Client
         ///    if UTC time synchronization
         /// </param>
         private ClientTimeSynchronization(ApduOutgoingData request, bool isUtcRequest) 
-            : base(request, isUtcRequest ? BACnet_UnconfirmedServiceChoice.EnumChoice.UTC_TIME_SYNCHRONIZATION : BACnet_UnconfirmedServiceChoice.EnumChoice.TIME_SYNCHRONIZATION )
+            : base(request, isUtcRequest ? BACnet_UnconfirmedServiceChoice.EnumChoice.UtcTimeSynchronization : BACnet_UnconfirmedServiceChoice.EnumChoice.TimeSynchronization )
         {
         }
 
@@ -57,7 +57,7 @@ namespace BACnet.Client
                 ApduOutgoingData bODpdu = localDevice.NewBACnetUnconfirmedRequestPdu(
                     aSrcAddress,
                     aDstAddress,
-                    BACnet_UnconfirmedServiceChoice.EnumChoice.UTC_TIME_SYNCHRONIZATION);
+                    BACnet_UnconfirmedServiceChoice.EnumChoice.UtcTimeSynchronization);
 
                 // The flag must match the choice used for the PDU, since the base constructor
                 // picks the service choice from it.
@@ -74,7 +74,7 @@ namespace BACnet.Client
                 ApduOutgoingData bODpdu = localDevice.NewBACnetUnconfirmedRequestPdu(
                     aSrcAddress,
                     aDstAddress,
-                    BACnet_UnconfirmedServiceChoice.EnumChoice.TIME_SYNCHRONIZATION);
+                    BACnet_UnconfirmedServiceChoice.EnumChoice.TimeSynchronization);
 
                 // The false flag matches the TIME_SYNCHRONIZATION choice used to build this PDU.
                 request = new ClientTimeSynchronization(bODpdu, false);

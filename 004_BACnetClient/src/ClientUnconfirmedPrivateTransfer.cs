@@ -17,7 +17,7 @@ namespace BACnet.Client
         ///    <see cref="ApduOutgoingData"/>
         /// </param>
         protected ClientUnconfirmedPrivateTransfer(ApduOutgoingData aRequest)
-            : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.UNCONFIRMED_PRIVATE_TRANSFER)
+            : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.UnconfirmedPrivateTransfer)
         {
         }
 
@@ -77,7 +77,7 @@ namespace BACnet.Client
             ApduOutgoingData request = aLocalDevice.NewBACnetUnconfirmedRequestPdu(
                 aSourceAddress,
                 aDestinationAddress,
-                BACnet_UnconfirmedServiceChoice.EnumChoice.UNCONFIRMED_PRIVATE_TRANSFER);
+                BACnet_UnconfirmedServiceChoice.EnumChoice.UnconfirmedPrivateTransfer);
             // The wrapper is created before the body is filled; it holds the same request, so the
             // writes below are part of what it sends.
             ClientUnconfirmedPrivateTransfer srvRequest = new ClientUnconfirmedPrivateTransfer(request);

@@ -25,7 +25,7 @@ namespace BACnet.Client
         ///    <see cref="ApduOutgoingData"/>
         /// </param>
         protected ClientWhoHas(ApduOutgoingData aRequest)
-            : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.WHO_HAS)
+            : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.WhoHas)
         {
         }
 
@@ -94,7 +94,7 @@ namespace BACnet.Client
             ApduOutgoingData request = aLocalDevice.NewBACnetUnconfirmedRequestPdu(
                 aSourceAddress,
                 aDestinationAddress,
-                BACnet_UnconfirmedServiceChoice.EnumChoice.WHO_HAS);
+                BACnet_UnconfirmedServiceChoice.EnumChoice.WhoHas);
             ClientWhoHas srvRequest = new ClientWhoHas(request);
 
             BACnet_WhoHasRequest whoHas = request.GetBACnetUnconfirmedRequestPdu()
@@ -131,7 +131,7 @@ namespace BACnet.Client
             ApduOutgoingData request = aLocalDevice.NewBACnetUnconfirmedRequestPdu(
                 aSourceAddress,
                 aDestinationAddress,
-                BACnet_UnconfirmedServiceChoice.EnumChoice.WHO_HAS);
+                BACnet_UnconfirmedServiceChoice.EnumChoice.WhoHas);
             ClientWhoHas srvRequest = new ClientWhoHas(request);
 
             BACnet_WhoHasRequest whoHas = request.GetBACnetUnconfirmedRequestPdu()

@@ -15,7 +15,7 @@ namespace BACnet.Client
         /// </summary>
         /// <param name="aRequest"><see cref="ApduOutgoingData"/></param>
         protected ClientWhoIs(ApduOutgoingData aRequest)
-            : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.WHO_IS)
+            : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.WhoIs)
         {
         }
 
@@ -34,7 +34,7 @@ namespace BACnet.Client
             ApduOutgoingData request = aLocalDevice.NewBACnetUnconfirmedRequestPdu(
                 aSourceAddress,
                 aDestinationAddress,
-                BACnet_UnconfirmedServiceChoice.EnumChoice.WHO_IS);
+                BACnet_UnconfirmedServiceChoice.EnumChoice.WhoIs);
             ClientWhoIs srvRequest = new ClientWhoIs(request);
             // The range starts cleared, so a plain Who-Is asks every device; call
             // SetDeviceInstanceRange to narrow it.

@@ -48,7 +48,7 @@ namespace BACnet.Client
                 this.request = device.NewBACnetConfirmedRequestPdu(
                     aSrcAddress,
                     aDstAddress,
-                    BACnet_ConfirmedServiceChoice.EnumChoice.WRITE_PROPERTY,
+                    BACnet_ConfirmedServiceChoice.EnumChoice.WriteProperty,
                     aApduConf);
         }
 

@@ -16,7 +16,7 @@ namespace BACnet.Client
 		protected ClientWritePropertyMultiple(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)
 		{
 			localDevice = device;
-			request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.write_property_multiple, aApduConf);
+			request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.WritePropertyMultiple, aApduConf);
 		}
 
 		public void AddWriteProperty(BACnet_ObjectIdentifier aObjectIdentifier, BACnet_PropertyIdentifier aPropertyIdentifier, ObjectASN1 aPropValue, uint? aPropertyArrayIndex, byte? aPriority)

@@ -32,7 +32,7 @@ namespace BACnet.Client
 			// aLocalAddress rather than replaced.
 			this.localAddress = new BACnet_Address();
 
-			SetBacnetObjectIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.device, aObjectInstance));
+			SetBacnetObjectIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, aObjectInstance));
 			SetBacnetObjectType(GetBACnetObjectIdentifier().GetObjectType());
 			// RemoteObjectList makes identifiers written into the object list create object
 			// entries on this device.
@@ -40,7 +40,7 @@ namespace BACnet.Client
 
 			((ObjectASN1) localAddress).SetValue(aLocalAddress);
 
-			ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.structured_object_list, new BACnet_RemoteStructuredObjectList(), false);
+			ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.StructuredObjectList, new BACnet_RemoteStructuredObjectList(), false);
 
 		}
 

@@ -5,7 +5,6 @@ using BACnetDataModel.Stack.Apdu;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Utils;
 
 
 namespace BACnet.Server
@@ -75,7 +74,7 @@ namespace BACnet.Server
             {
                 // Replaces the object type with a constant OBJECT_ACCESS_ZONE. The constructor
                 // relies on this constant to build the object identifier.
-                ChangeType((uint)BACnet_PropertyIdentifier.EnumChoice.PROP_OBJECT_TYPE, new ConstantBacnetObjectType.TypeAsn1(aTypeName + ".OBJECT_TYPE", BACnet_ObjectType.EnumChoice.OBJECT_ACCESS_ZONE));
+                ChangeType((uint)BACnet_PropertyIdentifier.EnumChoice.ObjectType, new ConstantBacnetObjectType.TypeAsn1(aTypeName + ".OBJECT_TYPE", BACnet_ObjectType.EnumChoice.AccessZone));
             }
 
             AbstractObject IObjectTypeCreateObjectItf.CreateObject(ApduIncomingData aContext, AbstractLocalDevice aLocalDevice, uint aObjectInstance)
@@ -129,8 +128,8 @@ namespace BACnet.Server
                 }
             }
             base.SetBacnetObjectName(aObjectName);
-            base.SetBACnetOccupancyState(BACnet_AccessZoneOccupancyState.EnumChoice.not_supported);
-            base.SetBACnetEventState(BACnetEventState.EnumChoice.normal);
+            base.SetBACnetOccupancyState(BACnet_AccessZoneOccupancyState.EnumChoice.NotSupported);
+            base.SetBACnetEventState(BACnetEventState.EnumChoice.Normal);
             base.SetBACnetOutOfService(false);
             base.SetBACnetGlobalIdentifier(LocalCommonDatabase.GetBacnetUnsigned());
             base.SetBACnetReliability(LocalCommonDatabase.GetReliability());
@@ -355,7 +354,7 @@ namespace BACnet.Server
             monitoredPropertyValue.SetBACnetValue(monitoredValue);
 
             BACnet_PropertyValue statusFlagsValue = new BACnet_PropertyValue();
-            statusFlagsValue.SetBACnetPropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.PROP_STATUS_FLAGS);
+            statusFlagsValue.SetBACnetPropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.StatusFlags);
             // Status flags are always reported as the whole property, with no array index.
             statusFlagsValue.SetBACnetPropertyArrayIndex(null);
             statusFlagsValue.SetBACnetValue(GetBACnetStatusFlags());

@@ -1227,7 +1227,7 @@ namespace BACnet.Server
                 }
                 catch (BACnet_ErrorException aError)
                 {
-                    Logger.WriteLog(Logger.LogType.FileOnly, aError);
+                    Logger.WriteLog(Logger.LogType.Info, aError);
                     // On a BACnet error after the object exists, it is taken back out of the
                     // object list before the error propagates, so a failed create leaves no listed
                     // object.
@@ -1239,7 +1239,7 @@ namespace BACnet.Server
             }
             catch (BACnet_ErrorException aError)
             {
-                Logger.WriteLog(Logger.LogType.FileOnly, aError);
+                Logger.WriteLog(Logger.LogType.Info, aError);
                 // Every BACnet error from creation is wrapped with element index 0.
                 throw new BACnet_ErrorListException(0, aError);
             }
@@ -3416,7 +3416,7 @@ namespace BACnet.Server
                             }
                             catch (BACnet_ErrorException aError)
                             {
-                                Logger.WriteLog(Logger.LogType.FileOnly, aError);
+                                Logger.WriteLog(Logger.LogType.Info, aError);
                                 lUniqueName = lObject.GetBACnetObjectIdentifier() + "$" + i;
                             }
                         }

@@ -44,7 +44,7 @@ namespace BACnet.Server
             ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_COV_NOTIFICATION, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedCovNotification, aApduConf);
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace BACnet.Server
         {
             ApduOutgoingData confirmedRequest = aRequest.
                 NewBACnetConfirmedRequestPdu(
-                    BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_COV_NOTIFICATION);
+                    BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedCovNotification);
             // Without this the constructor finds no parent and throws ArgumentException.
             confirmedRequest.SetParent(aRequest.GetParent());
 

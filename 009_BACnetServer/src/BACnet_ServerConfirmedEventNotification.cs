@@ -15,7 +15,7 @@ namespace BACnet.Server
         protected BACnet_ServerConfirmedEventNotification(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.SERVICE_CONFIRMED_EVENT_NOTIFICATION, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedEventNotification, aApduConf);
         }
 
         public static BACnet_ServerConfirmedEventNotification NewRequest(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)

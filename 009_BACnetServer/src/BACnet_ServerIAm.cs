@@ -9,7 +9,7 @@ namespace BACnet.Server
     /// </summary>
     public class BACnet_ServerIAm : InitiateUnconfirmedService, IClientInitiateUnconfirmedService
     {
-        protected BACnet_ServerIAm(ApduOutgoingData aRequest) : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_AM)
+        protected BACnet_ServerIAm(ApduOutgoingData aRequest) : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.IAm)
         {
         }
 
@@ -19,7 +19,7 @@ namespace BACnet.Server
         /// </summary>
         public static BACnet_ServerIAm NewRequest(ApduIncomingData aRequest, AbstractLocalDevice aLocalDevice)
         {
-            ApduOutgoingData lRequest = aRequest.NewBACnetUnconfirmedRequestPdu(BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_AM);
+            ApduOutgoingData lRequest = aRequest.NewBACnetUnconfirmedRequestPdu(BACnet_UnconfirmedServiceChoice.EnumChoice.IAm);
 
             BACnet_ServerIAm Result = new BACnet_ServerIAm(lRequest);
 
@@ -55,7 +55,7 @@ namespace BACnet.Server
         public static BACnet_ServerIAm NewRequest(BACnet_Address aSourceAddress, BACnet_Address aDestinationAddress, AbstractLocalDevice aLocalDevice)
         {
 
-            ApduOutgoingData lRequest = aLocalDevice.NewBACnetUnconfirmedRequestPdu(aSourceAddress, aDestinationAddress, BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_AM);
+            ApduOutgoingData lRequest = aLocalDevice.NewBACnetUnconfirmedRequestPdu(aSourceAddress, aDestinationAddress, BACnet_UnconfirmedServiceChoice.EnumChoice.IAm);
 
             BACnet_ServerIAm Result = new BACnet_ServerIAm(lRequest);
 

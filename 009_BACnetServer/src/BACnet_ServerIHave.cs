@@ -9,7 +9,7 @@ namespace BACnet.Server
     /// </summary>
     public class BACnet_ServerIHave : InitiateUnconfirmedService, IClientInitiateUnconfirmedService
     {
-        protected BACnet_ServerIHave(ApduOutgoingData aRequest) : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_HAVE)
+        protected BACnet_ServerIHave(ApduOutgoingData aRequest) : base(aRequest, BACnet_UnconfirmedServiceChoice.EnumChoice.IHave)
         {
         }
 
@@ -19,7 +19,7 @@ namespace BACnet.Server
             // otherwise the device identifier is left unset.
             AbstractLocalDevice localDevice = aLocalObject.GetParent() as AbstractLocalDevice;
 
-            ApduOutgoingData lRequest = aRequest.NewBACnetUnconfirmedRequestPdu(BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_HAVE);
+            ApduOutgoingData lRequest = aRequest.NewBACnetUnconfirmedRequestPdu(BACnet_UnconfirmedServiceChoice.EnumChoice.IHave);
 
             BACnet_ServerIHave Result = new BACnet_ServerIHave(lRequest);
 
@@ -52,7 +52,7 @@ namespace BACnet.Server
         /// </summary>
         public static BACnet_ServerIHave NewRequest(BACnet_Address aDestinationAddress, AbstractLocalDevice aLocalDevice)
         {
-            ApduOutgoingData lRequest = aLocalDevice.NewBACnetUnconfirmedRequestPdu(null, aDestinationAddress, BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_HAVE);
+            ApduOutgoingData lRequest = aLocalDevice.NewBACnetUnconfirmedRequestPdu(null, aDestinationAddress, BACnet_UnconfirmedServiceChoice.EnumChoice.IHave);
 
             BACnet_ServerIHave result = new BACnet_ServerIHave(lRequest);
             return result;
@@ -61,7 +61,7 @@ namespace BACnet.Server
         public static BACnet_ServerIHave NewRequest(BACnet_Address aSrcAddress, BACnet_Address aDestAddress, AbstractLocalDevice localDevice, BACnet_ObjectIdentifier deviceIdentifier, BACnet_ObjectIdentifier objectIdentifier, string objectName)
         {
             // With no destination given, the request is sent to the local network.
-            ApduOutgoingData lRequest = localDevice.NewBACnetUnconfirmedRequestPdu(aSrcAddress, aDestAddress ?? new BACnet_Address(BACnet_Address.LocalNetwork), BACnet_UnconfirmedServiceChoice.EnumChoice.MI_I_HAVE);
+            ApduOutgoingData lRequest = localDevice.NewBACnetUnconfirmedRequestPdu(aSrcAddress, aDestAddress ?? new BACnet_Address(BACnet_Address.LocalNetwork), BACnet_UnconfirmedServiceChoice.EnumChoice.IHave);
 
             BACnet_ServerIHave Result = new BACnet_ServerIHave(lRequest);
 

@@ -80,9 +80,9 @@ namespace BACnet.Server
                 BACnet_PropertyIdentifier PropertyIdentifier = PropertyReference.GetBACnetPropertyIdentifier();
                 BACnet_Unsigned PropertyArrayIndex = PropertyReference.GetBACnetPropertyArrayIndex();
 
-                if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_ALL 
-                    || PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_REQUIRED
-                    || PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_OPTIONAL)
+                if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.All 
+                    || PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Required
+                    || PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Optional)
                 {
                     /* remove  */
                     PropertyArrayIndex.SetValue(null);
@@ -102,7 +102,7 @@ namespace BACnet.Server
                                 continue;
                             }
                             /* special case of required properties */
-                            if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_REQUIRED)
+                            if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Required)
                             {
                                 /* ignore optional element */
                                 if (ListOfObjectOptionalPropertyArray[j])
@@ -110,13 +110,13 @@ namespace BACnet.Server
                                     continue;
                                 }
                                 /* ignore property list */
-                                if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PROP_PROPERTY_LIST)
+                                if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PropertyList)
                                 {
                                     continue;
                                 }
                             }
                             /* special case of optional properties */
-                            else if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_OPTIONAL)
+                            else if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.Optional)
                             {
                                 /* ignore all none optional element */
                                 if (!ListOfObjectOptionalPropertyArray[j])
@@ -124,7 +124,7 @@ namespace BACnet.Server
                                     continue;
                                 }
                             }
-                            else if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PROP_PROPERTY_LIST)
+                            else if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PropertyList)
                             {
                                 PropertyIdentifierAll = new BACnet_PropertyIdentifier(ObjectPropertyTag);
                                 /* ignore again this element in the list of element to be listed */
@@ -148,7 +148,7 @@ namespace BACnet.Server
                             /* this case happen if a property is listed into an object type, but the idex does not exist, lets just skip this one... */
                             catch (BACnet_ErrorException ex)
                             {
-                                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                                Logger.WriteLog(Logger.LogType.Error, ex);
                             }
                         }
                         if (foundOne)
@@ -158,7 +158,7 @@ namespace BACnet.Server
                     }
                     catch (BACnet_ErrorException ex)
                     {
-                        Logger.WriteLog(Logger.LogType.ERROR, ex);
+                        Logger.WriteLog(Logger.LogType.Error, ex);
                         /* fill in list result element */
                         BACnet_ReadAccessResultListOfResultsElement ListOfResultsElement01 = new BACnet_ReadAccessResultListOfResultsElement();
                         ListOfResultsElement01.GetBACnetPropertyIdentifier().SetValue(PropertyIdentifier);
@@ -174,7 +174,7 @@ namespace BACnet.Server
                 // Entered for an explicit property-list request or once PropertyIdentifierAll is
                 // set; the latter stays set for later references of this object too, since it is
                 // declared outside the loop.
-                if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PROP_PROPERTY_LIST || ((PropertyIdentifierAll != null) ? true : false))
+                if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PropertyList || ((PropertyIdentifierAll != null) ? true : false))
                 {
                     /* fill in list result element */
                     BACnet_ReadAccessResultListOfResultsElement ListOfResultsElement02 = new BACnet_ReadAccessResultListOfResultsElement();
@@ -187,22 +187,22 @@ namespace BACnet.Server
                             continue;
                         }
                         /* skip the object name property identifier */
-                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PROP_OBJECT_NAME)
+                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.ObjectName)
                         {
                             continue;
                         }
                         /* skip the object type property identifier */
-                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PROP_OBJECT_TYPE)
+                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.ObjectType)
                         {
                             continue;
                         }
                         /* skip the object identifier property identifier */
-                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PROP_OBJECT_IDENTIFIER)
+                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.ObjectIdentifier)
                         {
                             continue;
                         }
                         /* skip the list property identifier */
-                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PROP_PROPERTY_LIST)
+                        if (ObjectPropertyTag.Value == (uint)BACnet_PropertyIdentifier.EnumChoice.PropertyList)
                         {
                             continue;
                         }
@@ -219,7 +219,7 @@ namespace BACnet.Server
                     }
                     catch (BACnet_ErrorException ex)
                     {
-                        Logger.WriteLog(Logger.LogType.ERROR, ex);
+                        Logger.WriteLog(Logger.LogType.Error, ex);
                         // An encoding failure still adds the entry, carrying an access error
                         // instead of a value.
                         ListOfResultsElement02.GetBACnetReadResult().SetBACnetPropertyAccessError(ex.GetBACnetError());
@@ -242,7 +242,7 @@ namespace BACnet.Server
                     }
                     catch (BACnet_ErrorException ex)
                     {
-                        Logger.WriteLog(Logger.LogType.ERROR, ex);
+                        Logger.WriteLog(Logger.LogType.Error, ex);
                         ListOfResultsElement.GetBACnetReadResult().SetBACnetPropertyAccessError(ex.GetBACnetError());
                     }
                     ResultElementList.Add(ListOfResultsElement);

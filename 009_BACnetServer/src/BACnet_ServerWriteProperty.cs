@@ -7,7 +7,6 @@ using BACnetDataModel.Stack.Apdu;
 
 using BACnetDataModel;
 using System.Linq;
-using BACnetAppFwk.Description;
 using BACnetLogger;
 
 namespace BACnet.Server

@@ -1,8 +1,6 @@
-using BACnetAppFwk.Description;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Apdu;
 using BACnetLogger;
-using BACnetAppFwk.Device ;
 namespace BACnet.Server
 {
     /// <summary>

@@ -62,7 +62,7 @@ namespace BACnet.Server
         public static BACnet_AddressBinding GetBacnetAddressBinding()
         {
             BACnet_AddressBinding aAddressBinding = new BACnet_AddressBinding();
-            aAddressBinding.DeviceObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_ANALOG_OUTPUT, 10);
+            aAddressBinding.DeviceObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AnalogOutput, 10);
             aAddressBinding.DeviceAddress = new BACnet_Address();
             aAddressBinding.DeviceAddress.NetworkNumber = new BACnet_Unsigned16((Object)669);
             aAddressBinding.DeviceAddress.MacAddress = new BACnet_OctetString("67");
@@ -79,7 +79,7 @@ namespace BACnet.Server
             {
                 new BACnet_AddressBinding()
                 {
-                    DeviceObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_ANALOG_OUTPUT, 10)
+                    DeviceObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AnalogOutput, 10)
                     ,
                     DeviceAddress = new BACnet_Address()
                     {
@@ -91,7 +91,7 @@ namespace BACnet.Server
                 ,
                 new BACnet_AddressBinding()
                 {
-                    DeviceObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_BINARY_INPUT, 10)
+                    DeviceObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.BinaryInput, 10)
                     ,
                     DeviceAddress = new BACnet_Address()
                     {
@@ -173,7 +173,7 @@ namespace BACnet.Server
         {
             return new BACnet_ObjectPropertyReference()
             {
-                ObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_ANALOG_OUTPUT, 10)
+                ObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AnalogOutput, 10)
                 ,
                 PropertyArrayIndex = (UInt64)0
                 ,
@@ -205,7 +205,7 @@ namespace BACnet.Server
 
         public static BACnet_AccessEvent.EnumChoice GetBacnetAccessEvent()
         {
-            return BACnet_AccessEvent.EnumChoice.granted;
+            return BACnet_AccessEvent.EnumChoice.Granted;
         }
 
         #endregion
@@ -214,7 +214,7 @@ namespace BACnet.Server
 
         public static BACnet_AccessPassbackMode.EnumChoice GetBacnetAccessPassbackMode()
         {
-            return BACnet_AccessPassbackMode.EnumChoice.hard_passback;
+            return BACnet_AccessPassbackMode.EnumChoice.HardPassback;
         }
 
         #endregion
@@ -238,9 +238,9 @@ namespace BACnet.Server
         {
             return new BACnet_AccessZoneOccupancyState.EnumChoice[] 
             { 
-                BACnet_AccessZoneOccupancyState.EnumChoice.above_upper_limit
+                BACnet_AccessZoneOccupancyState.EnumChoice.AboveUpperLimit
                 ,
-                BACnet_AccessZoneOccupancyState.EnumChoice.normal
+                BACnet_AccessZoneOccupancyState.EnumChoice.Normal
             };
         }
 
@@ -250,7 +250,7 @@ namespace BACnet.Server
 
         public static BACnet_BackupState.EnumChoice GetBacnetBackupState()
         {
-            return BACnet_BackupState.EnumChoice.backup_failure;
+            return BACnet_BackupState.EnumChoice.BackupFailure;
         }
 
         #endregion
@@ -259,7 +259,7 @@ namespace BACnet.Server
 
         public static BACnetEventState.EnumChoice GetBacnetEventState()
         {
-            return BACnetEventState.EnumChoice.normal;
+            return BACnetEventState.EnumChoice.Normal;
         }
 
         #endregion
@@ -268,7 +268,7 @@ namespace BACnet.Server
 
         public static BACnet_LightingInProgress.EnumChoice GetBacnetLightingInProgress()
         {
-            return BACnet_LightingInProgress.EnumChoice.not_controlled;
+            return BACnet_LightingInProgress.EnumChoice.NotControlled;
         }
 
         #endregion
@@ -277,7 +277,7 @@ namespace BACnet.Server
 
         public static BACnet_LightingTransition.EnumChoice GetBacnetLightingTransition()
         {
-            return BACnet_LightingTransition.EnumChoice.fade;
+            return BACnet_LightingTransition.EnumChoice.Fade;
         }
 
 
@@ -287,7 +287,7 @@ namespace BACnet.Server
 
         public static BACnet_RestartReason.EnumChoice GetBacnetRestartReason()
         {
-            return BACnet_RestartReason.EnumChoice.coldstart;
+            return BACnet_RestartReason.EnumChoice.Coldstart;
         }
 
         #endregion
@@ -296,7 +296,7 @@ namespace BACnet.Server
 
         public static BACnet_Maintenance.EnumChoice GetBaCnetMaintenanceEnum()
         {
-            return BACnet_Maintenance.EnumChoice.none;
+            return BACnet_Maintenance.EnumChoice.None;
         }
 
         #endregion
@@ -305,7 +305,7 @@ namespace BACnet.Server
 
         public static BACnetReliability.EnumChoice GetReliability()
         {
-            return BACnetReliability.EnumChoice.no_fault_detected;
+            return BACnetReliability.EnumChoice.NoFaultDetected;
         }
 
         #endregion
@@ -314,7 +314,7 @@ namespace BACnet.Server
 
         public static BACnetStatusFlags.EnumChoice GetStatusFlags()
         {
-            return BACnetStatusFlags.EnumChoice.fault;
+            return BACnetStatusFlags.EnumChoice.Fault;
         }
 
         #endregion
@@ -325,8 +325,8 @@ namespace BACnet.Server
         public static BACnet_ObjectIdentifier[] GetDeviceStructuredObjectList()
         {
             return new BACnet_ObjectIdentifier[]{
-                new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_STRUCTURED_VIEW, 1),
-                new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_LIFE_SAFETY_ZONE, 1)
+                new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.StructuredView, 1),
+                new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.LifeSafetyZone, 1)
             };
         }
 
@@ -351,9 +351,9 @@ namespace BACnet.Server
         {
             return new BACnet_DeviceObjectReference[] { new BACnet_DeviceObjectReference() 
             { 
-                DeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE, 10)
+                DeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, 10)
                 ,
-                ObjectIdentifier = new BACnet_ObjectIdentifier ( BACnet_ObjectType.EnumChoice.OBJECT_ANALOG_OUTPUT , 10)
+                ObjectIdentifier = new BACnet_ObjectIdentifier ( BACnet_ObjectType.EnumChoice.AnalogOutput , 10)
             }};
         }
 
@@ -361,9 +361,9 @@ namespace BACnet.Server
         {
             return new BACnet_DeviceObjectReference()
             {
-                DeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_DEVICE, 10)
+                DeviceIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, 10)
                 ,
-                ObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.OBJECT_ANALOG_OUTPUT, 10)
+                ObjectIdentifier = new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AnalogOutput, 10)
             };
         }
 
@@ -391,7 +391,7 @@ namespace BACnet.Server
 
         public static BACnet_NotifyType.EnumChoice GetNotifyType()
         {
-            return BACnet_NotifyType.EnumChoice.ALARM;
+            return BACnet_NotifyType.EnumChoice.Alarm;
         }
 
         public static BACnet_TimeStamp GetTimeStamp()

@@ -54,15 +54,28 @@ namespace BACnetAPIs
             {
                 throw new StackNotInitialized();
             }
+            CloseStack();
+        }
 
+        /// <summary>
+        /// Tears the stack down without the initialization check, so a failed Init can clean up
+        /// and still rethrow its own error.
+        /// </summary>
+        private void CloseStack()
+        {
             try
             {
                 // Stack callbacks are detached first, so no incoming request reaches this instance
                 // while the configuration is stopped and disposed.
                 UnRegisterEvents();
+                if (null != notifyPropertyChanged)
+                {
+                    notifyPropertyChanged.PropertyChanged -= propertyChangedEventHandler;
+                    notifyPropertyChanged = null;
+                }
 
                 // bacNetConfiguration stays null when Init failed before a configuration source
-                // was chosen. In that case only the service is stopped.
+                // was chosen. In that case nothing was started.
                 if (bacNetConfiguration != null)
                 {
                     // The order is stop, then clear the local devices, then dispose. The device
@@ -72,13 +85,9 @@ namespace BACnetAPIs
                     bacNetConfiguration.Dispose();
                 }
 
-                // The service was taken from the first local device in Init. It is stopped and
-                // dropped so a later Init fetches a fresh one.
-                if (null != service)
-                {
-                    service.Stop();
-                    service = null;
-                }
+                // The service was taken from the first local device in Init. Stopping the
+                // configuration above stopped it; it is dropped so a later Init fetches a fresh one.
+                service = null;
             }
             catch (Exception e)
             {
@@ -193,12 +202,16 @@ namespace BACnetAPIs
                 // Property-change notifications are taken from the first BacBoxDevices entry, the
                 // same device that the configuration methods use.
                 notifyPropertyChanged = BACnetConfiguration.BacBoxDevices[0];
+                propertyChangedEventHandler = (sender, args) => DevicePropertyChanged?.Invoke(sender, args);
                 notifyPropertyChanged.PropertyChanged += propertyChangedEventHandler;
                 RegisterEvents();
 
                 // The flag must be set before SetConfiguration, because SetConfiguration throws
                 // StackNotInitialized while it is false.
                 IsStackInitialized = true;
+                // The devices are started before the network, so Close (which stops them and
+                // with them the APDU service) also ends what SetConfiguration opened.
+                bacNetConfiguration.Start();
                 SetConfiguration(stackConfiguration);
 
             }
@@ -209,7 +222,7 @@ namespace BACnetAPIs
                 // flag. The bare throw keeps the original exception and its stack trace.
                 if (e.GetType() != typeof(StackAlreadyInitialized))
                 {
-                    Close();
+                    CloseStack();
                     IsStackInitialized = false;
                 }
                 throw;

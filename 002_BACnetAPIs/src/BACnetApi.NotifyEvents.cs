@@ -150,6 +150,8 @@ namespace BACnetAPIs
             {
                 return;
             }
+            // The local device records the sender (address binding and remote device).
+            BACnetConfiguration.BacBoxDevices[0].GetRemoteDevice(aSrcAddress, objectId, apduLength, segmentation, vendorId);
             // The instance and vendor id go through BACnet_Unsigned before narrowing to uint.
             var result = new Iam((uint)(BACnet_Unsigned)objectId.ObjectInstance, (uint)(BACnet_Unsigned)vendorId)
             {
@@ -578,8 +580,8 @@ namespace BACnetAPIs
                 }
             }
 
-            //I Am - Subscribing to this event, as we are expecting to Receive the IAM response for the requests
-            ClientIAm.ClientIamEvent += IamHandler;
+            //I Am - no longer expecting I-Am responses for the requests
+            ClientIAm.ClientIamEvent -= IamHandler;
 
             //Who Is
             BACnet.Server.BACnet_ServerWhoIs.ServerWhoIsEvent -= WhoIsEventHandler;

@@ -113,6 +113,12 @@ namespace BACnetAPIs
         /// Event raised for BBMD delete FD entry response
         /// </summary>        
         public event DeleteFdEntryResult DeleteFdResultEvent;
+
+        /// <summary>
+        /// Event raised when the local device reports a change, e.g. "new-device",
+        /// "update-device" or "remove-device" for a remote device it recorded
+        /// </summary>
+        public event PropertyChangedEventHandler DevicePropertyChanged;
         #endregion
 
         #region Delegates

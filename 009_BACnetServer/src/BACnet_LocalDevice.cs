@@ -2823,6 +2823,34 @@ namespace BACnet.Server
             /// <param name="propertySubscription">The subscription.</param>
             private void CovNotificationSubscription(BACnet_LocalCovSubscription propertySubscription)
             {
+                ApduIncomingData lRequest = propertySubscription.GetOriginalRequest();
+                BACnet_PropertyValue[] lValues = propertySubscription.GetPropertyValues();
+                if (lRequest == null || lValues == null)
+                {
+                    return;
+                }
+
+                try
+                {
+                    if (propertySubscription.GetBACnetIssueConfirmedNotifications().GetBooleanValue() == true)
+                    {
+                        BACnet_ServerConfirmedCovNotification.NewRequest(lRequest, propertySubscription, lValues).AsynchronousSend();
+                        return;
+                    }
+
+                    AbstractLocalDevice lDevice = this.GetParent() as AbstractLocalDevice;
+                    BACnet_UnconfirmedCovNotificationRequest lNotification = new BACnet_UnconfirmedCovNotificationRequest();
+                    lNotification.SetBACnetSubscriberProcessIdentifier(propertySubscription.GetBACnetRecipient().GetBACnetProcessIdentifier());
+                    lNotification.SetBACnetInitiatingDeviceIdentifier(lDevice.GetBACnetObjectIdentifier());
+                    lNotification.SetBACnetMonitoredObjectIdentifier(propertySubscription.GetBACnetMonitoredPropertyReference().GetBACnetObjectIdentifier());
+                    lNotification.SetBACnetTimeRemaining(propertySubscription.GetBACnetTimeRemaining());
+                    lNotification.SetBACnetListOfValues(lValues);
+                    BACnet_ServerUnconfirmedCovNotification.NewRequest(lRequest.GetLocalAddress(), lRequest.GetPeerAddress(), lDevice, lNotification).Send();
+                }
+                catch (Exception e)
+                {
+                    Logger.WriteLog(Logger.LogType.Error, e);
+                }
             }
 
             /// <summary>

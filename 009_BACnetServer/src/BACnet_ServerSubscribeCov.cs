@@ -52,6 +52,16 @@ namespace BACnet.Server
         /// </summary>
         public bool ConfirmedServiceIndication(ApduIncomingData aIncomingRequest)
         {
+            // The subscription is stored on the local device; the reply stays with the application.
+            try
+            {
+                covNotificationItf.DeviceSubscribeCov(aIncomingRequest);
+            }
+            catch (BACnet_ErrorException e)
+            {
+                Logger.WriteLog(Logger.LogType.Error, e);
+            }
+
             /* call back handler */
             ServerSubscribeCovRequestEventHandler handler = ServerSubscribeCovRequestEvent;
             if (handler != null)

@@ -51,6 +51,16 @@ namespace BACnet.Server
         /// </summary>
         public bool ConfirmedServiceIndication(ApduIncomingData aIncomingRequest)
         {
+            // The subscription is stored on the local device; the reply stays with the application.
+            try
+            {
+                covNotificationItf.DeviceSubscribeCovProperty(aIncomingRequest);
+            }
+            catch (BACnet_ErrorException e)
+            {
+                Logger.WriteLog(Logger.LogType.Error, e);
+            }
+
             /* call back handler */
             ServerSubscribeCovPropertyRequestEventHandler handler = ServerSubscribeCovPropertyRequestEvent;
             if (handler != null)

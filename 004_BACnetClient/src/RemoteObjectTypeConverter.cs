@@ -23,7 +23,7 @@ namespace BACnet.Client
 				descriptors = new BACnetPropertyDescriptor[dict.Count];
 				int i = 0;
 			
-				foreach(BACnetPropertyDescriptor descriptor in dict.Select(element => new BACnetPropertyDescriptor(value.GetType(), element.Key, element.Value)))
+				foreach(BACnetPropertyDescriptor descriptor in dict.Select(element => new BACnetPropertyDescriptor(value.GetType(), element.Key, element.Value, new Attribute[0])))
 				{
 					descriptors[i++] = descriptor;
 				}

@@ -211,11 +211,11 @@ namespace BACnet.Server
         /// <param name="aAbstractObject">The abstract object.</param>
         public override void AddAbstractObject(AbstractObject aAbstractObject)
         {
-            BACnet_LocalObjectList lObjectList = this.GetIndexValue("object-list") as BACnet_LocalObjectList;
+            BACnet_LocalObjectList lObjectList = this.GetIndexValue(BACnet_PropertyIdentifier.EnumChoice.ObjectList) as BACnet_LocalObjectList;
             if (lObjectList == null)
             {
                 lObjectList = new BACnet_LocalObjectList();
-                this.ChangeIndexValue("ObjectList", lObjectList);
+                this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.ObjectList, lObjectList);
             }
 
             // The parent is set before the object is listed, because the identifier and name
@@ -710,7 +710,7 @@ namespace BACnet.Server
         /// <returns></returns>
         public override AbstractDevice[] GetRemoteDevices()
         {
-            BACnet_LocalDeviceAddressBinding lBacnetDeviceAddressBinding = this.GetIndexValue("device-address-binding") as BACnet_LocalDeviceAddressBinding;
+            BACnet_LocalDeviceAddressBinding lBacnetDeviceAddressBinding = this.GetIndexValue(BACnet_PropertyIdentifier.EnumChoice.DeviceAddressBinding) as BACnet_LocalDeviceAddressBinding;
 
             ObjectASN1[] lObjectValues = lBacnetDeviceAddressBinding != null ? lBacnetDeviceAddressBinding.GetValue() as ObjectASN1[] : null;
             // The array has one slot per binding entry. Entries that are not local bindings, or
@@ -822,11 +822,11 @@ namespace BACnet.Server
         /// <param name="aAbstractObject">The abstract object.</param>
         public override void RemoveAbstractObject(AbstractObject aAbstractObject)
         {
-            BACnet_LocalObjectList lObjectList = this.GetIndexValue("object-list") as BACnet_LocalObjectList;
+            BACnet_LocalObjectList lObjectList = this.GetIndexValue(BACnet_PropertyIdentifier.EnumChoice.ObjectList) as BACnet_LocalObjectList;
             if (lObjectList == null)
             {
                 lObjectList = new BACnet_LocalObjectList();
-                this.ChangeIndexValue("object-list", lObjectList);
+                this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.ObjectList, lObjectList);
             }
 
             lObjectList.Remove(aAbstractObject);
@@ -985,7 +985,7 @@ namespace BACnet.Server
         public void DeviceSubscribeCovInit()
         {
             BACnet_LocalActiveCovSubscriptions lBACnetActiveCovSubscriptions = new BACnet_LocalActiveCovSubscriptions();
-            this.ChangeIndexValue("ActiveCovSubscriptions", lBACnetActiveCovSubscriptions);
+            this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.ActiveCovSubscriptions, lBACnetActiveCovSubscriptions);
         }
 
         /// <summary>
@@ -1241,7 +1241,7 @@ namespace BACnet.Server
             {
                 Logger.WriteLog(Logger.LogType.Info, aError);
                 // Every BACnet error from creation is wrapped with element index 0.
-                throw new BACnet_ErrorListException(0, aError);
+                throw new BACnet_ErrorListException(0, aError, aError.Message);
             }
         }
 
@@ -1444,7 +1444,7 @@ namespace BACnet.Server
                 // A lookup has the side effect of installing an empty binding list when none
                 // exists.
                 lBACnetDeviceAddressBinding = new BACnet_LocalDeviceAddressBinding();
-                this.ChangeIndexValue("DeviceAddressBinding", lBACnetDeviceAddressBinding);
+                this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.DeviceAddressBinding, lBACnetDeviceAddressBinding);
             }
 
             ObjectASN1[] lObjectValues = lBACnetDeviceAddressBinding.GetValue() as ObjectASN1[];
@@ -1499,12 +1499,12 @@ namespace BACnet.Server
             // below would otherwise be wiped.
             this.InitializeDeviceDefault(aObjectInstance, aObjectName);
 
-            this.ChangeIndexValue("LocalDate", new BACnet_LocalDate());
-            this.ChangeIndexValue("LocalTime", new BACnet_LocalTime());
-            this.ChangeIndexValue("UtcOffset", new BACnet_UtcOffset());
-            this.ChangeIndexValue("DaylightSavingsStatus", new BACnet_DaylightSavingsStatus());
+            this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.LocalDate, new BACnet_LocalDate());
+            this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.LocalTime, new BACnet_LocalTime());
+            this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.UtcOffset, new BACnet_UtcOffset());
+            this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.DaylightSavingsStatus, new BACnet_DaylightSavingsStatus());
             BACnet_LocalObjectList lBacnetLocalObjectList = new BACnet_LocalObjectList();
-            this.ChangeIndexValue("ObjectList", lBacnetLocalObjectList);
+            this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.ObjectList, lBacnetLocalObjectList);
 
             this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.DatabaseRevision, new BACnet_LocalDatabaseRevision());
             this.ChangeIndexValue(BACnet_PropertyIdentifier.EnumChoice.StructuredObjectList, new BACnet_LocalStructuredObjectList());

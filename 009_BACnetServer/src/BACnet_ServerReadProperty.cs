@@ -88,7 +88,7 @@ namespace BACnet.Server
             return Result;
         }
 
-        public static BACnet_Any ReadProperty(ApduIncomingData aContext, AbstractLocalDevice aLocalDevice, BACnet_ObjectIdentifier aObjectIdentifier, BACnet_Unsigned aPropertyArrayIndex)
+        public static BACnet_Any ReadProperty(ApduIncomingData aContext, AbstractLocalDevice aLocalDevice, BACnet_ObjectIdentifier aObjectIdentifier, BACnet_PropertyIdentifier aPropertyIdentifier, BACnet_Unsigned aPropertyArrayIndex)
         {
             AbstractObject lLocalObject = GetLocalObjectForRead(aContext, aLocalDevice, aObjectIdentifier);
             // The lock is held across the refresh and the read so another thread locking the same
@@ -96,7 +96,7 @@ namespace BACnet.Server
             lock (lLocalObject)
             {
                 UpdateBeforeRead(lLocalObject);
-                return ReadProperty(aContext, lLocalObject, aPropertyArrayIndex);
+                return ReadProperty(aContext, lLocalObject, aPropertyIdentifier, aPropertyArrayIndex);
             }
         }
 

@@ -1,0 +1,147 @@
+// Test helper: the second BACnet device of BACnetApiTests (the stack keeps static state, so one
+// stack per process). It is also the library's example of a caller that starts a stack and answers
+// requests from its local device through the BACnetApi events.
+// Arguments: <ip> <port> <device instance> <log file>. Prints "READY", then one line per request
+// it received; stops when its standard input closes.
+using System;
+using System.IO;
+using System.Linq;
+using BACnet.Server;
+using BACnetAPIs;
+using BACnetAppFwk;
+using BACnetDataModel;
+using BACnetLogger;
+
+namespace TelvoNix.Tests
+{
+    public static class Program
+    {
+        private static AbstractLocalDevice device;
+
+        public static int Main(string[] args)
+        {
+            Logger.LogFilePath = args[3];
+            // Same stack configuration as the embedded one, under another device instance.
+            string xml;
+            using (var stream = typeof(BACnetApi).Assembly.GetManifestResourceStream("BACnetAPIs.BasoscopeStackConf.xml"))
+            using (var reader = new StreamReader(stream))
+            {
+                xml = reader.ReadToEnd();
+            }
+            var conf = Path.ChangeExtension(args[3], ".xml");
+            File.WriteAllText(conf, xml.Replace("<Instance>4194302</Instance>", "<Instance>" + args[2] + "</Instance>"));
+            BACnetApi.ConfigurationFilePath = conf;
+
+            var api = new BACnetApi();
+            Answer(api);
+            api.Init(new StackConfiguration(new Address(args[0], uint.Parse(args[1]))));
+            device = BACnetConfiguration.BacBoxDevices[0];
+            Console.WriteLine("READY");
+            Console.Out.Flush();
+            while (Console.ReadLine() != null)
+            {
+            }
+            api.Close();
+            return 0;
+        }
+
+        private static void Report(string line)
+        {
+            lock (Console.Out)
+            {
+                Console.WriteLine(line);
+                Console.Out.Flush();
+            }
+        }
+
+        private static BACnet_ObjectIdentifier DeviceId => device.GetBACnetObjectIdentifier();
+
+        /// <summary>
+        /// Answers each request from the local device's objects, as an application does.
+        /// </summary>
+        private static void Answer(BACnetApi api)
+        {
+            api.WhoIsEvent += r =>
+            {
+                var instance = DeviceId.GetObjectInstance().Value;
+                if (r.LowLimit.HasValue && (instance < r.LowLimit || instance > r.HighLimit))
+                {
+                    return;
+                }
+                new Iam(instance).Send(r.SourceAddress);
+            };
+            api.WhoHasEvent += r =>
+            {
+                var found = r.ObjectIdentifier != null
+                    ? device.GetAbstractObject(r.ObjectIdentifier)
+                    : r.ObjectName == device.GetBACnetObjectName().ToString() ? device : null;
+                if (found != null)
+                {
+                    new Ihave(DeviceId, found.GetBACnetObjectIdentifier(), found.GetBACnetObjectName().ToString()).Send(r.SourceAddress);
+                }
+            };
+            api.ReadPropertyEvent += r =>
+            {
+                try
+                {
+                    var value = BACnet_ServerReadProperty.ReadProperty(null, device, r.ObjectIdentifier, r.PropertyIdentifier, new BACnet_Unsigned(r.PropertyArrayIndex));
+                    new ReadPropertyResult(r, value).Send();
+                }
+                catch (BACnet_ErrorException e)
+                {
+                    new ReadPropertyResult(r, e.GetBACnetError()).Send();
+                }
+            };
+            api.WritePropertyEvent += r =>
+            {
+                try
+                {
+                    BACnet_ServerWriteProperty.WriteProperty(null, device, r.ObjectIdentifier, r.PropertyIdentifier,
+                        new BACnet_Unsigned(r.PropertyArrayIndex), r.PropertyValue.GetAnyValue(), new BACnet_Unsigned((uint?)r.Priority));
+                    new WritePropertyResult(r).Send();
+                }
+                catch (BACnet_ErrorException e)
+                {
+                    new WritePropertyResult(r, e.GetBACnetError()).Send();
+                }
+            };
+            api.ReadPropertyMultipleEvent += r =>
+            {
+                foreach (var o in r.ObjectsToRead)
+                {
+                    foreach (var p in o.AllPropertyList)
+                    {
+                        try
+                        {
+                            p.PropertyValue = BACnet_ServerReadProperty.ReadProperty(null, device, o.ObjectIdentifier, p.PropertyIdentifier, new BACnet_Unsigned(p.PropertyArrayIndex));
+                        }
+                        catch (BACnet_ErrorException e)
+                        {
+                            p.ErrorInReadingProperty = e.GetBACnetError();
+                        }
+                    }
+                }
+                new ReadPropertyMultipleResult(r).Send();
+            };
+            api.WritePropertyMultipleEvent += r =>
+            {
+                try
+                {
+                    foreach (var o in r.ObjectsToWrite)
+                    {
+                        foreach (var p in o.AllPropertyList)
+                        {
+                            BACnet_ServerWriteProperty.WriteProperty(null, device, o.ObjectIdentifier, p.PropertyIdentifier,
+                                new BACnet_Unsigned(p.PropertyArrayIndex), p.PropertyValue.GetAnyValue(), new BACnet_Unsigned((uint?)p.Priority));
+                        }
+                    }
+                    new WritePropertyMultipleResult(r).Send();
+                }
+                catch (BACnet_ErrorException e)
+                {
+                    new WritePropertyMultipleResult(r, e.GetBACnetError()).Send();
+                }
+            };
+        }
+    }
+}

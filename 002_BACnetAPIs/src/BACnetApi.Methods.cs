@@ -54,15 +54,28 @@ namespace BACnetAPIs
             {
                 throw new StackNotInitialized();
             }
+            CloseStack();
+        }
 
+        /// <summary>
+        /// Tears the stack down without the initialization check, so a failed Init can clean up
+        /// and still rethrow its own error.
+        /// </summary>
+        private void CloseStack()
+        {
             try
             {
                 // Stack callbacks are detached first, so no incoming request reaches this instance
                 // while the configuration is stopped and disposed.
                 UnRegisterEvents();
+                if (null != notifyPropertyChanged)
+                {
+                    notifyPropertyChanged.PropertyChanged -= propertyChangedEventHandler;
+                    notifyPropertyChanged = null;
+                }
 
                 // bacNetConfiguration stays null when Init failed before a configuration source
-                // was chosen. In that case only the service is stopped.
+                // was chosen. In that case nothing was started.
                 if (bacNetConfiguration != null)
                 {
                     // The order is stop, then clear the local devices, then dispose. The device
@@ -72,13 +85,9 @@ namespace BACnetAPIs
                     bacNetConfiguration.Dispose();
                 }
 
-                // The service was taken from the first local device in Init. It is stopped and
-                // dropped so a later Init fetches a fresh one.
-                if (null != service)
-                {
-                    service.Stop();
-                    service = null;
-                }
+                // The service was taken from the first local device in Init. Stopping the
+                // configuration above stopped it; it is dropped so a later Init fetches a fresh one.
+                service = null;
             }
             catch (Exception e)
             {
@@ -193,12 +202,16 @@ namespace BACnetAPIs
                 // Property-change notifications are taken from the first BacBoxDevices entry, the
                 // same device that the configuration methods use.
                 notifyPropertyChanged = BACnetConfiguration.BacBoxDevices[0];
+                propertyChangedEventHandler = (sender, args) => DevicePropertyChanged?.Invoke(sender, args);
                 notifyPropertyChanged.PropertyChanged += propertyChangedEventHandler;
                 RegisterEvents();
 
                 // The flag must be set before SetConfiguration, because SetConfiguration throws
                 // StackNotInitialized while it is false.
                 IsStackInitialized = true;
+                // The devices are started before the network, so Close (which stops them and
+                // with them the APDU service) also ends what SetConfiguration opened.
+                bacNetConfiguration.Start();
                 SetConfiguration(stackConfiguration);
 
             }
@@ -209,7 +222,7 @@ namespace BACnetAPIs
                 // flag. The bare throw keeps the original exception and its stack trace.
                 if (e.GetType() != typeof(StackAlreadyInitialized))
                 {
-                    Close();
+                    CloseStack();
                     IsStackInitialized = false;
                 }
                 throw;
@@ -271,13 +284,13 @@ namespace BACnetAPIs
         public FenreTecStatus SendRawPacket(RawPacket rawPacket)
         {
             // A null packet sends nothing and reports FENRETEC_STATUS_FAIL instead of throwing.
-            FenreTecStatus result = FenreTecStatus.FENRETEC_STATUS_FAIL;
+            FenreTecStatus result = FenreTecStatus.OperationUnsuccessful;
             if (null != rawPacket)
             {
                 // The ref parameter needs an initialised object. This method never reads it after
                 // the call.
                 object objOut = new object();
-                result = ExecuteIoControlRequest(FenreTecIoCtlReqType.IOCTL_SEND_RAW_PACKET_REQ, rawPacket, ref objOut);
+                result = ExecuteIoControlRequest(FenreTecIoCtlReqType.RawPacketTransmit, rawPacket, ref objOut);
             }
             return result;
         }
@@ -294,29 +307,29 @@ namespace BACnetAPIs
         {
             // An object that matches none of the known request types keeps IOCTL_TYPE_NONE and is
             // still passed on to the device.
-            var requestType = FenreTecIoCtlReqType.IOCTL_TYPE_NONE;
+            var requestType = FenreTecIoCtlReqType.DefaultEmptyService;
             /*this .Net WrapperClass allows the user to specify incoming Data as a object,
             we need to check the instance of the incoming Data to decide what type of
            packet data user wants to send */
             if (incomingData is WriteBdtRequest)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_WRITE_BDT_REQ;
+                requestType = FenreTecIoCtlReqType.WriteBroadcastDistributionTable;
             }
             else if (incomingData is ReadBdtRequest)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_READ_BDT_REQ;
+                requestType = FenreTecIoCtlReqType.ReadBroadcastDistributionTable;
             }
             else if (incomingData is ReadFdtRequest)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_READ_FDT_REQ;
+                requestType = FenreTecIoCtlReqType.ReadForeignDeviceTable;
             }
             else if (incomingData is DeleteForeignDeviceEntry)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_DEL_FD_ENTRY_REQ;
+                requestType = FenreTecIoCtlReqType.DeleteForeignDeviceTable;
             }
             else if (incomingData is RawPacket)
             {
-                requestType = FenreTecIoCtlReqType.IOCTL_SEND_RAW_PACKET_REQ;
+                requestType = FenreTecIoCtlReqType.RawPacketTransmit;
             }
             //internally call the another variant of execute ioctl request API.
             return ExecuteIoControlRequest(requestType, incomingData, ref outgoingData);
@@ -336,7 +349,7 @@ namespace BACnetAPIs
             // configuration methods.
             if (BACnetConfiguration.BacBoxDevices == null || BACnetConfiguration.BacBoxDevices.Count == 0)
             {
-                return FenreTecStatus.FENRETEC_STATUS_INVALID_HANDLE;
+                return FenreTecStatus.StackNotInitialized;
             }
             var device = BACnetConfiguration.BacBoxDevices[0];
             return device.ExecuteIoRequest(ioctlRequestType, incomingData, ref outgoingData);

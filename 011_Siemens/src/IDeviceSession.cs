@@ -28,7 +28,7 @@ internal interface IDeviceSession : IDisposable
     /// The handle is passed by ref, so the callee may replace it with a new one.
     /// </summary>
     bool OpenContext(string name, ref int contextHandle, int timeout);
-    bool OpenContext(ContextRequest request, ref int contextHandle);
+    bool OpenContext(AppContextType request, ref int contextHandle);
     /// <summary>
     /// The handle may change after the operation; callers keep the updated value.
     /// </summary>

@@ -1,0 +1,22 @@
+using System;
+
+/// <summary>
+/// Raised when a connection to a device fails or a device operation over it cannot be completed.
+/// </summary>
+[Serializable]
+public class ConnectionException : Exception
+{
+    public ConnectionException()
+    {
+    }
+
+    public ConnectionException(string message)
+        : base(message)
+    {
+    }
+
+    public ConnectionException(string message, Exception innerException)
+        : base(message, innerException)
+    {
+    }
+}

@@ -363,7 +363,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
     public OpResult<BACnetAPIs.ReinitializeDeviceResult, TransferStatus> ReinitializeDevice( string deviceInstance, SecureString newPassword )
     {
-        return Execute( () => ReinitializeDevice( deviceInstance, KeyVault.Unsecure( newPassword ) ) );
+        return Execute( () => ReinitializeDevice( deviceInstance, Siemens.SelvoLor.Basics.ExtensionMethods.SecureStringToString( newPassword ) ) );
     }
 
     public OpResult<AcknowledgeAlarmResult, TransferStatus> AcknowledgeAlarm( string deviceInstance, string processIdentifier, uint objectType, uint objectInstance, uint ackOperation, DateTime timeStamp )

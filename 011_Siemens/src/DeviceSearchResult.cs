@@ -100,7 +100,7 @@ internal sealed class DeviceSearchResult
         // The reason is always recorded as a search response for this source, so its flag is set
         // unconditionally.
         SetReason(DeviceEvent.SEARCH_RESPONSE);
-        Details.bos = true;
+        Details.Flag12 = true;
         // Each Apply step changes its fields only when the matching reply section is set. Fields
         // of a missing section keep their default values and false flags.
         ApplyDeviceInfo(result);
@@ -116,76 +116,76 @@ internal sealed class DeviceSearchResult
     public DeviceSearchResult(uint instance, uint networkNumber, string address, string name, string model, string version, string location, uint status)
     {
         SetReason(DeviceEvent.SEARCH_RESPONSE);
-        Details.bos = true;
+        Details.Flag12 = true;
         SetHost(name);
-        Details.bol = true;
+        Details.Flag5 = true;
         SetChannel((int)instance);
-        Details.bok = true;
+        Details.Flag4 = true;
         SetAddress(address);
-        Details.bom = true;
+        Details.Flag6 = true;
         // The network number is stored as invariant-culture text, so the same number always gives
         // the same text whatever the current culture.
         SetSerialText(networkNumber.ToString(CultureInfo.InvariantCulture));
-        Details.bpe = true;
+        Details.Flag24 = true;
         SetTitle(string.Empty);
-        Details.boh = false;
+        Details.Flag1 = false;
         // The vendor is the name wrapped between two stored text pieces, unlike the reply-based
         // constructors, which put the serial number field here.
         SetVendor(StringTable.bnp(1032910022) + name + StringTable.bnp(1032910065));
-        Details.boi = true;
+        Details.Flag2 = true;
         SetProduct(model);
-        Details.boj = true;
+        Details.Flag3 = true;
         SetLevel((int)status);
-        Details.bon = true;
+        Details.Flag7 = true;
         SetLocation(version);
-        Details.boo = true;
+        Details.Flag8 = true;
         SetInterfaceMode(IpAddressMode.IFAM_AnyOrDummyValue);
-        Details.bor = false;
+        Details.Flag11 = false;
         SetNetmask(string.Empty);
-        Details.boz = false;
+        Details.Flag19 = false;
         SetGateway(string.Empty);
-        Details.bpa = false;
+        Details.Flag20 = false;
         SetMacAddress(string.Empty);
-        Details.bpb = false;
+        Details.Flag21 = false;
         SetDescription(string.Empty);
-        Details.boq = false;
+        Details.Flag10 = false;
         SetOrigin(string.Empty);
-        Details.bot = false;
+        Details.Flag13 = false;
         SetBaseUri((Uri) null);
-        Details.bou = false;
+        Details.Flag14 = false;
         SetPathUri((Uri) null);
-        Details.bov = false;
+        Details.Flag15 = false;
         SetDeviceDescription(string.Empty);
-        Details.bow = false;
+        Details.Flag16 = false;
         SetLocationText(location);
-        Details.box = false;
+        Details.Flag17 = false;
         SetApplicationId(string.Empty);
-        Details.bpd = false;
+        Details.Flag23 = false;
         SetEquipmentId(string.Empty);
-        Details.bpc = false;
+        Details.Flag22 = false;
         // -1 marks "no time"; ToString leaves the time out only for exactly this value.
         SetUtcTime(-1L);
-        Details.boy = false;
+        Details.Flag18 = false;
         SetDeviceStatus(0);
-        Details.bpf = false;
+        Details.Flag25 = false;
         SetProxySupported(false);
-        Details.bpg = false;
+        Details.Flag26 = false;
         SetMstpAutoDiscovery(false);
-        Details.bph = false;
+        Details.Flag27 = false;
         SetPreLoadedApps(false);
-        Details.bpk = false;
+        Details.Flag30 = false;
         SetMulticastEnabled(false);
-        Details.bpn = false;
-        // Both this line and the multicast line above set the bpn flag. bpm is never set here, so
+        Details.Flag33 = false;
+        // Both this line and the multicast line above set Flag33. Flag32 is never set here, so
         // it stays false.
         SetIpAddress(string.Empty);
-        Details.bpn = false;
+        Details.Flag33 = false;
         SetUdpPort(ProtocolSettings.BacnetPort);
-        Details.bpo = false;
+        Details.Flag34 = false;
         // Without a supplied time-to-live, 300 is used here, matching the default in
         // ApplyForeignDevice.
         SetTtl(300);
-        Details.bpp = false;
+        Details.Flag35 = false;
     }
 
     /// <summary>
@@ -200,12 +200,12 @@ internal sealed class DeviceSearchResult
         if (data.__isset.authToken)
         {
             SetTitle(data.GetAuthToken());
-            Details.boh = true;
+            Details.Flag1 = true;
         }
         else
         {
             SetTitle(string.Empty);
-            Details.boh = false;
+            Details.Flag1 = false;
         }
         // ApplyDevIdent and ApplyBaDev call their sections directly without checking whether they
         // are set, so both sections must be present.
@@ -215,34 +215,34 @@ internal sealed class DeviceSearchResult
         if (data.__isset.reason)
         {
             SetReason((DeviceEvent) data.GetReason());
-            Details.bos = true;
+            Details.Flag12 = true;
         }
         else
         {
             SetReason(DeviceEvent.IDRE_AnyOrDummyValue);
-            Details.bos = false;
+            Details.Flag12 = false;
         }
         if (data.__isset.origin)
         {
             SetOrigin(data.GetOrigin());
-            Details.bot = true;
+            Details.Flag13 = true;
         }
         else
         {
             SetOrigin(string.Empty);
-            Details.bot = false;
+            Details.Flag13 = false;
         }
         ApplyUriData(data);
         ApplyDevInfo(data);
         if (data.__isset.utctime)
         {
             SetUtcTime(data.GetUtctime());
-            Details.boy = true;
+            Details.Flag18 = true;
         }
         else
         {
             SetUtcTime(-1L);
-            Details.boy = false;
+            Details.Flag18 = false;
         }
         // A network number of 0 is treated like an absent one, and ProtocolSettings.ConfigPort is
         // used instead. The flag is true on both paths.
@@ -252,7 +252,7 @@ internal sealed class DeviceSearchResult
                 .ToString(CultureInfo
                     .InvariantCulture
                     .NumberFormat));
-            Details.bpe = true;
+            Details.Flag24 = true;
         }
         else
         {
@@ -260,7 +260,7 @@ internal sealed class DeviceSearchResult
                 .ToString(CultureInfo
                     .InvariantCulture
                     .NumberFormat));
-            Details.bpe = true;
+            Details.Flag24 = true;
         }
         // The reply's RS-485 section decides two things: the baud rate stored as device status
         // here, and reachability below.
@@ -269,18 +269,18 @@ internal sealed class DeviceSearchResult
             if (data.GetRs485Itf().__isset.baudRate)
             {
                 SetDeviceStatus(data.GetRs485Itf().gzy());
-                Details.bpf = true;
+                Details.Flag25 = true;
             }
             else
             {
                 SetDeviceStatus(0);
-                Details.bpf = false;
+                Details.Flag25 = false;
             }
         }
         else
         {
             SetDeviceStatus(0);
-            Details.bpf = false;
+            Details.Flag25 = false;
         }
         ApplyServicesSupported(data);
         // A device counts as reachable exactly when the reply carries an RS-485 section.
@@ -306,22 +306,22 @@ internal sealed class DeviceSearchResult
             if (result.gsa().__isset.deviceStatus)
             {
                 SetLevel(result.gsa().dln());
-                Details.bon = true;
+                Details.Flag7 = true;
             }
             else
             {
                 SetLevel(0);
-                Details.bon = false;
+                Details.Flag7 = false;
             }
             if (result.gsa().__isset.deviceStatusReason)
             {
                 SetStatusReason(result.gsa().gru());
-                Details.bpj = true;
+                Details.Flag29 = true;
             }
             else
             {
                 SetStatusReason(string.Empty);
-                Details.bpj = false;
+                Details.Flag29 = false;
             }
         }
     }
@@ -337,42 +337,42 @@ internal sealed class DeviceSearchResult
             if (result.gsb().__isset.proxySupport)
             {
                 SetProxySupported(result.gsb().dlj());
-                Details.bpg = true;
+                Details.Flag26 = true;
             }
             else
             {
                 SetProxySupported(false);
-                Details.bpg = false;
+                Details.Flag26 = false;
             }
             if (result.gsb().__isset.mstpAutoDiscoverySupport)
             {
                 SetMstpAutoDiscovery(result.gsb().dlk());
-                Details.bph = true;
+                Details.Flag27 = true;
             }
             else
             {
                 SetMstpAutoDiscovery(false);
-                Details.bph = false;
+                Details.Flag27 = false;
             }
             if (result.gsb().__isset.massLoadingSupport)
             {
                 SetMassLoading(result.gsb().dll());
-                Details.bpi = true;
+                Details.Flag28 = true;
             }
             else
             {
                 SetMassLoading(false);
-                Details.bpi = false;
+                Details.Flag28 = false;
             }
             if (result.gsb().__isset.preLoadedApps)
             {
                 SetPreLoadedApps(result.gsb().dlm());
-                Details.bpk = true;
+                Details.Flag30 = true;
             }
             else
             {
                 SetPreLoadedApps(false);
-                Details.bpk = false;
+                Details.Flag30 = false;
             }
         }
     }
@@ -387,22 +387,22 @@ internal sealed class DeviceSearchResult
             if (result.grz().__isset.deviceInst)
             {
                 SetChannel(result.grz().dli());
-                Details.bok = true;
+                Details.Flag4 = true;
             }
             else
             {
                 SetChannel(-1);
-                Details.bok = false;
+                Details.Flag4 = false;
             }
             if (result.grz().__isset.deviceName)
             {
                 SetHost(result.grz().grt());
-                Details.bol = true;
+                Details.Flag5 = true;
             }
             else
             {
                 SetHost(string.Empty);
-                Details.bol = false;
+                Details.Flag5 = false;
             }
         }
     }
@@ -418,32 +418,32 @@ internal sealed class DeviceSearchResult
             if (result.gry().__isset.serNr)
             {
                 SetVendor(result.gry().dlg());
-                Details.boi = true;
+                Details.Flag2 = true;
             }
             else
             {
                 SetVendor(string.Empty);
-                Details.boi = false;
+                Details.Flag2 = false;
             }
             if (result.gry().__isset.deviceVersion)
             {
                 SetLocation(result.gry().dlf());
-                Details.boo = true;
+                Details.Flag8 = true;
             }
             else
             {
                 SetLocation(string.Empty);
-                Details.boo = false;
+                Details.Flag8 = false;
             }
             if (result.gry().__isset.modelNam)
             {
                 SetProduct(result.gry().dle());
-                Details.boj = true;
+                Details.Flag3 = true;
             }
             else
             {
                 SetProduct(string.Empty);
-                Details.boj = false;
+                Details.Flag3 = false;
             }
         }
     }
@@ -458,45 +458,45 @@ internal sealed class DeviceSearchResult
             .__isset.proxySupport))
         {
             SetProxySupported(data.GetServicesSupported().dze());
-            Details.bpg = true;
+            Details.Flag26 = true;
         }
         else
         {
             SetProxySupported(false);
-            Details.bpg = false;
+            Details.Flag26 = false;
         }
         if (((data.__isset.servicessupported) && data.GetServicesSupported()
             .__isset.mstpAutoDiscoverySupport))
         {
             SetMstpAutoDiscovery(data.GetServicesSupported().dzf());
-            Details.bph = true;
+            Details.Flag27 = true;
         }
         else
         {
             SetMstpAutoDiscovery(false);
-            Details.bph = false;
+            Details.Flag27 = false;
         }
         if (((data.__isset.servicessupported) && data.GetServicesSupported()
             .__isset.massLoadingSupport))
         {
             SetMassLoading(data.GetServicesSupported().dzg());
-            Details.bpi = true;
+            Details.Flag28 = true;
         }
         else
         {
             SetMassLoading(false);
-            Details.bpi = false;
+            Details.Flag28 = false;
         }
         if (((data.__isset.servicessupported) && data.GetServicesSupported()
             .__isset.preLoadedApps))
         {
             SetPreLoadedApps(data.GetServicesSupported().dzh());
-            Details.bpk = true;
+            Details.Flag30 = true;
         }
         else
         {
             SetPreLoadedApps(false);
-            Details.bpk = false;
+            Details.Flag30 = false;
         }
     }
 
@@ -509,45 +509,45 @@ internal sealed class DeviceSearchResult
             .__isset.deviceDescr)
         {
             SetDeviceDescription(data.GetDevInfo().dzk());
-            Details.bow = true;
+            Details.Flag16 = true;
         }
         else
         {
             SetDeviceDescription(string.Empty);
-            Details.bow = false;
+            Details.Flag16 = false;
         }
         if (data.__isset.devInfo && data.GetDevInfo()
             .__isset.location)
         {
             SetLocationText(data.GetDevInfo().dzl());
-            Details.box = true;
+            Details.Flag17 = true;
         }
         else
         {
             SetLocationText(string.Empty);
-            Details.box = false;
+            Details.Flag17 = false;
         }
         if (data.__isset.devInfo && data.GetDevInfo()
             .__isset.applicationId)
         {
             SetApplicationId(data.GetDevInfo().dzn());
-            Details.bpd = true;
+            Details.Flag23 = true;
         }
         else
         {
             SetApplicationId(string.Empty);
-            Details.bpd = false;
+            Details.Flag23 = false;
         }
         if (data.__isset.devInfo && data.GetDevInfo()
             .__isset.equipmentId)
         {
             SetEquipmentId(data.GetDevInfo().dzm());
-            Details.bpc = true;
+            Details.Flag22 = true;
         }
         else
         {
             SetEquipmentId(string.Empty);
-            Details.bpc = false;
+            Details.Flag22 = false;
         }
     }
 
@@ -556,22 +556,22 @@ internal sealed class DeviceSearchResult
         if (data.GetDevIdent().__isset.serNr)
         {
             SetVendor(data.GetDevIdent().dzi());
-            Details.boi = true;
+            Details.Flag2 = true;
         }
         else
         {
             SetVendor(string.Empty);
-            Details.boi = false;
+            Details.Flag2 = false;
         }
         if (data.GetDevIdent().__isset.modelNam)
         {
             SetProduct(data.GetDevIdent().dzj());
-            Details.boj = true;
+            Details.Flag3 = true;
         }
         else
         {
             SetProduct(string.Empty);
-            Details.boj = false;
+            Details.Flag3 = false;
         }
     }
 
@@ -583,62 +583,62 @@ internal sealed class DeviceSearchResult
         if (data.GetBaDev().__isset.deviceInst)
         {
             SetChannel(data.GetBaDev().duy());
-            Details.bok = true;
+            Details.Flag4 = true;
         }
         else
         {
             SetChannel(-1);
-            Details.bok = false;
+            Details.Flag4 = false;
         }
         if (data.GetBaDev().__isset.deviceName)
         {
             SetHost(data.GetBaDev().gwm());
-            Details.bol = true;
+            Details.Flag5 = true;
         }
         else
         {
             SetHost(string.Empty);
-            Details.bol = false;
+            Details.Flag5 = false;
         }
         if (data.GetBaDev().__isset.deviceAddr)
         {
             SetAddress(data.GetBaDev().dva());
-            Details.bom = true;
+            Details.Flag6 = true;
         }
         else
         {
             SetAddress(string.Empty);
-            Details.bom = false;
+            Details.Flag6 = false;
         }
         if (data.GetBaDev().__isset.deviceStatus)
         {
             SetLevel(data.GetBaDev().duz());
-            Details.bon = true;
+            Details.Flag7 = true;
         }
         else
         {
             SetLevel(-1);
-            Details.bon = false;
+            Details.Flag7 = false;
         }
         if (data.GetBaDev().__isset.deviceVersion)
         {
             SetLocation(data.GetBaDev().gwn());
-            Details.boo = true;
+            Details.Flag8 = true;
         }
         else
         {
             SetLocation(string.Empty);
-            Details.boo = false;
+            Details.Flag8 = false;
         }
         if (data.GetBaDev().__isset.deviceProgramState)
         {
             SetPriority(data.GetBaDev().dvb());
-            Details.bop = true;
+            Details.Flag9 = true;
         }
         else
         {
             SetPriority(-1);
-            Details.bop = false;
+            Details.Flag9 = false;
         }
     }
 
@@ -651,56 +651,56 @@ internal sealed class DeviceSearchResult
             .__isset.ifMode)
         {
             SetInterfaceMode((IpAddressMode)data.GetLanItf().gzi());
-            Details.bor = true;
+            Details.Flag11 = true;
         }
         else
         {
             SetInterfaceMode(IpAddressMode.IFAM_AnyOrDummyValue);
-            Details.bor = false;
+            Details.Flag11 = false;
         }
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.netmask)
         {
             SetNetmask(data.GetLanItf().ebb());
-            Details.boz = true;
+            Details.Flag19 = true;
         }
         else
         {
             SetNetmask(string.Empty);
-            Details.boz = false;
+            Details.Flag19 = false;
         }
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.gtWay)
         {
             SetGateway(data.GetLanItf().ebc());
-            Details.bpa = true;
+            Details.Flag20 = true;
         }
         else
         {
             SetGateway(string.Empty);
-            Details.bpa = false;
+            Details.Flag20 = false;
         }
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.macAddr)
         {
             SetMacAddress(data.GetLanItf().ebe());
-            Details.bpb = true;
+            Details.Flag21 = true;
         }
         else
         {
             SetMacAddress(string.Empty);
-            Details.bpb = false;
+            Details.Flag21 = false;
         }
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.ipAddr)
         {
             SetDescription(data.GetLanItf().eba());
-            Details.boq = true;
+            Details.Flag10 = true;
         }
         else
         {
             SetDescription(string.Empty);
-            Details.boq = false;
+            Details.Flag10 = false;
         }
     }
 
@@ -716,18 +716,18 @@ internal sealed class DeviceSearchResult
             try
             {
                 SetBaseUri(new Uri(data.GetUridata().ecm()));
-                Details.bou = true;
+                Details.Flag14 = true;
             }
             catch (UriFormatException)
             {
                 SetBaseUri((Uri) null);
-                Details.bou = false;
+                Details.Flag14 = false;
             }
         }
         else
         {
             SetBaseUri((Uri) null);
-            Details.bou = false;
+            Details.Flag14 = false;
         }
         if (data.__isset.uridata && data.GetUridata()
             .__isset.uriPath)
@@ -735,18 +735,18 @@ internal sealed class DeviceSearchResult
             try
             {
                 SetPathUri(new Uri(data.GetUridata().ecn()));
-                Details.bov = true;
+                Details.Flag15 = true;
                 return;
             }
             catch (UriFormatException)
             {
                 SetPathUri((Uri) null);
-                Details.bov = false;
+                Details.Flag15 = false;
                 return;
             }
         }
         SetPathUri((Uri) null);
-        Details.bov = false;
+        Details.Flag15 = false;
     }
 
     /// <summary>
@@ -761,53 +761,53 @@ internal sealed class DeviceSearchResult
                 && data.GetFd().__isset.ttl)
             {
                 SetMulticastEnabled(true);
-                Details.bpm = true;
+                Details.Flag32 = true;
             }
             else
             {
                 SetMulticastEnabled(false);
-                Details.bpm = false;
+                Details.Flag32 = false;
             }
             if (data.GetFd().__isset.ipAddr)
             {
                 SetIpAddress(data.GetFd().dzv());
-                Details.bpn = true;
+                Details.Flag33 = true;
             }
             else
             {
                 SetIpAddress(string.Empty);
-                Details.bpn = false;
+                Details.Flag33 = false;
             }
             if (data.GetFd().__isset.udpPort)
             {
                 SetUdpPort(data.GetFd().gxt());
-                Details.bpo = true;
+                Details.Flag34 = true;
             }
             else
             {
                 SetUdpPort(ProtocolSettings.BacnetPort);
-                Details.bpo = false;
+                Details.Flag34 = false;
             }
             if (data.GetFd().__isset.ttl)
             {
                 SetTtl(data.GetFd().dzw());
-                Details.bpp = true;
+                Details.Flag35 = true;
                 return;
             }
             SetTtl(300);
-            Details.bpp = false;
+            Details.Flag35 = false;
             return;
         }
         // With no foreign-device section, the IP address is the any-address text, but its flag
         // stays false.
         SetMulticastEnabled(false);
-        Details.bpm = false;
+        Details.Flag32 = false;
         SetIpAddress(System.Net.IPAddress.Any.ToString());
-        Details.bpn = false;
+        Details.Flag33 = false;
         SetUdpPort(ProtocolSettings.BacnetPort);
-        Details.bpo = false;
+        Details.Flag34 = false;
         SetTtl(300);
-        Details.bpp = false;
+        Details.Flag35 = false;
     }
 
     public string GetTitle()

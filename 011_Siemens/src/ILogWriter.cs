@@ -10,4 +10,18 @@ internal interface ILogWriter
     void LogConditional(string message, bool condition, object[] args);
     void LogErrorConditional(string message, bool condition, object[] args);
     void LogException(string message, Exception exception, bool condition);
+    void LogMessage(string message, object[] args);
+    void LogMessage(string message, bool notify, object[] args);
+    void Trace(string message, object[] args);
+    void Trace(string message, bool notify, object[] args);
+    void Log(string message, bool notify);
+    void LogInfo(string message);
+    void Info(string message);
+    void LogWarning(string message, bool notify);
+    void PrintLog(string message, bool notify = false);
+    void Error(string message, bool notify);
+    void Error(string message, Exception exception, bool notify);
+    void SetErrorStatus(string message, Exception exception, bool notify);
+    void SendMobileInfo(string message, Exception exception, bool notify);
+    void SendMobileMessage(string message, bool notify);
 }

@@ -106,9 +106,9 @@ internal sealed class EventfulConnection : IBundleProcessor, ILifecycle
         SetState(ConnectionState.Unsubscribed);
     }
 
-    public System.Threading.Tasks.Task<Siemens.SelvoLor.Basics.Infrastructure.OpResult<IByteStream, ErrorInfo>> GetSystemInformationAsync(NameValue propRequestObj)
+    public System.Threading.Tasks.Task<Siemens.SelvoLor.Basics.Infrastructure.OpResult<IByteStream, ErrorInfo>> ProcessAsync(NameValue propRequestObj)
     {
-        return m_smbSystemService.GetSystemInformationAsync(propRequestObj);
+        return m_smbSystemService.ProcessAsync(propRequestObj);
     }
 
     public RevisionKey GetSystemProperties()
@@ -150,7 +150,7 @@ internal sealed class EventfulConnection : IBundleProcessor, ILifecycle
             // properties request.
             RevisionKey _systemConnectionState = m_smbSystemService.GetSystemProperties();
 
-            return m_systemConnectedStates.Any(_status => _systemConnectionState == _status);
+            return m_systemConnectedStates.Any(_status => _systemConnectionState.Equals(_status));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Siemens.SelvoLor.Basics.Infrastructure;
 
@@ -11,4 +12,7 @@ internal interface IBundleProcessor : ILifecycle
     void RemoveResultHandler(EventHandler<OperationEventArgs> handler);
     bool IsRunning();
     Task<OpResult<IByteStream, ErrorInfo>> ProcessAsync(NameValue request);
+    bool IsConnected();
+    RevisionKey GetSystemProperties();
+    IEnumerable<NameValue> GetSystemOfflineTargets();
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Management;
 
-internal sealed class NotifyingSource : IBundleProcessor, ILifecycle
+internal sealed partial class NotifyingSource : IBundleProcessor, ILifecycle
 {
     public IEnumerable<NameValue> GetSystemDisks()
     {

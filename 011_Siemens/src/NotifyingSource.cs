@@ -76,7 +76,52 @@ internal sealed partial class NotifyingSource : IBundleProcessor, ILifecycle
 
     public IEnumerable<NameValue> GetItems()
     {
-        return EnumerateItems();
+        return GetSystemDisks();
+    }
+
+    public void AddResultHandler(EventHandler<OperationEventArgs> handler)
+    {
+        ResultChanged += handler;
+    }
+
+    public void RemoveResultHandler(EventHandler<OperationEventArgs> handler)
+    {
+        ResultChanged -= handler;
+    }
+
+    public bool IsConnected()
+    {
+        return IsAvailable();
+    }
+
+    public RevisionKey GetSystemProperties()
+    {
+        return GetRevisionKey();
+    }
+
+    public IEnumerable<NameValue> GetSystemOfflineTargets()
+    {
+        return GetItems();
+    }
+
+    /// <summary>
+    /// Looks the requested name up among the items: a hit returns a stream holding the item's
+    /// value, a miss a failure naming the request.
+    /// </summary>
+    private OpResult<IByteStream, ErrorInfo> Execute(NameValue request)
+    {
+        foreach (NameValue item in GetItems())
+        {
+            if (string.Equals(item.Name(), request.Name(), StringComparison.OrdinalIgnoreCase))
+            {
+                var stream = new MemoryByteStream();
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(item.Value() ?? string.Empty);
+                stream.WriteBytes(data, data.Length);
+                return OpResult.GetSuccess<IByteStream, ErrorInfo>(stream, null);
+            }
+        }
+
+        return OpResult.GetFailed<IByteStream, ErrorInfo>(null, new ErrorInfo(0, 0, "Unknown item: " + request.Name()));
     }
 
     protected void OnChanged(OperationEventArgs e)

@@ -74,6 +74,31 @@ internal sealed partial class OperationHost : IBundleProcessor, ILifecycle
     public void Stop()
     {
     }
+    public Task<OpResult<IByteStream, ErrorInfo>> ProcessAsync(NameValue request)
+    {
+        Task<OpResult<IByteStream, ErrorInfo>> task = GetPassword(request);
+        task.Start();
+        return task;
+    }
+    public bool IsConnected()
+    {
+        return IsRunning();
+    }
+    public RevisionKey GetSystemProperties()
+    {
+        return GetCurrentOperatingMode();
+    }
+    public IEnumerable<NameValue> GetSystemOfflineTargets()
+    {
+        return GetAssignedDevices();
+    }
+    /// <summary>
+    /// This host holds no password, so the result is a failure without a stream.
+    /// </summary>
+    private OpResult<IByteStream, ErrorInfo> CreatePasswordResult()
+    {
+        return OpResult.GetFailed<IByteStream, ErrorInfo>(null, new ErrorInfo(0, 0, "No password available."));
+    }
 }
 
 internal struct ConnectionString

@@ -48,7 +48,65 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
     public bool ConnectToAddress( string deviceInstance )
     {
-        return BindNetwork( new NetworkInformation( true, ConnectionMode.UNKNOWN, string.Empty, deviceInstance, string.Empty, 0, 0 ) );
+        return BindNetwork( new NetworkInformation( true, ConnectionMode.Wifi, string.Empty, deviceInstance, string.Empty, 0, 0 ) );
+    }
+
+    /// <summary>
+    /// Binds the stack to the MS/TP data link on the given serial port.
+    /// </summary>
+    public bool StartMSTP( string portName )
+    {
+        return BindNetwork( new NetworkInformation( true, ConnectionMode.MSTP, portName, string.Empty, string.Empty, 0, 0 ) );
+    }
+
+    /// <summary>
+    /// Logs the user in on the device's authentication service (Thrift over private transfer);
+    /// the result data is true when the device accepted the credentials.
+    /// </summary>
+    public OpResult<bool, TransferStatus> Login( string deviceInstance, int instanceNumber, string userName, string password )
+    {
+        using (var client = new AuthenticationClient( this, deviceInstance, instanceNumber.ToString( CultureInfo.InvariantCulture ) ))
+        {
+            client.OpenAuthenticationSession( string.Empty );
+            var result = client.Login( Siemens.SelvoLor.Basics.ExtensionMethods.ToSecureString( userName ), Siemens.SelvoLor.Basics.ExtensionMethods.ToSecureString( password ) );
+            return result.IsSuccessful
+                ? OpResult.GetSuccess( true, TransferStatus.OK, string.Empty )
+                : OpResult.GetFailed( false, TransferStatus.Unknown, result.Message );
+        }
+    }
+
+    /// <summary>
+    /// Has the device restore its stored state: a ReinitializeDevice start-restore followed by an
+    /// end-restore, with no files written in between.
+    /// </summary>
+    public OpResult<bool, TransferStatus> RestoreFactoryDefaults( string deviceInstance, int instanceNumber )
+    {
+        var start = Execute( () => ReinitializeDevice( deviceInstance, BACnet_ReinitializedStateOfDevice.EnumChoice.Startrestore, "" ) );
+        if (!start.IsSuccessful)
+        {
+            return OpResult.GetFailed( false, start.ResultFlags, start.Message );
+        }
+        var end = Execute( () => ReinitializeDevice( deviceInstance, BACnet_ReinitializedStateOfDevice.EnumChoice.Endrestore, "" ) );
+        return end.IsSuccessful
+            ? OpResult.GetSuccess( true, end.ResultFlags, string.Empty )
+            : OpResult.GetFailed( false, end.ResultFlags, end.Message );
+    }
+
+    /// <summary>
+    /// Returns the instance when it is a valid BACnet device instance, else -1.
+    /// </summary>
+    public int ResolveInstance( uint deviceInstance )
+    {
+        return deviceInstance <= (uint) ProtocolSettings.MaxIdentifier ? (int) deviceInstance : -1;
+    }
+
+    /// <summary>
+    /// Size of a file block that fits one APDU after the private-transfer and Thrift headers.
+    /// </summary>
+    public int GetMaxBlockSize( uint maxApduLength )
+    {
+        const int headerSize = 64;
+        return Math.Max( headerSize, (int) maxApduLength - headerSize );
     }
 
     public bool BindNetwork( NetworkInformation networkInfo )
@@ -612,7 +670,12 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
     private BACnetAPIs.ReinitializeDeviceResult ReinitializeDevice( string deviceInstance, string password )
     {
-        ReinitializeDevice request = new ReinitializeDevice( BACnetDataModel.BACnet_ReinitializedStateOfDevice.EnumChoice.REINITIALIZED_COLDSTART, password );
+        return ReinitializeDevice( deviceInstance, BACnetDataModel.BACnet_ReinitializedStateOfDevice.EnumChoice.Coldstart, password );
+    }
+
+    private BACnetAPIs.ReinitializeDeviceResult ReinitializeDevice( string deviceInstance, BACnetDataModel.BACnet_ReinitializedStateOfDevice.EnumChoice state, string password )
+    {
+        ReinitializeDevice request = new ReinitializeDevice( state, password );
         Address receiverAddress = GetAddressForDriverPredictedPath( deviceInstance );
         return request.SendSync( receiverAddress );
     }

@@ -105,9 +105,9 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
             _configuration = new ObjectRegistry();
 
             // Init BACnet UDP (IP) infrastructure with data specified in deviceconfiguration.
-            _icpService = new DicpConnection(new Siemens.SelvoLor.Basics.Basics.Net.NetworkInformation(true, Siemens.SelvoLor.Basics.Basics.Net.ConnectionMode.IP, string.Empty, ipAddress, string.Empty, 0u, 0u), this);
+            _icpService = new DicpConnection(new Siemens.SelvoLor.Basics.Basics.Net.NetworkInformation(true, Siemens.SelvoLor.Basics.Basics.Net.ConnectionMode.Wifi, string.Empty, ipAddress, string.Empty, 0u, 0u), this);
 
-            var initResult = _icpService.Close();
+            var initResult = _icpService.Open();
 
             if (!initResult.IsSuccessful)
             {
@@ -141,7 +141,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         ExecuteInsideTryCatchWithReturn(() =>
         {
             _icpService = new DicpConnection(new Siemens.SelvoLor.Basics.Basics.Net.NetworkInformation(true, Siemens.SelvoLor.Basics.Basics.Net.ConnectionMode.MSTP, portName, string.Empty, string.Empty, 0u, 0u), this);
-            var initResult = _icpService.Close();
+            var initResult = _icpService.Open();
 
             if (!initResult.IsSuccessful)
             {
@@ -676,7 +676,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         try
         {
             if (TryReadAnyProperty(providerId, connectionString, objectType,
-                instance, BACnet_PropertyIdentifier.EnumChoice.WEEKLY_SCHEDULE, out BACnet_Any command))
+                instance, BACnet_PropertyIdentifier.EnumChoice.WeeklySchedule, out BACnet_Any command))
             {
                 BACnet_ScheduleWeeklySchedule readSchedule = ScheduleConverter.ToWeeklySchedule(command);
                 weeklySchedule = WeeklyScheduleAdapter<TValue>.Create(readSchedule);
@@ -1100,7 +1100,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         BACnet_ScheduleWeeklySchedule scheduleCommand = ((WeeklyScheduleAdapter<TValue>)weeklySchedule).ToBACnetSchedule();
         return ExecuteInsideTryCatchWithReturn(() =>
         {
-            return WriteProperty(connectionString, objectType, instance, (uint)BACnet_PropertyIdentifier.EnumChoice.WEEKLY_SCHEDULE, scheduleCommand);
+            return WriteProperty(connectionString, objectType, instance, (uint)BACnet_PropertyIdentifier.EnumChoice.WeeklySchedule, scheduleCommand);
         });
     }
 
@@ -1236,7 +1236,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         ExecuteInsideTryCatch(() =>
         {
-            _apiClient.TrySynchronizeTime(connectionString);
+            _apiClient.SendCommandSetTime(connectionString);
         });
     }
 
@@ -1266,7 +1266,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
                 }
                 else
                 {
-                    isSucceeded = _apiClient.Restart(connectionString).IsSuccessful;
+                    isSucceeded = _apiClient.ReinitializeDevice(connectionString).IsSuccessful;
                 }
             }
 
@@ -1383,7 +1383,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         return ExecuteInsideTryCatchWithReturn((out BACnet_Any onlineEdit) =>
         {
-            var readResult = _apiClient.ReadEnumProperty(connectionString, objectType, instance, (uint)property, null);
+            var readResult = _apiClient.ReadPropertyAny(connectionString, objectType, instance, (uint)property, null);
             // On failure without an exception the out value is null and false is returned.
             if (readResult.IsSuccessful)
             {
@@ -1585,6 +1585,30 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     private static List<ObjectList> ConvertToServiceRequests(IEnumerable<WritePropertyMultiple.WritePropertyMultipleRawRequest> requests)
     {
         return requests.Select(request => ToObjectList(request)).ToList();
+    }
+
+    /// <summary>
+    /// One object of a ReadPropertyMultiple request with its properties, each read whole.
+    /// </summary>
+    private static ObjectList ToObjectList(ReadPropertyMultiple.ReadPropertyMultipleRequest request)
+    {
+        return new ObjectList(request.ObjectType, request.ObjectInstanceNr,
+            request.Properties.Select(property => new PropertyList(property.PropertyId, null)).ToList());
+    }
+
+    /// <summary>
+    /// One object of a WritePropertyMultiple request; each raw value is written as it is, like
+    /// WriteRawProperty does for a single property.
+    /// </summary>
+    private static ObjectList ToObjectList(WritePropertyMultiple.WritePropertyMultipleRawRequest request)
+    {
+        return new ObjectList(request.ObjectType, request.ObjectInstanceNumber,
+            request.Properties.Select(property =>
+            {
+                BACnet_OctetString value = BACnet_Buffer.NewBuffer();
+                ((BACnet_Buffer)value).PushByteArray(property.PropertyValue);
+                return new PropertyList(property.PropertyId, null) { PropertyValue = value };
+            }).ToList());
     }
 
     /// <summary>

@@ -57,17 +57,17 @@ internal sealed class DicpConnection : IDicpService, IDisposable
 			{
 				// A network connection sends UDP from the local address on port 30000 to this
 				// fixed endpoint on the same port.
-				IPEndPoint endPoint = new IPEndPoint(IPAddress.Parse("203.0.113.1"), 30000);
-				_transport = new UdpTransport(_networkInfo.IpAddress, 30000, 100, endPoint);
+				IPEndPoint endPoint = new IPEndPoint(IPAddress.Parse(TransportSettings.ServerGroupAddress), TransportSettings.ServerPort);
+				_transport = new UdpTransport(_networkInfo.IpAddress, TransportSettings.ServerPort, 100, endPoint);
 			}
 			else if (_networkInfo.IsUsbConnection())
 			{
-				_transport = new QueuedBufferTransport("203.0.113.1", 515, false);
+				_transport = new QueuedBufferTransport(TransportSettings.ServerGroupAddress, 515, false);
 			}
 			else if (_networkInfo.IsMSTPConnection())
 			{
 				// USB and MS/TP use the same queued buffer transport and settings.
-				_transport = new QueuedBufferTransport("203.0.113.1", 515, false);
+				_transport = new QueuedBufferTransport(TransportSettings.ServerGroupAddress, 515, false);
 			}
 			// If no connection kind matched, _transport is null here and the exception is turned
 			// into a failed result.

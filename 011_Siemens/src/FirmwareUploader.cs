@@ -89,7 +89,7 @@ internal sealed class FirmwareUploader : IDeviceOperations, IDisposable
 			if (fOpenResult != null && fOpenResult.GetResultCode() == 0)
 			{
 				privateTransport.SetPort(527);
-				if (FileServiceExtensions.WriteFile(fileClient, filePath, fOpenResult.GetFileHandle(), client.__nbfc65fcefe5aa9b9763cdb1c(ApduExtensions.GetMaxApduLength(endpoint)), status, ResourceStrings2.GetEntry29()).IsSuccessful)
+				if (FileServiceExtensions.WriteFile(fileClient, filePath, fOpenResult.GetFileHandle(), client.GetMaxBlockSize(ApduExtensions.GetMaxApduLength(endpoint)), status, ResourceStrings2.GetEntry29()).IsSuccessful)
 				{
 					privateTransport.SetPort(527);
 					FCloseResult fCloseResult = FileServiceExtensions.CloseFile(fileClient, fOpenResult.GetFileHandle());
@@ -124,6 +124,14 @@ internal sealed class FirmwareUploader : IDeviceOperations, IDisposable
 	public OpResult<int> GetCount()
 	{
 		return OpResult.GetSuccess(-1);
+	}
+
+	/// <summary>
+	/// This uploader opens no load context, so there is none to close.
+	/// </summary>
+	public OpResult<int> CloseLoadContext(int loadId)
+	{
+		return OpResult.GetSuccess(loadId);
 	}
 
 	public OpResult<int> GetUploadStatusById(int id)

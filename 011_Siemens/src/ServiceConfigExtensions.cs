@@ -36,7 +36,7 @@ internal static class ServiceConfigExtensions
     /// Builds the full configure-service payload for one device from the endpoint, the user's
     /// settings and the auth token.
     /// </summary>
-    public static ConfigureServiceData BuildServiceConfig(NetworkEndpoint endpoint, ConfigurationBase config, string authToken)
+    public static ConfigureServiceData BuildServiceConfig(this NetworkEndpoint endpoint, ConfigurationBase config, string authToken)
     {
         ConfigureServiceData configService = new ConfigureServiceData();
 

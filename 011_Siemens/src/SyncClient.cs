@@ -115,6 +115,7 @@ internal interface IDeviceOperations : IDisposable
     /// "leave unchanged", but the contract does not state this.
     /// </summary>
     OpResult<int> SetOption(string name, int? value, bool? enabled);
+    OpResult<int> CloseLoadContext(int loadId);
 }
 
 /// <summary>
@@ -198,11 +199,22 @@ internal interface IBacnetClient
     /// A null timeout is accepted. The returned TransferStatus reports the outcome.
     /// </summary>
     TransferStatus SetDefaultTimeout(uint? timeout);
+    bool ConnectToAddress(string ipAddress);
+    bool StartMSTP(string portName);
+    OpResult<bool, TransferStatus> Login(string deviceAddress, int deviceInstance, string userName, string password);
+    OpResult<bool, TransferStatus> RestoreFactoryDefaults(string deviceAddress, int deviceInstance);
+    void SendCommandSetTime(string deviceAddress);
+    OpResult<BACnetAPIs.ReinitializeDeviceResult, TransferStatus> ReinitializeDevice(string deviceAddress);
+    OpResult<BACnetDataModel.BACnet_Any, TransferStatus> ReadPropertyAny(string deviceAddress, uint objectType, uint objectInstance, uint propertyId, uint? arrayIndex);
+    OpResult<BACnetAPIs.ReadPropertyResult, TransferStatus> ReadEnumProperty(string deviceAddress, uint objectType, uint objectInstance, uint propertyId, uint? arrayIndex);
+    OpResult<BACnetAPIs.ConfirmedPrivateTransferResult, TransferStatus> ConfirmedPrivateTransfer(string deviceAddress, ushort serviceNumber, byte[] serviceParameters, bool isUTF8Encoded);
+    OpResult<TransferStatus> ConfirmedPrivateTransferWithSegmentation(string deviceAddress, ushort serviceNumber, byte[] serviceParameters, bool isUTF8Encoded);
 }
 
 internal interface IBacnetExtendedClient : IBacnetClient
 {
     int ResolveInstance(uint deviceInstance);
+    int GetMaxBlockSize(uint maxApduLength);
 }
 
 internal interface IBacnetClientProvider
@@ -278,6 +290,7 @@ internal interface ITransportFactory
 
 internal interface IDicpService : IDisposable
 {
+    OpResult<OperationCode> Open();
     void SetVerbose(bool verbose);
     int Wink(Siemens.BT.DICP.WinkServiceData data);
     int Discover(Siemens.BT.DICP.DiscoverServiceData data);

@@ -116,7 +116,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
 
                 var request = data;
                 // Sends synchronously and waits for the result that carries the reply.
-                var result = client.SendPrivateTransfer(deviceAddress, GetPort(), request, requestFlag);
+                var result = client.ConfirmedPrivateTransfer(deviceAddress, GetPort(), request, requestFlag);
                 if (result.IsSuccessful)
                 {
                     // The reply may come as an octet string or as an untyped value converted to

@@ -143,7 +143,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                 }
 
                 var request = data;
-                client.SendPrivateTransfer(deviceAddress, GetPort(), request, requestFlag);
+                client.ConfirmedPrivateTransfer(deviceAddress, GetPort(), request, requestFlag);
             }
             catch (IOException ex)
             {

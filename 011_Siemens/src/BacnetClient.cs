@@ -129,14 +129,14 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
         try
         {
-            BACnetLogger.Logger.LogFilterCondition = Logger.LogFilter.MSTP_EXTENDED;
+            BACnetLogger.Logger.LogFilterCondition = Logger.LogFilter.LogAll;
 
             List<BACnet_DataLink> dataLinks = GetDataLinks( networkInfo );
 
             BACnetDataModel.ApduSegmentationConf
             pduSegmentationConf =
                 new ApduSegmentationConf(
-                    BACnetDataModel.BACnet_Segmentation.EnumChoice.SEGMENTED_BOTH,
+                    BACnetDataModel.BACnet_Segmentation.EnumChoice.SegmentedBoth,
                     64, 16, 10000 );
 
             APDUConfiguration =
@@ -704,7 +704,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
         }
         catch ( RequestTimeout rto )
         {
-            return CheckOpResult<TResultData>( default( TResultData ), TransferStatus.CommunicationError, rto.ToString() + "@STACK~" + rto.InnerException?.ToString(), rto );
+            return CheckOpResult<TResultData>( default( TResultData ), TransferStatus.TimeoutTsmLocal, rto.ToString() + "@STACK~" + rto.InnerException?.ToString(), rto );
         }
         catch ( Exception ex )
         {
@@ -752,23 +752,23 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
             // inside Execute, that exception is caught and reported with status int.MinValue.
             switch (result.ResponseType)
             {
-                case BACnetAPIs.ResponseType.ABORT:
+                case BACnetAPIs.ResponseType.Abort:
                     // AbortReason may be null. Then none of the branches below match, and the
                     // final else reports Unknown with an empty message.
                     BACnetDataModel.BACnet_AbortReason.EnumChoice? abortReason = result.AbortReason?.GetEnumValue();
-                    if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.APPLICATION_EXCEEDED_REPLY_TIME)
+                    if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.ApplicationExceededReplyTime)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.TimeOut);
                     }
-                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.TSM_TIMEOUT)
+                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.TsmTimeout)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.TimeOut);
                     }
-                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE)
+                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.InvalidApduInThisState)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.InvalidApdu);
                     }
-                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.BUFFER_OVERFLOW)
+                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.BufferOverflow)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.BufferOverflow);
                     }
@@ -779,7 +779,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
                     }
 
                     break;
-                case BACnetAPIs.ResponseType.ERROR:
+                case BACnetAPIs.ResponseType.Error:
                     // Only a WritePropertyMultipleResult has its error code mapped to a specific
                     // status. Every other result type reports UnknownError on an ERROR response.
                     var opErrorCode = TransferStatus.UnknownError;
@@ -788,12 +788,12 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
                     {
                         opErrorCode = EvaluateResult( result2 );
                     }
-                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, opErrorCode, ResponseType.ERROR.ToString());
+                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, opErrorCode, ResponseType.Error.ToString());
                     break;
-                case BACnetAPIs.ResponseType.REJECT:
-                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, unchecked( (TransferStatus) int.MinValue ), ResponseType.REJECT.ToString());
+                case BACnetAPIs.ResponseType.Reject:
+                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, unchecked( (TransferStatus) int.MinValue ), ResponseType.Reject.ToString());
                     break;
-                case BACnetAPIs.ResponseType.ACK:
+                case BACnetAPIs.ResponseType.Ack:
                     returnResult = OpResult.GetSuccess<TResultData, TransferStatus>(result, TransferStatus.OK);
                     break;
                 default:
@@ -820,31 +820,31 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
             // TSM_TIMEOUT abort.
             switch (eclastValue.GetValueOrDefault())
             {
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.INVALID_DATA_TYPE:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.InvalidDataType:
                     return TransferStatus.InvalidDataType;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.INVALID_PARAMETER_DATA_TYPE:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.InvalidParameterDataType:
                     return TransferStatus.InvalidDataType;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.READ_ACCESS_DENIED:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ReadAccessDenied:
                     return TransferStatus.AccessDenied;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.TIMEOUT:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.Timeout:
                     return TransferStatus.TimeOut;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UNKNOWN_OBJECT:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UnknownObject:
                     return TransferStatus.UnknownObject;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UNKNOWN_PROPERTY:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UnknownProperty:
                     return TransferStatus.UnknownProperty;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.VALUE_OUT_OF_RANGE:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ValueOutOfRange:
                     return TransferStatus.ValueOutOfRange;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.WRITE_ACCESS_DENIED:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.WriteAccessDenied:
                     return TransferStatus.AccessDenied;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ABORT_BUFFER_OVERFLOW:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AbortBufferOverflow:
                     return TransferStatus.BufferOverflow;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.REJECT_BUFFER_OVERFLOW:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.RejectBufferOverflow:
                     return TransferStatus.BufferOverflow;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ACCESS_DENIED:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AccessDenied:
                     return TransferStatus.AccessDenied;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ABORT_APPLICATION_EXCEEDED_REPLY_TIME:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AbortApplicationExceededReplyTime:
                     return TransferStatus.TimeOut;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ABORT_TSM_TIMEOUT:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AbortTsmTimeout:
                     return TransferStatus.TimeoutTsmLocal;
             }
         }

@@ -17,7 +17,7 @@ internal static class BacnetReadExtensions
     {
         OpResult<TransferStatus> result = OpResult.GetFailed(TransferStatus.Unknown, string.Empty);
 
-        OpResult<EBACnetDeviceStatus, TransferStatus> internalResult = OpResult.GetFailed(EBACnetDeviceStatus.Unknown, TransferStatus.Unknown, string.Empty);
+        OpResult<EBACnetDeviceStatus, TransferStatus> internalResult = OpResult.GetFailed(EBACnetDeviceStatus.AnyOrDummyValue, TransferStatus.Unknown, string.Empty);
 
         while (retryCount-- > 0)
         {
@@ -96,7 +96,7 @@ internal static class BacnetReadExtensions
             }
         }
 
-        return OpResult.GetFailed(EBACnetDeviceStatus.Unknown, result.ResultFlags, string.Empty);
+        return OpResult.GetFailed(EBACnetDeviceStatus.AnyOrDummyValue, result.ResultFlags, string.Empty);
     }
 
     /// <summary>

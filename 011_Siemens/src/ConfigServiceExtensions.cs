@@ -39,7 +39,7 @@ internal static class ConfigServiceExtensions
                     contextHandle = configureResult.ContextHdl;
                     // After a successful configure, success depends on the device reaching
                     // DownloadRequired; the wait can end early through isCancelled.
-                    return BacnetReadExtensions.WaitForDeviceStatus(client, EBACnetDeviceStatus.BACnetDeviceStatus_DownloadRequired, deviceInstance, address, isCancelled, 3, null);
+                    return BacnetReadExtensions.WaitForDeviceStatus(client, EBACnetDeviceStatus.DownloadRequired, deviceInstance, address, isCancelled, 3, null);
                 }
                 FormattableString formattable = FormattableStringFactory.Create(StringTable.Get(1032910514), StringTable.Get(1032909168));
                 ServiceLocator.GetScheduler()?.LogWarning(FormattableString.Invariant(formattable), false);
@@ -70,7 +70,7 @@ internal static class ConfigServiceExtensions
             if (activateResult != null && activateResult.ResultCode == 0)
             {
                 // Activation counts only once the device reports Operational.
-                return BacnetReadExtensions.WaitForDeviceStatus(client, EBACnetDeviceStatus.BACnetDeviceStatus_Operational, deviceInstance, address, isCancelled, 3, null);
+                return BacnetReadExtensions.WaitForDeviceStatus(client, EBACnetDeviceStatus.Operational, deviceInstance, address, isCancelled, 3, null);
             }
             FormattableString formattable = FormattableStringFactory.Create(StringTable.Get(1032909117), StringTable.Get(1032909306));
             ServiceLocator.GetScheduler()?.LogWarning(FormattableString.Invariant(formattable), false);

@@ -94,6 +94,11 @@ internal sealed class DefaultLogWriter : ILogWriter
         LogException(message, exception, notify);
     }
 
+    public void SetErrorStatus(string message, bool notify)
+    {
+        Write("Error", message, null);
+    }
+
     public void SetErrorStatus(string message, Exception exception, bool notify)
     {
         LogException(message, exception, notify);

@@ -304,7 +304,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			progressMsg(ErrorMessages.ActivateApplicationFailed(), MessageSeverity.eERROR, appName);
 		}
 
-		return CheckForExpectedStatus(EBACnetDeviceStatus.OPERATIONAL, EBACnetDeviceStatus.RESTARTING);
+		return CheckForExpectedStatus(EBACnetDeviceStatus.Operational, EBACnetDeviceStatus.RESTARTING);
 	}
 
 	public bool CheckForRestart(out int delay)
@@ -411,7 +411,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			}
 
 			// After the reset write the device counts as OK in UPGRADE or OPERATIONAL state.
-			isDeviceOK = CheckForExpectedStatus(EBACnetDeviceStatus.UPGRADE, EBACnetDeviceStatus.OPERATIONAL);
+			isDeviceOK = CheckForExpectedStatus(EBACnetDeviceStatus.DownloadInProgress, EBACnetDeviceStatus.Operational);
 		}
 
 		return isDeviceOK;
@@ -555,7 +555,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			return false;
 		}
 		// A successful configuration is confirmed only when the device reports UPGRADE status.
-		return CheckForExpectedStatus(EBACnetDeviceStatus.UPGRADE);
+		return CheckForExpectedStatus(EBACnetDeviceStatus.DownloadInProgress);
 	}
 
 	public bool ConfigureApp(ContextOperation operation, ref int contextHandle, bool resetDefault = false)
@@ -584,7 +584,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			progressMsg(te.Message, MessageSeverity.eERROR, null);
 			return false;
 		}
-		return CheckForExpectedStatus(EBACnetDeviceStatus.UPGRADE);
+		return CheckForExpectedStatus(EBACnetDeviceStatus.DownloadInProgress);
 	}
 
 	/// <summary>
@@ -650,7 +650,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			return false;
 		}
 		// After the restart command either OPERATIONAL or UPGRADE counts as success.
-		return CheckForExpectedStatus(EBACnetDeviceStatus.OPERATIONAL, EBACnetDeviceStatus.UPGRADE);
+		return CheckForExpectedStatus(EBACnetDeviceStatus.Operational, EBACnetDeviceStatus.DownloadInProgress);
 	}
 
 	/// <summary>

@@ -21,6 +21,7 @@ internal interface ILogWriter
     void PrintLog(string message, bool notify = false);
     void Error(string message, bool notify);
     void Error(string message, Exception exception, bool notify);
+    void SetErrorStatus(string message, bool notify);
     void SetErrorStatus(string message, Exception exception, bool notify);
     void SendMobileInfo(string message, Exception exception, bool notify);
     void SendMobileMessage(string message, bool notify);

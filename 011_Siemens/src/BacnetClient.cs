@@ -48,7 +48,65 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
     public bool ConnectToAddress( string deviceInstance )
     {
-        return BindNetwork( new NetworkInformation( true, ConnectionMode.UNKNOWN, string.Empty, deviceInstance, string.Empty, 0, 0 ) );
+        return BindNetwork( new NetworkInformation( true, ConnectionMode.Wifi, string.Empty, deviceInstance, string.Empty, 0, 0 ) );
+    }
+
+    /// <summary>
+    /// Binds the stack to the MS/TP data link on the given serial port.
+    /// </summary>
+    public bool StartMSTP( string portName )
+    {
+        return BindNetwork( new NetworkInformation( true, ConnectionMode.MSTP, portName, string.Empty, string.Empty, 0, 0 ) );
+    }
+
+    /// <summary>
+    /// Logs the user in on the device's authentication service (Thrift over private transfer);
+    /// the result data is true when the device accepted the credentials.
+    /// </summary>
+    public OpResult<bool, TransferStatus> Login( string deviceInstance, int instanceNumber, string userName, string password )
+    {
+        using (var client = new AuthenticationClient( this, deviceInstance, instanceNumber.ToString( CultureInfo.InvariantCulture ) ))
+        {
+            client.OpenAuthenticationSession( string.Empty );
+            var result = client.Login( Siemens.SelvoLor.Basics.ExtensionMethods.ToSecureString( userName ), Siemens.SelvoLor.Basics.ExtensionMethods.ToSecureString( password ) );
+            return result.IsSuccessful
+                ? OpResult.GetSuccess( true, TransferStatus.OK, string.Empty )
+                : OpResult.GetFailed( false, TransferStatus.Unknown, result.Message );
+        }
+    }
+
+    /// <summary>
+    /// Has the device restore its stored state: a ReinitializeDevice start-restore followed by an
+    /// end-restore, with no files written in between.
+    /// </summary>
+    public OpResult<bool, TransferStatus> RestoreFactoryDefaults( string deviceInstance, int instanceNumber )
+    {
+        var start = Execute( () => ReinitializeDevice( deviceInstance, BACnet_ReinitializedStateOfDevice.EnumChoice.Startrestore, "" ) );
+        if (!start.IsSuccessful)
+        {
+            return OpResult.GetFailed( false, start.ResultFlags, start.Message );
+        }
+        var end = Execute( () => ReinitializeDevice( deviceInstance, BACnet_ReinitializedStateOfDevice.EnumChoice.Endrestore, "" ) );
+        return end.IsSuccessful
+            ? OpResult.GetSuccess( true, end.ResultFlags, string.Empty )
+            : OpResult.GetFailed( false, end.ResultFlags, end.Message );
+    }
+
+    /// <summary>
+    /// Returns the instance when it is a valid BACnet device instance, else -1.
+    /// </summary>
+    public int ResolveInstance( uint deviceInstance )
+    {
+        return deviceInstance <= (uint) ProtocolSettings.MaxIdentifier ? (int) deviceInstance : -1;
+    }
+
+    /// <summary>
+    /// Size of a file block that fits one APDU after the private-transfer and Thrift headers.
+    /// </summary>
+    public int GetMaxBlockSize( uint maxApduLength )
+    {
+        const int headerSize = 64;
+        return Math.Max( headerSize, (int) maxApduLength - headerSize );
     }
 
     public bool BindNetwork( NetworkInformation networkInfo )
@@ -71,14 +129,14 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
         try
         {
-            BACnetLogger.Logger.LogFilterCondition = Logger.LogFilter.MSTP_EXTENDED;
+            BACnetLogger.Logger.LogFilterCondition = Logger.LogFilter.LogAll;
 
             List<BACnet_DataLink> dataLinks = GetDataLinks( networkInfo );
 
             BACnetDataModel.ApduSegmentationConf
             pduSegmentationConf =
                 new ApduSegmentationConf(
-                    BACnetDataModel.BACnet_Segmentation.EnumChoice.SEGMENTED_BOTH,
+                    BACnetDataModel.BACnet_Segmentation.EnumChoice.SegmentedBoth,
                     64, 16, 10000 );
 
             APDUConfiguration =
@@ -363,7 +421,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
     public OpResult<BACnetAPIs.ReinitializeDeviceResult, TransferStatus> ReinitializeDevice( string deviceInstance, SecureString newPassword )
     {
-        return Execute( () => ReinitializeDevice( deviceInstance, KeyVault.Unsecure( newPassword ) ) );
+        return Execute( () => ReinitializeDevice( deviceInstance, Siemens.SelvoLor.Basics.ExtensionMethods.SecureStringToString( newPassword ) ) );
     }
 
     public OpResult<AcknowledgeAlarmResult, TransferStatus> AcknowledgeAlarm( string deviceInstance, string processIdentifier, uint objectType, uint objectInstance, uint ackOperation, DateTime timeStamp )
@@ -612,7 +670,12 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
 
     private BACnetAPIs.ReinitializeDeviceResult ReinitializeDevice( string deviceInstance, string password )
     {
-        ReinitializeDevice request = new ReinitializeDevice( BACnetDataModel.BACnet_ReinitializedStateOfDevice.EnumChoice.REINITIALIZED_COLDSTART, password );
+        return ReinitializeDevice( deviceInstance, BACnetDataModel.BACnet_ReinitializedStateOfDevice.EnumChoice.Coldstart, password );
+    }
+
+    private BACnetAPIs.ReinitializeDeviceResult ReinitializeDevice( string deviceInstance, BACnetDataModel.BACnet_ReinitializedStateOfDevice.EnumChoice state, string password )
+    {
+        ReinitializeDevice request = new ReinitializeDevice( state, password );
         Address receiverAddress = GetAddressForDriverPredictedPath( deviceInstance );
         return request.SendSync( receiverAddress );
     }
@@ -641,7 +704,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
         }
         catch ( RequestTimeout rto )
         {
-            return CheckOpResult<TResultData>( default( TResultData ), TransferStatus.CommunicationError, rto.ToString() + "@STACK~" + rto.InnerException?.ToString(), rto );
+            return CheckOpResult<TResultData>( default( TResultData ), TransferStatus.TimeoutTsmLocal, rto.ToString() + "@STACK~" + rto.InnerException?.ToString(), rto );
         }
         catch ( Exception ex )
         {
@@ -689,23 +752,23 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
             // inside Execute, that exception is caught and reported with status int.MinValue.
             switch (result.ResponseType)
             {
-                case BACnetAPIs.ResponseType.ABORT:
+                case BACnetAPIs.ResponseType.Abort:
                     // AbortReason may be null. Then none of the branches below match, and the
                     // final else reports Unknown with an empty message.
                     BACnetDataModel.BACnet_AbortReason.EnumChoice? abortReason = result.AbortReason?.GetEnumValue();
-                    if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.APPLICATION_EXCEEDED_REPLY_TIME)
+                    if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.ApplicationExceededReplyTime)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.TimeOut);
                     }
-                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.TSM_TIMEOUT)
+                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.TsmTimeout)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.TimeOut);
                     }
-                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE)
+                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.InvalidApduInThisState)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.InvalidApdu);
                     }
-                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.BUFFER_OVERFLOW)
+                    else if (abortReason.HasValue && abortReason.Value == BACnetDataModel.BACnet_AbortReason.EnumChoice.BufferOverflow)
                     {
                         returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, TransferStatus.BufferOverflow);
                     }
@@ -716,7 +779,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
                     }
 
                     break;
-                case BACnetAPIs.ResponseType.ERROR:
+                case BACnetAPIs.ResponseType.Error:
                     // Only a WritePropertyMultipleResult has its error code mapped to a specific
                     // status. Every other result type reports UnknownError on an ERROR response.
                     var opErrorCode = TransferStatus.UnknownError;
@@ -725,12 +788,12 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
                     {
                         opErrorCode = EvaluateResult( result2 );
                     }
-                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, opErrorCode, ResponseType.ERROR.ToString());
+                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, opErrorCode, ResponseType.Error.ToString());
                     break;
-                case BACnetAPIs.ResponseType.REJECT:
-                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, unchecked( (TransferStatus) int.MinValue ), ResponseType.REJECT.ToString());
+                case BACnetAPIs.ResponseType.Reject:
+                    returnResult = OpResult.GetFailed<TResultData, TransferStatus>(result, unchecked( (TransferStatus) int.MinValue ), ResponseType.Reject.ToString());
                     break;
-                case BACnetAPIs.ResponseType.ACK:
+                case BACnetAPIs.ResponseType.Ack:
                     returnResult = OpResult.GetSuccess<TResultData, TransferStatus>(result, TransferStatus.OK);
                     break;
                 default:
@@ -757,31 +820,31 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
             // TSM_TIMEOUT abort.
             switch (eclastValue.GetValueOrDefault())
             {
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.INVALID_DATA_TYPE:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.InvalidDataType:
                     return TransferStatus.InvalidDataType;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.INVALID_PARAMETER_DATA_TYPE:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.InvalidParameterDataType:
                     return TransferStatus.InvalidDataType;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.READ_ACCESS_DENIED:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ReadAccessDenied:
                     return TransferStatus.AccessDenied;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.TIMEOUT:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.Timeout:
                     return TransferStatus.TimeOut;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UNKNOWN_OBJECT:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UnknownObject:
                     return TransferStatus.UnknownObject;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UNKNOWN_PROPERTY:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.UnknownProperty:
                     return TransferStatus.UnknownProperty;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.VALUE_OUT_OF_RANGE:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ValueOutOfRange:
                     return TransferStatus.ValueOutOfRange;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.WRITE_ACCESS_DENIED:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.WriteAccessDenied:
                     return TransferStatus.AccessDenied;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ABORT_BUFFER_OVERFLOW:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AbortBufferOverflow:
                     return TransferStatus.BufferOverflow;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.REJECT_BUFFER_OVERFLOW:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.RejectBufferOverflow:
                     return TransferStatus.BufferOverflow;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ACCESS_DENIED:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AccessDenied:
                     return TransferStatus.AccessDenied;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ABORT_APPLICATION_EXCEEDED_REPLY_TIME:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AbortApplicationExceededReplyTime:
                     return TransferStatus.TimeOut;
-                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.ABORT_TSM_TIMEOUT:
+                case BACnetDataModel.BACnet_ErrorCode.EnumChoice.AbortTsmTimeout:
                     return TransferStatus.TimeoutTsmLocal;
             }
         }

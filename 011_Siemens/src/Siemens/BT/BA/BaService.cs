@@ -14,7 +14,7 @@ namespace Siemens.BT.BA
   /// Groups the call interface, the client, the dispatcher, and one argument struct and one result
   /// struct per call.
   /// </summary>
-  internal sealed class BaService {
+  internal sealed partial class BaService {
 
     /// <summary>
     /// Operations a dispatcher is constructed with; incoming calls are served through this
@@ -30,6 +30,22 @@ namespace Siemens.BT.BA
       string WritePropertyString(string authToken, Object_Id objectId, Property_Type propertyType, string value);
       List<Property_Type> ReadPropertyTypes(string authToken, Object_Id objectId, int extensionType);
       string ReadPropertyString(string authToken, Object_Id objectId, Property_Type propertyType);
+      string GetInterfaceVersion();
+      Object_Id GetLocalDeviceInst();
+      List<PropertyDesc_Info> GetPropertiesWithDescription(string authToken, Object_Id object_id);
+      Dictionary<Property_Type, string> GetPropertiesWithText(string authToken, Object_Id object_id);
+      List<Property_Type> GetProperties(string authToken, Object_Id object_id);
+      Property_Info GetPropertyDescription(string authToken, Object_Id object_id, Property_Type property_type);
+      Dictionary<int, string> GetPropertyEnum(string authToken, Object_Id object_id, Property_Type property_type);
+      string GetPropertyUnit(string authToken, Object_Id object_id, Property_Type property_type);
+      List<Object_Id> GetRemoteDeviceList();
+      List<Object_Id> ReadObjectList(string authToken, Object_Id object_id, Property_Type property_type);
+      int ReadPropertyIntArray(string authToken, Object_Id object_id, Property_Type property_type, int array_index);
+      int ReadPropertyInt(string authToken, Object_Id object_id, Property_Type property_type);
+      double ReadPropertyRealArray(string authToken, Object_Id object_id, Property_Type property_type, int array_index);
+      double ReadPropertyReal(string authToken, Object_Id object_id, Property_Type property_type);
+      string ReadPropertyStringArray(string authToken, Object_Id object_id, Property_Type property_type, int array_index);
+      List<string> ReadPropertyStringList(string authToken, Object_Id object_id, Property_Type property_type);
     }
 
     public sealed partial class BaClient : IDisposable, BaService.IBaService {

@@ -885,6 +885,8 @@ namespace Siemens.BT.BLLS
     {
       GetBIDDListResult GetBIDDList( GetBIDDListData data);
       CleanBIDDResult CleanBIDD( CleanBIDDData data);
+      string GetInterfaceVersion();
+      void GoToFactoryDefaults();
     }
   }
 }

@@ -115,6 +115,7 @@ namespace Siemens.BT.Messaging {
         
         public interface IVersionedService {
             String GetInterfaceVersion();
+            InvokeResult Invoke(InvokeRequest invokeRequest);
         }
         
         /// <summary>

@@ -4084,6 +4084,8 @@ namespace Siemens.BT.authentication
       /// left it unset.
       /// </summary>
       AuthenticationResult ChangePasswordStruct(string authToken, PasswordValue oldPassword, PasswordValue newPassword);
+      string GetInterfaceVersion();
+      PasswordPolicy GetPasswordPolicy();
     }
   }
 }

@@ -1342,6 +1342,8 @@ namespace Siemens.BT.authenticationBasic
       AuthenticationBasicResult Logout(LogoutStructData p0);
 
       AuthenticationBasicResult ChangePassword(ChangePasswordStructData p0);
+      PasswordPolicy GetPasswordPolicy();
+      string GetInterfaceVersion();
     }
   }
 }

@@ -5848,6 +5848,21 @@ namespace Siemens.BT.channel
       int SetState(string authToken, int key, int state);
       string SetComment(string authToken, int key, string value);
       string SetTestValueForEnumWithValue(string authToken, int key, string value, Siemens.BT.Type.Write_Priority writePriority);
+      string GetInterfaceVersion();
+      int CountConfiguredDevices(string authToken);
+      int CountConnectedDevices(string authToken);
+      OverviewData GetBusOverview(string authToken);
+      BusStatus GetBusStatus(string authToken);
+      Device GetDevice(string authToken, int devKey);
+      BusStatus GetDeviceListStatus(string authToken);
+      List<Device> GetDevices(string authToken);
+      DiagnosticData GetDiagnosticsData(string authToken);
+      string GetTestValue(string authToken, int key);
+      List<PointTest> GetTests(string authToken);
+      bool IsAvailable();
+      List<string> ReadOrphanList(string authToken);
+      bool Start(string authToken);
+      bool Stop(string authToken);
     }
   }
 }

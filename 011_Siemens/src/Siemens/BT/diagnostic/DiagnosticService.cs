@@ -2108,6 +2108,11 @@ namespace Siemens.BT.diagnostic
 			string GetInterfaceVersion();
 			System.Collections.Generic.List<string> GetFacilities(string authenticationToken);
 			System.Collections.Generic.List<DiagLog> GetDiagByFacility(string authenticationToken, string facility);
+			System.Collections.Generic.List<string> GetSeverities(string authenticationToken);
+			System.Collections.Generic.List<DiagLog> GetDiagBySeverity(string authenticationToken, string severity);
+			System.Collections.Generic.List<DiagLog> GetAllDiagnostics(string authenticationToken);
+			System.Collections.Generic.List<StatLog> GetStatByFacility(string authenticationToken, string facility);
+			System.Collections.Generic.List<StatLog> GetAllStatistics(string authenticationToken);
 		}
 		public DiagnosticService()
 		{

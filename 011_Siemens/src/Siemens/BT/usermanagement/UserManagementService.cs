@@ -5903,6 +5903,17 @@ namespace Siemens.BT.usermanagement {
       void DeleteRoleByID(string authToken, string uid);
       void DeleteAllRoles(string authToken);
       EventSet PollEvents(string authToken, EventSet subscription);
+      Siemens.BT.authentication.User ReadUserByID(string authToken, string uid);
+      List<Siemens.BT.authentication.User> ReadAllUsers(string authToken);
+      List<Siemens.BT.authentication.User> ReadUsersByRole(string authToken, string role);
+      Siemens.BT.authentication.User UpdateUserPasswordById(string authToken, string uid, string newPassword);
+      void DeleteUserByID(string authToken, string uid);
+      void DeleteAllUsers(string authToken);
+      List<Siemens.BT.authentication.User> ReadUsersByUserField(string authToken, string key, string value);
+      UserManagementSettings GetSettings(string authToken);
+      Role ReadRoleByID(string authToken, string uid);
+      List<Role> ListRoles(string authToken);
+      List<string> ListUserIDs(string authToken);
     }
   }
 }

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using BACnetDataModel.Stack.Npdu;
 using BACnetDataModel.Stack.Apdu;
 using BACnetLogger;
-using BACnetDataModel.Stack.Npdu.BACnetIpNpdu.BacnetIpUtils;
 
 namespace BACnetDataModel
 {

@@ -9,7 +9,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using BACnetDataModel.Stack.Apdu;
 using BACnetDataModel.Stack.Npdu;
-using BACnetDataModel.Stack.Core;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Linq;
@@ -17,7 +16,6 @@ using System.Runtime.ExceptionServices;
 using BACnetLogger;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using BACnetDataModel.Stack.Npdu.BACnetIpNpdu.BacnetIpUtils;
 
 namespace BACnetDataModel
 {

@@ -23,7 +23,7 @@ namespace BACnetDataModel
     //
     // BACnetLabelAttribute is used to find object properties from string name
     //
-    [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Class, Inherited = false, AllowMultiple = false)]
     public class BACnetLabelAttribute : Attribute
     {
         /// <summary>

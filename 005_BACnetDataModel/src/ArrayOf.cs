@@ -27,7 +27,7 @@ namespace BACnetDataModel
       /// <param name="aClassName">Name of class</param>
       /// <param name="aType">Type of elements</param>
       /// <param name="aLength">Size of elements</param>
-      public TypeASN1(string aClassName, ObjectASN1.TypeASN1 aType, uint? aLength)
+      public TypeASN1(string aClassName, ObjectASN1.TypeASN1 aType, uint? aLength = null)
         : base(aClassName, aType, aLength)
       {
       }

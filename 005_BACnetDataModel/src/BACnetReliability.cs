@@ -1,9 +1,7 @@
 using BACnetDataModel;
 using System.Collections.Generic;
-using BACnetProperty;
 using Newtonsoft.Json;
 using System.ComponentModel.Design;
-using BACnetStack;
 
 namespace BACnetDataModel
 {

@@ -1,13 +1,10 @@
-using BACnetAdaptation;
 using BACnetDataModel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
-using BACnetProperty;
 using Newtonsoft.Json;
 using System.ComponentModel.Design;
-using BACnetStack;
 
 namespace BACnetDataModel
 {

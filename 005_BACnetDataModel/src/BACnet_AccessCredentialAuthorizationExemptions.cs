@@ -1,8 +1,6 @@
 using BACnetDataModel;
-using BACnetProperty;
 using Newtonsoft.Json;
 using System.ComponentModel.Design;
-using BACnetStack;
 
 namespace BACnetDataModel
 {

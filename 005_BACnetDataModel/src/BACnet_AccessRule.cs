@@ -1,4 +1,3 @@
-using BACnetCoding;
 using System.Linq;
 using System.ComponentModel;
 

@@ -1,4 +1,3 @@
-using BACnetCoding;
 using System.Linq;
 
 namespace BACnetDataModel

@@ -7,6 +7,9 @@ namespace BACnetDataModel
     /// </summary>
     public class BACnet_BitstringValueAlarmValuesElement : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
         public BACnet_BitstringValueAlarmValuesElement() : this(AsnType) { }
         public BACnet_BitstringValueAlarmValuesElement(Object aObject) : this() { SetValue(aObject); }
         protected BACnet_BitstringValueAlarmValuesElement(TypeASN1 aTypeASN1) : base(aTypeASN1) { }

@@ -7,6 +7,9 @@ namespace BACnetDataModel
     /// </summary>
     public class BACnet_BitstringValuePresentValue : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
         public BACnet_BitstringValuePresentValue() : this(AsnType) { }
         public BACnet_BitstringValuePresentValue(Object aObject) : this() { SetValue(aObject); }
         protected BACnet_BitstringValuePresentValue(TypeASN1 aTypeASN1) : base(aTypeASN1) { }

@@ -8,6 +8,9 @@ namespace BACnetDataModel
     /// </summary>
     public class BACnet_BitstringValueRelinquishDefault : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
         public BACnet_BitstringValueRelinquishDefault() : this(AsnType) { }
         public BACnet_BitstringValueRelinquishDefault(Object aObject) : this() { SetValue(aObject); }
         protected BACnet_BitstringValueRelinquishDefault(TypeASN1 aTypeASN1) : base(aTypeASN1) { }

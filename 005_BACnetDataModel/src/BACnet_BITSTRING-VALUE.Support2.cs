@@ -7,6 +7,9 @@ namespace BACnetDataModel
     /// </summary>
     public class BACnet_BitstringValueBitMask : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
         public BACnet_BitstringValueBitMask() : this(AsnType) { }
         public BACnet_BitstringValueBitMask(Object aObject) : this() { SetValue(aObject); }
         protected BACnet_BitstringValueBitMask(TypeASN1 aTypeASN1) : base(aTypeASN1) { }

@@ -7,6 +7,9 @@ namespace BACnetDataModel
     /// </summary>
     public class BACnet_BitstringValueCovIncrement : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
         public BACnet_BitstringValueCovIncrement() : this(AsnType) { }
         public BACnet_BitstringValueCovIncrement(Object aObject) : this() { SetValue(aObject); }
         protected BACnet_BitstringValueCovIncrement(TypeASN1 aTypeASN1) : base(aTypeASN1) { }

@@ -1,7 +1,6 @@
 using BACnetLogger;
 using System;
 using System.Linq;
-using ExtendedHRI;
 
 namespace BACnetDataModel
 {

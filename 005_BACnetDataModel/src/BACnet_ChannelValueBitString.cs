@@ -4,6 +4,9 @@ namespace BACnetDataModel
 {
 	public partial class BACnet_ChannelValueBitString : BACnet_BitString
 	{
+		// this BIT STRING has no named bits
+		public enum EnumChoice : uint { }
+
 		/// <summary>
 		/// Registered under the protocol type name; each instance starts from this shared type
 		/// descriptor.

@@ -1,4 +1,3 @@
-using BACnetLoggerNamespace;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using MSUtil;
-using MSGraf;
 
 namespace BACnetDataModel
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using MSUtil;
 
 namespace BACnetDataModel
 {

@@ -19,12 +19,12 @@ namespace BACnetDataModel
 				// Field order and tag numbers must match the BACnetTag attributes on the
 				// properties below; 28, 53, 85 and 168 are the property identifiers used when the
 				// field is encoded.
-				AddField("description", 28u, BACnet_CharacterString.AsnType, aIsOptional: true);
-				// Members and present value are added without aIsOptional, so they count as
+				AddField("description", 28u, BACnet_CharacterString.AsnType, aOptional: true);
+				// Members and present value are added without aOptional, so they count as
 				// required fields of a GROUP.
 				AddField("list-of-group-members", 53u, BACnet_GroupListOfGroupMembers.AsnType);
 				AddField("present-value", 85u, BACnet_GroupPresentValue.AsnType);
-				AddField("profile-name", 168u, BACnet_CharacterString.AsnType, aIsOptional: true);
+				AddField("profile-name", 168u, BACnet_CharacterString.AsnType, aOptional: true);
 			}
 		}
 

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using BACnetLoggerCore;
-using BACnetLoggerCore.Enums;
 
 namespace BACnetDataModel
 {

@@ -1,7 +1,6 @@
 #pragma warning disable
 using System.ComponentModel;
 
-using PERIPH_DM;
 
 
 

@@ -7,6 +7,9 @@ namespace BACnetDataModel
     /// </summary>
     public partial class BACnet_LogDataLogDataElementBitstringValue : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
         /// <summary>Property for <see cref="BACnet_LogDataLogDataElementBitstringValue"/> type</summary>
         public static readonly TypeASN1 AsnType = new TypeASN1("BACnetLogData.log-data_element.bitstring-value");
 

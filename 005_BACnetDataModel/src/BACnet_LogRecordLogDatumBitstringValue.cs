@@ -8,6 +8,9 @@ namespace BACnetDataModel
 	[BACnetLabel("BACnetLogRecord.logDatum.bitstring-value")]
 	public partial class BACnet_LogRecordLogDatumBitstringValue : BACnet_BitString
 	{
+		// this BIT STRING has no named bits
+		public enum EnumChoice : uint { }
+
 		/// <summary>
 		/// No named bits are added, so the bit positions are set only by whatever the caller
 		/// assigns.

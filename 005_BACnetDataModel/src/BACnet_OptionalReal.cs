@@ -1,9 +1,6 @@
 using System.ComponentModel;
 
 using BACnetLogger;
-using Md = WiresharkLogDissector.MetaData;
-using Tax = WiresharkLogDissector.TextAnalyser;
-using Wsld = WiresharkLogDissector;
 
 namespace BACnetDataModel
 {

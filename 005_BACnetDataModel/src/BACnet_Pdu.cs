@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using BACnetDataModel.BACnetProperties.General.DispleyName;
-using BACnetLogger.CaptureLoggerModels;
 
 namespace BACnetDataModel {
 	/// <summary>

@@ -1,7 +1,4 @@
 using BACnetLogger;
-using Md = WiresharkLogDissector.MetaData;
-using Tax = WiresharkLogDissector.TextAnalyser;
-using Wsld = WiresharkLogDissector;
 
 namespace BACnetDataModel
 {

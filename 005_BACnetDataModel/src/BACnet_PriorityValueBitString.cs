@@ -7,6 +7,9 @@ namespace BACnetDataModel
 {
     public partial class BACnet_PriorityValueBitString : BACnet_BitString
     {
+        // this BIT STRING has no named bits
+        public enum EnumChoice : uint { }
+
 
         /// <summary>
         /// Variable that stores all the characteristics associated with the class.

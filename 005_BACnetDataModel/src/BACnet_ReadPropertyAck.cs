@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using BACnetDataModel.BACnetProperties.General.DispleyName;
 
 namespace BACnetDataModel {
 	/// <summary>

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json;
-using static CommonResources;
+using static BACnetDataModel.CommonResources;
 
 namespace BACnetDataModel
 {

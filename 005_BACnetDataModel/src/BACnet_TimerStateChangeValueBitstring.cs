@@ -4,6 +4,9 @@ namespace BACnetDataModel
 {
 	public partial class BACnet_TimerStateChangeValueBitstring:BACnet_BitString
 	{
+		// this BIT STRING has no named bits
+		public enum EnumChoice : uint { }
+
 		public BACnet_TimerStateChangeValueBitstring():this(AsnType)
 		{
 		}

@@ -1,4 +1,3 @@
-using MSUtil;
 
 namespace BACnetDataModel
 {

@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using static CommonResources;
+using static BACnetDataModel.CommonResources;
 
 namespace BACnetDataModel
 {

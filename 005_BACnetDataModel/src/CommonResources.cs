@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using BACnetDataModel.Enums;
 using BACnetDataModel.Stack;
 using BACnetLogger;
 using Newtonsoft.Json.Linq;

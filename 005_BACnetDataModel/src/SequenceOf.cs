@@ -26,7 +26,7 @@ namespace BACnetDataModel
 			internal uint? Length = null;
 			protected ObjectASN1.TypeASN1 ElementTypeASN1 = null;
 
-			public TypeASN1(string aClassName, ObjectASN1.TypeASN1 aType, uint? aLength) : base(aClassName)
+			public TypeASN1(string aClassName, ObjectASN1.TypeASN1 aType, uint? aLength = null) : base(aClassName)
 			{
 				this.SetElementTypeASN1(aType);
 				this.SetDefaultLength(aLength);

@@ -1,5 +1,4 @@
 using System;
-using BACnetDataModel.Features;
 using BACnetDataModel.Stack.Lpdu;
 
 namespace BACnetDataModel

@@ -362,6 +362,16 @@ namespace BACnetDataModel
 
     #endregion
 
+    /// <summary>
+    /// The object's BACnet encoding, as BACnetService writes it after its tag octet.
+    /// </summary>
+    public byte[] Encode()
+    {
+      BACnet_Buffer buffer = BACnet_Buffer.NewBuffer();
+      buffer.EncodePer(this);
+      return buffer.GetByteArray();
+    }
+
     [System.Obsolete("AbstractObjectPropertyList will be deprecated in subsequent versions, please use BACnet_ObjectPropertyList instead.")]
     public class AbstractObjectPropertyList : BACnet_ObjectPropertyList
     {

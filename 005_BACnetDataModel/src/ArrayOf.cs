@@ -270,7 +270,7 @@ namespace BACnetDataModel
               }
               catch (BACnet_ErrorException ex)
               {
-                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.DEBUG, ex);
+                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Debug, ex);
               }
               lNumOfElements = InternalValue.Count;
               lFireEvent = true;

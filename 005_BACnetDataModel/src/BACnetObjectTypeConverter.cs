@@ -377,7 +377,7 @@ namespace BACnetDataModel
                                                                 new CategoryAttribute(optionalOrMandatory)
 					};
 					// The object identifier is shown read-only. A null tag never matches.
-					if (tag == (uint)BACnetPropertyIdentifier.PROP_OBJECT_IDENTIFIER)
+					if (tag == (uint)BACnet_PropertyIdentifier.EnumChoice.ObjectIdentifier)
 					{
 						attribArray = new Attribute[] { new PropertyOrderAttribute(i),
 					                                            new BACnetLabelAttribute(label),

@@ -9,7 +9,7 @@ namespace BACnetDataModel
     /// <summary>
     /// BACnet-Service base class
     /// </summary>
-    public class BACnetService
+    public partial class BACnetService
     {
         /// <summary>
         /// Construktor

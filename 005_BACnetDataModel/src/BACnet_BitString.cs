@@ -399,7 +399,7 @@ namespace BACnetDataModel
                         }
                         catch (FormatException exc)
                         {
-                            Logger.WriteLog(Logger.LogType.ERROR, exc);
+                            Logger.WriteLog(Logger.LogType.Error, exc);
                             continue;
                         }
                     }
@@ -444,7 +444,7 @@ namespace BACnetDataModel
                 string stringValue = (string)aObject;
                 // Matches what ToString returns for an undefined value, so that string reads back
                 // as undefined.
-                if (stringValue == StringUndefined)
+                if (stringValue == CommonResources.VALUE_NOT_DEFINED_S)
                 {
                     SetValue(null);
                 }
@@ -575,7 +575,7 @@ namespace BACnetDataModel
             bool[] bits = GetBooleanArrayValue();
             if (bits == null)
             {
-                return StringUndefined;
+                return CommonResources.VALUE_NOT_DEFINED_S;
             }
             // Bit 0 is written first. Example: [true, false, true] gives "'101'B"; an empty array
             // gives "''B".

@@ -174,7 +174,7 @@ namespace BACnetDataModel
             bool? value = GetBooleanValue();
             if (!value.HasValue)
             {
-                return StringUndefined;
+                return CommonResources.VALUE_NOT_DEFINED_S;
             }
             // Lower-case output that bool.Parse reads back in SetValue.
             string ret = value.Value ? "true" : "false";
@@ -433,7 +433,7 @@ namespace BACnetDataModel
             else if (aObject is string)
             {
                 string stringValue = (string)aObject;
-                if (stringValue == StringUndefined)
+                if (stringValue == CommonResources.VALUE_NOT_DEFINED_S)
                 {
                     SetValue(null);
                 }

@@ -254,7 +254,7 @@ namespace BACnetDataModel
             string array = aObject as string;
             if (array != null)
             {
-                if (array == CommonResources.NO_VALID_VALUE)
+                if (array == CommonResources.VALUE_NOT_DEFINED_S)
                 {
                     SetValue(null);
                     return true;
@@ -348,7 +348,7 @@ namespace BACnetDataModel
         {
             // Unset strings print as the invalid-value marker, which SetValueAsString in turn
             // reads back as null.
-            return GetStringValue() ?? CommonResources.NO_VALID_VALUE;
+            return GetStringValue() ?? CommonResources.VALUE_NOT_DEFINED_S;
         }
         #endregion Public methods
     }

@@ -482,7 +482,7 @@ namespace BACnetDataModel
             var value = GetByteArrayValue();
             if (value == null)
             {
-                return CommonResources.NO_VALID_VALUE;
+                return CommonResources.VALUE_NOT_DEFINED_S;
             }
             // The value is padded with zeros, then the last four characters are kept: year offset
             // 5 gives "00001905", shortened to "1905".
@@ -569,7 +569,7 @@ namespace BACnetDataModel
             var strValue = aObject as string;
             if (strValue != null)
             {
-                if(strValue == CommonResources.NO_VALID_VALUE)
+                if(strValue == CommonResources.VALUE_NOT_DEFINED_S)
                 {
                     SetValue(null);
                 }

@@ -196,7 +196,7 @@ namespace BACnetDataModel
             {
                 switch (value)
                 {
-                    case CommonResources.NO_VALID_VALUE:
+                    case CommonResources.VALUE_NOT_DEFINED_S:
                         SetValue(null);
                         break;
                     default:
@@ -215,7 +215,7 @@ namespace BACnetDataModel
                                 else
                                 {
 
-                                    if (arrayDateTime[0].Equals(CommonResources.NO_VALID_VALUE))
+                                    if (arrayDateTime[0].Equals(CommonResources.VALUE_NOT_DEFINED_S))
                                     {
                                         Date.SetValue(null);
                                     }

@@ -415,7 +415,7 @@ namespace BACnetDataModel
                             }
                             catch (Exception ex)
                             {
-                                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.ERROR_MESSAGE, "value = " + avString + "," + ex);
+                                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, "value = " + avString + "," + ex);
                             }
                         }
                         SetValue(value);

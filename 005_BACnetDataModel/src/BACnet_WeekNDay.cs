@@ -23,7 +23,7 @@ namespace BACnetDataModel
 		{
 			public TypeASN1(string aClassName) : base(aClassName)
 			{
-				SetSize (3.ToNullable());
+				SetSize (3);
 			}
 
 			public override ObjectASN1 NewObjectASN1 ()

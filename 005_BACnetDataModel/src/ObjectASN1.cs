@@ -279,7 +279,7 @@ namespace BACnetDataModel
                 }
                 catch (EncodeException ex)
                 {
-                    BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info_Error, ex);
+                    BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ex);
                     // An encode failure only logs and resets this value through SetValue(null),
                     // which reaches the InvalidCastException below unless an override handles
                     // null.
@@ -287,7 +287,7 @@ namespace BACnetDataModel
                 }
                 catch (DecodeException ex2)
                 {
-                    BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info_Error, ex2);
+                    BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ex2);
                     // A decode failure may leave this instance partly filled, so it is reset
                     // before the invalid-data-type error is raised.
                     SetValue(null);

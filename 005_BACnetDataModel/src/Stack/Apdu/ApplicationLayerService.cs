@@ -205,6 +205,14 @@ namespace BACnetDataModel.Stack.Apdu {
         ApduOutgoingData Request { get; }
         void Send();
     }
+
+    /// <summary>
+    /// Client side of an unconfirmed service: it gets no reply, so there are no callbacks.
+    /// </summary>
+    public interface IClientInitiateUnconfirmedService {
+        ApduOutgoingData Request { get; }
+        void Send();
+    }
     
     //security APDU 
     public interface ISecureApduClientExecuteConfirmedServiceItf : IClientExecuteConfirmedService {

@@ -59,7 +59,9 @@ namespace BACnetDataModel.Stack.Lpdu {
         InvalidPassword,
         DisconnectFromPeer,
         InactivityTimeout,
-        ConnectionLoss
+        ConnectionLoss,
+        // a stop requested locally (shutdown), not a failure
+        Normal
     }
 
     /// <summary>
@@ -143,6 +145,34 @@ namespace BACnetDataModel.Stack.Lpdu {
         /// A write table fails if it is NOT sent by the BACnet Management Console implemtation
         bool WriteBroadcastDistributionTable(BACnetBdtEntry[] aBdtEntries);
     }
+    /// <summary>
+    /// MS/TP-over-UDP (BCL) port; it adds nothing to IDataLayerService.
+    /// </summary>
+    public interface IDataLayerBclService : IDataLayerService {
+    }
+
+    /// <summary>
+    /// Virtual port; it adds nothing to IDataLayerService.
+    /// </summary>
+    public interface IDataLayerVirtualService : IDataLayerService {
+    }
+
+    /// <summary>
+    /// Octet sizes of the B/IP address fields in BVLL messages.
+    /// </summary>
+    public enum AddressSize {
+        SubnetMask = 4,
+        Ipv4AndPort = 6
+    }
+
+    /// <summary>
+    /// Octet counts of the BVLC header: the length field is two octets, the whole header four.
+    /// </summary>
+    public enum Bvlc_LengthOctets {
+        Bvlc_OctetTwo = 2,
+        Bvlc_OctetFour = 4
+    }
+
     /// <summary>
     /// Timeouts are uint milliseconds. The destination address in ConnectRequest is a string, while
     /// every other address here is an octet string. aPassword is optional and may be null.
@@ -419,7 +449,9 @@ namespace BACnetDataModel.Stack.Lpdu {
         Connected,
         PortBindFailed, 
         PortInProgress, 
-        FdConnectionFailed
+        FdConnectionFailed,
+        // the port is setting up its foreign-device registration and carries no data yet
+        FdRegistering
     };
 
     /// <summary>

@@ -9,4 +9,11 @@ namespace BACnetDataModel.Stack.Npdu
         // NPDU constructor
         INpduDataItf NewIAmRouterToNetwork (BACnet_Address aPeerAddress);
     } // IRouterService
+
+    /// <summary>
+    /// A router is the client of its per-port network layer services.
+    /// </summary>
+    public interface IRouterClientItf : INpduClientItf
+    {
+    }
 } // namespace

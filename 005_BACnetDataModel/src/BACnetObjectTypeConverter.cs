@@ -23,7 +23,7 @@ namespace BACnetDataModel
 		/// </summary>
 		protected class BACnetPropertyDescriptor : SimplePropertyDescriptor
 		{
-			public BACnetPropertyDescriptor(Type aComponentType, string aLabel, ObjectASN1 aPropertyValue, Attribute[] attributes)
+			public BACnetPropertyDescriptor(Type aComponentType, string aLabel, ObjectASN1 aPropertyValue, Attribute[] attributes = null)
 				: base(aComponentType, aLabel, aPropertyValue.GetType(), attributes)
 			{
 				propertyValue = aPropertyValue;

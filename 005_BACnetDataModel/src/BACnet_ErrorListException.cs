@@ -15,7 +15,7 @@ namespace BACnetDataModel
         /// aError also becomes InnerException, so GetThrowableError and InnerException return the
         /// same object.
         /// </summary>
-        public BACnet_ErrorListException(int aIndex, BACnet_ErrorException aError, string aMessage)
+        public BACnet_ErrorListException(int aIndex, BACnet_ErrorException aError, string aMessage = null)
             : base(aMessage, aError)
         {
             Index = aIndex;

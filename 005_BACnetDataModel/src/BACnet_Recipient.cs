@@ -298,7 +298,7 @@ namespace BACnetDataModel
     /// </summary>
     public class BACnet_TimePatternValueCommandTimeArray : ArrayOf
     {
-        public static readonly TypeASN1 AsnType = new TypeASN1("TIME-PATTERN-VALUE.event-time-stamps");
+        public static readonly TypeASN1 AsnType = new TypeASN1("TIME-PATTERN-VALUE.command-time-array");
 
         public BACnet_TimePatternValueCommandTimeArray()
             : this(AsnType)

@@ -3,6 +3,11 @@ namespace BACnetDataModel
     public class BACnet_Unsigned16 : BACnet_Unsigned
     {
         /// <summary>
+        /// Encoded size in the network layer header: two octets.
+        /// </summary>
+        public new const int Length = 2;
+
+        /// <summary>
         /// Every instance shares the one static type descriptor, so the 0 to 65535 range is fixed
         /// per class, not per object.
         /// </summary>

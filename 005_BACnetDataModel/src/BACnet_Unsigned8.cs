@@ -3,6 +3,11 @@ namespace BACnetDataModel
     public class BACnet_Unsigned8 : BACnet_Unsigned
     {
         /// <summary>
+        /// Encoded size in the network layer header: one octet.
+        /// </summary>
+        public new const int Length = 1;
+
+        /// <summary>
         /// All instances share the static descriptor, so every Unsigned8 is bounded to 0 to 255.
         /// </summary>
         public BACnet_Unsigned8() : this(AsnType)

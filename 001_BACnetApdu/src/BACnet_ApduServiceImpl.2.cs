@@ -148,15 +148,15 @@ namespace BACnetApdu
             // CantSend carrying the status text.
             switch (status)
             {
-                case FenreTecStatus.BBSNETSTATUS_OK:
+                case FenreTecStatus.Ok:
                     break;
-                case FenreTecStatus.BBSNETSTATUS_INVALID_DESTINATION_NETWORK_ADDRESS: throw new DnetUnreachable();
-                case FenreTecStatus.BBSNETSTATUS_ALREADY_ACTIVE: throw new PortInProgress();
-                case FenreTecStatus.BBSNETSTATUS_CONNECT_FAILED: throw new FdConnectionFailed();
-                case FenreTecStatus.BBSNETSTATUS_BAD_PARAM: throw new InvalidRequestParam();
-                case FenreTecStatus.BBSNETSTATUS_APDU_TOO_LONG: throw new ApduTooLong();
-                case FenreTecStatus.BBSNETSTATUS_BLOCKED_BY_DCC: throw new DccNotEnabledException();
-                case FenreTecStatus.BBSNETSTATUS_TSM_NOT_FOUND: throw new TsmNotFound();
+                case FenreTecStatus.DnetUnreachable: throw new DnetUnreachable();
+                case FenreTecStatus.PortInProgress: throw new PortInProgress();
+                case FenreTecStatus.FdConnectionFailed: throw new FdConnectionFailed();
+                case FenreTecStatus.InvalidPortId: throw new InvalidRequestParam();
+                case FenreTecStatus.ApduTooLong: throw new ApduTooLong();
+                case FenreTecStatus.DccDisabled: throw new DccNotEnabledException();
+                case FenreTecStatus.TsmNotFound: throw new TsmNotFound();
                 default: throw new CantSend("Status: " + status);
             }
         }
@@ -174,7 +174,7 @@ namespace BACnetApdu
 
             switch (pduType)
             {
-                case BACnet_Pdu.EnumChoice.complexACK_PDU:
+                case BACnet_Pdu.EnumChoice.ComplexAckPdu:
                     {
                         // Encode the data
                         BACnet_ComplexAckPdu ackPdu = response.GetBACnetComplexAckPdu();
@@ -185,7 +185,7 @@ namespace BACnetApdu
                         BACnet_ConfirmedServiceAck ackService = ackPdu.GetBACnetServiceAck();
                         ObjectASN1 asn1 = ackService.GetChoiceValue();
                         var status = serviceData.EncodePer(asn1);
-                        if (status != FenreTecStatus.BBSNETSTATUS_OK)
+                        if (status != FenreTecStatus.Ok)
                         {
                             BACnetLogger.Logger.WriteAsErrorLog(string.Format(
                                 CultureInfo.InvariantCulture,
@@ -197,7 +197,7 @@ namespace BACnetApdu
                         response.RawPacketPdu = new RawPacketPdu() { Buffer = serviceData };
                         break;
                     }
-                case BACnet_Pdu.EnumChoice.error_PDU:
+                case BACnet_Pdu.EnumChoice.ErrorPdu:
                     {
                         // Encode the data
                         BACnet_ErrorPdu errorPdu = response.GetBACnetErrorPdu();
@@ -205,7 +205,7 @@ namespace BACnetApdu
                         ObjectASN1 asn1 = error.GetChoiceValue();
                         BACnet_Buffer serviceData = BACnet_Buffer.NewBuffer();
                         var status = serviceData.EncodePer(asn1);
-                        if (status != FenreTecStatus.BBSNETSTATUS_OK)
+                        if (status != FenreTecStatus.Ok)
                         {
                             BACnetLogger.Logger.WriteAsErrorLog(string.Format(
                                 CultureInfo.InvariantCulture,
@@ -218,9 +218,9 @@ namespace BACnetApdu
                     }
                 // These PDU types carry no service data to encode, so they go to the transmit
                 // queue as they are.
-                case BACnet_Pdu.EnumChoice.simpleACK_PDU:
-                case BACnet_Pdu.EnumChoice.reject_PDU:
-                case BACnet_Pdu.EnumChoice.abort_PDU:
+                case BACnet_Pdu.EnumChoice.SimpleAckPdu:
+                case BACnet_Pdu.EnumChoice.RejectPdu:
+                case BACnet_Pdu.EnumChoice.AbortPdu:
                     break;
                 default:
                     throw new NotSupportedException("Unsupported PDU-type=" + tag);
@@ -249,8 +249,8 @@ namespace BACnetApdu
             CliMaxApduLength = maxApduLength;
             // segmentedBoth sets both flags. For example, segmentedReceive gives Receive true and
             // Transmit false, and noSegmentation gives both false.
-            CliSegmentationReceive = segmentation == BACnet_Segmentation.EnumChoice.segmentedBoth || segmentation == BACnet_Segmentation.EnumChoice.segmentedReceive;
-            CliSegmentationTransmit = segmentation == BACnet_Segmentation.EnumChoice.segmentedBoth || segmentation == BACnet_Segmentation.EnumChoice.segmentedTransmit;
+            CliSegmentationReceive = segmentation == BACnet_Segmentation.EnumChoice.SegmentedBoth || segmentation == BACnet_Segmentation.EnumChoice.SegmentedReceive;
+            CliSegmentationTransmit = segmentation == BACnet_Segmentation.EnumChoice.SegmentedBoth || segmentation == BACnet_Segmentation.EnumChoice.SegmentedTransmit;
         }
 
         /// <summary>
@@ -442,31 +442,31 @@ namespace BACnetApdu
                         appRecvMsg = (ApduAppReceiveData)item;
                         switch (appRecvMsg.pduType)
                         {
-                            case BACnet_Pdu.EnumChoice.confirmedRequest_PDU:
+                            case BACnet_Pdu.EnumChoice.ConfirmedRequestPdu:
                                 ProcessConfirmedRequest(appRecvMsg.apduData);
                                 break;
 
-                            case BACnet_Pdu.EnumChoice.unconfirmedRequest_PDU:
+                            case BACnet_Pdu.EnumChoice.UnconfirmedRequestPdu:
                                 ProcessUnconfirmedRequest(appRecvMsg.apduData);
                                 break;
 
-                            case BACnet_Pdu.EnumChoice.simpleACK_PDU:
+                            case BACnet_Pdu.EnumChoice.SimpleAckPdu:
                                 ProcessSimpleAck(appRecvMsg.apduData);
                                 break;
 
-                            case BACnet_Pdu.EnumChoice.complexACK_PDU:
+                            case BACnet_Pdu.EnumChoice.ComplexAckPdu:
                                 ProcessComplexAck(appRecvMsg.apduData);
                                 break;
 
-                            case BACnet_Pdu.EnumChoice.error_PDU:
+                            case BACnet_Pdu.EnumChoice.ErrorPdu:
                                 ProcessErrorMessage(appRecvMsg.apduData);
                                 break;
 
-                            case BACnet_Pdu.EnumChoice.reject_PDU:
+                            case BACnet_Pdu.EnumChoice.RejectPdu:
                                 ProcessReject(appRecvMsg.apduData);
                                 break;
 
-                            case BACnet_Pdu.EnumChoice.abort_PDU:
+                            case BACnet_Pdu.EnumChoice.AbortPdu:
                                 ProcessAbort(appRecvMsg.apduData);
                                 break;
 
@@ -573,9 +573,9 @@ namespace BACnetApdu
             // The failing status is replaced by the invalid-frame code before it is recorded on
             // the PDU and reported to the callback.
             var stat = pendingBuffer.DecodePer(asdu);
-            if (stat != FenreTecStatus.BBSNETSTATUS_OK)
+            if (stat != FenreTecStatus.Ok)
             {
-                stat = FenreTecStatus.BBSNETSTATUS_NPDU_INVALID_FRM_CODE;
+                stat = FenreTecStatus.InvalidPduType;
                 confirmPdu.SetInvalidPacketPdu((uint)invokeIdOptional, stat);
                 outData.callback.InvalidPacket(outData);
                 BACnetLogger.Logger.WriteAsErrorLog(string.Format(
@@ -631,10 +631,10 @@ namespace BACnetApdu
                     serviceError = pendingBuffer.DecodePer(asdu);
                     // Bytes left over after a successful decode count as a malformed frame, the
                     // same as a decode failure.
-                    if (serviceError != FenreTecStatus.BBSNETSTATUS_OK ||
-                        (serviceError == FenreTecStatus.BBSNETSTATUS_OK && pendingBuffer.GetLength() != 0))
+                    if (serviceError != FenreTecStatus.Ok ||
+                        (serviceError == FenreTecStatus.Ok && pendingBuffer.GetLength() != 0))
                     {
-                        serviceError = FenreTecStatus.BBSNETSTATUS_NPDU_INVALID_FRM_CODE;
+                        serviceError = FenreTecStatus.InvalidPduType;
                         confirmPdu.SetInvalidPacketPdu((uint)invokeIdOptional, serviceError);
                         outData.callback.InvalidPacket(outData);
                         BACnetLogger.Logger.WriteAsErrorLog(string.Format(
@@ -685,8 +685,8 @@ namespace BACnetApdu
                 // Leftover bytes after decoding are treated like a decode error, and the request
                 // is dropped with only a log entry.
                 var serviceError = pendingBuffer.DecodePer(asdu);
-                if (serviceError != FenreTecStatus.BBSNETSTATUS_OK ||
-                    (serviceError == FenreTecStatus.BBSNETSTATUS_OK && pendingBuffer.GetLength() != 0))
+                if (serviceError != FenreTecStatus.Ok ||
+                    (serviceError == FenreTecStatus.Ok && pendingBuffer.GetLength() != 0))
                 {
                     BACnetLogger.Logger.WriteAsErrorLog(string.Format(
                         CultureInfo.InvariantCulture,
@@ -750,12 +750,12 @@ namespace BACnetApdu
 
                 // For ConfirmedAppService with NAK and With evService.cs acceess the decoded data is updated, 
                 // but here the validation fails and returns.
-                if (serviceError != FenreTecStatus.BBSNETSTATUS_OK ||
-                    (serviceError == FenreTecStatus.BBSNETSTATUS_OK && pendingBuffer.GetLength() != 0))
+                if (serviceError != FenreTecStatus.Ok ||
+                    (serviceError == FenreTecStatus.Ok && pendingBuffer.GetLength() != 0))
                 {
                     // A request that fails to decode, or leaves bytes over, is answered with a
                     // Reject using MISSING_REQUIRED_PARAMETER before the error is logged.
-                    RejectRequest(inData, BACnet_RejectReason.EnumChoice.MISSING_REQUIRED_PARAMETER);
+                    RejectRequest(inData, BACnet_RejectReason.EnumChoice.MissingRequiredParameter);
                     BACnetLogger.Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture,
                                                         "Invalid Request received"));
                     return;

@@ -39,7 +39,7 @@ namespace BACnetApdu
 
             switch ((BACnet_Pdu.EnumChoice)pduType)
             {
-                case BACnet_Pdu.EnumChoice.bacPduChoiceConfirmedService:
+                case BACnet_Pdu.EnumChoice.ConfirmedRequestPdu:
 
                     // Decode Header
 
@@ -101,15 +101,15 @@ namespace BACnetApdu
                     // still be re-enabled or restarted. Any other request is dropped with no
                     // reply.
                     if (dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disable &&
-                        serviceChoiceE != BACnet_ConfirmedServiceChoice.EnumChoice.serviceConfirmedReinitializeDevice &&
-                        serviceChoiceE != BACnet_ConfirmedServiceChoice.EnumChoice.serviceConfirmedDeviceCommunicationControl)
+                        serviceChoiceE != BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice &&
+                        serviceChoiceE != BACnet_ConfirmedServiceChoice.EnumChoice.DeviceCommunicationControl)
                     {
                         break;
                     }
                     ConfirmedServiceIndication(aIncomingNpdu, confirmReq);
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceUnconfirmedService:
+                case BACnet_Pdu.EnumChoice.UnconfirmedRequestPdu:
                     // Decode Header
 
                     BACnet_UnconfirmedRequestPdu unconfirmReq = new BACnet_UnconfirmedRequestPdu();
@@ -130,7 +130,7 @@ namespace BACnetApdu
                     UnconfirmedServiceIndication(aIncomingNpdu, unconfirmReq);
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceSimpleAck:
+                case BACnet_Pdu.EnumChoice.SimpleAckPdu:
                     // Decode Header
 
                     BACnet_SimpleAckPdu simpleResp = new BACnet_SimpleAckPdu();
@@ -154,7 +154,7 @@ namespace BACnetApdu
                     ConfirmedServiceConfirmSimpleAck(aIncomingNpdu, simpleResp);
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceComplexAck:
+                case BACnet_Pdu.EnumChoice.ComplexAckPdu:
                     // Decode Header
 
                     BACnet_ComplexAckPdu complexResp = new BACnet_ComplexAckPdu();
@@ -194,7 +194,7 @@ namespace BACnetApdu
 
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceSegmentAck:
+                case BACnet_Pdu.EnumChoice.SegmentAckPdu:
                     BACnet_SegmentAckPdu segResp = new BACnet_SegmentAckPdu();
 
                     ret = (byte)(inBuffer.ShiftByte() & 0xFF);
@@ -218,7 +218,7 @@ namespace BACnetApdu
                         if (serverRequest)
                         {
                             InvalidPacketIndicationToApp(aIncomingNpdu, ret,
-                                BACnet_AbortReason.EnumChoice.abortReasonInvalidApduInThisState);
+                                BACnet_AbortReason.EnumChoice.InvalidApduInThisState);
                         }
                         break;
                     }
@@ -228,7 +228,7 @@ namespace BACnetApdu
                     SegmentAckPduReceived(aIncomingNpdu, segResp);
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceError:
+                case BACnet_Pdu.EnumChoice.ErrorPdu:
                     BACnet_ErrorPdu error = new BACnet_ErrorPdu();
                     ret = (byte)(inBuffer.ShiftByte() & 0xFF);
                     error.SetBACnetPduType(pduType);
@@ -253,7 +253,7 @@ namespace BACnetApdu
 
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceReject:
+                case BACnet_Pdu.EnumChoice.RejectPdu:
                     BACnet_RejectPdu rejectPdu = new BACnet_RejectPdu();
                     ret = (byte)(inBuffer.ShiftByte() & 0xFF);
                     rejectPdu.SetBACnetPduType(pduType);
@@ -274,7 +274,7 @@ namespace BACnetApdu
                     RejectIndication(aIncomingNpdu, rejectPdu);
                     break;
 
-                case BACnet_Pdu.EnumChoice.bacPduChoiceAbort:
+                case BACnet_Pdu.EnumChoice.AbortPdu:
                     BACnet_AbortPdu abortPdu = new BACnet_AbortPdu();
                     ret = (byte)(inBuffer.ShiftByte() & 0xFF);
                     // In an Abort, bit 0x01 set means a server sent it, so it ends one of our
@@ -351,10 +351,10 @@ namespace BACnetApdu
             }
             data.SourceAddress = new Address(aIncomingNpdu.GetPeerAddress());
             data.DestinationAddress = new Address(aIncomingNpdu.GetLocalAddress());
-            data.SetInvalidPacketPdu(bacnetInvokeId, FenreTecStatus.INVALID_PACKET);
+            data.SetInvalidPacketPdu(bacnetInvokeId, FenreTecStatus.InvalidResponse);
             // The confirm is queued before the timer is removed and the TSM freed, so the
             // application always receives a result for the request.
-            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.bacPduChoiceConfirm, clientTsm));
+            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.InvalidPacketPdu, clientTsm));
             FenreTecTimer.RemoveTimeout(clientTsm.apduTimer);
 
             FreeClientTsm(clientTsm);
@@ -390,7 +390,7 @@ namespace BACnetApdu
                     // The transaction is freed either way.
                     if (aAbortPdu.GetBACnetAbortReason().GetEnumValue() != null)
                     {
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.bacPduChoiceAbort,
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.AbortPdu,
                             outRequest));
                     }
                     FreeClientTsm(outRequest);
@@ -433,7 +433,7 @@ namespace BACnetApdu
                     {
                         if (incomingRequest.callback != null)
                         {
-                            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.bacPduChoiceAbort,
+                            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.AbortPdu,
                                 incomingRequest));
                         }
                     }
@@ -465,10 +465,10 @@ namespace BACnetApdu
             abortData.SetBACnetServer(false);
             abortData.SetBACnetOriginalInvokeId(invokeId);
             abortData.SetBACnetAbortReason(aAbortReason);
-            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.bacPduChoiceAbort, outApdu));
+            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.AbortPdu, outApdu));
             if (toApplication && (invokeId != null))
             {
-                ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.bacPduChoiceAbort, outApdu));
+                ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.AbortPdu, outApdu));
             }
         }
 
@@ -484,7 +484,7 @@ namespace BACnetApdu
             abortData.SetBACnetOriginalInvokeId(invokeId);
             abortData.SetBACnetAbortReason(aAbortReason);
             // Send to the application layer
-            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.bacPduChoiceAbort, aOutgoingApdu));
+            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.AbortPdu, aOutgoingApdu));
         }
 
         /// <summary>
@@ -504,7 +504,7 @@ namespace BACnetApdu
             npduBuffer.Reset();
 
             // Build the PDU
-            uint temp3 = (uint)BACnet_Pdu.EnumChoice.bacPduChoiceAbort;
+            uint temp3 = (uint)BACnet_Pdu.EnumChoice.AbortPdu;
             // The abort choice value is 7, so 7 << 4 gives 0x70 in the first octet.
             byte b = (byte)(temp3 << 4);
             
@@ -540,7 +540,7 @@ namespace BACnetApdu
 
             // Build the PDU
 
-            uint temp3 = (uint)BACnet_Pdu.EnumChoice.bacPduChoiceAbort;
+            uint temp3 = (uint)BACnet_Pdu.EnumChoice.AbortPdu;
             byte unchecked1 = (byte)(temp3 << 4);
             unchecked1 |= 0x01;
             npduBuffer.PushByte(unchecked1);
@@ -566,7 +566,7 @@ namespace BACnetApdu
             BACnet_AbortPdu abortData = npduData.SetBACnetAbortPdu();
             abortData.SetBACnetAbortReason(aAbortReason);
             abortData.SetBACnetOriginalInvokeId(invokeId);
-            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.bacPduChoiceAbort, inApdu));
+            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.AbortPdu, inApdu));
         }
 
         private void AddHandler(object aKey, Delegate aDelegate)

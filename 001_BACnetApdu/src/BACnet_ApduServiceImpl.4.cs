@@ -42,7 +42,7 @@ namespace BACnetApdu
                 if (isSegmentedMessage)
                 {
                     cliTsm = new BACnet_ApduOutgoingDataImpl(this, aIncomingNpdu);
-                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
+                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
                 }
 
                 goto SilentExit;
@@ -67,8 +67,8 @@ namespace BACnetApdu
                     // order, so the exchange is aborted on both sides.
                     if (cliTsm.sentAllSegments == false)
                     {
-                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
                         goto SilentExit;
                     }
 
@@ -80,11 +80,11 @@ namespace BACnetApdu
                         BACnetLogger.Logger.WriteAsErrorLog(
                             string.Format(CultureInfo.InvariantCulture, "Invalid Response received for Invoke ID: {0}", new object[] { idTmp }));
 
-                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
+                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
 
-                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.FENSAREX_INVALID_DATA);
+                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.InvalidResponse);
 
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.FENSAREX_ERROR, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.InvalidPacketPdu, cliTsm));
 
                         goto SilentExit;
                     }
@@ -129,8 +129,8 @@ namespace BACnetApdu
                         }
                         else
                         {
-                            ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                            AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                            ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                            AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
                             goto SilentExit;
                         }
                     }
@@ -148,7 +148,7 @@ namespace BACnetApdu
 
                         apduConfirm.SetBACnetComplexAckPdu(complexAckPdu);
 
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.BBC_COMPLEX_ACK, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.ComplexAckPdu, cliTsm));
 
                         FreeClientTsm(cliTsm);
                     }
@@ -162,11 +162,11 @@ namespace BACnetApdu
                         BACnetLogger.Logger.WriteAsErrorLog(
                             string.Format(CultureInfo.InvariantCulture, "Invalid Response received for Invoke ID: {0}", new object[] { idTmp }));
 
-                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
+                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
 
-                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.FENSAREX_INVALID_DATA);
+                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.InvalidResponse);
 
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.FENSAREX_ERROR, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.InvalidPacketPdu, cliTsm));
 
                         goto SilentExit;
                     }
@@ -175,8 +175,8 @@ namespace BACnetApdu
                     // buffer overflow.
                     if (aIncomingNpdu.GetBuffer().GetLength() > maximumAcceptedApdu)
                     {
-                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.BUFFER_OVERFLOW, id);
-                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.BUFFER_OVERFLOW, idTmp);
+                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.BufferOverflow, id);
+                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.BufferOverflow, idTmp);
 
                         goto SilentExit;
                     }
@@ -210,8 +210,8 @@ namespace BACnetApdu
                         }
                         else
                         {
-                            ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                            AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                            ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                            AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
                             goto SilentExit;
                         }
                     }
@@ -226,7 +226,7 @@ namespace BACnetApdu
 
                         apduConfirm.SetBACnetComplexAckPdu(complexAckPdu);
 
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.BBC_COMPLEX_ACK, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.ComplexAckPdu, cliTsm));
 
                         FreeClientTsm(cliTsm);
                     }
@@ -256,8 +256,8 @@ namespace BACnetApdu
                             // segment is already rejected as an overflow.
                             if (aIncomingNpdu.GetBuffer().GetLength() + 5 > maximumAcceptedApdu) /* apdu-header is an estimation of the actual apdu-header */
                             {
-                                ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.BUFFER_OVERFLOW, id);
-                                AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.BUFFER_OVERFLOW, idTmp);
+                                ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.BufferOverflow, id);
+                                AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.BufferOverflow, idTmp);
                                 goto SilentExit;
                             }
 
@@ -304,7 +304,7 @@ namespace BACnetApdu
 
                                 SendComplexAckSegmentAck(complexAckPdu, cliTsm, apduConfirm, requestPdu);
 
-                                ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.BBC_COMPLEX_ACK, cliTsm));
+                                ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.ComplexAckPdu, cliTsm));
 
                                 FreeClientTsm(cliTsm);
                             }
@@ -356,14 +356,14 @@ namespace BACnetApdu
 
                     // In the segmented-confirmation state an unsegmented complex ack is not valid,
                     // so the transaction is aborted.
-                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
                     goto SilentExit;
 
                 default:
 
-                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
 
                     goto SilentExit;
             }
@@ -397,7 +397,7 @@ namespace BACnetApdu
                 // No server transaction matches, so a temporary one is built from the incoming
                 // NPDU only to carry the abort.
                 svrTsm = new BACnet_ApduIncomingDataImpl(this, aIncomingNpdu);
-                ApduServerSendAbort(svrTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
+                ApduServerSendAbort(svrTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
                 goto SilentExit;
             }
 
@@ -405,7 +405,7 @@ namespace BACnetApdu
 
             if (localTsmState != BACnet_ApduIncomingDataImpl.ServerTsmState.TsmStateSegmentedResponse)
             {
-                ApduServerSendAbort(svrTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
+                ApduServerSendAbort(svrTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
                 goto SilentExit;
             }
 
@@ -484,7 +484,7 @@ namespace BACnetApdu
             /* for DCC and MCC */
             cliTsm.GetBuffer().PushByteArray(aIncomingNpdu.GetBuffer().GetByteArray());
 
-            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.BBC_ERROR, cliTsm));
+            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.ErrorPdu, cliTsm));
 
             FreeClientTsm(cliTsm);
         }
@@ -535,8 +535,8 @@ namespace BACnetApdu
                     }
                     else
                     {
-                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
                     }
 
                     break;
@@ -554,9 +554,9 @@ namespace BACnetApdu
                         BACnetLogger.Logger.WriteAsErrorLog(
                             string.Format(CultureInfo.InvariantCulture, "Invalid Response received for Invoke ID: {0}", new object[] { idTmp }));
 
-                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.FENSAREX_INVALID_DATA);
+                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.InvalidResponse);
 
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.FENSAREX_ERROR, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.InvalidPacketPdu, cliTsm));
                     }
                     else
                     {
@@ -567,8 +567,8 @@ namespace BACnetApdu
 
                 default:
 
-                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
 
                     goto SilentExit;
             }
@@ -613,12 +613,12 @@ namespace BACnetApdu
                     if (cliTsm.sentAllSegments)
                     {
                         FreeClientTsm(cliTsm);
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.BBC_SIMPLE_ACK, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.SimpleAckPdu, cliTsm));
                     }
                     else
                     {
-                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                        ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                        AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
                     }
 
                     break;
@@ -634,9 +634,9 @@ namespace BACnetApdu
                     // success.
                     if (!(requestPdu.ServiceChoice.GetEnumValue().Equals(aSimpleAckPdu.ServiceAckChoice.GetEnumValue())))
                     {
-                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.FENSAREX_INVALID_DATA);
+                        apduConfirm.SetInvalidPacketPdu(id, FenreTecStatus.InvalidResponse);
 
-                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.FENSAREX_ERROR, cliTsm));
+                        ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.InvalidPacketPdu, cliTsm));
 
                         BACnetLogger.Logger.WriteAsErrorLog(
                         string.Format(CultureInfo.InvariantCulture, "Invalid Response received for Invoke ID: {0}", new object[] { idTmp }));
@@ -646,15 +646,15 @@ namespace BACnetApdu
 
                     apduConfirm.SetBACnetSimpleAckPdu(aSimpleAckPdu);
 
-                    ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.BBC_SIMPLE_ACK, cliTsm));
+                    ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.SimpleAckPdu, cliTsm));
 
                     break;
 
                 // A simple ack is not valid in any other state, so the exchange is aborted.
                 default:
 
-                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, id);
-                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.INVALID_APDU_IN_THIS_STATE, idTmp);
+                    ApduClientSendAbort(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, id);
+                    AbortIndicatetClientToApplication(cliTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, idTmp);
 
                     break;
             }

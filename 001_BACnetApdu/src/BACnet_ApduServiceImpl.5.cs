@@ -37,11 +37,11 @@ namespace BACnetApdu
                          * STATE      EVENT/SENDER            NEW STATE   ACTIONS
                          * ALL        Request/BACnet-User     Same        AlreadyResponded
                          */
-                        Logger.WriteLog(Logger.LogType.WARNING, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
+                        Logger.WriteLog(Logger.LogType.Warning, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
                     }
                     else
                     {
-                        RejectRequest(xIncomingApdu, BACnet_RejectReason.EnumChoice.UNRECOGNIZED_SERVICE);
+                        RejectRequest(xIncomingApdu, BACnet_RejectReason.EnumChoice.UnrecognizedService);
                     }
                     return;
                 }
@@ -58,7 +58,7 @@ namespace BACnetApdu
 
                 if (!AllocServerTsm(serverTsm))
                 {
-                    ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_PREEMPTED_BY_HIGHER_PRIORITY_TASK, invokeId.Value);
+                    ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.PreemptedByHigherPriorityTask, invokeId.Value);
                     return;
                 }
 
@@ -71,7 +71,7 @@ namespace BACnetApdu
                 int xAsduLength = serverTsm.GetBuffer().GetLength();
                 if (xAsduLength + xHeaderLen > SrvMaxApduLength)
                 {
-                    ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_BUFFER_OVERFLOW, invokeId.Value);
+                    ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.BufferOverflow, invokeId.Value);
                     return;
                 }
 
@@ -81,28 +81,28 @@ namespace BACnetApdu
                     serverTsm.apduTimer = new TimerNode(STimeoutIncomingRequestAwaitResp, serverTsm, xApduTimeout);
                     FenreTecTimer.AddTimeout(serverTsm.apduTimer);
                     serverTsm.state = BACnet_ApduIncomingDataImpl.ServerTsmState.TsmStateAwaitResponse;
-                    ApduPutToAppReceiveQueue(new BACnet_ApduServiceImpl.ApduAppReceiveData(BACnet_Pdu.EnumChoice.BACnetConfirmedRequestPdu, serverTsm));
+                    ApduPutToAppReceiveQueue(new BACnet_ApduServiceImpl.ApduAppReceiveData(BACnet_Pdu.EnumChoice.ConfirmedRequestPdu, serverTsm));
                 }
                 else
                 {
                     /* segmented message */
                     if (!SrvSegmentationReceive)
                     {
-                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_SEGMENTATION_NOT_SUPPORTED, invokeId.Value);
+                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.SegmentationNotSupported, invokeId.Value);
                         return;
                     }
 
                     uint? initialSequenceNumber = xConfirmedRequest.GetBACnetSequenceNumber().GetByteValue();
                     if (initialSequenceNumber.HasValue && initialSequenceNumber.Value != 0)
                     {
-                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, invokeId.Value);
+                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, invokeId.Value);
                         return;
                     }
 
                     uint? xProposedWindowSize = xConfirmedRequest.GetBACnetProposedWindowSize().GetUInt32Value();
                     if (!xProposedWindowSize.HasValue)
                     {
-                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_WINDOW_SIZE_OUT_OF_RANGE, invokeId.Value);
+                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.WindowSizeOutOfRange, invokeId.Value);
                         return;
                     }
                     else
@@ -213,14 +213,14 @@ namespace BACnetApdu
                                     serverTsm.apduTimer.Callback = STimeoutIncomingRequestAwaitResp;
                                     FenreTecTimer.AddTimeout(serverTsm.apduTimer, (long)xApduTimeout);
                                     serverTsm.state = BACnet_ApduIncomingDataImpl.ServerTsmState.TsmStateAwaitResponse;
-                                    ApduPutToAppReceiveQueue(new BACnet_ApduServiceImpl.ApduAppReceiveData(BACnet_Pdu.EnumChoice.BACnetConfirmedRequestPdu, serverTsm));
+                                    ApduPutToAppReceiveQueue(new BACnet_ApduServiceImpl.ApduAppReceiveData(BACnet_Pdu.EnumChoice.ConfirmedRequestPdu, serverTsm));
                                 }
                             }
                         }
                         else
                         {
                             /* APDU is not segmented */
-                            ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, invokeId.Value);
+                            ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, invokeId.Value);
                         }
                         break;
                     case BACnet_ApduIncomingDataImpl.ServerTsmState.TsmStateAwaitResponse:
@@ -235,7 +235,7 @@ namespace BACnetApdu
                         }
                         break;
                     default:
-                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, invokeId.Value);
+                        ApduServerSendAbort(serverTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, invokeId.Value);
                         return;
                 }
             }
@@ -293,23 +293,23 @@ namespace BACnetApdu
             buffer.IncInitialOffset(4);
             ObjectASN1 xServiceRequest = xConfirmedRequestPdu.GetBACnetServiceRequest().GetChoiceValue();
             FenreTecStatus xStatus = buffer.EncodePer(xServiceRequest);
-            if (xStatus != FenreTecStatus.SERVICES_SUCCESS)
+            if (xStatus != FenreTecStatus.Ok)
             {
                 Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture, "ASDU is invalid. Invoke Id: {0}, Status: {1}, ASDU: {2}", xConfirmedRequestPdu.InvokeId, xStatus, xServiceRequest));
                 IndicateRequestStatus(apduOutgoingData, xStatus);
             }
-            ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.BACnetConfirmedRequestPdu, apduOutgoingData));
+            ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.ConfirmedRequestPdu, apduOutgoingData));
         }
 
         FenreTecStatus ConfirmedServiceRequestSegment(BACnet_ApduOutgoingDataImpl aOutgoingApdu, uint aWindowSize)
         {
-            FenreTecStatus xStatus = FenreTecStatus.SERVICES_SUCCESS;
+            FenreTecStatus xStatus = FenreTecStatus.Ok;
             BACnet_ConfirmedRequestPdu xConfirmedRequestPdu = aOutgoingApdu.GetBACnetConfirmedRequestPdu();
 
             byte? pduType = xConfirmedRequestPdu.GetBACnetPduType().GetByteValue();
             if (!pduType.HasValue)
             {
-                return FenreTecStatus.SERVICES_ERROR_CAPACITY_INCONSISTENT;
+                return FenreTecStatus.InvalidParameter;
             }
             byte bPduType = pduType.Value;
             bool? segmentedMessage = xConfirmedRequestPdu.GetBACnetSegmentedMessage().GetBooleanValue();
@@ -319,33 +319,33 @@ namespace BACnetApdu
             uint? maxSegmentsAccepted = xConfirmedRequestPdu.GetBACnetMaxSegmentsAccepted().GetUInt32Value();
             if (!maxSegmentsAccepted.HasValue)
             {
-                return FenreTecStatus.SERVICES_ERROR_PROP_INV_VALUE;
+                return FenreTecStatus.InvalidParameter;
             }
             uint uMaxSegmentsAccepted = maxSegmentsAccepted.Value;
             byte bMaxSegmentsAccepted = ToMaxSegmentCode(uMaxSegmentsAccepted);
             uint? maxApduLengthAccepted = xConfirmedRequestPdu.GetBACnetMaxApduLengthAccepted().GetUInt32Value();
             if (!maxApduLengthAccepted.HasValue)
             {
-                return FenreTecStatus.SERVICES_ERROR_PROP_INV_VALUE;
+                return FenreTecStatus.InvalidParameter;
             }
             uint xMaxApduLengthAccepted = maxApduLengthAccepted.Value;
             byte bMaxApduLengthAccepted = ToMaxApduLengthCode(xMaxApduLengthAccepted);
             byte? invokeId = xConfirmedRequestPdu.GetBACnetInvokeId().GetByteValue();
             if (!invokeId.HasValue)
             {
-                return FenreTecStatus.SERVICES_ERROR_PROP_INV_VALUE;
+                return FenreTecStatus.InvalidParameter;
             }
             byte bInvokeId = invokeId.Value;
             byte? proposedWindowSize = xConfirmedRequestPdu.GetBACnetProposedWindowSize().GetByteValue();
             if (!proposedWindowSize.HasValue)
             {
-                return FenreTecStatus.SERVICES_ERROR_PROP_INV_VALUE;
+                return FenreTecStatus.InvalidParameter;
             }
             byte bProposedWindowSize = proposedWindowSize.Value;
             uint? serviceChoice = xConfirmedRequestPdu.GetBACnetServiceChoice().GetUInt32Value();
             if (!serviceChoice.HasValue)
             {
-                return FenreTecStatus.SERVICES_ERROR_PROP_INV_VALUE;
+                return FenreTecStatus.InvalidParameter;
             }
             byte bServiceChoice = (byte)serviceChoice.Value;
 
@@ -438,7 +438,7 @@ namespace BACnetApdu
             if (apduOutgoingData == null)
             {
                 apduOutgoingData = new BACnet_ApduOutgoingDataImpl(this, aIncomingNpdu);
-                ApduClientSendAbort(apduOutgoingData, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, originalInvokeId.Value);
+                ApduClientSendAbort(apduOutgoingData, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, originalInvokeId.Value);
                 return;
             }
 
@@ -493,11 +493,11 @@ namespace BACnetApdu
                      * SEG-CONF   ACK/same as current SO   Same               Send/Abort{InvalidAPDUinState}
                      * SEG-CONF   ACK/same as current SO   Same               IndAbort{InvalidAPDUinState}
                      */
-                    ApduClientSendAbort(apduOutgoingData, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, originalInvokeId.Value);
-                    AbortIndicatetClientToApplication(apduOutgoingData, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, originalInvokeId);
+                    ApduClientSendAbort(apduOutgoingData, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, originalInvokeId.Value);
+                    AbortIndicatetClientToApplication(apduOutgoingData, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, originalInvokeId);
                     break;
                 default:
-                    ApduClientSendAbort(apduOutgoingData, BACnet_AbortReason.EnumChoice.RESERVED_ABTR_INVALID_APDU_IN_THIS_STATE, originalInvokeId.Value);
+                    ApduClientSendAbort(apduOutgoingData, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, originalInvokeId.Value);
                     break;
             }
         }
@@ -515,14 +515,14 @@ namespace BACnetApdu
             BACnet_ConfirmedServiceAck xServiceResponse = xComplexAckPdu.GetBACnetServiceAck();
             ObjectASN1 xServiceAck = xServiceResponse.GetChoiceValue();
             FenreTecStatus xStatus = outgoingBuffer.EncodePer(xServiceAck);
-            if (xStatus != FenreTecStatus.SERVICES_SUCCESS)
+            if (xStatus != FenreTecStatus.Ok)
             {
                 BACnet_ConfirmedRequestPdu xConfirmedRequestPdu = apduIncomingData.GetBACnetConfirmedRequestPdu();
                 Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture, "ASDU is invalid. Invoke Id: {0}, Status: {1}, ASDU: {2}", xConfirmedRequestPdu.InvokeId, xStatus, xServiceAck));
                 throw new EncodeFailure();
             }
 
-            ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.BACnetComplexAckPdu, apduIncomingData));
+            ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.ComplexAckPdu, apduIncomingData));
         }
 
         void ConfirmedServiceResponseComplexAckSegment(BACnet_ApduIncomingDataImpl aIncomingApdu, uint aWindowSize)
@@ -668,13 +668,13 @@ namespace BACnetApdu
 
             BACnet_Buffer outgoingBuffer = apduIncomingData.GetBuffer();
             FenreTecStatus xStatus = outgoingBuffer.EncodePer(xServiceResult);
-            if (xStatus != FenreTecStatus.SERVICES_SUCCESS)
+            if (xStatus != FenreTecStatus.Ok)
             {
                 Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture, "ASDU is invalid. Invoke Id: {0}, Status: {1}, ASDU: {2}", xConfirmedRequestPdu.InvokeId, xStatus, xServiceResult));
                 throw new EncodeFailure();
             }
 
-            ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.BACnetErrorPdu, apduIncomingData));
+            ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.ErrorPdu, apduIncomingData));
         }
     }
 }

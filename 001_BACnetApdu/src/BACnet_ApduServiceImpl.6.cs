@@ -45,7 +45,7 @@ namespace BACnetApdu
             apduResponse.SourceAddress = incomingApdu.SourceAddress;
             // The invoke id goes out as one byte taken from the unsigned value. Values above 255
             // keep only their low 8 bits, and a null value throws InvalidOperationException.
-            ApduServerSendAbort(incomingApdu, BACnet_AbortReason.EnumChoice.APDU_AB_APPLICATION_EXCEEDED_REPLY_TIME, (byte)((ulong?)(BACnet_Unsigned)incomingApdu.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId()).Value);
+            ApduServerSendAbort(incomingApdu, BACnet_AbortReason.EnumChoice.ApplicationExceededReplyTime, (byte)((ulong?)(BACnet_Unsigned)incomingApdu.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId()).Value);
             incomingApdu = null;
         }
 
@@ -154,7 +154,7 @@ namespace BACnetApdu
                     // Unexpected states also fall through and abort, so the state machine is
                     // always freed once retries are exhausted or the state is unknown.
                     default:
-                        Logger.WriteLog(Logger.LogType.WARNING, "Timeout Not Expected in this state");
+                        Logger.WriteLog(Logger.LogType.Warning, "Timeout Not Expected in this state");
                         break;
                 }
                 var confirmApdu = logString.GetApduConfirm();
@@ -168,11 +168,11 @@ namespace BACnetApdu
                 // side, not sent by the server.
                 abortPdu.SetBACnetServer(false);
                 abortPdu.SetBACnetOriginalInvokeId(((BACnet_Unsigned)logString.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId()).GetByteValue());
-                abortPdu.SetBACnetAbortReason(BACnet_AbortReason.EnumChoice.APDU_AB_TSM_TIMEOUT);
+                abortPdu.SetBACnetAbortReason(BACnet_AbortReason.EnumChoice.TsmTimeout);
 
                 // The confirm is queued before the state machine is freed, so the application
                 // receives it while the request object still carries its data.
-                ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.ABORT_PDU, logString));
+                ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.AbortPdu, logString));
                 FreeClientTsm(logString);
             }
             catch (Exception e)
@@ -276,7 +276,7 @@ namespace BACnetApdu
                             }
                             catch (Exception e)
                             {
-                                Logger.WriteLog(Logger.LogType.ERROR, e);
+                                Logger.WriteLog(Logger.LogType.Error, e);
                             }
                         }
                         else
@@ -315,7 +315,7 @@ namespace BACnetApdu
                             }
                             catch (Exception e)
                             {
-                                Logger.WriteLog(Logger.LogType.ERROR, e);
+                                Logger.WriteLog(Logger.LogType.Error, e);
                             }
                         }
                         else
@@ -399,14 +399,14 @@ namespace BACnetApdu
                     // The timer is removed before the state machine is freed, so no retry or abort
                     // fires for a request that has already been answered.
                     FenreTecTimer.RemoveTimeout(clientTsm.apduTimer);
-                    ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.REJECT_PDU, clientTsm));
+                    ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.RejectPdu, clientTsm));
                     FreeClientTsm(clientTsm);
                     break;
                 // A reject in any other state, for example during a segmented confirmation, is a
                 // protocol error. The peer is aborted and the application is told.
                 default:
-                    ApduClientSendAbort(clientTsm, BACnet_AbortReason.EnumChoice.APDU_AB_INVALID_APDU_IN_THIS_STATE, invokeId.Value);
-                    AbortIndicatetClientToApplication(clientTsm, BACnet_AbortReason.EnumChoice.APDU_AB_INVALID_APDU_IN_THIS_STATE, invokeId);
+                    ApduClientSendAbort(clientTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, invokeId.Value);
+                    AbortIndicatetClientToApplication(clientTsm, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, invokeId);
                     break;
             }
         }
@@ -432,7 +432,7 @@ namespace BACnetApdu
             reject.SetBACnetRejectReason(rejectreason);
             // Send response
             var apduResponse = new ApduResponse(apduRespons, ((BACnet_Unsigned)incomingApdu.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId()).GetUInt32Value());
-            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.REJECT_PDU, apduResponse));
+            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.RejectPdu, apduResponse));
             // This call blocks until the transmit side signals the response event. The calling
             // thread therefore waits until the reject has been sent.
             apduResponse.asyncResponseWaitEvent.Wait();
@@ -483,7 +483,7 @@ namespace BACnetApdu
                 var sendStatus = ToNpduRequest(outgoingApdu.GetNpdudata());
                 // The timer is armed and the state set only when the network layer accepts the
                 // request. A failed send leaves the state machine as it is for the caller.
-                if (sendStatus == FenreTecStatus.NONE)
+                if (sendStatus == FenreTecStatus.Ok)
                 {
                     // A missing APDU timeout converts to 0, so the request times out immediately.
                     outgoingApdu.timeout = Convert.ToUInt32(confirmedRequestPdu.GetBACnetApduTimeout().GetUInt32Value());
@@ -602,8 +602,8 @@ namespace BACnetApdu
             SrvMaxApduLength = maxApduLength;
             // The segmentation choice is split into receive and transmit flags. SEGMENTED_BOTH
             // enables both, and any other value enables neither.
-            SrvSegmentationReceive = segmentation == BACnet_Segmentation.EnumChoice.SEGMENTED_BOTH || segmentation == BACnet_Segmentation.EnumChoice.SEGMENTED_RECEIVE;
-            SrvSegmentationTransmit = segmentation == BACnet_Segmentation.EnumChoice.SEGMENTED_BOTH || segmentation == BACnet_Segmentation.EnumChoice.SEGMENTED_TRANSMIT;
+            SrvSegmentationReceive = segmentation == BACnet_Segmentation.EnumChoice.SegmentedBoth || segmentation == BACnet_Segmentation.EnumChoice.SegmentedReceive;
+            SrvSegmentationTransmit = segmentation == BACnet_Segmentation.EnumChoice.SegmentedBoth || segmentation == BACnet_Segmentation.EnumChoice.SegmentedTransmit;
         }
 
         private void SetServiceNpdu(INetworkLayerService aServiceNpdu)
@@ -665,8 +665,8 @@ namespace BACnetApdu
             }
             catch (Exception e)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, e.Message);
-                status = FenreTecStatus.FAILED;
+                Logger.WriteLog(Logger.LogType.Error, e.Message);
+                status = FenreTecStatus.CannotSendRequest;
             }
             return status;
         }
@@ -692,7 +692,7 @@ namespace BACnetApdu
             }
             BACnet_ApduIncomingDataImpl lWriteObject = new BACnet_ApduIncomingDataImpl(this, aIncomingNpdu);
             lWriteObject.SetBACnetUnconfirmedRequestPdu(aUnconfirmedRequestPdu);
-            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.UNCONFIRMED_REQUEST_PDU, lWriteObject));
+            ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.UnconfirmedRequestPdu, lWriteObject));
         }
 
         private void UnconfirmedServiceRequest(ApduOutgoingData aOutgoingApdu)
@@ -703,7 +703,7 @@ namespace BACnetApdu
             var lValue = lUnconfirmedRequestPdu.GetBACnetServiceRequest().GetChoiceValue();
             var status = lSendBuffer.EncodePer(lValue);
 
-            if (status != FenreTecStatus.NONE)
+            if (status != FenreTecStatus.Ok)
             {
                 Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture,
                     "ASDU is invalid. Invoke Id: {0}, Status: {1}, ASDU: {2}",
@@ -713,7 +713,7 @@ namespace BACnetApdu
                 // afterwards.
                 IndicateRequestStatus(lOutgoingApdu, status);
             }
-            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.UNCONFIRMED_REQUEST_PDU, lOutgoingApdu));
+            ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.UnconfirmedRequestPdu, lOutgoingApdu));
         }
 
         private bool IsExecuteDisabled(BACnet_UnconfirmedServiceChoice.EnumChoice aUnconfirmedService)

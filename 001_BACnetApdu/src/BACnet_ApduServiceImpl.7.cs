@@ -47,9 +47,9 @@ namespace BACnetApdu
             aConfirmedRequestPdu.SetBACnetPduType(0);
             // Transmit or Both means this side may send a segmented request. Receive or Both, on
             // the next flag, means it accepts a segmented response.
-            aConfirmedRequestPdu.SetBACnetSegmentedMessage(aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.Segmentation_Transmit || aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.Segmentation_Both);
+            aConfirmedRequestPdu.SetBACnetSegmentedMessage(aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.SegmentedTransmit || aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.SegmentedBoth);
             aConfirmedRequestPdu.SetBACnetMoreFollows(false);
-            aConfirmedRequestPdu.SetBACnetSegmentedResponseAccepted(aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.Segmentation_Receive || aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.Segmentation_Both);
+            aConfirmedRequestPdu.SetBACnetSegmentedResponseAccepted(aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.SegmentedReceive || aApduConf.ApduSegmentationConfig.Segmentation == BACnet_Segmentation.EnumChoice.SegmentedBoth);
             aConfirmedRequestPdu.SetBACnetReserved(0);
             aConfirmedRequestPdu.GetBACnetMaxSegmentsAccepted().SetMaxValue(null);
             aConfirmedRequestPdu.SetBACnetMaxSegmentsAccepted(aApduConf.ApduSegmentationConfig.MaxSegmentsSupported);
@@ -453,7 +453,7 @@ namespace BACnetApdu
             // once.
             if (lBACnetPdu.GetChoiceTag().HasValue)
             {
-                Logger.WriteLog(Logger.LogType.TRACE, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
+                Logger.WriteLog(Logger.LogType.Debug, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
                 return;
             }
             // The choice is set first and the service ack attached to it, and only then is the
@@ -476,7 +476,7 @@ namespace BACnetApdu
             }
             if (lBACnetPdu.GetChoiceTag().HasValue)
             {
-                Logger.WriteLog(Logger.LogType.TRACE, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
+                Logger.WriteLog(Logger.LogType.Debug, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
                 return;
             }
             BACnet_ErrorPdu comAckPdu = lBACnetPdu.SetBACnetErrorPdu();
@@ -497,7 +497,7 @@ namespace BACnetApdu
             }
             if (lBACnetPdu.GetChoiceTag().HasValue)
             {
-                Logger.WriteLog(Logger.LogType.TRACE, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
+                Logger.WriteLog(Logger.LogType.Debug, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
                 return;
             }
             RejectRequest(aIncomingApdu, aRejectReason);
@@ -516,7 +516,7 @@ namespace BACnetApdu
             }
             if (lBACnetPdu.GetChoiceTag().HasValue)
             {
-                Logger.WriteLog(Logger.LogType.TRACE, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
+                Logger.WriteLog(Logger.LogType.Debug, "Requesting BACnet User (server) - States ALL - Transition AlreadyResponded");
                 return;
             }
             // The abort reuses the invoke id of the incoming confirmed request so the peer can
@@ -745,8 +745,8 @@ namespace BACnetApdu
                         // invoke id lets the callback match it to its request.
                         abrtPdu.SetBACnetServer(false);
                         abrtPdu.SetBACnetOriginalInvokeId(invokeID);
-                        abrtPdu.SetBACnetAbortReason(BACnet_AbortReason.EnumChoice.invalid_apdu_in_this_state);
-                        outgoingTransaction.callback.AbortIndicationClient(outgoingTransaction, true, BACnet_AbortReason.EnumChoice.invalid_apdu_in_this_state);
+                        abrtPdu.SetBACnetAbortReason(BACnet_AbortReason.EnumChoice.InvalidApduInThisState);
+                        outgoingTransaction.callback.AbortIndicationClient(outgoingTransaction, true, BACnet_AbortReason.EnumChoice.InvalidApduInThisState);
                     }
                     clientTsmPoolDictionary.Remove(lastValue.Key);
                 }

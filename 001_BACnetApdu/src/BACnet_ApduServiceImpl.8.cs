@@ -71,7 +71,7 @@ namespace BACnetApdu
                     // ID can be read and passed into the abort.
                     var aApduConfirm=  aIncomingApdu.SetBACnetConfirmedRequestPdu();
                     InitConfirmedServiceRequestClient(aApduConfirm, null);
-                    AbortRequestServer(aIncomingApdu, BACnet_AbortReason.EnumChoice.E_INVALID_APDU_IN_THIS_STATE, (byte?)aApduConfirm.GetBACnetInvokeId());
+                    AbortRequestServer(aIncomingApdu, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, (byte?)aApduConfirm.GetBACnetInvokeId());
                 }
                 
 

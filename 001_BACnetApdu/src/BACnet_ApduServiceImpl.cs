@@ -119,7 +119,7 @@ namespace BACnetApdu
                 if (this.dccState
                    != BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.enable)
                 {
-                    IndicateRequestStatus(cliTsm, FenreTecStatus.DeviceComCtrlNotAccepted);
+                    IndicateRequestStatus(cliTsm, FenreTecStatus.DccDisabled);
                     return;
                 }
 
@@ -131,8 +131,8 @@ namespace BACnetApdu
                 if (false == this.AllocClientTsm(cliTsm))
                 {
                     this.AbortIndicatetClientToApplication(cliTsm,
-                        BACnet_AbortReason.EnumChoice.outOfResources, null);
-                    IndicateRequestStatus(cliTsm, FenreTecStatus.FENSAREX_NET_OK);
+                        BACnet_AbortReason.EnumChoice.OutOfResources, null);
+                    IndicateRequestStatus(cliTsm, FenreTecStatus.Ok);
                     return;
                 }
 
@@ -168,7 +168,7 @@ namespace BACnetApdu
 
                     // A failed send has no outstanding transaction, so the TSM is returned
                     // immediately and is not left to wait for a timeout.
-                    if (FenreTecStatus.FENSAREX_NET_OK != status)
+                    if (FenreTecStatus.Ok != status)
                         FreeClientTsm(cliTsm);
 
                     IndicateRequestStatus(cliTsm, status);
@@ -180,8 +180,8 @@ namespace BACnetApdu
                     // Drop all
                     // Indicate a error to Application Layer
                     AbortIndicatetClientToApplication(cliTsm,
-                        BACnet_AbortReason.EnumChoice.segmentationNotSupported, null);
-                    IndicateRequestStatus(cliTsm, FenreTecStatus.FENSAREX_NET_OK);
+                        BACnet_AbortReason.EnumChoice.SegmentationNotSupported, null);
+                    IndicateRequestStatus(cliTsm, FenreTecStatus.Ok);
                     return;
                 }
                 else
@@ -196,9 +196,9 @@ namespace BACnetApdu
                     // aborted locally without sending anything.
                     if (segmentCount > nMaxSegmentAccepted)
                     {
-                        IndicateRequestStatus(cliTsm, FenreTecStatus.FENSAREX_NET_OK);
+                        IndicateRequestStatus(cliTsm, FenreTecStatus.Ok);
                         this.AbortIndicatetClientToApplication(cliTsm,
-                            BACnet_AbortReason.EnumChoice.apduTooLong, null);
+                            BACnet_AbortReason.EnumChoice.ApduTooLong, null);
                         return;
                     }
 
@@ -220,7 +220,7 @@ namespace BACnetApdu
                     // acks and by the timer armed below.
                     var status = this.ConfirmedServiceRequestSegment(cliTsm, cliTsm.actualWindowSize);
 
-                    if (FenreTecStatus.FENSAREX_NET_OK != status)
+                    if (FenreTecStatus.Ok != status)
                     {
                         FreeClientTsm(cliTsm);
                         IndicateRequestStatus(cliTsm, status);
@@ -243,7 +243,7 @@ namespace BACnetApdu
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
                 // Every exception is reported as out-of-memory, so the waiter is always released.
-                IndicateRequestStatus(cliTsm, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateRequestStatus(cliTsm, FenreTecStatus.CannotSendRequest);
             }
         }
 
@@ -264,11 +264,11 @@ namespace BACnetApdu
                 // service.
                 if ((this.dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disableInitiation
                      && unclTsm.UnconfirmedRequestPdu.ServiceChoice.GetEnumValue()
-                      == BACnet_UnconfirmedServiceChoice.EnumChoice.iAm)
+                      == BACnet_UnconfirmedServiceChoice.EnumChoice.IAm)
                     || this.dccState
                      == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disable)
                 {
-                    IndicateRequestStatus(unclTsm, FenreTecStatus.DeviceComCtrlNotAccepted);
+                    IndicateRequestStatus(unclTsm, FenreTecStatus.DccDisabled);
                     return;
                 }
 
@@ -285,7 +285,7 @@ namespace BACnetApdu
                 // a known value.
                 if (serviceChoice != null && IsInitiateDisabled())
                 {
-                    IndicateRequestStatus(unclTsm, FenreTecStatus.DeviceComCtrlNotAccepted);
+                    IndicateRequestStatus(unclTsm, FenreTecStatus.DccDisabled);
                     return;
                 }
                 // Two-byte unconfirmed header: the PDU type in the high nibble of byte 0 (for
@@ -307,7 +307,7 @@ namespace BACnetApdu
                 {
                     // Unconfirmed requests cannot be segmented, so an oversize frame is refused
                     // outright. The limit includes the 2 header bytes.
-                    IndicateRequestStatus(unclTsm, FenreTecStatus.FENSAREX_NET_APDU_TOO_LONG);
+                    IndicateRequestStatus(unclTsm, FenreTecStatus.ApduTooLong);
                     return;
                 }
 
@@ -326,7 +326,7 @@ namespace BACnetApdu
             catch (Exception err)
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
-                IndicateRequestStatus(unclTsm, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateRequestStatus(unclTsm, FenreTecStatus.CannotSendRequest);
             }
         }
 
@@ -353,7 +353,7 @@ namespace BACnetApdu
                 // sent.
                 if (null == srvTsm)
                 {
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_INVALID_TSM);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.TsmNotFound);
                     return;
                 }
 
@@ -408,7 +408,7 @@ namespace BACnetApdu
             catch (Exception err)
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
-                IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateResponseStatus(aRespPdu, FenreTecStatus.CannotSendRequest);
             }
         }
 
@@ -429,7 +429,7 @@ namespace BACnetApdu
                     (byte)aRespPdu.invokeId);
                 if (null == srvTsm)
                 {
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_INVALID_TSM);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.TsmNotFound);
                     return;
                 }
 
@@ -503,9 +503,9 @@ namespace BACnetApdu
                 /* The more complex case - segmentation required */
                 if (!segmentationRequired)
                 {
-                    ApduServerSendAbort(srvTsm, BACnet_AbortReason.EnumChoice.segmentationNotSupported,
+                    ApduServerSendAbort(srvTsm, BACnet_AbortReason.EnumChoice.SegmentationNotSupported,
                         (byte)invokeId);
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OK);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.Ok);
                     return;
                 }
 
@@ -523,9 +523,9 @@ namespace BACnetApdu
 
                 if (bytesToSend > maxBytestoTransmit)
                 {
-                    ApduServerSendAbort(srvTsm, BACnet_AbortReason.EnumChoice.bufferOverflow,
+                    ApduServerSendAbort(srvTsm, BACnet_AbortReason.EnumChoice.BufferOverflow,
                         (byte)invokeId);
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OK);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.Ok);
                     return;
                 }
 
@@ -556,12 +556,12 @@ namespace BACnetApdu
                 // follow the peer's segment acks.
                 srvTsm.state
                     = BACnet_ApduIncomingDataImpl.ServerTsmState.TsmStateSegmentedResponse;
-                IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OK);
+                IndicateResponseStatus(aRespPdu, FenreTecStatus.Ok);
             }
             catch (Exception err)
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
-                IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateResponseStatus(aRespPdu, FenreTecStatus.CannotSendRequest);
             }
         }  
 
@@ -580,7 +580,7 @@ namespace BACnetApdu
                     (byte)aRespPdu.invokeId);
                 if (null == srvTsm)
                 {
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_INVALID_TSM);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.TsmNotFound);
                     return;
                 }
 
@@ -638,7 +638,7 @@ namespace BACnetApdu
             catch (Exception err)
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
-                IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateResponseStatus(aRespPdu, FenreTecStatus.CannotSendRequest);
             }
         }
 
@@ -657,7 +657,7 @@ namespace BACnetApdu
                     (byte)aRespPdu.invokeId);
                 if (null == srvTsm)
                 {
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_INVALID_TSM);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.TsmNotFound);
                     return;
                 }
 
@@ -683,7 +683,7 @@ namespace BACnetApdu
                 // Encode pdu value
                 if (invokeId == null)
                 {
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_INVALID_TSM);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.TsmNotFound);
                     return;
                 }
 
@@ -711,7 +711,7 @@ namespace BACnetApdu
             catch (Exception err)
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
-                IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateResponseStatus(aRespPdu, FenreTecStatus.CannotSendRequest);
             }
         }
 
@@ -730,7 +730,7 @@ namespace BACnetApdu
                     (byte)aRespPdu.invokeId);
                 if (null == srvTsm)
                 {
-                    IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_INVALID_TSM);
+                    IndicateResponseStatus(aRespPdu, FenreTecStatus.TsmNotFound);
                     return;
                 }
                 // STOP RETRY
@@ -784,7 +784,7 @@ namespace BACnetApdu
             catch (Exception err)
             {
                 BACnetLogger.Logger.WriteAsErrorLog(err.Message);
-                IndicateResponseStatus(aRespPdu, FenreTecStatus.FENSAREX_NET_OUT_OF_MEMORY);
+                IndicateResponseStatus(aRespPdu, FenreTecStatus.CannotSendRequest);
             }
         }
 
@@ -824,29 +824,29 @@ namespace BACnetApdu
                         ApduLowData bld = (ApduLowData)apduMsg;
                         switch (bld.pduType)
                         {
-                            case BACnet_Pdu.EnumChoice.confirmedRequestPdu:
+                            case BACnet_Pdu.EnumChoice.ConfirmedRequestPdu:
                                 ProcessConfirmedRequestTransmit(bld.apduLowData);
                                 break;
-                            case BACnet_Pdu.EnumChoice.unconfirmedRequestPdu:
+                            case BACnet_Pdu.EnumChoice.UnconfirmedRequestPdu:
                                 ProcessUnconfirmedRequestTransmit(bld.apduLowData);
                                 break;
-                            case BACnet_Pdu.EnumChoice.simpleAckPdu:
+                            case BACnet_Pdu.EnumChoice.SimpleAckPdu:
                                 ProcessSimpleAckTransmit((ApduResponse)bld.apduLowData);
                                 break;
-                            case BACnet_Pdu.EnumChoice.complexAckPdu:
+                            case BACnet_Pdu.EnumChoice.ComplexAckPdu:
                                 ProcessComplexAckTransmit((ApduResponse)bld.apduLowData);
                                 break;
-                            case BACnet_Pdu.EnumChoice.errorPdu:
+                            case BACnet_Pdu.EnumChoice.ErrorPdu:
                                 ProcessErrorTransmit((ApduResponse)bld.apduLowData);
                                 break;
-                            case BACnet_Pdu.EnumChoice.rejectPdu:
+                            case BACnet_Pdu.EnumChoice.RejectPdu:
                                 ProcessRejectTransmit((ApduResponse)bld.apduLowData);
                                 break;
-                            case BACnet_Pdu.EnumChoice.abortPdu:
+                            case BACnet_Pdu.EnumChoice.AbortPdu:
                                 ProcessAbortTransmit((ApduResponse)bld.apduLowData);
                                 break;
                             default:
-                                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.ERROR,
+                                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error,
                                     "ApduMainThread: Invalid PDU Type received: " + bld.pduType);
                                 break;
                         }
@@ -872,7 +872,7 @@ namespace BACnetApdu
             // Stop timer event.
             FenreTecTimer.CloseFenretecTimer();
 
-            BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.SYS,
+            BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info,
                 "Stack Main Task exited. Message pending: " + apduTxQueue.Count);
         }
 
@@ -915,12 +915,12 @@ namespace BACnetApdu
                 var m_reqConfApduNode = msg.apduLowData as BACnet_ApduOutgoingDataImpl;
 
                 if (m_reqConfApduNode != null)
-                    IndicateRequestStatus(m_reqConfApduNode, FenreTecStatus.FENSAREX_NET_CHANNEL_DELETED);
+                    IndicateRequestStatus(m_reqConfApduNode, FenreTecStatus.StackNotInitialized);
 
                 var m_respApduNode = msg.apduLowData as ApduResponse;
 
                 if (m_respApduNode != null)
-                    IndicateResponseStatus(m_respApduNode, FenreTecStatus.FENSAREX_NET_CHANNEL_DELETED);
+                    IndicateResponseStatus(m_respApduNode, FenreTecStatus.StackNotInitialized);
             }
 
             // Keeps releasing the semaphore until the loop notices the stop and sets 0.
@@ -947,12 +947,12 @@ namespace BACnetApdu
                 var m_reqConfApduNode = msg.apduLowData as BACnet_ApduOutgoingDataImpl;
 
                 if (m_reqConfApduNode != null)
-                    IndicateRequestStatus(m_reqConfApduNode, FenreTecStatus.FENSAREX_NET_CHANNEL_DELETED);
+                    IndicateRequestStatus(m_reqConfApduNode, FenreTecStatus.StackNotInitialized);
 
                 var m_respApduNode = msg.apduLowData as ApduResponse;
 
                 if (m_respApduNode != null)
-                    IndicateResponseStatus(m_respApduNode, FenreTecStatus.FENSAREX_NET_CHANNEL_DELETED);
+                    IndicateResponseStatus(m_respApduNode, FenreTecStatus.StackNotInitialized);
             }
             // The count is taken before enqueueing, so only the transition from empty wakes the
             // task and repeated releases are avoided.

@@ -117,7 +117,7 @@ namespace BACnetAppFwk
               }
               catch (Exception ex)
               {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 xerReader.Close();
                 throw;
               }
@@ -150,7 +150,7 @@ namespace BACnetAppFwk
                 }
                 catch (Exception ex)
                 {
-                  Logger.WriteLog(Logger.LogType.ERROR, ex);
+                  Logger.WriteLog(Logger.LogType.Error, ex);
                 }
               }
               // A missing definition file is skipped; a failed compile aborts the whole load.
@@ -162,7 +162,7 @@ namespace BACnetAppFwk
               }
               catch (Exception ex)
               {
-                Logger.WriteLog(Logger.LogType.ERROR, ex);
+                Logger.WriteLog(Logger.LogType.Error, ex);
                 throw new Exception("Fatal Exception", ex);
               }
             }
@@ -230,7 +230,7 @@ namespace BACnetAppFwk
       }
       catch (Exception ex)
       {
-        Logger.WriteLog(Logger.LogType.ERROR, ex);
+        Logger.WriteLog(Logger.LogType.Error, ex);
         return null;
       }
     }
@@ -253,7 +253,7 @@ namespace BACnetAppFwk
           }
           catch (Exception ex)
           {
-            Logger.WriteLog(Logger.LogType.ERROR, ex);
+            Logger.WriteLog(Logger.LogType.Error, ex);
             throw new Exception("Fatal Exception", ex);
           }
 
@@ -261,7 +261,7 @@ namespace BACnetAppFwk
         }
         catch (Exception ex)
         {
-          Logger.WriteLog(Logger.LogType.ERROR, ex);
+          Logger.WriteLog(Logger.LogType.Error, ex);
           abstractDevices = new List<AbstractLocalDevice>();
         }
         finally
@@ -292,14 +292,14 @@ namespace BACnetAppFwk
           }
           catch (Exception ex)
           {
-            Logger.WriteLog(Logger.LogType.ERROR, ex);
+            Logger.WriteLog(Logger.LogType.Error, ex);
             throw new Exception("Fatal Exception", ex);
           }
           ReadConfiguration(xerReader, abstractDevices);
         }
         catch (Exception ex)
         {
-          Logger.WriteLog(Logger.LogType.ERROR, ex);
+          Logger.WriteLog(Logger.LogType.Error, ex);
           abstractDevices = new List<AbstractLocalDevice>();
         }
         finally

@@ -234,7 +234,7 @@ namespace BACnetAppFwk
         }
         catch (Exception ex)
         {
-          Logger.WriteLog(Logger.LogType.ERROR, ex);
+          Logger.WriteLog(Logger.LogType.Error, ex);
           asm = defaultAssembly != null ? Assembly.Load(defaultAssembly) : null;
         }
       }

@@ -47,10 +47,10 @@ namespace BACnetLpdu
         public FenreTecStatus DataRequest(BACnet_Unsigned8 portId, ILpduDataItf aOutgoingLpdu)
         {
             if (aOutgoingLpdu == null || portId == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_PARAMETER;
+                return FenreTecStatus.InvalidParameter;
             var service = PortList.GetServiceLpduToPortId(portId);
             if (service == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_PARAMETER;
+                return FenreTecStatus.InvalidParameter;
             return service.DataRequest(aOutgoingLpdu);
         }
 
@@ -153,11 +153,11 @@ namespace BACnetLpdu
         {
             BACnet_Unsigned8 portId = new BACnet_Unsigned8();
             var result = GetPortIdFromIoControlRequest(ioRequestType, inData, ref portId);
-            if (result != FenreTecStatus.BBSNETERROR_OK)
+            if (result != FenreTecStatus.Ok)
                 return result;
             var service = PortList.GetServiceLpduToPortId(portId);
             if (service == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_PARAMETER;
+                return FenreTecStatus.InvalidParameter;
             return service.ExecuteIoRequest(ioRequestType, inData, ref outData);
         }
 
@@ -181,7 +181,7 @@ namespace BACnetLpdu
             }
             catch (Exception ex)
             {
-                FENSAREX.WriteLog(FENSAREX.LogType.DEBUG, ex);
+                FENSAREX.WriteLog(FENSAREX.LogType.Debug, ex);
             }
             return ReceiveQueue.Count;
         }
@@ -209,26 +209,26 @@ namespace BACnetLpdu
         /// </summary>
         private FenreTecStatus GetPortIdFromIoControlRequest(FenreTecIoCtlReqType ioRequestType, object inData, ref BACnet_Unsigned8 portId)
         {
-            var retInvalidRequest = FenreTecStatus.BBSNETERROR_UNKNOWN_REQUEST;
+            var retInvalidRequest = FenreTecStatus.InvalidIoControlRequest;
             switch (ioRequestType)
             {
-                case FenreTecIoCtlReqType.BBSIOCTL_READ_BDT_TABLE:
+                case FenreTecIoCtlReqType.ReadBroadcastDistributionTable:
                 {
                     return SetReadBdtPortId(inData, ref portId);
                 }
-                case FenreTecIoCtlReqType.BBSIOCTL_WRITE_BDT_TABLE:
+                case FenreTecIoCtlReqType.WriteBroadcastDistributionTable:
                 {
                     return SetWriteBdtPortId(inData, ref portId);
                 }
-                case FenreTecIoCtlReqType.BBSIOCTL_READ_FDT_TABLE:
+                case FenreTecIoCtlReqType.ReadForeignDeviceTable:
                 {
                     return SetReadFdtPortId(inData, ref portId);
                 }
-                case FenreTecIoCtlReqType.BBSIOCTL_DELETE_FD_ENTRY:
+                case FenreTecIoCtlReqType.DeleteForeignDeviceTable:
                 {
                     return SetDeleteFdEntryPortId(inData, ref portId);
                 }
-                case FenreTecIoCtlReqType.BBSIOCTL_SEND_RAW_PACKET:
+                case FenreTecIoCtlReqType.RawPacketTransmit:
                 {
                     return SetRawPacketPortId(inData, ref portId);
                 }
@@ -255,45 +255,45 @@ namespace BACnetLpdu
             // A payload of the wrong type for this request is reported as INVALID_NUMBER_OF_BYTES.
             // The same happens in the other Set...PortId methods.
             if (tryCast == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_NUMBER_OF_BYTES;
+                return FenreTecStatus.InvalidParameter;
             portIdNum = SetPortId(tryCast.PortId);
-            return FenreTecStatus.BBSNETERROR_OK;
+            return FenreTecStatus.Ok;
         }
 
         private FenreTecStatus SetReadBdtPortId(object inData, ref BACnet_Unsigned8 portIdNum)
         {
             var tryCast = inData as ReadBdtRequest;
             if (tryCast == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_NUMBER_OF_BYTES;
+                return FenreTecStatus.InvalidParameter;
             portIdNum = SetPortId(tryCast.PortId);
-            return FenreTecStatus.BBSNETERROR_OK;
+            return FenreTecStatus.Ok;
         }
 
         private FenreTecStatus SetReadFdtPortId(object inData, ref BACnet_Unsigned8 portIdNum)
         {
             var tryCast = inData as ReadFdtRequest;
             if (tryCast == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_NUMBER_OF_BYTES;
+                return FenreTecStatus.InvalidParameter;
             portIdNum = SetPortId(tryCast.PortId);
-            return FenreTecStatus.BBSNETERROR_OK;
+            return FenreTecStatus.Ok;
         }
 
         private FenreTecStatus SetDeleteFdEntryPortId(object inData, ref BACnet_Unsigned8 portIdNum)
         {
             var tryCast = inData as DeleteForeignDeviceEntry;
             if (tryCast == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_NUMBER_OF_BYTES;
+                return FenreTecStatus.InvalidParameter;
             portIdNum = SetPortId(tryCast.PortId);
-            return FenreTecStatus.BBSNETERROR_OK;
+            return FenreTecStatus.Ok;
         }
 
         private FenreTecStatus SetWriteBdtPortId(object inData, ref BACnet_Unsigned8 portIdNum)
         {
             var tryCast = inData as WriteBdtRequest;
             if (tryCast == null)
-                return FenreTecStatus.BBSNETERROR_INVALID_NUMBER_OF_BYTES;
+                return FenreTecStatus.InvalidParameter;
             portIdNum = SetPortId(tryCast.PortId);
-            return FenreTecStatus.BBSNETERROR_OK;
+            return FenreTecStatus.Ok;
         }
 
         private bool IsPortListValid()
@@ -369,9 +369,9 @@ namespace BACnetLpdu
         {
             switch (protocol)
             {
-                case Protocol.Ethernet:
+                case Protocol.Ipv4:
                     return MyBipv4AssemblyType;
-                case Protocol.ArcnetOrMstp:
+                case Protocol.Bcl:
                     return MyBclAssemblyType;
                 case Protocol.Virtual:
                     return MyVirtualAssemblyType;

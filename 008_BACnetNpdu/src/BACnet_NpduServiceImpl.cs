@@ -562,13 +562,13 @@ namespace BACnetNpdu
         {
             switch (ioRequestType)
             {
-                case FenreTecIoCtlReqType.RequestGetRoutingTable:
+                case FenreTecIoCtlReqType.GetRoutingEntries:
                     // A null inData returns the entries for a null port. A given port must be one
                     // of the enabled local ports, or FensarexInvalidPortid is returned.
                     if (inData == null)
                     {
                         outData = GetRoutingTableEntries(null);
-                        return FenreTecStatus.FensarexNoError;                     
+                        return FenreTecStatus.Ok;                     
                     }
                     else
                     {
@@ -585,19 +585,19 @@ namespace BACnetNpdu
                         }
                         if (!isValidPort)
                         {
-                            return FenreTecStatus.FensarexInvalidPortid;
+                            return FenreTecStatus.InvalidPortId;
                         }
                         else
                         {
-                            return FenreTecStatus.FensarexNoError;
+                            return FenreTecStatus.Ok;
                         }
                     }
 
-                case FenreTecIoCtlReqType.RequestGetNetworkNumbers:
+                case FenreTecIoCtlReqType.GetBusyNetNums:
                     if (inData == null)
                     {
                         outData = GetBusyNetNumList(null);
-                        return FenreTecStatus.FensarexNoError;
+                        return FenreTecStatus.Ok;
                     }
                     else
                     {
@@ -614,34 +614,34 @@ namespace BACnetNpdu
                         }
                         if (!isValidPort)
                         {
-                            return FenreTecStatus.FensarexInvalidPortid;
+                            return FenreTecStatus.InvalidPortId;
                         }
                         else
                         {
-                            return FenreTecStatus.FensarexNoError;
+                            return FenreTecStatus.Ok;
                         }
                     }
                     
-                case FenreTecIoCtlReqType.RequestGetRouteTableEntryFromDnet:
+                case FenreTecIoCtlReqType.GetDnetInfo:
                     // The DNET must resolve to a port in the routing table before its entry can be
                     // returned.
                     if (inData == null)
                     {
-                        return FenreTecStatus.FensarexInvalidParameter;
+                        return FenreTecStatus.InvalidParameter;
                     }
                     BACnet_Unsigned16 aDnet = new BACnet_Unsigned16(inData);
                     BACnet_Unsigned8 aPortId = GetPortIdFromDnet(aDnet);
                     if(aPortId == null)
                     {
-                        return FenreTecStatus.FensarexInvalidDnet;
+                        return FenreTecStatus.DnetUnreachable;
                     }
                     outData = GetRoutingTableEntry(aPortId, aDnet);
-                    return FenreTecStatus.FensarexNoError;
+                    return FenreTecStatus.Ok;
 
-                case FenreTecIoCtlReqType.RequestSendNetworkDiscoveryMsg:            
+                case FenreTecIoCtlReqType.SendWhoIsRouterToNetwork:            
                     if(!(inData is WhoIsRouterToNetwork))
                     {                                                
-                         return FenreTecStatus.FensarexInvalidParameter;
+                         return FenreTecStatus.InvalidParameter;
                     }             
                     WhoIsRouterToNetwork whoIsRouter = (WhoIsRouterToNetwork) inData;                    
                     BACnet_DataLink dlConf = GetDlConfigurationData(new BACnet_Unsigned8 (whoIsRouter.PortId));                    
@@ -651,7 +651,7 @@ namespace BACnetNpdu
                     // networks.
                     BACnet_Unsigned16 dnet = whoIsRouter.Dnet.HasValue ? new BACnet_Unsigned16(whoIsRouter.Dnet) : null;                    
                     SendWhoIsRouterToNetwork(new BACnet_Unsigned8(whoIsRouter.PortId),xnpduData,dnet,null);
-                    return FenreTecStatus.FensarexNoError;
+                    return FenreTecStatus.Ok;
 
                 // Requests that the network layer does not handle are passed through to the data
                 // link.
@@ -757,7 +757,7 @@ namespace BACnetNpdu
                 {
                     canRouteToOutPort = true;
                 }                                                        
-                else if (getDlConfData.ProtocolType == Protocol.BvlLessProtocol /* (Proprietary Dnet address for local PTP port) */)
+                else if (getDlConfData.ProtocolType == Protocol.Virtual /* (Proprietary Dnet address for local PTP port) */)
                 {
                     canSendToApplicationLayer = true;
                 }
@@ -861,7 +861,7 @@ namespace BACnetNpdu
                     // must also match the native MAC, unless the port has no BVL layer.
                     if(getDlConfData != null)
                     {
-                        if(getDlConfData.ProtocolType != Protocol.BvlLessProtocol && 
+                        if(getDlConfData.ProtocolType != Protocol.Virtual && 
                             !localAddress.IsBroadcast() && !GetLocalAddress().MacAddress.Equals(localAddress.MacAddress))
                         {                            
                             return;
@@ -895,7 +895,7 @@ namespace BACnetNpdu
         /// <returns>The FenreTec status</returns>
         FenreTecStatus ILpduClientItf.DataRequest(BACnet_Unsigned8 portId, ILpduDataItf aOutgoingLpdu)
         {
-            return FenreTecStatus.FensarexNoError;
+            return FenreTecStatus.Ok;
         }
 
         /// <summary>
@@ -1222,7 +1222,7 @@ namespace BACnetNpdu
                 {
                     throw new InvalidParameter ("DNET value " + dnet + " is not allowed");
                 }
-                if (dlConf.IsConcealed && dlConf.ProtocolType == Protocol.BvlLessProtocol)
+                if (dlConf.IsConcealed && dlConf.ProtocolType == Protocol.Virtual)
                 {
                     throw new InvalidParameter ("Virtual port can not be concealed");
                 }

@@ -40,21 +40,21 @@ namespace BACnetNpdu
             if (srcPortId == null)
             {
                 BACnetLogger.Logger.WriteAsErrorLog("RouteFromAppToOutPort: Invalid Source Address");
-                return FenreTecStatus.Invalid;
+                return FenreTecStatus.InvalidParameter;
             }
 
             // Get DL configuration data
             var dlConfiguration = npduServiceImpl.GetDlConfigurationData(srcPortId);
 
             // For MS/TP, source MAC address is included in control data
-            if (dlConfiguration.ProtocolType == Protocol.MsTp)
+            if (dlConfiguration.ProtocolType == Protocol.Bcl)
             {
                 // On MS/TP only the source MAC has to be valid. On other links the full address
                 // must be valid and its MAC must match this node's own MAC.
                 if (!npduSrcAddr.MacAddress.IsValid())
                 {
                     BACnetLogger.Logger.WriteAsErrorLog("RouteFromAppToOutPort: Invalid Source Address");
-                    return FenreTecStatus.Invalid;
+                    return FenreTecStatus.InvalidParameter;
                 }
             }
             else
@@ -62,7 +62,7 @@ namespace BACnetNpdu
                 if (!npduSrcAddr.IsValid() || !srcAddr.MacAddress.Equals(npduSrcAddr.MacAddress))
                 {
                     BACnetLogger.Logger.WriteAsErrorLog("RouteFromAppToOutPort: Invalid Source Address");
-                    return FenreTecStatus.Invalid;
+                    return FenreTecStatus.InvalidParameter;
                 }
             }
 
@@ -71,7 +71,7 @@ namespace BACnetNpdu
 
             if (!dstAddr.IsValid()) {
                 BACnetLogger.Logger.WriteAsErrorLog("NL: RouteFromAppToOutPort: Invalid Destination Address");
-                return FenreTecStatus.Invalid;
+                return FenreTecStatus.InvalidParameter;
             }
 
             var srcDnet = srcAddr.NetworkNumber;
@@ -80,7 +80,7 @@ namespace BACnetNpdu
             // // Check for Routing DNET == SNET
             if (!dstAddr.NetworkNumber.Equals(0) && srcDnet.Equals(dstAddr.NetworkNumber))
             {
-                return FenreTecStatus.RoutingError;
+                return FenreTecStatus.OperationUnsuccessful;
             }
 
             // Determine if the dst npdu is to the remote device or local device.
@@ -100,7 +100,7 @@ namespace BACnetNpdu
                     // port, because exceptPort is null. It returns Success whatever the per-port
                     // sends return.
                     SendGlobalBroadcastToTheNetwork(srcPortId, npduSrcAddr, dstAddr, aOutgoingNpdu, null, true);
-                    return FenreTecStatus.Success;
+                    return FenreTecStatus.Ok;
                 }
 
                 aOutgoingNpdu.SetRemoteAddressFlag(true);
@@ -132,7 +132,7 @@ namespace BACnetNpdu
                     if (!isDnetReachable)
                     {
                         npduServiceImpl.BroadcastWhoIsRouterToNetwork(null, dstDnet,false);
-                        return FenreTecStatus.Busy;
+                        return FenreTecStatus.PortInProgress;
                     }
 
                     var dnetData = npduServiceImpl.GetDnetNpduData(dstDnet);
@@ -164,7 +164,7 @@ namespace BACnetNpdu
             if (dstDnet.Equals((ushort)0xFFFF))
             {
                 SendGlobalBroadcastToTheNetwork(orgPortId, aSadr, aDadr, aOutgoingNpdu, orgPortId, true);
-                return FenreTecStatus.Success;
+                return FenreTecStatus.Ok;
             }
 
             var hopCount = aOutgoingNpdu.GetHopCount();
@@ -173,17 +173,17 @@ namespace BACnetNpdu
             // decrement, so it is dropped silently. Local delivery skips this check.
             if (!isLocNet && hopCount <= 1)
             {
-                return FenreTecStatus.Success;
+                return FenreTecStatus.Ok;
             }
 
-            var status = FenreTecStatus.Success;
+            var status = FenreTecStatus.Ok;
             var remoteMac = false;
             var dstPortId = npduServiceImpl.GetPortIdFromDnet(dstDnet);
 
             // Do not allow DNET out of concealed port
             if (dstPortId != null && npduServiceImpl.IsPortConcealed(dstPortId))
             {
-                return FenreTecStatus.Success;
+                return FenreTecStatus.Ok;
             }
 
             // Check for the Routing Loop
@@ -194,7 +194,7 @@ namespace BACnetNpdu
                 var dstAdrMac = aDadr.MacAddress;
                 BACnetLogger.Logger.WriteAsErrorLog(
                     $"NL: Routing Loop: Packet from DNET {aSadr.NetworkNumber} (MAC {sAdrMac}) destined to DNET {aDadr.NetworkNumber} (MAC {dstAdrMac}) dropped");
-                return FenreTecStatus.RoutingError;
+                return FenreTecStatus.OperationUnsuccessful;
             }
 
             BACnet_Address sadrForDadr = null;
@@ -223,7 +223,7 @@ namespace BACnetNpdu
 
                 // An unknown network, or one in DoNotCare state, triggers both a router query and
                 // a reject to the originator. The reply still reports Success.
-                if (dnetData == null || dnetData.RouterState == RouterState.DoNotCare)
+                if (dnetData == null || dnetData.RouterState == RouterState.RouterUnreachable)
                 {
                     npduServiceImpl.BroadcastWhoIsRouterToNetwork(aOutgoingNpdu, dstDnet,true);
                     npduServiceImpl.SendRejectMessageToNetwork(aOutgoingNpdu, null, aSadr, BACnet_RejectMsgtoNetReasonType.NlRmNotRouterToDnet,
@@ -234,14 +234,14 @@ namespace BACnetNpdu
                 // destination addresses left null.
                 switch (dnetData.RouterState)
                 {
-                    case RouterState.Operational:
+                    case RouterState.RouterNormal:
                         dadrForDadr = aDadr;
                         sadrForDadr = aDadr;
                         break;
-                    case RouterState.Busy:
+                    case RouterState.RouterBusy:
                         npduServiceImpl.SendRejectMessageToNetwork(aOutgoingNpdu, null, aSadr, BACnet_RejectMsgtoNetReasonType.NlRmRouterBusy,
                             dstDnet);
-                        return FenreTecStatus.Success;
+                        return FenreTecStatus.Ok;
                 }
             }
 

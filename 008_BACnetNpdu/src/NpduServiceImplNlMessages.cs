@@ -36,7 +36,7 @@ namespace BACnetNpdu
                     // FENRETEC_BUSY retries this single port after
                     // WHO_IS_ROUTER_TIMEOUT_PORT_IN_PROGRESS_U ms; the retry is not repeated if
                     // the port is still busy.
-                    if (status == FenreTecStatus.FENRETEC_BUSY)
+                    if (status == FenreTecStatus.PortInProgress)
                     {
                         FenreTecTimer.AddTimeout(new TimerNode(SendInitTimeWhoIsAndIAmRouterTimerhandler,
                                                              (BACnet_Unsigned8)portId,
@@ -52,7 +52,7 @@ namespace BACnetNpdu
                     portIdList)
                 {
                     var status = SendInitTimeWhoIsAndIAmRouter(certainPortId);
-                    if (status == FenreTecStatus.FENRETEC_BUSY)
+                    if (status == FenreTecStatus.PortInProgress)
                     {
                         FenreTecTimer.AddTimeout(new TimerNode(SendInitTimeWhoIsAndIAmRouterTimerhandler,
                                                              certainPortId,
@@ -91,7 +91,7 @@ namespace BACnetNpdu
         {
             FenreTecStatus status = SendWhoIsRouter(portId, null, null, null);
 
-            if (status == FenreTecStatus.FENRETEC_BUSY)
+            if (status == FenreTecStatus.PortInProgress)
                 return status;
             // The Who-Is query is still sent on a concealed port, but this router is never
             // announced there.
@@ -108,7 +108,7 @@ namespace BACnetNpdu
                 if (portId != null)
                 {
                     var status = SendInitTimeNetNumDiscovery((BACnet_Unsigned8)portId);
-                    if (status == FenreTecStatus.FENRETEC_BUSY)
+                    if (status == FenreTecStatus.PortInProgress)
                     {
                         FenreTecTimer.AddTimeout(new TimerNode(SendInitTimeNetNumDiscoveryTimerhandler,
                                                              (BACnet_Unsigned8)portId,
@@ -129,7 +129,7 @@ namespace BACnetNpdu
                         continue;
 
                     var status = SendInitTimeNetNumDiscovery(certainPortId);
-                    if (status == FenreTecStatus.FENRETEC_BUSY)
+                    if (status == FenreTecStatus.PortInProgress)
                     {
                         FenreTecTimer.AddTimeout(new TimerNode(SendInitTimeNetNumDiscoveryTimerhandler,
                                                              certainPortId,
@@ -167,7 +167,7 @@ namespace BACnetNpdu
             // When the query is not sent because the number is already known, this port announces
             // its number instead.
             FenreTecStatus status = SendWhatIsNetworkNumber(portId);
-            if (status == FenreTecStatus.FENRETEC_BUSY)
+            if (status == FenreTecStatus.PortInProgress)
                 return status;
             SendNetworkNumberIs(portId, false, false);
             return status;
@@ -209,12 +209,12 @@ namespace BACnetNpdu
                 RouterState? state = npduServiceImpl.GetDnetState(net);
                 // An unknown or unreachable DNET starts a router search and fails right away; the
                 // caller has to retry after routes have been learned.
-                if (state == null || state == RouterState.ROUTER_UNREACHABLE)
+                if (state == null || state == RouterState.RouterUnreachable)
                 {
                     npduServiceImpl.BroadcastWhoIsRouterToNetwork(null, net, false);
                     throw new DnetUnreachable();
                 }
-                if (state == RouterState.ROUTER_BUSY)
+                if (state == RouterState.RouterBusy)
                 {
                     throw new DnetBusy();
                 }
@@ -289,14 +289,14 @@ namespace BACnetNpdu
             {
                 case BACnet_NetworkMessageType.NlmIAmRouterToNetwork:
 
-                    ProcessRouterToNetworkMessage(aIncomingNpdu, BACnet_NetworkMessageType.NlmIAmRouterToNetwork, RouterState.ROUTER_AVAILABLE);
+                    ProcessRouterToNetworkMessage(aIncomingNpdu, BACnet_NetworkMessageType.NlmIAmRouterToNetwork, RouterState.RouterNormal);
                     return;
                 case BACnet_NetworkMessageType.NlmRouterBusyToNetwork:
-                    ProcessRouterToNetworkMessage(aIncomingNpdu, BACnet_NetworkMessageType.NlmRouterBusyToNetwork, RouterState.ROUTER_BUSY);
+                    ProcessRouterToNetworkMessage(aIncomingNpdu, BACnet_NetworkMessageType.NlmRouterBusyToNetwork, RouterState.RouterBusy);
                     return;
                 case BACnet_NetworkMessageType.NlmRouterAvailableToNetwork:
                     ProcessRouterToNetworkMessage(aIncomingNpdu, BACnet_NetworkMessageType.NlmRouterAvailableToNetwork,
-                                                  RouterState.ROUTER_AVAILABLE);
+                                                  RouterState.RouterNormal);
                     return;
                 case BACnet_NetworkMessageType.NlmRejectMessageToNetwork:
                     ProcessRejectMessageToNetwork(aIncomingNpdu, incomingBuffer);
@@ -367,13 +367,13 @@ namespace BACnetNpdu
                                             BACnet_Unsigned16 net, BACnet_Unsigned16 msgRecvDnet)
         {
             if (portId == null)
-                return FenreTecStatus.FENRETEC_FAILURE;
+                return FenreTecStatus.OperationUnsuccessful;
 
             BACnet_Unsigned16 localDnetAddr = npduServiceImpl.GetLocalDnetFromPort(portId);
 
             INpduDataItf outgoingNpdu = NewWhoIsRouterToNetwork(BACnet_Address.NewLocalBroadcast(new BACnet_Unsigned16(localDnetAddr)), net);
             if (outgoingNpdu == null)
-                return FenreTecStatus.FENRETEC_FAILURE;
+                return FenreTecStatus.OperationUnsuccessful;
 
             // The payload of the incoming message is copied if the outgoing one has none
             if (aIncomingNpdu != null && aIncomingNpdu.GetBuffer().GetLength() > 0)
@@ -452,7 +452,7 @@ namespace BACnetNpdu
         private bool DecodeValueAndVerifyLength(BACnet_Buffer incomingBuffer, out RouterState state,
                                                 BACnet_NetworkMessageType networkMessageType, out int length)
         {
-            state = RouterState.ROUTER_AVAILABLE;
+            state = RouterState.RouterNormal;
             length = 0;
             // A valid payload has an even length; length is the number of two-octet DNET entries,
             // for example 6 octets give 3 entries.
@@ -464,11 +464,11 @@ namespace BACnetNpdu
 
             if (networkMessageType == BACnet_NetworkMessageType.NlmRouterBusyToNetwork)
             {
-                state = RouterState.ROUTER_BUSY;
+                state = RouterState.RouterBusy;
             }
             else
             {
-                state = RouterState.ROUTER_AVAILABLE;
+                state = RouterState.RouterNormal;
             }
             return false;
         }
@@ -491,10 +491,10 @@ namespace BACnetNpdu
         private FenreTecStatus EncodeNpduAndSendLpdu(BACnet_Unsigned8 portId, INpduDataItf outgoingNpdu, BACnet_Address peerAddress)
         {
             if (outgoingNpdu == null)
-                return FenreTecStatus.FENRETEC_NULL_PDU;
+                return FenreTecStatus.ObjectCantBeNull;
             npduServiceImpl.EncodeNpci(outgoingNpdu, null, peerAddress);
             ILpduDataItf lpdu = outgoingNpdu.GetDataLpdu();
-            return lpdu == null ? FenreTecStatus.FENRETEC_NULL_PDU : npduServiceImpl.GetClientLpdu().DataRequest(portId, lpdu);
+            return lpdu == null ? FenreTecStatus.ObjectCantBeNull : npduServiceImpl.GetClientLpdu().DataRequest(portId, lpdu);
         }
 
         private static BACnet_OctetString GetPortInfo(BACnet_Buffer incomingBuffer, int portInfolength)
@@ -527,17 +527,17 @@ namespace BACnetNpdu
                 case BACnet_RejectMsgtoNetReasonType.NlRmOther:
                 case BACnet_RejectMsgtoNetReasonType.NlRmNotRouterToDnet:
                 case BACnet_RejectMsgtoNetReasonType.NlRmUnknownNetworkMessage:
-                    routerState = RouterState.ROUTER_UNREACHABLE;
+                    routerState = RouterState.RouterUnreachable;
                     break;
 
                 case BACnet_RejectMsgtoNetReasonType.NlRmRouterBusy:
-                    routerState = RouterState.ROUTER_BUSY;
+                    routerState = RouterState.RouterBusy;
                     break;
 
                 case BACnet_RejectMsgtoNetReasonType.NlRmMsgTooLong:
                 case BACnet_RejectMsgtoNetReasonType.NlRmSecurityErr:
                 case BACnet_RejectMsgtoNetReasonType.NlRmAddressingErr:
-                    routerState = RouterState.ROUTER_AVAILABLE;
+                    routerState = RouterState.RouterNormal;
                     break;
 
                 default:
@@ -693,7 +693,7 @@ namespace BACnetNpdu
                     dnetList.Add(aDnet);
 
                     // If router (re)entered busy state then schedule update to ROUTER_AVAILABLE
-                    if (aRouterState == RouterState.ROUTER_BUSY)
+                    if (aRouterState == RouterState.RouterBusy)
                     {
                         RouteTableInfo availableInfo = new RouteTableInfo()
                                                            {
@@ -741,7 +741,7 @@ namespace BACnetNpdu
         private void RouterBusyTimoutHandler(object aDnetInfo)
         {
             RouteTableInfo dnetInfo = (RouteTableInfo)aDnetInfo;
-            npduServiceImpl.UpdateRoutingTable(dnetInfo.Dnet, dnetInfo.PortInfo, dnetInfo.PortId, RouterState.ROUTER_AVAILABLE);
+            npduServiceImpl.UpdateRoutingTable(dnetInfo.Dnet, dnetInfo.PortInfo, dnetInfo.PortId, RouterState.RouterNormal);
         }
 
         // processInitializeRoutingTableAckMessage - NLM message
@@ -785,7 +785,7 @@ namespace BACnetNpdu
                 if (tableList.Count > 0)
                 {
                     npduServiceImpl.SetRoutingTable(tableList, aIncomingNpdu.GetPeerAddress(),
-                                                    RouterState.ROUTER_AVAILABLE);
+                                                    RouterState.RouterNormal);
                 }
             }
 
@@ -872,7 +872,7 @@ namespace BACnetNpdu
                             source network provided in the Network-Number-Is message, this shall be logged as an error condition.
             */
 
-            if (lpduConfig.DnetStatus == DnetStatus.NET_IS_LEARNED ||
+            if (lpduConfig.DnetStatus == DnetStatus.Learned ||
                 (npduServiceImpl.IsNetLocal(new BACnet_Unsigned16(indicatedNetworkNumber)) && !lpduConfig.LocalAddress.BACnetNetworkNumber.Equals((ushort)indicatedNetworkNumber)))
             {
                 Logger.WriteLog(Logger.LogType.Info, "Received Network-Number-Is with DNET: " + indicatedNetworkNumber +
@@ -1079,10 +1079,10 @@ namespace BACnetNpdu
             ushort netNum = netConfigData.LocalAddress.BACnetNetworkNumber;
 
             // dnet address must be known
-            if (netConfigData.DnetStatus == DnetStatus.NET_IS_UNKNOWN) return;
+            if (netConfigData.DnetStatus == DnetStatus.Unconfigured) return;
 
-            const byte learned = (byte)DnetStatus.NET_IS_LEARNED;
-            const byte configured = (byte)DnetStatus.NET_IS_CONFIGURED;
+            const byte learned = (byte)DnetStatus.Learned;
+            const byte configured = (byte)DnetStatus.Configured;
             byte state;
 
             /*
@@ -1094,7 +1094,7 @@ namespace BACnetNpdu
                     b) The fact that if a network number is ever configured, it becomes a constant 
                        across any and all restarts of the router and its BACnet devices.
             */
-            if (netConfigData.DnetStatus == DnetStatus.NET_IS_CONFIGURED)
+            if (netConfigData.DnetStatus == DnetStatus.Configured)
             {
                 const int timeToWait = NETWORK_NUMBER_IS_TIMEOUT_U;
 
@@ -1167,21 +1167,21 @@ namespace BACnetNpdu
         private FenreTecStatus SendWhatIsNetworkNumber(BACnet_Unsigned8 portId)
         {
             if (portId == null)
-                return FenreTecStatus.FENRETEC_INVALID_DATALINK;
+                return FenreTecStatus.InvalidPortId;
 
             BACnet_DataLink netConfigData = npduServiceImpl.GetDlConfigurationData(portId);
 
             // Only ports whose network number is unknown send the query; any other status returns
             // failure, not busy, so no retry is scheduled.
-            if (netConfigData.DnetStatus != DnetStatus.NET_IS_UNKNOWN)
-                return FenreTecStatus.FENRETEC_FAILURE;
+            if (netConfigData.DnetStatus != DnetStatus.Unconfigured)
+                return FenreTecStatus.OperationUnsuccessful;
 
             INpduDataItf outgoingNpdu = NewOutgoingNlMessage(
                 BACnet_Address.NewLocalBroadcast(new BACnet_Unsigned16(0)),
                 BACnet_NetworkMessageType.NlmWhatIsNetworkNumber);
 
             if (outgoingNpdu == null)
-                return FenreTecStatus.FENRETEC_FAILURE;
+                return FenreTecStatus.OperationUnsuccessful;
 
             /*
                 (1) Who is Network Number is
@@ -1279,7 +1279,7 @@ namespace BACnetNpdu
         {
             if (!ValidateIndNetparam(aIncomingNpdu, outgoingNpdu))
             {
-                return FenreTecStatus.FENRETEC_FAILURE;
+                return FenreTecStatus.OperationUnsuccessful;
             }
             ValidateIndAndSetReqNetParams(aIncomingNpdu, outgoingNpdu);
 

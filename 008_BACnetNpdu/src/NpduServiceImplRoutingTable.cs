@@ -57,7 +57,7 @@ namespace BACnetNpdu
                 {
                     return false;
                 }
-                if (dnetData.RouterState == RouterState.Operational)
+                if (dnetData.RouterState == RouterState.RouterNormal)
                 {
                     reachable = true;
                 }
@@ -79,10 +79,10 @@ namespace BACnetNpdu
                 aNetworkNumber.Equals(0xFFFF) ||
                 npduServiceInst.IsNetLocal(aNetworkNumber))
             {
-                return RouterState.Operational;
+                return RouterState.RouterNormal;
             }
             var dnetData = GetDnetNpduData(aNetworkNumber);
-            return dnetData?.RouterState ?? RouterState.DoNotCare;
+            return dnetData?.RouterState ?? RouterState.RouterUnreachable;
         }
 
         public List<BACnet_Unsigned16> GetReachableDnetListToPortId(BACnet_Unsigned8 portId)
@@ -97,7 +97,7 @@ namespace BACnetNpdu
             foreach (var dnet in retDnetList)
             {
                 var rState = GetDnetState(dnet);
-                if (rState == RouterState.Operational)
+                if (rState == RouterState.RouterNormal)
                 {
                     returnList.Add(dnet);
                 }
@@ -368,7 +368,7 @@ namespace BACnetNpdu
                 else
                 {
                     retVal = new RoutingTableEntry(portId.GetByteValue().Value, dnet.GetUInt16Value().Value, null,
-                        RouterState.Operational);
+                        RouterState.RouterNormal);
                 }
             }
             return retVal;
@@ -390,7 +390,7 @@ namespace BACnetNpdu
                     foreach (var dnet in dnetList)
                     {
                         var rState = routingTable[dnet].RouterState;
-                        if (routingTable[dnet].PortId.Equals(portId) && rState == RouterState.Busy)
+                        if (routingTable[dnet].PortId.Equals(portId) && rState == RouterState.RouterBusy)
                         {
                             var nVal = new RoutingTableEntry(
                                 portId.GetByteValue().Value,
@@ -406,7 +406,7 @@ namespace BACnetNpdu
                     foreach (var dnet in dnetList)
                     {
                         var rState = routingTable[dnet].RouterState;
-                        if (rState == RouterState.Busy)
+                        if (rState == RouterState.RouterBusy)
                         {
                             var dnetData = GetDnetNpduData(dnet);
                             var nVal = new RoutingTableEntry(

@@ -55,7 +55,7 @@ namespace BACnetLpdu.BCL
 
             lpduClient = aLpduclient;
 
-            DlBclData.Status = PortStatus.PORT_STOPPED;
+            DlBclData.Status = PortStatus.Disconnected;
 
             // The client must implement IDataLayerService as well, or this cast throws. The
             // loopback path in DataRequest relies on it.
@@ -96,8 +96,8 @@ namespace BACnetLpdu.BCL
             // Sanity check
             if (aOutgoingLpdu == null)
             {
-                Logger.WriteLog(Logger.LogType.ERROR, "The LPDU Data has invalid instance");
-                return FenreTecStatus.FENRETEC_PARAMETER_FAILURE;
+                Logger.WriteLog(Logger.LogType.Error, "The LPDU Data has invalid instance");
+                return FenreTecStatus.InvalidParameter;
             }
 
             //Get the outbound data 
@@ -112,8 +112,8 @@ namespace BACnetLpdu.BCL
 
                 if (lpduData == null)
                 {
-                    Logger.WriteLog(Logger.LogType.ERROR, "The LPDU Data has invalid instance");
-                    return FenreTecStatus.FENRETEC_PARAMETER_FAILURE;
+                    Logger.WriteLog(Logger.LogType.Error, "The LPDU Data has invalid instance");
+                    return FenreTecStatus.InvalidParameter;
                 }
 
                 /* set the buffer to LPDU */
@@ -133,14 +133,14 @@ namespace BACnetLpdu.BCL
                     {
                         switch (DlBclData.Status)
                         {
-                            case PortStatus.PORT_IN_REQUEST:
+                            case PortStatus.PortInProgress:
                                     throw new PortInProgress();
 
-                            case PortStatus.PORT_STOPPED:
-                            case PortStatus.PORT_ERROR:
+                            case PortStatus.Disconnected:
+                            case PortStatus.PortBindFailed:
                                     throw new CantBindToPort();
                                
-                            case PortStatus.PORT_RUNNING:
+                            case PortStatus.Connected:
 
                                 // Holding the lock keeps the send from racing DisconnectRequest,
                                 // which closes and nulls the socket.
@@ -165,12 +165,12 @@ namespace BACnetLpdu.BCL
                 {
                     // Send failures are logged and then rethrown to the caller, not turned into a
                     // status code.
-                    Logger.WriteLog(Logger.LogType.SEVERE_ERROR, ex);
+                    Logger.WriteLog(Logger.LogType.Critical, ex);
                     throw;
                 }
             }
 
-            return FenreTecStatus.FENRETEC_SUCCESS;
+            return FenreTecStatus.Ok;
         }
 
         void IDataLayerService.ConnectRequest(String aDestinationAddress, byte[] aPassword)
@@ -229,7 +229,7 @@ namespace BACnetLpdu.BCL
 
         void IDataLayerService.Stop()
         {
-            DisconnectRequest(DisconnectReason.NORMAL);
+            DisconnectRequest(DisconnectReason.Normal);
         }
 
         void IDataLayerService.SetConfiguration(BACnet_DataLink dlData)
@@ -287,7 +287,7 @@ namespace BACnetLpdu.BCL
                 {
                     lpduClient.ConnectConfirm(this, true);
                 }
-                DlBclData.Status = PortStatus.PORT_RUNNING;
+                DlBclData.Status = PortStatus.Connected;
 
                 // DisconnectRequest takes the source and sets it to null. A new one is created so
                 // a Start after Stop still has something to cancel.
@@ -312,13 +312,13 @@ namespace BACnetLpdu.BCL
             }
             catch (Exception ex1)
             {
-                Logger.WriteLog(Logger.LogType.SEVERE_ERROR, ex1);
+                Logger.WriteLog(Logger.LogType.Critical, ex1);
 
                 // On any failure the client gets a negative confirm, the port goes to PORT_ERROR,
                 // and the original message is rethrown as CantBindToPort.
                 lpduClient.ConnectConfirm(this, false);
 
-                DlBclData.Status = PortStatus.PORT_ERROR;
+                DlBclData.Status = PortStatus.PortBindFailed;
 
                 throw new CantBindToPort(ex1.Message);
             }
@@ -361,7 +361,7 @@ namespace BACnetLpdu.BCL
             }
             catch (Exception ex2)
             {
-                Logger.WriteLog(Logger.LogType.SEVERE_ERROR, ex2);
+                Logger.WriteLog(Logger.LogType.Critical, ex2);
             }
             finally
             {
@@ -383,7 +383,7 @@ namespace BACnetLpdu.BCL
             if (disposing)
             {
                 // No finalizer exists, so cleanup only happens through Dispose().
-                DisconnectRequest(DisconnectReason.IO_DISPOSED);
+                DisconnectRequest(DisconnectReason.Normal);
                 tokenReg.Dispose();
             }
         }
@@ -452,7 +452,7 @@ namespace BACnetLpdu.BCL
                             }
                             catch (Exception ex)
                             {
-                                Logger.WriteLog(Logger.LogType.SEVERE_ERROR, ex);
+                                Logger.WriteLog(Logger.LogType.Critical, ex);
                             }
                         }
                     }
@@ -474,7 +474,7 @@ namespace BACnetLpdu.BCL
                     }
                 }
 
-                Logger.WriteLog(Logger.LogType.SEVERE_ERROR, ex1);
+                Logger.WriteLog(Logger.LogType.Critical, ex1);
 
                 // Only DisconnectRequest assigns disconnectReason, so a value here means the
                 // shutdown was requested locally.
@@ -489,11 +489,11 @@ namespace BACnetLpdu.BCL
                 {
                     try
                     {
-                        lpduClient.DisconnectIndication(this, DisconnectReason.NETWORK_ERROR);
+                        lpduClient.DisconnectIndication(this, DisconnectReason.ConnectionLoss);
                     }
                     catch (Exception ex3)
                     {
-                        Logger.WriteLog(Logger.LogType.SEVERE_ERROR, ex3);
+                        Logger.WriteLog(Logger.LogType.Critical, ex3);
                     }
                 }
             }

@@ -115,12 +115,12 @@ namespace BACnetLpdu.BCL
         {
             get
             {
-                return this.driverLpdu?.GetConfiguration().Status ?? PortStatus.STOPPED;
+                return this.driverLpdu?.GetConfiguration().Status ?? PortStatus.Disconnected;
             }
 
             set
             {
-                if (value == PortStatus.INVALID)
+                if (value == PortStatus.PortBindFailed)
                 {
                     this.Stop();
                 }
@@ -521,8 +521,8 @@ namespace BACnetLpdu.BCL
 
             // Network number 0 means no DNET, so the status is DNET_DISCONNECTED. Otherwise the
             // driver is flagged as reconfigured.
-            dl.DnetStatus = dl.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.DNET_DISCONNECTED :
-                DnetStatus.DRIVER_CFG_CHANGED;
+            dl.DnetStatus = dl.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.Unconfigured :
+                DnetStatus.Unconfigured;
             this.driverLpdu?.SetConfiguration(dl);
             // The comparison uses the string form, so a MAC of 00 must render exactly as '00'H to
             // enable dynamic addressing.
@@ -555,9 +555,9 @@ namespace BACnetLpdu.BCL
             }
 
             this.driverLpdu.Start();
-            this.PortStatus = PortStatus.RUNNING;
+            this.PortStatus = PortStatus.Connected;
 
-            this.BclLocalDlConf.Status = PortStatus.RUNNING;
+            this.BclLocalDlConf.Status = PortStatus.Connected;
         }
 
         private void Stop()

@@ -53,7 +53,7 @@ namespace BACnetLpdu.BIPV4
             lpduClient = aLpduclient;
             if (DlBipv4Data != null)
             {
-                DlBipv4Data.Status = PortStatus.Stop;
+                DlBipv4Data.Status = PortStatus.Disconnected;
             }
             // The client must also implement IDataLayerService, or this cast throws. The loopback
             // path in DataRequest uses it.
@@ -93,8 +93,8 @@ namespace BACnetLpdu.BIPV4
             /* Null parameter verification */
             if (aOutgoingLpdu == null)
             {
-                Logger.WriteLog(Logger.LogType.Fatal, "The LPDU Data has invalid instance");
-                return FenreTecStatus.Fatal;
+                Logger.WriteLog(Logger.LogType.Critical, "The LPDU Data has invalid instance");
+                return FenreTecStatus.OperationUnsuccessful;
             }
             var buffer = 
                 (BACnet_OctetString) aOutgoingLpdu.GetBuffer();
@@ -107,8 +107,8 @@ namespace BACnetLpdu.BIPV4
                 var loopbacklpdu = lpduClientService.NewOutgoingLpdu(aOutgoingLpdu.GetPeerMacAddress());
                 if (loopbacklpdu == null)
                 {
-                    Logger.WriteLog(Logger.LogType.Fatal, "The LPDU Data has invalid instance");
-                    return FenreTecStatus.Fatal;
+                    Logger.WriteLog(Logger.LogType.Critical, "The LPDU Data has invalid instance");
+                    return FenreTecStatus.OperationUnsuccessful;
                 }
                 loopbacklpdu.GetBuffer().PushByteArray(bytes);
             }
@@ -133,8 +133,8 @@ namespace BACnetLpdu.BIPV4
                             var addressIpEndPoint = MacAddressToIpEndPoint(address);
                             if (addressIpEndPoint == null)
                             {
-                                Logger.WriteLog(Logger.LogType.Fatal, "Invalid address");
-                                return FenreTecStatus.Fatal;
+                                Logger.WriteLog(Logger.LogType.Critical, "Invalid address");
+                                return FenreTecStatus.OperationUnsuccessful;
                             }
                             tempDatagramSocket.Send(bytes, bytes.Length, addressIpEndPoint);
                         }
@@ -142,18 +142,18 @@ namespace BACnetLpdu.BIPV4
                         {
                             // This is reached when the driver has not been started or has been
                             // stopped.
-                            Logger.WriteLog(Logger.LogType.Fatal, "Bind to port has failed");
-                            return FenreTecStatus.Fatal;
+                            Logger.WriteLog(Logger.LogType.Critical, "Bind to port has failed");
+                            return FenreTecStatus.OperationUnsuccessful;
                         }
                     }
                 }
                 catch (Exception e)
                 {
-                    Logger.WriteLog(Logger.LogType.Exception, e);
-                    return FenreTecStatus.InternalError;
+                    Logger.WriteLog(Logger.LogType.Error, e);
+                    return FenreTecStatus.OperationUnsuccessful;
                 }
             }
-            return FenreTecStatus.Good;
+            return FenreTecStatus.Ok;
         }
 
         void IDataLayerService.ConnectRequest(string aDestinationAddress, byte[] aPassword)
@@ -315,7 +315,7 @@ namespace BACnetLpdu.BIPV4
                 {
                     lpduClient.ConnectConfirm(this, true);
                 }
-                DlBipv4Data.Status = PortStatus.Ready;
+                DlBipv4Data.Status = PortStatus.Connected;
                 lock (socketLock)
                 {
                     // Cancelling these tokens in DisconnectRequest closes the sockets, which ends
@@ -332,9 +332,9 @@ namespace BACnetLpdu.BIPV4
             }
             catch (Exception e)
             {
-                Logger.WriteLog(Logger.LogType.Exception, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
                 lpduClient.ConnectConfirm(this, false);
-                DlBipv4Data.Status = PortStatus.Fatal;
+                DlBipv4Data.Status = PortStatus.PortBindFailed;
                 
                 // On any failure the client gets a failed confirm and the port is marked Fatal
                 // before CantBindToPort is thrown.
@@ -380,7 +380,7 @@ namespace BACnetLpdu.BIPV4
             }
             catch (Exception e)
             {
-                Logger.WriteLog(Logger.LogType.Exception, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
             }
             finally
             {
@@ -398,7 +398,7 @@ namespace BACnetLpdu.BIPV4
                 }
                 if (DlBipv4Data != null)
                 {
-                    DlBipv4Data.Status = PortStatus.Stop;
+                    DlBipv4Data.Status = PortStatus.Disconnected;
                 }
                 GC.Collect();
             }
@@ -408,7 +408,7 @@ namespace BACnetLpdu.BIPV4
         {
             if (disposing)
             {
-                DisconnectRequest(DisconnectReason.Shutdown);
+                DisconnectRequest(DisconnectReason.Normal);
                 // The registrations are structs. Disposing one that was never registered does
                 // nothing.
                 tokenReg.Dispose();
@@ -429,7 +429,7 @@ namespace BACnetLpdu.BIPV4
                     var socket = result.AsyncState as UdpClient;
                     if (socket == null)
                     {
-                        Logger.WriteLog(Logger.LogType.Exception, "Socket is NULL");
+                        Logger.WriteLog(Logger.LogType.Error, "Socket is NULL");
                         return;
                     }
                     var bytes = socket.EndReceive(result, ref anyendPoint);
@@ -453,7 +453,7 @@ namespace BACnetLpdu.BIPV4
                             }
                             catch (Exception e)
                             {
-                                Logger.WriteLog(Logger.LogType.Exception, e);
+                                Logger.WriteLog(Logger.LogType.Error, e);
                             }
                         }
                     }
@@ -470,7 +470,7 @@ namespace BACnetLpdu.BIPV4
                 {
                     return; // Changed CloseSocket interface
                 }
-                Logger.WriteLog(Logger.LogType.Exception, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
             }
             catch (Exception e)
             {
@@ -484,7 +484,7 @@ namespace BACnetLpdu.BIPV4
                     return;
                 }
 
-                Logger.WriteLog(Logger.LogType.Exception, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
                 // A requested disconnect is confirmed. An unexpected receive failure is reported
                 // to the client as a local disconnect.
                 if (disconnectReason.HasValue)
@@ -495,11 +495,11 @@ namespace BACnetLpdu.BIPV4
                 {
                     try
                     {
-                        lpduClient.DisconnectIndication(this, DisconnectReason.Local); // Inform there has been a problem
+                        lpduClient.DisconnectIndication(this, DisconnectReason.ConnectionLoss); // Inform there has been a problem
                     }
                     catch (Exception e1)
                     {
-                        Logger.WriteLog(Logger.LogType.Exception, e1);
+                        Logger.WriteLog(Logger.LogType.Error, e1);
                     }
                 }
             }
@@ -591,7 +591,7 @@ namespace BACnetLpdu.BIPV4
                     Receive();
                     return;
                 }
-                Logger.WriteLog(Logger.LogType.Exception, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
             }
         }
 
@@ -612,7 +612,7 @@ namespace BACnetLpdu.BIPV4
                     ReceiveFromSocket(socket);
                     return;
                 }
-                Logger.WriteLog(Logger.LogType.Exception, e);
+                Logger.WriteLog(Logger.LogType.Error, e);
             }
         }
 

@@ -88,7 +88,7 @@ namespace BACnetLpdu.BIPV4
       {
         this.currentPortStatus = value;
         this.Bipv4LocalDlConf.Status = value;
-        if (value == PortStatus.PortStatusFailed)
+        if (value == PortStatus.FdConnectionFailed)
         {
           this.Stop();
         }
@@ -136,38 +136,38 @@ namespace BACnetLpdu.BIPV4
           BACnet_BvlcResultCode resultCode = (BACnet_BvlcResultCode)(UInt16)buffer.ShiftUnsgndIntgr(2);
           switch (resultCode)
           {
-            case BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion:
-              if (PortStatus == PortStatus.PortStatusRetryingRf)
+            case BACnet_BvlcResultCode.Success:
+              if (PortStatus == PortStatus.PortInProgress)
               {
                 this.DoExecuteRegisterForeignDeviceAck(incomingLpdu, resultCode);
               }
-              if (PortStatus == PortStatus.PortStatusActive)
+              if (PortStatus == PortStatus.Connected)
               {
                 this.DoExecuteDeleteForeignDeviceEntryAck(resultCode);
               }
               break;
 
-            case BACnet_BvlcResultCode.BvlcResultWriteBroadcastDistributionTableNak:
+            case BACnet_BvlcResultCode.WriteBroadcastDistributionTableNak:
               this.DoExecuteWriteBroadcastDistributionTableAck(resultCode);
               break;
 
-            case BACnet_BvlcResultCode.BvlcResultReadBroadcastDistributionTableNak:
+            case BACnet_BvlcResultCode.ReadBroadcastDistributionTableNak:
               this.DoExecuteReadBroadcastDistributionTableAck(resultCode, null);
               break;
 
-            case BACnet_BvlcResultCode.BvlcResultRegisterForeignDeviceNak:
+            case BACnet_BvlcResultCode.RegisterForeignDeviceNak:
               this.DoExecuteRegisterForeignDeviceAck(incomingLpdu, resultCode);
               break;
 
-            case BACnet_BvlcResultCode.BvlcResultReadForeignDeviceTableNak:
+            case BACnet_BvlcResultCode.ReadForeignDeviceTableNak:
               this.DoExecuteReadForeignDeviceTableAck(resultCode, null);
               break;
 
-            case BACnet_BvlcResultCode.BvlcResultDeleteForeignDeviceTableEntryNak:
+            case BACnet_BvlcResultCode.DeleteForeignDeviceTableEntryNak:
               this.DoExecuteDeleteForeignDeviceTableEntryAck(resultCode);
               break;
 
-            case BACnet_BvlcResultCode.BvlcResultDistributeBroadcastToNetworkNak:
+            case BACnet_BvlcResultCode.DistributeBroadcastToNetworkNak:
               if (this.executeDistributeBroadcastToNetworkAck != null)
               {
                 this.executeDistributeBroadcastToNetworkAck(resultCode);
@@ -178,7 +178,7 @@ namespace BACnetLpdu.BIPV4
         /** Write Broadcast Distribution Table */
         case BACnet_BvlcFunction.BvlcWriteBroadcastDistributionTable:
           {
-            BACnet_BvlcResultCode writeBdtResultCode = BACnet_BvlcResultCode.BvlcResultWriteBroadcastDistributionTableNak;
+            BACnet_BvlcResultCode writeBdtResultCode = BACnet_BvlcResultCode.WriteBroadcastDistributionTableNak;
             if (Bipv4LocalDlConf.IsBbmd && this.bdt != null)
             {
               //do not support bdt entry lengths other than the specified 10
@@ -213,7 +213,7 @@ namespace BACnetLpdu.BIPV4
             if (!Bipv4LocalDlConf.IsBbmd || bdt == null)
             {
               aIncomingLpdu = new BACnet_LpduBipDataBvlcResultImpl(
-                incomingLpdu, BACnet_BvlcResultCode.BvlcResultReadBroadcastDistributionTableNak);
+                incomingLpdu, BACnet_BvlcResultCode.ReadBroadcastDistributionTableNak);
             }
             else
             {
@@ -229,7 +229,7 @@ namespace BACnetLpdu.BIPV4
         case BACnet_BvlcFunction.BvlcReadBroadcastDistributionTableAck:
           if (buffer.GetLength() > 0)
           {
-            var readBdtResultCode = BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+            var readBdtResultCode = BACnet_BvlcResultCode.Success;
             var receivedBdtEntries = new BACnetBdtEntry[buffer.GetLength() / 10]; //fixed length of 10
             for (int i = 0; i < receivedBdtEntries.Length; i++)
             {
@@ -243,9 +243,9 @@ namespace BACnetLpdu.BIPV4
             }
             if (buffer.GetLength() != 0)
             {
-              readBdtResultCode = BACnet_BvlcResultCode.BvlcResultReadBroadcastDistributionTableNak;
+              readBdtResultCode = BACnet_BvlcResultCode.ReadBroadcastDistributionTableNak;
             }
-            if (readBdtResultCode == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion)
+            if (readBdtResultCode == BACnet_BvlcResultCode.Success)
             {
               this.DoExecuteReadBroadcastDistributionTableAck(readBdtResultCode,receivedBdtEntries);
             }
@@ -266,7 +266,7 @@ namespace BACnetLpdu.BIPV4
         /** Register a foreign device (BBMD must have Foreign Device Table on)*/
         case BACnet_BvlcFunction.BvlcRegisterForeignDevice:
           BACnet_OctetString remoteFdAddress = incomingLpdu.GetPeerMacAddress();
-          BACnet_BvlcResultCode registerFdResultCode = BACnet_BvlcResultCode.BvlcResultRegisterForeignDeviceNak;
+          BACnet_BvlcResultCode registerFdResultCode = BACnet_BvlcResultCode.RegisterForeignDeviceNak;
           if (Bipv4LocalDlConf.Bbmd != null && Bipv4LocalDlConf.Bbmd.IsFdtPresent && bdt.Fdt != null)
           {
             if (buffer.GetLength() == 2)
@@ -280,12 +280,12 @@ namespace BACnetLpdu.BIPV4
                 {
                   matchedEntry = bdt.Fdt.EntriesFdt[i];
                   matchedEntry.TimeToLive = requestedTimeToLive;
-                  registerFdResultCode = BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+                  registerFdResultCode = BACnet_BvlcResultCode.Success;
                   break;
                 }
               }
               //If the address sent is not currently in our BBMD FDT then we add it
-              if (registerFdResultCode != BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion)
+              if (registerFdResultCode != BACnet_BvlcResultCode.Success)
               {
                 // ASHRAE spec clause 9.4.2 added check for number of supported entries in FDT.
                 if (bdt.Fdt.EntriesFdt.Count < bdt.Fdt.MaxEntriesFdt.GetValueOrDefault((uint)(bdt.Fdt.EntriesFdt.Count + 1)))
@@ -293,10 +293,10 @@ namespace BACnetLpdu.BIPV4
                   TimeoutCallback timeoutCallback = this.TimeoutFdt;
                   matchedEntry = new BACnet_FdtElement(remoteFdAddress, requestedTimeToLive, timeoutCallback);
                   bdt.Fdt.EntriesFdt.Add(matchedEntry);
-                  registerFdResultCode = BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+                  registerFdResultCode = BACnet_BvlcResultCode.Success;
                 }
               }
-              if (registerFdResultCode == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion)
+              if (registerFdResultCode == BACnet_BvlcResultCode.Success)
               {
                 if (matchedEntry != null)
                 {
@@ -318,7 +318,7 @@ namespace BACnetLpdu.BIPV4
               !Bipv4LocalDlConf.Bbmd.IsFdtPresent || bdt.Fdt == null)
             {
               aIncomingLpdu = new BACnet_LpduBipDataBvlcResultImpl(incomingLpdu,
-                BACnet_BvlcResultCode.BvlcResultReadForeignDeviceTableNak);
+                BACnet_BvlcResultCode.ReadForeignDeviceTableNak);
             }
             else
             {
@@ -335,7 +335,7 @@ namespace BACnetLpdu.BIPV4
 
             if (buffer.GetLength() > 0)
             {
-              var readFdtResultCode = BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+              var readFdtResultCode = BACnet_BvlcResultCode.Success;
               var receivedFdtEntries = new BACnetFdtEntry[buffer.GetLength() / 10]; //fixed length of 10
               for (int i = 0; i < receivedFdtEntries.Length; i++)
               {
@@ -350,9 +350,9 @@ namespace BACnetLpdu.BIPV4
               }
               if (buffer.GetLength() != 0)
               {
-                readFdtResultCode = BACnet_BvlcResultCode.BvlcResultReadForeignDeviceTableNak;
+                readFdtResultCode = BACnet_BvlcResultCode.ReadForeignDeviceTableNak;
               }
-              if (readFdtResultCode == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion)
+              if (readFdtResultCode == BACnet_BvlcResultCode.Success)
               {
                 this.DoExecuteReadForeignDeviceTableAck(readFdtResultCode,receivedFdtEntries);
               }
@@ -364,7 +364,7 @@ namespace BACnetLpdu.BIPV4
         /** Requesting the bbmd delete FD entry from FDT */
         case BACnet_BvlcFunction.BvlcDeleteForeignDeviceTableEntry:
           {
-            BACnet_BvlcResultCode deleteFdResultCode = BACnet_BvlcResultCode.BvlcResultDeleteForeignDeviceTableEntryNak;
+            BACnet_BvlcResultCode deleteFdResultCode = BACnet_BvlcResultCode.DeleteForeignDeviceTableEntryNak;
             if (Bipv4LocalDlConf.Bbmd != null && Bipv4LocalDlConf.Bbmd.IsFdtPresent && bdt.Fdt != null)
             {
               if (buffer.GetLength() == (int)AddressSize.Ipv4AndPort)
@@ -393,7 +393,7 @@ namespace BACnetLpdu.BIPV4
           }
           //NAK
           aIncomingLpdu = new BACnet_LpduBipDataBvlcResultImpl(incomingLpdu,
-            BACnet_BvlcResultCode.BvlcResultDistributeBroadcastToNetworkNak);
+            BACnet_BvlcResultCode.DistributeBroadcastToNetworkNak);
           this.DataRequest(aIncomingLpdu);
           return;
 
@@ -521,8 +521,8 @@ namespace BACnetLpdu.BIPV4
       this.timeoutPool.RemoveTimeout(this);
       if (this.fdRetryCount < this.fd.RetryFd)
       {
-        this.PortStatus = PortStatus.PortStatusRetryingRf;
-        this.Bipv4LocalDlConf.Status = PortStatus.PortStatusRetryingRf;
+        this.PortStatus = PortStatus.PortInProgress;
+        this.Bipv4LocalDlConf.Status = PortStatus.PortInProgress;
         this.fdRetryCount++;
         this.ConnectRequest(this.fd.TargetBbmd);
         return;
@@ -530,14 +530,14 @@ namespace BACnetLpdu.BIPV4
 
       if (this.fd.RetryFd == 0) //always retry
       {
-        this.PortStatus = PortStatus.PortStatusRetryingRf;
-        this.Bipv4LocalDlConf.Status = PortStatus.PortStatusRetryingRf;
+        this.PortStatus = PortStatus.PortInProgress;
+        this.Bipv4LocalDlConf.Status = PortStatus.PortInProgress;
         this.ConnectRequest(this.fd.TargetBbmd);
       }
       else
       {
-        this.PortStatus = PortStatus.PortStatusFailed;
-        this.Bipv4LocalDlConf.Status = PortStatus.PortStatusFailed;
+        this.PortStatus = PortStatus.FdConnectionFailed;
+        this.Bipv4LocalDlConf.Status = PortStatus.FdConnectionFailed;
       }
     }
     BACnet_OctetString IDataLayerService.GetPeerMacAddress()
@@ -842,7 +842,7 @@ namespace BACnetLpdu.BIPV4
         fdDevice.TargetBbmd = aAddressBbmd;
         if (fdDevice.TargetBbmd == null)
         {
-          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeError,
+          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error,
             ("BBMD Address not configured"));
           return;
         }
@@ -853,15 +853,15 @@ namespace BACnetLpdu.BIPV4
              this.DoExecuteRegisterForeignDeviceAck);
 
         // As first step, register with ForeignBbmd.
-        if (this.PortStatus == PortStatus.PortStatusClosed)
+        if (this.PortStatus == PortStatus.Disconnected)
         {
-          this.Bipv4LocalDlConf.Status = PortStatus.PortStatusClosed;
-          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeError, ("Port bind failed, Can not send Register-FD"));
+          this.Bipv4LocalDlConf.Status = PortStatus.Disconnected;
+          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ("Port bind failed, Can not send Register-FD"));
         }
         else
         {
-          this.PortStatus = PortStatus.PortStatusRetryingRf;
-          this.Bipv4LocalDlConf.Status = PortStatus.PortStatusRetryingRf;
+          this.PortStatus = PortStatus.PortInProgress;
+          this.Bipv4LocalDlConf.Status = PortStatus.PortInProgress;
           this.EncodeBvlc(incomingLpdu);
           this.driverLpdu.DataRequest(incomingLpdu);
           if (this.fdRetryCount < (fdDevice.RetryFd + 1))
@@ -878,17 +878,17 @@ namespace BACnetLpdu.BIPV4
 
       if (outLpdu == null)
       {
-        return FenreTecStatus.FENRETEC_INVALID_PARAMETER;
+        return FenreTecStatus.InvalidParameter;
       }
       if (outLpdu.IsLoopback())
       {
-        return FenreTecStatus.FENRETEC_SUCCESS_LOOPBACK;
+        return FenreTecStatus.Ok;
       }
       this.EncodeBvlc(outLpdu);
       var dstatus = this.VerifyAndSendDataRequest(outLpdu);
-      if (dstatus != FenreTecStatus.FENRETEC_SUCCESS)
+      if (dstatus != FenreTecStatus.Ok)
       {
-        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeError, "Can not send from BIPv4 Port, Status = " + dstatus);
+        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, "Can not send from BIPv4 Port, Status = " + dstatus);
         return dstatus;
       }
       // Copy the received packet in the BDT, FDT if present.
@@ -899,7 +899,7 @@ namespace BACnetLpdu.BIPV4
         this.RequestForBdt(outLpdu, currentAddress);
         this.RequestForFdt(outLpdu, currentAddress);
       }
-      return FenreTecStatus.FENRETEC_SUCCESS;
+      return FenreTecStatus.Ok;
     }
     /// <summary>
     /// Verifies and Sends the data request.
@@ -911,31 +911,31 @@ namespace BACnetLpdu.BIPV4
     /// <c>FENRETEC_UNABLE_REGISTER_WITH_REMOTE_BBMD</c> if registration with remote bbmd is disabled.</returns>
     public FenreTecStatus VerifyAndSendDataRequest(ILpduDataItf outGoingLpdu)
     {
-      FenreTecStatus status = FenreTecStatus.FENRETEC_SUCCESS;
+      FenreTecStatus status = FenreTecStatus.Ok;
       try
       {
         switch (this.PortStatus)
         {
-          case PortStatus.PortStatusRetryingRf:
-            status = FenreTecStatus.FENRETEC_RETRYING_REGISTRATION_WITH_REMOTE_BBMD; // it is registering with remote bbmd
+          case PortStatus.PortInProgress:
+            status = FenreTecStatus.PortInProgress; // it is registering with remote bbmd
             break;
-          case PortStatus.PortStatusClosed:
-            status = FenreTecStatus.FENRETEC_LINK_DOWN;
+          case PortStatus.Disconnected:
+            status = FenreTecStatus.PortBindFailed;
             break;
-          case PortStatus.PortStatusDoingFd:
-            status = FenreTecStatus.FENRETEC_LINK_DOWN;
+          case PortStatus.FdRegistering:
+            status = FenreTecStatus.PortBindFailed;
             break;
-          case PortStatus.PortStatusFailed:
-            status = FenreTecStatus.FENRETEC_UNABLE_REGISTER_WITH_REMOTE_BBMD;
+          case PortStatus.FdConnectionFailed:
+            status = FenreTecStatus.FdConnectionFailed;
             break;
-          case PortStatus.PortStatusActive: //operational
+          case PortStatus.Connected: //operational
             status = this.driverLpdu.DataRequest(outGoingLpdu);
             break;
         }
       }
       catch (Exception)
       {
-        status = FenreTecStatus.FENRETEC_GENERIC_ERROR;
+        status = FenreTecStatus.OperationUnsuccessful;
       }
 
       return status;
@@ -981,7 +981,7 @@ namespace BACnetLpdu.BIPV4
     private void DisconnectRequest()
     {
       var fdDevice = this.fd;
-      if (fdDevice == null || fdDevice.TargetBbmd == null || this.PortStatus == PortStatus.PortStatusFailed)
+      if (fdDevice == null || fdDevice.TargetBbmd == null || this.PortStatus == PortStatus.FdConnectionFailed)
       {
         return;
       }
@@ -1006,15 +1006,15 @@ namespace BACnetLpdu.BIPV4
       BACnet_BvlcResultCode? aResultCode)
     {
       this.fdRetryCount = 0;
-      bool status = aResultCode.HasValue && aResultCode.Value == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+      bool status = aResultCode.HasValue && aResultCode.Value == BACnet_BvlcResultCode.Success;
       if (status)
       {
         timeoutPool.RemoveTimeout(this);
         if (aIncomingData.GetPeerMacAddress().Equals(fd.TargetBbmd))
         {
           fd.RemoteBbmd = fd.TargetBbmd;
-          this.PortStatus = PortStatus.PortStatusActive;
-          this.Bipv4LocalDlConf.Status = PortStatus.PortStatusActive;
+          this.PortStatus = PortStatus.Connected;
+          this.Bipv4LocalDlConf.Status = PortStatus.Connected;
           uint timeoutDuration = fd.FdTtl * 1000u;
           timeoutPool.AddTimeout(fd.FdTtlTimeoutCallback, this, (int)timeoutDuration);
         }
@@ -1023,14 +1023,14 @@ namespace BACnetLpdu.BIPV4
       {
         if (this.fd.RetryFd == 0) // always retry
         {
-          this.PortStatus = PortStatus.PortStatusRetryingRf;
-          this.Bipv4LocalDlConf.Status = PortStatus.PortStatusRetryingRf;
+          this.PortStatus = PortStatus.PortInProgress;
+          this.Bipv4LocalDlConf.Status = PortStatus.PortInProgress;
         }
         else
         {
           this.timeoutPool.RemoveTimeout(this);
-          this.PortStatus = PortStatus.PortStatusFailed;
-          this.Bipv4LocalDlConf.Status = PortStatus.PortStatusFailed;
+          this.PortStatus = PortStatus.FdConnectionFailed;
+          this.Bipv4LocalDlConf.Status = PortStatus.FdConnectionFailed;
         }
       }
     }
@@ -1114,7 +1114,7 @@ namespace BACnetLpdu.BIPV4
         }
         catch (Exception ex)
         {
-          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeWarning, ex);
+          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Warning, ex);
         }
       }
     }
@@ -1144,7 +1144,7 @@ namespace BACnetLpdu.BIPV4
         }
         catch (Exception ex)
         {
-          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeWarning, ex);
+          BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Warning, ex);
         }
       }
     }
@@ -1634,13 +1634,13 @@ namespace BACnetLpdu.BIPV4
 
       if (bbmd.BdtEntries != null)
       {
-        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeDebug, ("BBMD BDT Entries count "
+        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Debug, ("BBMD BDT Entries count "
                                             + bbmd.BdtEntries.Count));
       }
 
       for (int i = 0; i < bbmd.BdtEntries.Count; i++)
       {
-        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeDebug,
+        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Debug,
           "BDT Entry" +
           i + ": IpAddress " + bbmd.BdtEntries[i].Address.IpAddress + " SubnetMask:" + bbmd.BdtEntries[i].SubnetMask);
       }
@@ -1670,7 +1670,7 @@ namespace BACnetLpdu.BIPV4
       }
       var previousConfiguration = this.Bipv4LocalDlConf;
       // Reset current port and update config if only its a new configuration, ignore duplicate configs sent as ACK
-      if (previousConfiguration != null && (this.PortStatus == PortStatus.PortStatusActive) &&
+      if (previousConfiguration != null && (this.PortStatus == PortStatus.Connected) &&
           previousConfiguration.Equals(bipDlConfig))
       {
         BACnetLogger.Logger.WriteLog(
@@ -1695,8 +1695,8 @@ namespace BACnetLpdu.BIPV4
 
       bipDlConfig.DnetStatus =
         bipDlConfig.LocalAddress.BACnetNetworkNumber.Equals(0)
-          ? DnetStatus.DnetMismatch
-          : DnetStatus.DnetMatching;
+          ? DnetStatus.Unconfigured
+          : DnetStatus.Configured;
 
       IDataLayerService IDataLayerservice = this.driverLpdu;
       if (IDataLayerservice != null)
@@ -1762,8 +1762,8 @@ namespace BACnetLpdu.BIPV4
       }
       else
       {
-        this.PortStatus = PortStatus.PortStatusActive;
-        this.Bipv4LocalDlConf.Status = PortStatus.PortStatusActive;
+        this.PortStatus = PortStatus.Connected;
+        this.Bipv4LocalDlConf.Status = PortStatus.Connected;
       }
     }
     private void Stop()
@@ -1794,7 +1794,7 @@ namespace BACnetLpdu.BIPV4
     }
     private BACnet_BvlcResultCode ValidateAndAddBdtEntry(BACnet_BdtElement[] bdtElements)
     {
-      BACnet_BvlcResultCode resultCode = BACnet_BvlcResultCode.BvlcResultWriteBroadcastDistributionTableNak;
+      BACnet_BvlcResultCode resultCode = BACnet_BvlcResultCode.WriteBroadcastDistributionTableNak;
       if (bdtElements == null || bdtElements.Length == 0)
       {
         return resultCode;
@@ -1826,7 +1826,7 @@ namespace BACnetLpdu.BIPV4
           this.bdt.entriesBdt.Add(bdtElementReceived);
         }
       }
-      return BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+      return BACnet_BvlcResultCode.Success;
     }
     //if self bdt entry is present, add self entry first
     private bool CheckIfSelfEntryPresent(ref BACnet_BdtElement[] bdtElements)
@@ -1900,7 +1900,7 @@ namespace BACnetLpdu.BIPV4
         if (Bipv4LocalDlConf.IsFd)
         {
           BACnet_OctetString address = incomingLpdu.GetPeerMacAddress();
-          if (this.PortStatus != PortStatus.PortStatusActive || !address.Equals(this.fd.RemoteBbmd))
+          if (this.PortStatus != PortStatus.Connected || !address.Equals(this.fd.RemoteBbmd))
           {
             return null;
           }
@@ -1912,33 +1912,33 @@ namespace BACnetLpdu.BIPV4
 
     private FenreTecStatus ExecuteIoControlRequest(FenreTecIoCtlReqType ioServiceType, object inData, ref object outData)
     {
-      FenreTecStatus result = FenreTecStatus.FENRETEC_REQUEST_FAILED;
+      FenreTecStatus result = FenreTecStatus.CannotSendRequest;
       if (!this.Bipv4LocalDlConf.IsEnabled)
       {
-        return FenreTecStatus.FENRETEC_DRIVER_NOT_ENABLED;
+        return FenreTecStatus.PortBindFailed;
       }
 
-      if (this.PortStatus == PortStatus.PortStatusActive)
+      if (this.PortStatus == PortStatus.Connected)
       {
         switch (ioServiceType)
         {
-          case FenreTecIoCtlReqType.FENRETEC_IO_BDT_READ_REQ:
+          case FenreTecIoCtlReqType.ReadBroadcastDistributionTable:
             result = this.GenerateReadBdtRequest(inData, ref outData);
             break;
-          case FenreTecIoCtlReqType.FENRETEC_IO_BDT_WRITE_REQ:
+          case FenreTecIoCtlReqType.WriteBroadcastDistributionTable:
             result = this.GenerateWriteBdtRequest(inData, ref outData);
             break;
-          case FenreTecIoCtlReqType.FENRETEC_IO_FDT_READ_REQ:
+          case FenreTecIoCtlReqType.ReadForeignDeviceTable:
             result = this.GenerateReadFdRequest(inData, ref outData);
             break;
-          case FenreTecIoCtlReqType.FENRETEC_IO_FDT_DEL_REQ:
+          case FenreTecIoCtlReqType.DeleteForeignDeviceTable:
             result = this.GenerateDeleteFdtEntry(inData, ref outData);
             break;
-          case FenreTecIoCtlReqType.FENRETEC_IO_RAW_DATA_REQ:
+          case FenreTecIoCtlReqType.RawPacketTransmit:
             result = this.SendRawPacket(inData, ref outData);
             break;
           default:
-            result = FenreTecStatus.FENRETEC_UNSUPPORTED_REQUEST;
+            result = FenreTecStatus.InvalidIoControlRequest;
             break;
         }
       }
@@ -1950,34 +1950,34 @@ namespace BACnetLpdu.BIPV4
       RawPacket rawPacketInput = inData as RawPacket;
       if (rawPacketInput == null)
       {
-        return FenreTecStatus.FENRETEC_INVALID_REQUEST_DATA;
+        return FenreTecStatus.InvalidParameter;
       }
       BACnet_LpduBipDataImpl paketToSend = new BACnet_LpduBipDataImpl((IDataLayerService)this,
         rawPacketInput.DestinationAddress.MacAddress, null);
       BACnet_Buffer outBuffer = paketToSend.GetBuffer();
       outBuffer.PushByteArray(rawPacketInput.RawData);
-      if (this.PortStatus != PortStatus.PortStatusActive)
+      if (this.PortStatus != PortStatus.Connected)
       {
-        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.LogTypeError, "Can not send from BIPv4 Port, Port Status = " + this.PortStatus);
-        return FenreTecStatus.FENRETEC_GENERIC_ERROR;
+        BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, "Can not send from BIPv4 Port, Port Status = " + this.PortStatus);
+        return FenreTecStatus.OperationUnsuccessful;
       }
       return this.driverLpdu.DataRequest(paketToSend);
     }
 
     private FenreTecStatus GenerateWriteBdtRequest(object inData, ref object outData)
     {
-      FenreTecStatus status = FenreTecStatus.FENRETEC_REQUEST_FAILED;
+      FenreTecStatus status = FenreTecStatus.CannotSendRequest;
       WriteBdtRequest input = inData as WriteBdtRequest;
       if (input == null)
       {
-        return FenreTecStatus.FENRETEC_INVALID_REQUEST_DATA;
+        return FenreTecStatus.InvalidParameter;
       }
       /*Send local request*/
       if (input.destinationAddress == null && Bipv4LocalDlConf.IsBbmd)
       {
         status = PopulateLocalBdtTable(input.WriteBdtEntries) ==
-                 BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion
-                   ? FenreTecStatus.FENRETEC_SUCCESS
+                 BACnet_BvlcResultCode.Success
+                   ? FenreTecStatus.Ok
                    : status;
       }
       else
@@ -2008,7 +2008,7 @@ namespace BACnetLpdu.BIPV4
           }
           catch (Exception)
           {
-            status = FenreTecStatus.FENRETEC_GENERIC_ERROR;
+            status = FenreTecStatus.OperationUnsuccessful;
           }
         }
       }
@@ -2018,18 +2018,18 @@ namespace BACnetLpdu.BIPV4
     private void DoExecuteWriteBroadcastDistributionTableAck(BACnet_BvlcResultCode? aResultCode)
     {
       bool status = aResultCode.HasValue &&
-                    aResultCode.Value == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+                    aResultCode.Value == BACnet_BvlcResultCode.Success;
       WriteBdtRequest bdtInput = new WriteBdtRequest();
       bdtInput.writeBdtDelegateInstance(status);
     }
 
     private FenreTecStatus GenerateReadBdtRequest(object inData, ref object outData)
     {
-      FenreTecStatus status = FenreTecStatus.FENRETEC_REQUEST_FAILED;
+      FenreTecStatus status = FenreTecStatus.CannotSendRequest;
       ReadBdtRequest input = inData as ReadBdtRequest;
       if (input == null)
       {
-        return status = FenreTecStatus.FENRETEC_INVALID_REQUEST_DATA;
+        return status = FenreTecStatus.InvalidParameter;
       }
       /*Send local request*/
       if (input.destinationAddress == null && this.Bipv4LocalDlConf.IsBbmd)
@@ -2049,7 +2049,7 @@ namespace BACnetLpdu.BIPV4
 
         outData = new BdtEntry[bdtArray.Length];
         outData = bdtArray;
-        status = FenreTecStatus.FENRETEC_SUCCESS;
+        status = FenreTecStatus.Ok;
       }
       else
       {
@@ -2064,7 +2064,7 @@ namespace BACnetLpdu.BIPV4
           }
           catch (Exception)
           {
-            return FenreTecStatus.FENRETEC_GENERIC_ERROR;
+            return FenreTecStatus.OperationUnsuccessful;
           }
         }
       }
@@ -2074,7 +2074,7 @@ namespace BACnetLpdu.BIPV4
     private void DoExecuteReadBroadcastDistributionTableAck(BACnet_BvlcResultCode? aResultCode, BACnetBdtEntry[] receivedBdtEntries)
     {
       bool status = aResultCode.HasValue &&
-                    aResultCode.Value == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+                    aResultCode.Value == BACnet_BvlcResultCode.Success;
       ReadBdtRequest bdtInput = new ReadBdtRequest();
       BdtEntry[] bdtEntries = null;
       if (status)
@@ -2095,10 +2095,10 @@ namespace BACnetLpdu.BIPV4
     private FenreTecStatus GenerateReadFdRequest(object inData, ref object outData)
     {
       ReadFdtRequest input = inData as ReadFdtRequest;
-      FenreTecStatus result = FenreTecStatus.FENRETEC_REQUEST_FAILED;
+      FenreTecStatus result = FenreTecStatus.CannotSendRequest;
       if (input == null)
       {
-        return result = FenreTecStatus.FENRETEC_INVALID_REQUEST_DATA;
+        return result = FenreTecStatus.InvalidParameter;
       }
       /*Send local request*/
       if (input.destinationAddr == null && Bipv4LocalDlConf.IsBbmd && this.Bipv4LocalDlConf.Bbmd.IsFdtPresent)
@@ -2118,7 +2118,7 @@ namespace BACnetLpdu.BIPV4
         }
         outData = new ForeignDeviceEntry[fdTable.Length];
         outData = fdtArray;
-        result = FenreTecStatus.FENRETEC_SUCCESS;
+        result = FenreTecStatus.Ok;
       }
       else
       {
@@ -2133,7 +2133,7 @@ namespace BACnetLpdu.BIPV4
           }
           catch (Exception)
           {
-            return FenreTecStatus.FENRETEC_GENERIC_ERROR;
+            return FenreTecStatus.OperationUnsuccessful;
           }
         }
       }
@@ -2143,7 +2143,7 @@ namespace BACnetLpdu.BIPV4
     private void DoExecuteReadForeignDeviceTableAck(BACnet_BvlcResultCode? aResultCode, BACnetFdtEntry[] receivedFdtEntries)
     {
       bool status = aResultCode.HasValue &&
-                    aResultCode.Value == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+                    aResultCode.Value == BACnet_BvlcResultCode.Success;
       ReadFdtRequest bdtInput = new ReadFdtRequest();
       ForeignDeviceEntry[] deviceEntries = new ForeignDeviceEntry[0];
       if (status)
@@ -2168,17 +2168,17 @@ namespace BACnetLpdu.BIPV4
     private FenreTecStatus GenerateDeleteFdtEntry(object inData, ref object outData)
     {
       DeleteForeignDeviceEntry input = inData as DeleteForeignDeviceEntry;
-      FenreTecStatus result = FenreTecStatus.FENRETEC_REQUEST_FAILED;
+      FenreTecStatus result = FenreTecStatus.CannotSendRequest;
       if (input == null)
       {
-        return FenreTecStatus.FENRETEC_INVALID_REQUEST_DATA;
+        return FenreTecStatus.InvalidParameter;
       }
       /*Send local request*/
       if (input.DestinationAddress == null && Bipv4LocalDlConf.IsBbmd && this.Bipv4LocalDlConf.Bbmd.IsFdtPresent)
       {
         result = this.DeleteFdtEntry(input.FdtEntryAddress.MacAddress) ==
-                 BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion
-                   ? FenreTecStatus.FENRETEC_SUCCESS
+                 BACnet_BvlcResultCode.Success
+                   ? FenreTecStatus.Ok
                    : result;
 
       }
@@ -2195,7 +2195,7 @@ namespace BACnetLpdu.BIPV4
           }
           catch (Exception)
           {
-            return FenreTecStatus.FENRETEC_GENERIC_ERROR;
+            return FenreTecStatus.OperationUnsuccessful;
           }
         }
 
@@ -2206,7 +2206,7 @@ namespace BACnetLpdu.BIPV4
     private void DoExecuteDeleteForeignDeviceTableEntryAck(BACnet_BvlcResultCode? aResultCode)
     {
       bool status = aResultCode.HasValue &&
-                    aResultCode.Value == BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+                    aResultCode.Value == BACnet_BvlcResultCode.Success;
       DeleteForeignDeviceEntry bdtInput = new DeleteForeignDeviceEntry();
       bdtInput.deleteFdEntryDelegateInstance(status);
     }
@@ -2214,7 +2214,7 @@ namespace BACnetLpdu.BIPV4
 
     private BACnet_BvlcResultCode PopulateLocalBdtTable(object bdtData)
     {
-      BACnet_BvlcResultCode resultCode = BACnet_BvlcResultCode.BvlcResultWriteBroadcastDistributionTableNak;
+      BACnet_BvlcResultCode resultCode = BACnet_BvlcResultCode.WriteBroadcastDistributionTableNak;
       var bdtList = new BACnet_BdtElement[1];
       //Parse bdtData from type
       if (bdtData is BACnet_BdtElement[])
@@ -2252,7 +2252,7 @@ namespace BACnetLpdu.BIPV4
     }
     private BACnet_BvlcResultCode DeleteFdtEntry(BACnet_OctetString fdEntryAddress)
     {
-      BACnet_BvlcResultCode resultCode = BACnet_BvlcResultCode.BvlcResultDeleteForeignDeviceTableEntryNak;
+      BACnet_BvlcResultCode resultCode = BACnet_BvlcResultCode.DeleteForeignDeviceTableEntryNak;
       foreach (var bdtEntry in this.bdt.Fdt.EntriesFdt)
       {
         if (!bdtEntry.AddressFd.Equals(fdEntryAddress))
@@ -2260,7 +2260,7 @@ namespace BACnetLpdu.BIPV4
           continue;
         }
         this.bdt.Fdt.EntriesFdt.Remove(bdtEntry);
-        resultCode = BACnet_BvlcResultCode.BvlcResultSuccessfulCompletion;
+        resultCode = BACnet_BvlcResultCode.Success;
         break;
       }
       return resultCode;

@@ -75,7 +75,7 @@ namespace BACnetLpdu.Virtual
 		FenreTecStatus IDataLayerService.DataRequest(ILpduDataItf aOutgoingLpdu)
 		{
 			// Outgoing frames are not sent anywhere; the request always reports success.
-			return FenreTecStatus.FENRETEC_OK;
+			return FenreTecStatus.Ok;
 		}
 
 		BACnet_OctetString IDataLayerService.GetLocalMacAddress()
@@ -310,7 +310,7 @@ namespace BACnetLpdu.Virtual
 			// A network number of 0 marks the link invalid; any other number starts as
 			// unreachable. The status is written into the caller's object before it is cloned, so
 			// the caller sees it too.
-			virtualData.DnetStatus = virtualData.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.DNET_INVALID : DnetStatus.DNET_UNREACH;
+			virtualData.DnetStatus = virtualData.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.Unconfigured : DnetStatus.Unconfigured;
 			// A clone is stored so later changes to the caller's object do not reach the stored
 			// configuration.
 			VirtualLocalDlConf = (VirtualDlConf) virtualData.Clone();

@@ -1,7 +1,6 @@
 using BACnetAppFwk;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Apdu;
-using BACnetDataModel.Stack.Datalink;
 using BACnetDataModel.Stack.Npdu;
 using BACnetLogger;
 using System;

@@ -61,10 +61,10 @@ namespace BACnetApdu
                     // The field maximum is set before the decoded value is stored. The second
                     // octet packs max segments into bits 4-6 and the max APDU length code into
                     // bits 0-3, and both are turned into real values by the FromXxxCode helpers.
-                    confirmReq.GetBACnetMaxSegmentsAccepted().SetMaxValue();
+                    confirmReq.GetBACnetMaxSegmentsAccepted().SetMaxValue(null);
                     uint maxSegmentsAccepted = FromMaxSegmentsAcceptedCode((byte)(bufferTmp >> 4 & 0x07));
                     confirmReq.SetBACnetMaxSegmentsAccepted(maxSegmentsAccepted);
-                    confirmReq.GetBACnetMaxApduLengthAccepted().SetMaxValue();
+                    confirmReq.GetBACnetMaxApduLengthAccepted().SetMaxValue(null);
                     uint maxApduLengthAccepted = FromMaxApduLengthCode((byte)(bufferTmp & 0x0F));
                     confirmReq.SetBACnetMaxApduLengthAccepted(maxApduLengthAccepted);
 

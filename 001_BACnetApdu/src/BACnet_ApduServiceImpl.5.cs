@@ -52,8 +52,8 @@ namespace BACnetApdu
                  * IDLE       Receive/PDU             T1          IncAPDU, IndAPDURequest
                  */
                 BACnet_ConfirmedRequestPdu xConfirmedRequest = serverTsm.SetBACnetConfirmedRequestPdu();
-                xConfirmedRequest.GetBACnetMaxSegmentsAccepted().SetMaxValue();
-                xConfirmedRequest.GetBACnetMaxApduLengthAccepted().SetMaxValue();
+                xConfirmedRequest.GetBACnetMaxSegmentsAccepted().SetMaxValue(null);
+                xConfirmedRequest.GetBACnetMaxApduLengthAccepted().SetMaxValue(null);
                 xConfirmedRequest.SetValue(xConfirmedRequestPdu);
 
                 if (!AllocServerTsm(serverTsm))

@@ -26,7 +26,6 @@ namespace BACnetApdu
         int apduMainThreadActive = 0;	/* !0 if active */
 
         // Constant Variables
-        private const string APDU_PROCESS_EXCEPTION = "ApduAppRecvThread: ";
 
         /// <summary>
         /// Upper bound of a one-byte service choice, so a lookup indexed by service choice has 256
@@ -75,7 +74,6 @@ namespace BACnetApdu
         /// </summary>
         private const int MAX_SEQ_NUM_COUNT = 256;
 
-        EventHandlerList events;
 
         /// <summary>
         /// Stores the status before releasing the waiter, so the woken caller never reads a stale

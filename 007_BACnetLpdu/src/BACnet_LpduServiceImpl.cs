@@ -132,6 +132,20 @@ namespace BACnetLpdu
         }
 
         /// <summary>
+        /// Ports start in SetConfiguration; this starts again every enabled port that is not
+        /// running, and leaves running ports alone.
+        /// </summary>
+        void ILpduClientItf.Start()
+        {
+            foreach (var service in PortList.GetServicesLpduList())
+            {
+                var dlConf = service.GetConfiguration();
+                if (dlConf != null && dlConf.IsEnabled && dlConf.Status != PortStatus.Connected)
+                    service.Start();
+            }
+        }
+
+        /// <summary>
         /// Ports are stopped before the list is cleared and pending frames are discarded. A port
         /// that calls DataIndication during the drain can still leave a frame in the queue.
         /// </summary>

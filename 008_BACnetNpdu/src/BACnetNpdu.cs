@@ -380,7 +380,13 @@ namespace BACnetNpdu
 
         private void UpdateRoutingTable(ushort aNetworkNumber, INetworkLayerService aServiceNpdu, BACnet_Address aPeerRouter)
         {
-
+            // The source network of a broadcast is reachable through the port it came in on.
+            // Network 0 is the local network of that port, not a route.
+            if (aNetworkNumber == 0 || aServiceNpdu == null)
+            {
+                return;
+            }
+            routingTable[aNetworkNumber] = aServiceNpdu;
         }
 
         protected virtual void ProcessNetworkMessage(INpduDataItf aIncomingNpdu)
@@ -589,7 +595,7 @@ namespace BACnetNpdu
             }
         }
 
-        private class BACnet_Router
+        private partial class BACnet_Router
         {
             public void AddServiceNpdu(byte aPortId, INetworkLayerService aServiceNpdu)
             {

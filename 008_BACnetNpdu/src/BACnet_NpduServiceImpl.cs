@@ -536,8 +536,8 @@ namespace BACnetNpdu
             npduStackConfiguration = stackConfiguration;
             CheckAndSetRouter();     
             // These broadcasts rely on isConfiguredAsRouter, which CheckAndSetRouter has just set.
-            NlMesg.BroadcastWhoIsAndIAmRouterAtInitialization();
-            NlMesg.BroadcastNetNumDiscoveryAtInitialization(); 
+            NlMesg.BroadcastWhoIsAndIAmRouterAtInitialization(null);
+            NlMesg.BroadcastNetNumDiscoveryAtInitialization(null); 
         }
 
         /// <summary>
@@ -681,7 +681,7 @@ namespace BACnetNpdu
             // isLocalAddressValid is true only when the destination network is the global
             // broadcast network; later checks treat any other present DNET as not addressed to
             // this device's application.
-            bool isLocalAddressValid = localNetNum.Equals(BacnetConstants.BacnetGlobalBroadcastNetwork);
+            bool isLocalAddressValid = localNetNum.Equals(BACnet_Address.GlobalBroadcastNetwork);
             ILpduDataItf dataLpdu = incomingNpdu.GetDataLpdu();
             BACnet_Unsigned8 portId = incomingNpdu.GetPortId();            
 
@@ -736,7 +736,7 @@ namespace BACnetNpdu
                 getDlConfData = GetDlConfigurationData(dportId);
                 // A global broadcast is forwarded unless it arrived on a concealed port, and it is
                 // always delivered locally too.
-                if (localNetNum.Equals(BacnetConstants.BacnetGlobalBroadcastNetwork)) /* DADR addresses a remote BACnet broadcast  */ 
+                if (localNetNum.Equals(BACnet_Address.GlobalBroadcastNetwork)) /* DADR addresses a remote BACnet broadcast  */ 
                 {
                     if(!IsPortConcealed(portId)) 
                     {
@@ -1218,7 +1218,7 @@ namespace BACnetNpdu
                 uint dnet = localAddress.BACnetNetworkNumber;                
                 // DNET must be below the global broadcast network number. That value and anything
                 // above it are rejected.
-                if (dnet >= BacnetConstants.BacnetGlobalBroadcastNetwork)
+                if (dnet >= Address.GLOBAL_BROADCAST)
                 {
                     throw new InvalidParameter ("DNET value " + dnet + " is not allowed");
                 }

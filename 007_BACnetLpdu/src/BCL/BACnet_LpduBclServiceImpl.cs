@@ -12,7 +12,7 @@ namespace BACnetLpdu.BCL
 
     using BACnetLogger;
 
-    using InvalidParameter = BACnetDataModel.InvalidParameter;
+    using InvalidParameter = global::InvalidParameter;
 
     /// <summary>
     /// Link layer between the upper layer and a BCL driver created by reflection. It adds the

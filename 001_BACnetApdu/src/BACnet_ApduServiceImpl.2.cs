@@ -38,7 +38,7 @@ namespace BACnetApdu
         /// <summary>
         /// current BACnet DCC-state of the device.
         /// </summary>
-        private BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice dccState = BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.ENABLE;
+        private BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice dccState = BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Enable;
 
         /// <summary>
         /// Array of booleans indicating the Executable confirmed services.<br/>

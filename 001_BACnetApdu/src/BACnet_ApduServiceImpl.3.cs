@@ -31,7 +31,7 @@ namespace BACnetApdu
             // While communication is disabled, only confirmed requests (type 0) get past this
             // check, and every other PDU type is dropped silently. The confirmed-request case then
             // checks the service choice as well.
-            if (dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disable &&
+            if (dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Disable &&
             pduType != 0)
             {
                 return;
@@ -100,7 +100,7 @@ namespace BACnetApdu
                     // DeviceCommunicationControl requests reach the handler, so the device can
                     // still be re-enabled or restarted. Any other request is dropped with no
                     // reply.
-                    if (dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disable &&
+                    if (dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Disable &&
                         serviceChoiceE != BACnet_ConfirmedServiceChoice.EnumChoice.ReinitializeDevice &&
                         serviceChoiceE != BACnet_ConfirmedServiceChoice.EnumChoice.DeviceCommunicationControl)
                     {

@@ -115,7 +115,7 @@ namespace BACnetApdu
                 // enabled. Both disable and disableInitiation refuse them before a TSM is
                 // allocated.
                 if (this.dccState
-                   != BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.enable)
+                   != BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Enable)
                 {
                     IndicateRequestStatus(cliTsm, FenreTecStatus.DccDisabled);
                     return;
@@ -260,11 +260,11 @@ namespace BACnetApdu
             {
                 // disableInitiation blocks only I-Am here, while disable blocks every unconfirmed
                 // service.
-                if ((this.dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disableInitiation
+                if ((this.dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.DisableInitiation
                      && unclTsm.UnconfirmedRequestPdu.ServiceChoice.GetEnumValue()
                       == BACnet_UnconfirmedServiceChoice.EnumChoice.IAm)
                     || this.dccState
-                     == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.disable)
+                     == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Disable)
                 {
                     IndicateRequestStatus(unclTsm, FenreTecStatus.DccDisabled);
                     return;

@@ -712,7 +712,7 @@ namespace BACnetNpdu
                 }
                 // The peer MAC is recorded as the router that reaches the source network on the
                 // receiving port, marked reachable.
-                UpdateRoutingTable(peerNetNumber, dataLpdu.GetPeerMacAddress(), portId, RouterState. Reachable);                
+                UpdateRoutingTable(peerNetNumber, dataLpdu.GetPeerMacAddress(), portId, RouterState.RouterNormal);                
             }
             else
             {

@@ -536,8 +536,8 @@ namespace BACnetNpdu
             npduStackConfiguration = stackConfiguration;
             CheckAndSetRouter();     
             // These broadcasts rely on isConfiguredAsRouter, which CheckAndSetRouter has just set.
-            NlMesg.BroadcastWhoIsAndIAmRouterAtInitialization();
-            NlMesg.BroadcastNetNumDiscoveryAtInitialization(); 
+            NlMesg.BroadcastWhoIsAndIAmRouterAtInitialization(null);
+            NlMesg.BroadcastNetNumDiscoveryAtInitialization(null); 
         }
 
         /// <summary>
@@ -562,13 +562,13 @@ namespace BACnetNpdu
         {
             switch (ioRequestType)
             {
-                case FenreTecIoCtlReqType.RequestGetRoutingTable:
+                case FenreTecIoCtlReqType.GetRoutingEntries:
                     // A null inData returns the entries for a null port. A given port must be one
                     // of the enabled local ports, or FensarexInvalidPortid is returned.
                     if (inData == null)
                     {
                         outData = GetRoutingTableEntries(null);
-                        return FenreTecStatus.FensarexNoError;                     
+                        return FenreTecStatus.Ok;                     
                     }
                     else
                     {
@@ -585,19 +585,19 @@ namespace BACnetNpdu
                         }
                         if (!isValidPort)
                         {
-                            return FenreTecStatus.FensarexInvalidPortid;
+                            return FenreTecStatus.InvalidPortId;
                         }
                         else
                         {
-                            return FenreTecStatus.FensarexNoError;
+                            return FenreTecStatus.Ok;
                         }
                     }
 
-                case FenreTecIoCtlReqType.RequestGetNetworkNumbers:
+                case FenreTecIoCtlReqType.GetBusyNetNums:
                     if (inData == null)
                     {
                         outData = GetBusyNetNumList(null);
-                        return FenreTecStatus.FensarexNoError;
+                        return FenreTecStatus.Ok;
                     }
                     else
                     {
@@ -614,34 +614,34 @@ namespace BACnetNpdu
                         }
                         if (!isValidPort)
                         {
-                            return FenreTecStatus.FensarexInvalidPortid;
+                            return FenreTecStatus.InvalidPortId;
                         }
                         else
                         {
-                            return FenreTecStatus.FensarexNoError;
+                            return FenreTecStatus.Ok;
                         }
                     }
                     
-                case FenreTecIoCtlReqType.RequestGetRouteTableEntryFromDnet:
+                case FenreTecIoCtlReqType.GetDnetInfo:
                     // The DNET must resolve to a port in the routing table before its entry can be
                     // returned.
                     if (inData == null)
                     {
-                        return FenreTecStatus.FensarexInvalidParameter;
+                        return FenreTecStatus.InvalidParameter;
                     }
                     BACnet_Unsigned16 aDnet = new BACnet_Unsigned16(inData);
                     BACnet_Unsigned8 aPortId = GetPortIdFromDnet(aDnet);
                     if(aPortId == null)
                     {
-                        return FenreTecStatus.FensarexInvalidDnet;
+                        return FenreTecStatus.DnetUnreachable;
                     }
                     outData = GetRoutingTableEntry(aPortId, aDnet);
-                    return FenreTecStatus.FensarexNoError;
+                    return FenreTecStatus.Ok;
 
-                case FenreTecIoCtlReqType.RequestSendNetworkDiscoveryMsg:            
+                case FenreTecIoCtlReqType.SendWhoIsRouterToNetwork:            
                     if(!(inData is WhoIsRouterToNetwork))
                     {                                                
-                         return FenreTecStatus.FensarexInvalidParameter;
+                         return FenreTecStatus.InvalidParameter;
                     }             
                     WhoIsRouterToNetwork whoIsRouter = (WhoIsRouterToNetwork) inData;                    
                     BACnet_DataLink dlConf = GetDlConfigurationData(new BACnet_Unsigned8 (whoIsRouter.PortId));                    
@@ -651,7 +651,7 @@ namespace BACnetNpdu
                     // networks.
                     BACnet_Unsigned16 dnet = whoIsRouter.Dnet.HasValue ? new BACnet_Unsigned16(whoIsRouter.Dnet) : null;                    
                     SendWhoIsRouterToNetwork(new BACnet_Unsigned8(whoIsRouter.PortId),xnpduData,dnet,null);
-                    return FenreTecStatus.FensarexNoError;
+                    return FenreTecStatus.Ok;
 
                 // Requests that the network layer does not handle are passed through to the data
                 // link.
@@ -681,7 +681,7 @@ namespace BACnetNpdu
             // isLocalAddressValid is true only when the destination network is the global
             // broadcast network; later checks treat any other present DNET as not addressed to
             // this device's application.
-            bool isLocalAddressValid = localNetNum.Equals(BacnetConstants.BacnetGlobalBroadcastNetwork);
+            bool isLocalAddressValid = localNetNum.Equals(BACnet_Address.GlobalBroadcastNetwork);
             ILpduDataItf dataLpdu = incomingNpdu.GetDataLpdu();
             BACnet_Unsigned8 portId = incomingNpdu.GetPortId();            
 
@@ -712,7 +712,7 @@ namespace BACnetNpdu
                 }
                 // The peer MAC is recorded as the router that reaches the source network on the
                 // receiving port, marked reachable.
-                UpdateRoutingTable(peerNetNumber, dataLpdu.GetPeerMacAddress(), portId, RouterState. Reachable);                
+                UpdateRoutingTable(peerNetNumber, dataLpdu.GetPeerMacAddress(), portId, RouterState.RouterNormal);                
             }
             else
             {
@@ -736,7 +736,7 @@ namespace BACnetNpdu
                 getDlConfData = GetDlConfigurationData(dportId);
                 // A global broadcast is forwarded unless it arrived on a concealed port, and it is
                 // always delivered locally too.
-                if (localNetNum.Equals(BacnetConstants.BacnetGlobalBroadcastNetwork)) /* DADR addresses a remote BACnet broadcast  */ 
+                if (localNetNum.Equals(BACnet_Address.GlobalBroadcastNetwork)) /* DADR addresses a remote BACnet broadcast  */ 
                 {
                     if(!IsPortConcealed(portId)) 
                     {
@@ -757,7 +757,7 @@ namespace BACnetNpdu
                 {
                     canRouteToOutPort = true;
                 }                                                        
-                else if (getDlConfData.ProtocolType == Protocol.BvlLessProtocol /* (Proprietary Dnet address for local PTP port) */)
+                else if (getDlConfData.ProtocolType == Protocol.Virtual /* (Proprietary Dnet address for local PTP port) */)
                 {
                     canSendToApplicationLayer = true;
                 }
@@ -861,7 +861,7 @@ namespace BACnetNpdu
                     // must also match the native MAC, unless the port has no BVL layer.
                     if(getDlConfData != null)
                     {
-                        if(getDlConfData.ProtocolType != Protocol.BvlLessProtocol && 
+                        if(getDlConfData.ProtocolType != Protocol.Virtual && 
                             !localAddress.IsBroadcast() && !GetLocalAddress().MacAddress.Equals(localAddress.MacAddress))
                         {                            
                             return;
@@ -895,7 +895,7 @@ namespace BACnetNpdu
         /// <returns>The FenreTec status</returns>
         FenreTecStatus ILpduClientItf.DataRequest(BACnet_Unsigned8 portId, ILpduDataItf aOutgoingLpdu)
         {
-            return FenreTecStatus.FensarexNoError;
+            return FenreTecStatus.Ok;
         }
 
         /// <summary>
@@ -1218,11 +1218,11 @@ namespace BACnetNpdu
                 uint dnet = localAddress.BACnetNetworkNumber;                
                 // DNET must be below the global broadcast network number. That value and anything
                 // above it are rejected.
-                if (dnet >= BacnetConstants.BacnetGlobalBroadcastNetwork)
+                if (dnet >= Address.GLOBAL_BROADCAST)
                 {
                     throw new InvalidParameter ("DNET value " + dnet + " is not allowed");
                 }
-                if (dlConf.IsConcealed && dlConf.ProtocolType == Protocol.BvlLessProtocol)
+                if (dlConf.IsConcealed && dlConf.ProtocolType == Protocol.Virtual)
                 {
                     throw new InvalidParameter ("Virtual port can not be concealed");
                 }

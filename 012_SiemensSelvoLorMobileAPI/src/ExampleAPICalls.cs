@@ -336,7 +336,7 @@ namespace Siemens.SelvoLor.Mobile.API
 
                 ulong index;
 
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, ObjetNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out index);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, ObjetNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out index);
                 return index;
             }
             catch (Exception)
@@ -546,7 +546,7 @@ namespace Siemens.SelvoLor.Mobile.API
         private string ReadDescription(BACnet_ObjectType.EnumChoice objectType, uint objectInstanceNr)
         {
             string description;
-            api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, objectType, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.description_c28, out description);
+            api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, objectType, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Description, out description);
             return description;
         }
 
@@ -557,7 +557,7 @@ namespace Siemens.SelvoLor.Mobile.API
         private bool? ReadPresentValueBVAL416_HpuFrPrtEn()
         {
             uint value;
-            api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.binaryValue_c5, 416, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+            api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.BinaryValue, 416, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
 
             // Only the raw value 1 counts as true, and any other value reads as false. If the read
             // fails, value keeps its default of 0 and the result is false, not null.
@@ -570,7 +570,7 @@ namespace Siemens.SelvoLor.Mobile.API
         /// <returns>Returns true on success; otherwise false.</returns>
         private bool WritePresentValueBVAL416_HpuFrPrtEn(bool value)
         {
-            return api.WriteBinaryProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.binaryValue_c5, 416, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value);
+            return api.WriteBinaryProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.BinaryValue, 416, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value);
         }
 
         /// <summary>
@@ -581,7 +581,7 @@ namespace Siemens.SelvoLor.Mobile.API
         {
             ulong value;
 
-            api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, 42, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+            api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, 42, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
 
             // The return value of TryReadProperty is ignored, so a failed read returns 0 rather
             // than null.
@@ -595,7 +595,7 @@ namespace Siemens.SelvoLor.Mobile.API
         private IEnumerable<string> ReadStateTextMVAL42_ROpMod()
         {
             IEnumerable<string> stateText;
-            api.TryReadArrayProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, 42, BACnet_PropertyIdentifier.EnumChoice.stateText_c110, out stateText);
+            api.TryReadArrayProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, 42, BACnet_PropertyIdentifier.EnumChoice.StateText, out stateText);
             return stateText;
         }
 
@@ -605,7 +605,7 @@ namespace Siemens.SelvoLor.Mobile.API
         /// <returns>Returns true on success; otherwise false.</returns>
         private bool WritePresentValuePrio13MVAL42_ROpMod(ulong value)
         {
-            return api.WriteMultistateProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, 42, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value, priority: 13);
+            return api.WriteMultistateProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, 42, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value, priority: 13);
         }
 
         /// <summary>
@@ -615,7 +615,7 @@ namespace Siemens.SelvoLor.Mobile.API
         private float? ReadPresentValueAVAL285_TiRnAirFil()
         {
             float? value;
-            api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, 285, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+            api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, 285, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
             return value;
         }
 
@@ -625,7 +625,7 @@ namespace Siemens.SelvoLor.Mobile.API
         /// <returns>Returns true on success; otherwise false.</returns>
         public bool WritePresentValueAVAL285_TiRnAirFil(float value)
         {
-            return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, 285, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value);
+            return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, 285, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value);
         }
 
         public ulong? ReadModoAUTO(uint objectInstanceNr)
@@ -641,7 +641,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 float? value;
-                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value;
             }
             catch (Exception)
@@ -658,7 +658,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 float? value;
-                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogOutput_c1, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogOutput, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value;
             }
             catch (Exception)
@@ -673,7 +673,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 float? value;
-                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogInput_c0, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogInput, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value;
             }
             catch (Exception)
@@ -687,7 +687,7 @@ namespace Siemens.SelvoLor.Mobile.API
         {
             try
             {
-                return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value);
+                return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value);
             }
             catch (Exception)
             {
@@ -700,7 +700,7 @@ namespace Siemens.SelvoLor.Mobile.API
         {
             try
             {
-                return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.highLimit_c65, value);
+                return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MaxPresValue, value);
             }
             catch (Exception)
             {
@@ -712,7 +712,7 @@ namespace Siemens.SelvoLor.Mobile.API
         public bool WriteMinValue_AVAL(uint objectInstanceNr, float value)
         {
             try
-            { return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.lowLimit_c69, value);
+            { return api.WriteAnalogProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MinPresValue, value);
             }
             catch (Exception)
             {
@@ -726,7 +726,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 float? value;
-                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.highLimit_c65, out value);
+                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MaxPresValue, out value);
                 return value;
             }
             catch (Exception)
@@ -742,7 +742,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 float? value;
-                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.lowLimit_c69, out value);
+                api.TryReadProperty<float?>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MinPresValue, out value);
                 return value;
             }
             catch (Exception)
@@ -757,7 +757,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 string value;
-                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.analogValue_c2, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.engineeringunits_c117, out value);
+                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
                 return value;
             }
             catch (Exception)
@@ -774,7 +774,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ulong value;
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value;
             }
             catch (Exception)
@@ -790,7 +790,7 @@ namespace Siemens.SelvoLor.Mobile.API
         public bool WritePresentValue_MVAL(uint objectInstanceNr,ulong value)
         {
                      
-                return api.WriteMultistateProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value,priority:13);
+                return api.WriteMultistateProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value,priority:13);
          
             
 
@@ -801,7 +801,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ulong value;
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.numberOfStates_c74, out value);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.NumberOfStates, out value);
                 return value;
             }
             catch (Exception)
@@ -817,7 +817,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ulong value;
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.lowLimit_c69, out value);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MinPresValue, out value);
                 return value;
             }
             catch (Exception)
@@ -833,7 +833,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 string value;
-                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.multiStateValue_c19, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.engineeringunits_c117, out value);
+                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
                 return value;
             }
             catch (Exception)
@@ -853,7 +853,7 @@ namespace Siemens.SelvoLor.Mobile.API
             {
                 ErrorRead = false;
                 uint value;
-                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.binaryValue_c5, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.BinaryValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value == 1;
             }
             catch (Exception)
@@ -867,7 +867,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ErrorWrite = false;
-                return api.WriteBinaryProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.binaryValue_c5, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value);
+                return api.WriteBinaryProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.BinaryValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value);
 
             }
             catch (Exception)
@@ -882,7 +882,7 @@ namespace Siemens.SelvoLor.Mobile.API
             {
                 ErrorRead = false;
                 uint value;
-                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.binaryOutput_c4, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.BinaryOutput, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value == 1;
             }
             catch (Exception)
@@ -896,7 +896,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ulong value;
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
                 return value;
             }
             catch (Exception)
@@ -910,7 +910,7 @@ namespace Siemens.SelvoLor.Mobile.API
         public bool WritePresentValue_PINTVAL(uint objectInstanceNr, ulong value)
         {
 
-                return api.WriteUnsignedProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value);
+                return api.WriteUnsignedProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value);
          
 
           
@@ -922,7 +922,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ulong value;
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.highLimit_c65, out value);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MaxPresValue, out value);
                 return value;
             }
             catch (Exception)
@@ -938,7 +938,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 ulong value;
-                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.lowLimit_c69, out value);
+                api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.MinPresValue, out value);
                 return value;
             }
             catch (Exception)
@@ -954,7 +954,7 @@ namespace Siemens.SelvoLor.Mobile.API
             try
             {
                 string value;
-                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.engineeringunits_c117, out value);
+                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
                 return value;
             }
             catch (Exception)
@@ -970,7 +970,7 @@ namespace Siemens.SelvoLor.Mobile.API
         public bool ResetPriority(uint objectInstanceNr, byte Priority)
         {
             // Release priority 
-            return api.ReleasePriority(deviceIpAddress,BACnet_ObjectType.EnumChoice.multiStateValue_c19, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, Priority);
+            return api.ReleasePriority(deviceIpAddress,BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.PresentValue, Priority);
 
         }
         /// <summary>
@@ -1081,7 +1081,7 @@ namespace Siemens.SelvoLor.Mobile.API
         /// <returns>Returns true on success; otherwise false.</returns>
         private bool WritePresentValuePINTVAL314_HcrHclVlvPosAllDmd(ulong value)
         {
-            return api.WriteUnsignedProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, 314, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, value);
+            return api.WriteUnsignedProperty(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, 314, BACnet_PropertyIdentifier.EnumChoice.PresentValue, value);
         }
 
         /// <summary>
@@ -1091,7 +1091,7 @@ namespace Siemens.SelvoLor.Mobile.API
         private ulong? ReadPresentValuePINTVAL314_HcrHclVlvPosAllDmd()
         {
             ulong value;
-            api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.positiveIntegerValue_c48, 314, BACnet_PropertyIdentifier.EnumChoice.presentValue_c85, out value);
+            api.TryReadProperty<ulong>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, 314, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out value);
 
             return value;
         }

@@ -49,7 +49,7 @@ namespace BACnetDataModel
             SegmentedResponseAccepted = 3,
             Reserved = 4,
             MaxSegmentsAccepted = 5,
-            MaxAPDULengthAccepted = 6,
+            MaxApduLengthAccepted = 6,
             InvokeId = 7,
             SequenceNumber = 8,
             ProposedWindowSize = 9,
@@ -134,10 +134,10 @@ namespace BACnetDataModel
         [PropertyOrder(6)]
         [Description("BACnet Type = BACnet_Unsigned")]
         [RefreshProperties(RefreshProperties.All)]
-        public BACnet_Unsigned MaxAPDULengthAccepted
+        public BACnet_Unsigned MaxApduLengthAccepted
         {
-            get { return GetBACnetMaxAPDULengthAccepted(); }
-            set { SetBACnetMaxAPDULengthAccepted(value); }
+            get { return GetBACnetMaxApduLengthAccepted(); }
+            set { SetBACnetMaxApduLengthAccepted(value); }
         }
 
         [BACnetLabel("invokeID")]
@@ -268,9 +268,9 @@ namespace BACnetDataModel
             return (BACnet_Unsigned)GetIndexValue(EnumChoice.MaxSegmentsAccepted);
         }
 
-        public BACnet_Unsigned GetBACnetMaxAPDULengthAccepted()
+        public BACnet_Unsigned GetBACnetMaxApduLengthAccepted()
         {
-            return (BACnet_Unsigned)GetIndexValue(EnumChoice.MaxAPDULengthAccepted);
+            return (BACnet_Unsigned)GetIndexValue(EnumChoice.MaxApduLengthAccepted);
         }
 
         public BACnet_ConfirmedRequestPduInvokeId GetBACnetInvokeId()
@@ -343,9 +343,9 @@ namespace BACnetDataModel
             SetIndexValue(EnumChoice.MaxSegmentsAccepted, aValue);
         }
 
-        public void SetBACnetMaxAPDULengthAccepted(object aValue)
+        public void SetBACnetMaxApduLengthAccepted(object aValue)
         {
-            SetIndexValue(EnumChoice.MaxAPDULengthAccepted, aValue);
+            SetIndexValue(EnumChoice.MaxApduLengthAccepted, aValue);
         }
 
         public void SetBACnetInvokeId(object aValue)

@@ -674,7 +674,9 @@ namespace BACnetDataModel
                     content = ((BACnet_CharacterString)aPrimitive).GetByteArrayValue();
                     break;
                 case BACnet_DataType.ApplicationTagChoice.TagBitString:
-                    content = BitStringContent((bool[])value);
+                    // A BIT STRING with named bits always carries all of them.
+                    var named = aPrimitive.GetTypeASN1() as BACnet_BitString.TypeASN1;
+                    content = BitStringContent((bool[])value, named?.GetLabels().Length ?? 0);
                     break;
                 case BACnet_DataType.ApplicationTagChoice.TagDate:
                 case BACnet_DataType.ApplicationTagChoice.TagTime:
@@ -713,11 +715,12 @@ namespace BACnetDataModel
             return content;
         }
 
-        private static byte[] BitStringContent(bool[] aBits)
+        private static byte[] BitStringContent(bool[] aBits, int aMinLength)
         {
-            int octets = (aBits.Length + 7) / 8;
+            int length = Math.Max(aBits.Length, aMinLength);
+            int octets = (length + 7) / 8;
             var content = new byte[octets + 1];
-            content[0] = (byte)(octets * 8 - aBits.Length);
+            content[0] = (byte)(octets * 8 - length);
             for (int i = 0; i < aBits.Length; i++)
                 if (aBits[i])
                     content[1 + i / 8] |= (byte)(0x80 >> (i % 8));

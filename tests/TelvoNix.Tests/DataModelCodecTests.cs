@@ -57,22 +57,27 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
-        public void ReadPropertyAckWithRealEncodesAndDecodesIntoTheTypedValue()
+        public void ComplexAckWithRealEncodesBehindItsApciAndDecodesIntoTheTypedValue()
         {
-            var ack = new BACnet_ReadPropertyAck();
+            var complexAck = new BACnet_ComplexAckPdu();
+            BACnet_ReadPropertyAck ack = complexAck.GetBACnetServiceAck().SetBACnetReadProperty();
             ack.SetBACnetObjectIdentifier(AnalogValue1);
             ack.SetBACnetPropertyIdentifier(PresentValue);
             ack.SetBACnetPropertyValue(new BACnet_Any(new BACnet_Real(72.5f)));
             var buffer = BACnet_Buffer.NewBuffer();
+            buffer.IncInitialOffset(3);
 
-            Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(ack));
-            Assert.Equal(Hex("0C 00800001 19 55 3E 44 42910000 3F"), buffer.GetByteArray());
+            Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(complexAck.GetBACnetServiceAck().GetChoiceValue()));
+            buffer.UnshiftByteArray(new byte[] { 0x30, 0x01, 0x0C });
+            Assert.Equal(Hex("30 01 0C 0C 00800001 19 55 3E 44 42910000 3F"), buffer.GetByteArray());
 
-            var decoded = new BACnet_ReadPropertyAck();
-            Assert.Equal(FenreTecStatus.Ok, buffer.DecodePer(decoded));
+            buffer.ShiftByteArray(2);
+            var received = new BACnet_ComplexAckPdu();
+            ObjectASN1 asdu = received.GetBACnetServiceAck().SetIndexValue((uint?)buffer.ShiftByte());
+            Assert.Equal(FenreTecStatus.Ok, buffer.DecodePer(asdu));
             Assert.Equal(0, buffer.GetLength());
             var value = new BACnet_Real();
-            value.SetValue(decoded.GetBACnetPropertyValue());
+            value.SetValue(received.GetBACnetServiceAck().GetBACnetReadProperty().GetBACnetPropertyValue());
             Assert.Equal(72.5f, value.GetSingleValue());
         }
 

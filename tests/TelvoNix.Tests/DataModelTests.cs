@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using BACnetDataModel;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace TelvoNix.Tests
+{
+    public class DataModelTests
+    {
+        [Fact]
+        public void RegistryResolvesEachTimePatternValueArrayToItsOwnType()
+        {
+            ObjectASN1.TypeASN1.RegisterTypesASN1(new[] { typeof(ObjectASN1).Assembly });
+
+            Assert.IsType<BACnet_TimePatternValueCommandTimeArray>(
+                ObjectASN1.TypeASN1.ForNameASN1("TIME-PATTERN-VALUE.command-time-array").NewObjectASN1());
+            Assert.IsType<BACnet_TimePatternValueEventTimeStamps>(
+                ObjectASN1.TypeASN1.ForNameASN1("TIME-PATTERN-VALUE.event-time-stamps").NewObjectASN1());
+        }
+
+        [Fact]
+        public void ConfirmedServiceNamesGiveTheirWireCodes()
+        {
+            Assert.Equal(12u, BACnet_ConfirmedServiceChoice.AsnType.GetIndex("readProperty"));
+            Assert.Equal(14u, BACnet_ConfirmedServiceChoice.AsnType.GetIndex("readPropertyMultiple"));
+            Assert.Equal(29u, BACnet_ConfirmedServiceChoice.AsnType.GetIndex("getEventInformation"));
+            Assert.Equal(BACnet_ConfirmedServiceChoice.EnumChoice.ReadRange,
+                new BACnet_ConfirmedServiceChoice("readRange").GetEnumValue());
+        }
+
+        [Fact]
+        public void OctetStringSurvivesJson()
+        {
+            var value = new BACnet_OctetString();
+            value.SetValue(new byte[] { 0x0A, 0xFF, 0x00 });
+
+            var json = JsonConvert.SerializeObject(value);
+            var copy = JsonConvert.DeserializeObject<BACnet_OctetString>(json);
+
+            Assert.Contains("\"0AFF00\"", json);
+            Assert.Equal(new byte[] { 0x0A, 0xFF, 0x00 }, (byte[])copy.GetValue());
+        }
+
+        [Fact]
+        public void StackConfigurationCloneSharesNoState()
+        {
+            var original = new StackConfiguration(new Address("127.0.0.1", 47808));
+            var copy = (StackConfiguration)original.Clone();
+
+            copy.ApduConf.ApduTimeout = 1234;
+            copy.NlConf.RouterBroadcastPeriod = 5;
+            copy.DlConf.Clear();
+
+            Assert.NotEqual(1234u, original.ApduConf.ApduTimeout);
+            Assert.Equal(1800u, original.NlConf.RouterBroadcastPeriod);
+            Assert.Single(original.DlConf);
+            Assert.IsType<Bipv4DlConf>(original.DlConf[0]);
+        }
+    }
+}

@@ -351,7 +351,7 @@ namespace BACnetDataModel
             int oldStart = start;
             try
             {
-                DecodeValue(aObject, aTag);
+                DecodeValue(aObject, aTag, true);
                 return FenreTecStatus.Ok;
             }
             catch (CodecException ex)
@@ -737,7 +737,11 @@ namespace BACnetDataModel
 
         #region Decoding
 
-        private void DecodeValue(ObjectASN1 aObject, uint? aTag)
+        /// <summary>
+        /// aOuter: the value is the whole content (a call from outside, or enclosed in aTag), so an
+        /// open type takes every value up to its end; inside a constructed value it takes one.
+        /// </summary>
+        private void DecodeValue(ObjectASN1 aObject, uint? aTag, bool aOuter = false)
         {
             if (aObject == null)
                 throw new CodecException(FenreTecStatus.ObjectCantBeNull);
@@ -767,7 +771,7 @@ namespace BACnetDataModel
             }
             else if (aObject is BACnet_Any any)
             {
-                DecodeAny(any);
+                DecodeAny(any, aOuter || aTag != null);
             }
             else if (aObject is Choice choice)
             {
@@ -841,13 +845,13 @@ namespace BACnetDataModel
         }
 
         /// <summary>
-        /// Reads values up to the end of the content: application tagged values become their
-        /// primitive, context tagged ones stay as raw AnyElement.
+        /// Reads the values up to the end of the content, or only the next one: application tagged
+        /// values become their primitive, context tagged ones stay as raw AnyElement.
         /// </summary>
-        private void DecodeAny(BACnet_Any aAny)
+        private void DecodeAny(BACnet_Any aAny, bool aWholeContent)
         {
             var items = new List<ObjectASN1>();
-            while (!AtEndOfContent())
+            while (!AtEndOfContent() && (aWholeContent || items.Count == 0))
             {
                 Tag tag = PeekTag(0);
                 if (!tag.Context)
@@ -860,9 +864,12 @@ namespace BACnetDataModel
                 }
                 else
                 {
-                    int length = tag.IsOpening
-                        ? SkipToClosing(tag.HeaderLength) + PeekTag(SkipToClosing(tag.HeaderLength)).HeaderLength
-                        : tag.HeaderLength + (int)tag.Length;
+                    int length = tag.HeaderLength + (int)tag.Length;
+                    if (tag.IsOpening)
+                    {
+                        int closingAt = SkipToClosing(tag.HeaderLength);
+                        length = closingAt + PeekTag(closingAt).HeaderLength;
+                    }
                     items.Add(BACnet_Any.AnyElement.NewObjectAsn1(tag.Number, ShiftByteArray(length)));
                 }
             }

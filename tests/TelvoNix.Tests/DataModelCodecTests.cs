@@ -118,6 +118,20 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void OpenTypeInsideAListTakesOneValuePerElement()
+        {
+            // day-schedule [0] SEQUENCE OF BACnetTimeValue {time Time, value ABSTRACT-SYNTAX}.
+            const string Schedule = "0E B4 08000000 44 42820000 B4 11000000 91 01 0F";
+            var schedule = new BACnet_DailySchedule();
+            Assert.Equal(FenreTecStatus.Ok, BufferOf(Schedule).DecodePer(schedule));
+            Assert.Equal(2, schedule.GetBACnetDaySchedule().GetArrayValue().Length);
+
+            var buffer = BACnet_Buffer.NewBuffer();
+            Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(schedule));
+            Assert.Equal(Hex(Schedule), buffer.GetByteArray());
+        }
+
+        [Fact]
         public void NamedBitStringCarriesAllItsBitsAndDecodesBack()
         {
             var flags = new BACnetStatusFlags();

@@ -23,7 +23,7 @@ namespace BACnetDataModel
 		/// </summary>
 		protected class BACnetPropertyDescriptor : SimplePropertyDescriptor
 		{
-			public BACnetPropertyDescriptor(Type aComponentType, string aLabel, ObjectASN1 aPropertyValue, Attribute[] attributes)
+			public BACnetPropertyDescriptor(Type aComponentType, string aLabel, ObjectASN1 aPropertyValue, Attribute[] attributes = null)
 				: base(aComponentType, aLabel, aPropertyValue.GetType(), attributes)
 			{
 				propertyValue = aPropertyValue;
@@ -377,7 +377,7 @@ namespace BACnetDataModel
                                                                 new CategoryAttribute(optionalOrMandatory)
 					};
 					// The object identifier is shown read-only. A null tag never matches.
-					if (tag == (uint)BACnetPropertyIdentifier.PROP_OBJECT_IDENTIFIER)
+					if (tag == (uint)BACnet_PropertyIdentifier.EnumChoice.ObjectIdentifier)
 					{
 						attribArray = new Attribute[] { new PropertyOrderAttribute(i),
 					                                            new BACnetLabelAttribute(label),

@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using BACnetDataModel;
+using BACnetDataModel.Stack.Lpdu;
 using BACnetDataModel.Stack.Npdu;
 using Xunit;
 
@@ -70,6 +75,65 @@ namespace TelvoNix.Tests
             {
                 a.Service.Stop();
                 b.Service.Stop();
+            }
+        }
+
+        [Fact]
+        public void FrameWithWrongBvlcTypeOrLengthIsDropped()
+        {
+            var b = NewStack(Bip(47813));
+            try
+            {
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47814)))
+                {
+                    var to = new IPEndPoint(IPAddress.Loopback, 47813);
+                    // BVLC type 0x82, then a length that does not match, then a valid Original-Unicast-NPDU.
+                    peer.Send(new byte[] { 0x82, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x09 }, 8, to);
+                    peer.Send(new byte[] { 0x81, 0x0A, 0x00, 0x09, 0x01, 0x00, 0x10, 0x0A }, 8, to);
+                    peer.Send(new byte[] { 0x81, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x08 }, 8, to);
+
+                    Assert.True(b.Received.TryTake(out var received, 5000));
+                    Assert.Equal(new byte[] { 0x10, 0x08 }, received.GetBuffer().GetByteArray());
+                    Assert.False(b.Received.TryTake(out received, 300));
+                }
+            }
+            finally
+            {
+                b.Service.Stop();
+            }
+        }
+
+        private static PortStatus WaitForPortStatus(NpduClient stack, PortStatus expected)
+        {
+            var status = PortStatus.Disconnected;
+            for (var watch = Stopwatch.StartNew(); watch.ElapsedMilliseconds < 5000; Thread.Sleep(50))
+            {
+                status = stack.Service.GetConfiguration().DlConf[0].Status;
+                if (status == expected) break;
+            }
+            return status;
+        }
+
+        [Theory]
+        [InlineData(true, PortStatus.Connected)]
+        [InlineData(false, PortStatus.FdConnectionFailed)]
+        public void ForeignDeviceRegistrationIsAnsweredByTheBbmd(bool bbmdHasFdt, PortStatus expected)
+        {
+            uint bbmdPort = bbmdHasFdt ? 47815u : 47817u;
+            var bbmdConf = new Bipv4DlConf(new Address("127.0.0.1", bbmdPort) { SubnetMask = "255.0.0.0" },
+                new BbmdConf(new List<BdtEntry>(), bbmdHasFdt, 4));
+            var bbmd = NewStack(bbmdConf);
+            var fdConf = new Bipv4DlConf(new Address("127.0.0.1", bbmdPort + 1) { SubnetMask = "255.0.0.0" },
+                new ForeignDeviceConf(new Address("127.0.0.1", bbmdPort), 60000, 1, 1000));
+            var fd = NewStack(fdConf);
+            try
+            {
+                Assert.Equal(expected, WaitForPortStatus(fd, expected));
+            }
+            finally
+            {
+                fd.Service.Stop();
+                bbmd.Service.Stop();
             }
         }
     }

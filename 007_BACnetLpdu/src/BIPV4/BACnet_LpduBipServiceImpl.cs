@@ -101,6 +101,9 @@ namespace BACnetLpdu.BIPV4
      */
     public void ConnectConfirm(IDataLayerService aLpduService, bool aStatus)
     {
+      // The driver reports whether its socket is bound; a foreign device registers only on a
+      // bound port (ConnectRequest).
+      this.PortStatus = aStatus ? PortStatus.Connected : PortStatus.PortBindFailed;
     }
 
     /**

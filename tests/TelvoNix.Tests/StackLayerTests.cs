@@ -79,6 +79,20 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void NpduToAnUnknownRemoteNetworkFailsWithDnetUnreachable()
+        {
+            var a = NewStack(Bip(47819));
+            try
+            {
+                Assert.Throws<DnetUnreachable>(() => a.Service.NewOutgoingNpdu(new BACnet_Address(new BACnet_Unsigned16(77), Mac(47820))));
+            }
+            finally
+            {
+                a.Service.Stop();
+            }
+        }
+
+        [Fact]
         public void FrameWithWrongBvlcTypeOrLengthIsDropped()
         {
             var b = NewStack(Bip(47813));

@@ -258,7 +258,7 @@ namespace BACnetAPIs
                 // property get the same value.
                 var resp = new AcknowledgeAlarmResult(result,
                                                       BACnet_ConfirmedServiceChoice.EnumChoice
-                                                                                   .confirmed_acknowledge_alarm)
+                                                                                   .AcknowledgeAlarm)
                 {
                     PeerAddress = result.SourceAddress, 
                     SourceAddress = result.SourceAddress,
@@ -359,7 +359,7 @@ namespace BACnetAPIs
 
                 var resp = new AcknowledgeAlarmResult(result,
                                                       BACnet_ConfirmedServiceChoice.EnumChoice
-                                                                                   .confirmed_acknowledge_alarm)
+                                                                                   .AcknowledgeAlarm)
                 {
                     PeerAddress = result.SourceAddress,
                     SourceAddress = result.SourceAddress,

@@ -254,7 +254,7 @@ namespace BACnetAPIs
                 AtomicReadFileResult atomicReadFileResult =
                     new AtomicReadFileResult(resultReceived,
                                            BACnet_ConfirmedServiceChoice.EnumChoice.
-                                               SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                                               AtomicReadFile)
                         {
                             PeerAddress = resultReceived.SourceAddress,
                             SourceAddress = resultReceived.SourceAddress,
@@ -341,7 +341,7 @@ namespace BACnetAPIs
                 AtomicReadFileResult whoIsResult
                     = new AtomicReadFileResult(resultReceived,
                                                BACnet_ConfirmedServiceChoice.EnumChoice.
-                                                   SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                                                   AtomicReadFile)
                             {
                                 PeerAddress = resultReceived.SourceAddress,
                                 SourceAddress = resultReceived.SourceAddress,

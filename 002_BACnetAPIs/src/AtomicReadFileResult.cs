@@ -55,7 +55,7 @@ namespace BACnetAPIs
                 ackValue)
             :
                 base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                    AtomicReadFile)
         {
             // Rejects a request of the wrong service or class before any ack data is built.
             ValidateServiceRequest(requestReceived);
@@ -81,7 +81,7 @@ namespace BACnetAPIs
                 abortReason)
             :
                 base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                    AtomicReadFile)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -100,7 +100,7 @@ namespace BACnetAPIs
                 rejectReason)
             :
                 base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                    AtomicReadFile)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -119,7 +119,7 @@ namespace BACnetAPIs
             BACnet_Error errorDetails)
             :
                 base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                    AtomicReadFile)
         {
             ValidateServiceRequest(requestReceived);
             // This class's own Error property hides the base member of the same name. It is filled

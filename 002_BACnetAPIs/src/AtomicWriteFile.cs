@@ -273,7 +273,7 @@ namespace BACnetAPIs
                 AtomicWriteFileResult atomicWriteFileResult =
                     new AtomicWriteFileResult(resultReceived,
                                            BACnet_ConfirmedServiceChoice.EnumChoice.
-                                               SERVICE_CONFIRMED_ATOMIC_WRITE_FILE)
+                                               AtomicWriteFile)
                         {
                             PeerAddress = resultReceived.SourceAddress,
                             SourceAddress = resultReceived.SourceAddress,
@@ -360,7 +360,7 @@ namespace BACnetAPIs
                 AtomicWriteFileResult whoIsResult
                     = new AtomicWriteFileResult(aOutgoingRequest.GetApduConfirm(),
                                              BACnet_ConfirmedServiceChoice.EnumChoice
-                                                 .SERVICE_CONFIRMED_ATOMIC_WRITE_FILE)
+                                                 .AtomicWriteFile)
                         {
                             PeerAddress = resultReceived.SourceAddress,
                             SourceAddress = resultReceived.SourceAddress,

@@ -45,7 +45,7 @@ namespace BACnetAPIs
                 ackValue)
             :
                 base(requestReceived, ResponseType.Ack, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_WRITE_FILE)
+                    AtomicWriteFile)
         {
             // Fails fast on a request of the wrong service or class before any ack data is built.
             ValidateServiceRequest(requestReceived);
@@ -68,7 +68,7 @@ namespace BACnetAPIs
                 abortReason)
             :
                 base(requestReceived, ResponseType.Abort, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_WRITE_FILE)
+                    AtomicWriteFile)
         {
             ValidateServiceRequest(requestReceived);
             AbortReason = new BACnet_AbortReason();
@@ -87,7 +87,7 @@ namespace BACnetAPIs
                 rejectReason)
             :
                 base(requestReceived, ResponseType.Reject, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_WRITE_FILE)
+                    AtomicWriteFile)
         {
             ValidateServiceRequest(requestReceived);
             RejectReason = new BACnet_RejectReason();
@@ -106,7 +106,7 @@ namespace BACnetAPIs
             BACnet_Error errorDetails)
             :
                 base(requestReceived, ResponseType.Error, BACnet_ConfirmedServiceChoice.EnumChoice.
-                    SERVICE_CONFIRMED_ATOMIC_WRITE_FILE)
+                    AtomicWriteFile)
         {
             ValidateServiceRequest(requestReceived);
             // This property hides the base member called Error. It is filled for callers of

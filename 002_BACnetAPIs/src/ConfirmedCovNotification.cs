@@ -213,7 +213,7 @@ namespace BACnetAPIs
 
                 var resp = new ConfirmedCovNotificationResult(result,
                                                               BACnet_ConfirmedServiceChoice.EnumChoice
-                                                                                           .confirmed_cov_notification)
+                                                                                           .ConfirmedCovNotification)
                 {
                     PeerAddress = result.SourceAddress,
                     SourceAddress = result.SourceAddress,
@@ -292,7 +292,7 @@ namespace BACnetAPIs
                 var resp = new ConfirmedCovNotificationResult(result,
                                                               BACnet_ConfirmedServiceChoice.EnumChoice
                                                                                            .
-                                                                                           confirmed_cov_notification)
+                                                                                           ConfirmedCovNotification)
                 {
                     PeerAddress = result.SourceAddress,
                     SourceAddress = result.SourceAddress,

@@ -4,6 +4,24 @@ using System.Text.RegularExpressions;
 internal sealed class VersionChecker
 {
     /// <summary>
+    /// How a client talks to a device service: the Thrift content types (same numbers as the
+    /// messaging ContentType) and the connection kinds; ProtocolFactory maps each to a content type.
+    /// </summary>
+    public enum ClientMode
+    {
+        THRIFT_COMPACT_BINARY = 0,
+        THRIFT_BINARY = 1,
+        THRIFT_JSON = 2,
+        ZLIB_COMPRESSED_THRIFT_BINARY = 4,
+        WEBSOCKET,
+        En_QualityLvlBasic,
+        Remote,
+        cpl,
+        cpp,
+        BLSChecksService,
+    }
+
+    /// <summary>
     /// -1 means not yet evaluated. After the first call it is 1, so IsSupported always returns
     /// true.
     /// </summary>

@@ -64,7 +64,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         // afterwards through the notifier.
         notifier = RequestFactory.CreateSession(processor.GetTransport(), string.Empty, protocol, string.Empty);
 
-        authenticationBasicClient = new AuthenticationBasicService.AuthenticationBasicClient(notifier.GetTClientProtocol());
+        authenticationBasicClient = new AuthenticationBasicService.AuthenticationBasicClient(notifier.GetProtocol());
         // 赋值
         if (!string.IsNullOrEmpty(sessionid))
         {
@@ -112,7 +112,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         // Unlike the basic channel, the token is given at creation, together with the protocol
         // name.
         var baseSession = RequestFactory.CreateSession(processor.GetTransport(), AuthenticationService.ProtocolName, protocol, token);
-        authenticationClient = new AuthenticationService.AuthenticationClient(baseSession.GetTClientProtocol());
+        authenticationClient = new AuthenticationService.AuthenticationClient(baseSession.GetProtocol());
 
         return true;
     }

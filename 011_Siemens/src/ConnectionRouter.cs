@@ -90,6 +90,6 @@ internal sealed class ConnectionRouter
 			clientMode = VersionChecker.ClientMode.cpl;
 		}
 		text = GetAddress() + point;
-		return RequestFactory.cbi(requestProcessor.__n48fb4e3fd1b45133596fb1e3(), text, clientMode, string.Empty);
+		return RequestFactory.CreateSession(requestProcessor.GetTransport(), text, clientMode, string.Empty);
 	}
 }

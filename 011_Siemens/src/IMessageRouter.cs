@@ -8,4 +8,5 @@ internal interface IMessageRouter : IEnumerable
 {
     bool RouteMessage(string name, IVersionedService service, string address, bool secure, bool replace);
     bool AttachTransport(IMessageTransport transport);
+    IMessageTransport GetWebServiceEntry(string serviceUri);
 }

@@ -9,4 +9,6 @@ internal interface IMessageTransport
     void AddService(string serviceName);
     string GetName();
     void SetName(string name);
+    string GetVersionString();
+    string GetServiceUri();
 }

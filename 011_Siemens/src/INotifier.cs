@@ -6,4 +6,5 @@ internal interface INotifier
     void NotifyMessage(string message);
     void NotifyError(string message);
     void NotifyCode(int code);
+    Thrift.Protocol.TProtocol GetProtocol();
 }

@@ -14,4 +14,6 @@ internal interface IRequestProcessor
     bool RegisterProcessor(string name, string service, TProcessor processor, ContextFilter filter);
     string ProcessRequest(string request);
     string GetProcessorName();
+    Siemens.BT.Messaging.IBLTransport.IVersionedService GetTransport();
+    string GetHandler();
 }

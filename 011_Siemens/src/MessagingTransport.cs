@@ -86,6 +86,11 @@ internal sealed class MessagingTransport : TTransport, INotifier
         _serviceProtocol = serviceProtocol;
     }
 
+    public TProtocol GetProtocol()
+    {
+        return Protocol;
+    }
+
     public TProtocol Protocol
     {
         get

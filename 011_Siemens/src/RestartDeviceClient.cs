@@ -39,7 +39,7 @@ internal sealed partial class RestartDeviceClient : IDisposable
                 logger.LogError("RestartServer", ex, false);
         }
 
-        INotifier clientProt = RequestFactory.CreateProtocol(requestProcessor.GetTransport(), "LOG", context.connectionMode, key);
+        INotifier clientProt = RequestFactory.CreateSession(requestProcessor.GetTransport(), "LOG", context.connectionMode, key);
 
         _client = new Client(clientProt.GetProtocol());
         return true;

@@ -121,7 +121,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
         }
 
         authClient =
-        new AuthenticationClient(Session.__n94377c3ddb7950514364a0fa());
+        new AuthenticationClient(Session.GetProtocol());
 
         // A state of 0 marks the session as CommunicationError; the constructor does not throw for
         // a rejected login, only for a TException during the calls.
@@ -194,7 +194,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
             {
                 // BaseURL is set on Session before every service call, since the same Session may
                 // be pointed at other paths between calls.
-                Session.__n94377c3ddb7950514364a0fa(BaseURL);
+                Session.NotifyMessage(BaseURL);
                 return authClient.__nb0498b3f878c38711ce6d9d9();
             }
             catch (TException)
@@ -218,7 +218,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
             {
                 try
                 {
-                    Session.__n94377c3ddb7950514364a0fa(BaseURL);
+                    Session.NotifyMessage(BaseURL);
                     result = authClient.AuthenticateUsernamePassword(user.SecureStringToString(), password.SecureStringToString());
                 }
                 catch (TException ex)
@@ -238,7 +238,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
 
                 try
                 {
-                    Session.__n94377c3ddb7950514364a0fa(BaseURL);
+                    Session.NotifyMessage(BaseURL);
                     result = authClient.AuthenticateUsernamePasswordStruct(user.SecureStringToString(), v);
                 }
                 catch (TException ex)
@@ -257,7 +257,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
                 _isAuthenticated = true;
 
                 // authentication successful
-                Session.__n7a30b1c4c984e30a61f2c7bf(result.GetAuthenticationToken());
+                Session.NotifyError(result.GetAuthenticationToken());
             }
 
             return result;
@@ -271,7 +271,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
         {
             try
             {
-                Session.__n94377c3ddb7950514364a0fa(BaseURL);
+                Session.NotifyMessage(BaseURL);
                 // The flag is cleared before Logout, so if Logout throws, later dispose or release
                 // calls do not try to log out again.
                 _isAuthenticated = false;
@@ -279,7 +279,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
                 AuthenticationResult result = authClient.Logout(_authId);
                 // The session token is cleared only after Logout returns; on TException the
                 // exception is thrown before this line runs.
-                Session.__n7a30b1c4c984e30a61f2c7bf(string.Empty);
+                Session.NotifyError(string.Empty);
                 return result;
             }
             catch (TException ex)

@@ -99,6 +99,16 @@ internal sealed class ServiceHost : IRequestProcessor
         return diagnostics;
     }
 
+    public IVersionedService GetTransport()
+    {
+        return Transport;
+    }
+
+    public string GetHandler()
+    {
+        return ServiceUri;
+    }
+
     public string GetProcessorName()
     {
         string result = string.Empty;

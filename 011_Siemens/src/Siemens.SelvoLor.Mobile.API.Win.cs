@@ -443,7 +443,7 @@ internal sealed class LoadServiceSession : IDisposable
                 // form "address_H1LoadChannel".
                 this.iH1TPTChannelId = string.Format(CultureInfo.InvariantCulture, "{0}_{1}", gatewayMtpAddress, this.iH1TPTChannelId);
             }
-            this.iH1Client = new ServiceClient(this.iVirtualDevice.GetClientProxy());
+            this.iH1Client = new ServiceClient(this.iVirtualDevice.GetProtocol());
             // The selected IP address is passed here on connect. Release passes an empty string on
             // teardown.
             this.iVirtualDevice.NotifyError(selectedIpAddress);

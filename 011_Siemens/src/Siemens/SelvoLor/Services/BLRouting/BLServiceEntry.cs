@@ -59,5 +59,35 @@ namespace Siemens.SelvoLor.Services.BLRouting
         {
             m_isPrimary = value;
         }
+
+        public void AddService(Siemens.BT.Messaging.IBLTransport.IVersionedService service)
+        {
+            m_service = service;
+        }
+
+        public void AddService(string serviceName)
+        {
+            m_serviceName = serviceName;
+        }
+
+        public string GetName()
+        {
+            return m_serviceName;
+        }
+
+        public void SetName(string name)
+        {
+            m_serviceName = name;
+        }
+
+        public string GetVersionString()
+        {
+            return m_service != null ? m_service.GetInterfaceVersion() : string.Empty;
+        }
+
+        public string GetServiceUri()
+        {
+            return m_serviceName;
+        }
     }
 }

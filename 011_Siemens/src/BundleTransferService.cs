@@ -760,10 +760,10 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         var retVal = false;
         var data = new OpenLoadContextData();
         // The sequences pass 1 for restore and 0 for backup.
-        data.LoadContextType = loadContextType;
+        data.LoadContextType(loadContextType);
         // The context timeout comes from SequenceNumber, which the constructor sets from
         // ConnectionTimeouts.GetTimeoutForType.
-        data.Timeout = SequenceNumber;
+        data.Timeout(SequenceNumber);
         var oRes = DoStartOpenLoadContext(data);
         if (oRes != null && oRes.ResultCode == 0)
         {
@@ -797,9 +797,9 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         var retVal = false;
         CheckBackupCancellation(BundleBackupStep.LOADCONTEXTISOPEN);
         var data = new PrepBundleData();
-        data.ContextHdl = _ctxId;
+        data.ContextHdl(_ctxId);
         // The bundle type is sent as its integer value.
-        data.BundleType = (int)bType;
+        data.BundleType((int)bType);
         var oRes = DoBundleBackupPrep(data);
         if (oRes != null && oRes.ResultCode == 0)
         {
@@ -828,7 +828,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         int i;
         var retVal = false;
         var data = new PrepBundleStateData();
-        data.ContextHdl = _ctxId;
+        data.ContextHdl(_ctxId);
         var progressPreLevel = 0;
         i = 0;
         // Inclusive bound, so one more poll is made when the elapsed count equals GetTimeout();
@@ -1431,9 +1431,9 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             if (ConnectToDevice(conParms, username, password, parentProgressMessage))
             {
                 var devObjId = new Object_Id();
-                devObjId.DeviceInstance = deviceInstance;
-                devObjId.ObjectType = Object_Type.BA_OBJ_DEVICE;
-                devObjId.ObjectInstance = deviceInstance;
+                devObjId.DeviceInstance(deviceInstance);
+                devObjId.ObjectType(Object_Type.BA_OBJ_DEVICE);
+                devObjId.ObjectInstance(deviceInstance);
                 classType = FormatPropertyName(devObjId, Property_Type.BA_PROP_PROG);
                 CloseSession();
             }
@@ -1459,10 +1459,10 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             try
             {
                 var objectId = new Object_Id();
-                objectId.DeviceInstance = fileId;
-                objectId.ObjectType = Object_Type.BA_OBJ_FILE;
+                objectId.DeviceInstance(fileId);
+                objectId.ObjectType(Object_Type.BA_OBJ_FILE);
                 // Fixed object instance of the file object whose sequence count is read.
-                objectId.ObjectInstance = 54;
+                objectId.ObjectInstance(54);
                 // The session is closed only when the read does not throw.
                 uint.TryParse(FormatPropertyName(objectId, Property_Type.BA_PROP_DS1_RT_SEQUENCE_COUNT), out fileSize);
                 CloseSession();
@@ -1489,9 +1489,9 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             var devId = Convert.ToInt32(deviceID, CultureInfo.InvariantCulture);
             if (devId > 0)
             {
-                dOid.DeviceInstance = devId;
-                dOid.ObjectType = Object_Type.BA_OBJ_DEVICE;
-                dOid.ObjectInstance = devId;
+                dOid.DeviceInstance(devId);
+                dOid.ObjectType(Object_Type.BA_OBJ_DEVICE);
+                dOid.ObjectInstance(devId);
                 // A value that does not parse as int falls back to 0.
                 if (!int.TryParse(FormatPropertyName(dOid, Property_Type.BA_PROP_MAX_APDU_LENGTH_ACCEPTED), out retMaxApdu))
                 {
@@ -1736,7 +1736,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         CheckRestoreCancellation(BundleWriteStep.FILEWRITTEN);
         var retVal = false;
         var data = new ProcessBundleData();
-        data.ContextHdl = _ctxId;
+        data.ContextHdl(_ctxId);
         var oRes = DoBundleProcess(data);
         // The context handle from OpenLoadContext, or one set by TryApplyState, identifies what is
         // processed.
@@ -1763,7 +1763,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         int i;
         var retVal = false;
         var data = new ProcessBundleStateData();
-        data.ContextHdl = _ctxId;
+        data.ContextHdl(_ctxId);
         var progressLevel = 0;
         i = 0;
         // Exclusive bound, unlike the backup preparation poll.

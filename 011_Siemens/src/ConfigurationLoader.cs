@@ -41,13 +41,13 @@ internal sealed class ConfigurationLoader
         {
             doc = (StdDocType)serializer.Deserialize(fs);
         }
-        c = doc.Item();
+        c = doc.Item;
 
         if (c != null)
         {
-            String id = c.ModelName();
+            String id = c.ModelName;
             // Only the first BA device is used. An empty device list throws.
-            BaDevDescT XRF_BaDevDesc = c.BaDevices()[0];
+            BaDevDescT XRF_BaDevDesc = c.BaDevices[0];
             String peer = XRF_BaDevDesc.GetPIdRef();
             BaDevDescTBaPar XRF_BaParameters = XRF_BaDevDesc.GetBaPar();
 
@@ -55,9 +55,9 @@ internal sealed class ConfigurationLoader
             dat.SetDevIdent(new DevIdent());
             dat.GetDevIdent().ModelNam(id);
             // A serial number equal to Contents.PPMTBPROF is treated as unset and is not sent.
-            if (!String.IsNullOrEmpty(c.SerialNumber()) && c.SerialNumber() != Contents.PPMTBPROF)
+            if (!String.IsNullOrEmpty(c.SerialNumber) && c.SerialNumber != Contents.PPMTBPROF)
             {
-                dat.GetDevIdent().SerNr(c.SerialNumber());
+                dat.GetDevIdent().SerNr(c.SerialNumber);
             }
 
             dat.SetBaDev(new BaDev());
@@ -65,8 +65,8 @@ internal sealed class ConfigurationLoader
             dat.GetBaDev().SetDeviceName(XRF_BaDevDesc.GetObjName());
             dat.GetBaDev().SetPidRef(XRF_BaDevDesc.GetPIdRef());
 
-            List<PortType> XRF_PortInfoList = c.BaNw().GetPortList().GetPorts();
-            List<NwItfBaseT> XRF_NwItfBaseInfoList = c.NwItf().GetNwItfList();
+            List<PortType> XRF_PortInfoList = c.BaNw.GetPortList().GetPorts();
+            List<NwItfBaseT> XRF_NwItfBaseInfoList = c.NwItf.GetNwItfList();
 
             PortType XRF_BaPortInfo = null;
             NwItfBaseT XRF_BaNwItfBaseInfo = null;
@@ -88,18 +88,18 @@ internal sealed class ConfigurationLoader
                 // matched by that port's NwRef. If no port matches, NwRef throws on null.
                 foreach (PortType XRF_PortInfo in XRF_PortInfoList)
                 {
-                    if (XRF_PortInfo.PortId() == peer)
+                    if (XRF_PortInfo.PortId == peer)
                     {
                         XRF_BaPortInfo = XRF_PortInfo;
                         break;
                     }
                 }
 
-                String XRF_BaPortName = XRF_BaPortInfo.NwRef();
+                String XRF_BaPortName = XRF_BaPortInfo.NwRef;
 
                 foreach (NwItfBaseT XRF_NwItfBaseInfo in XRF_NwItfBaseInfoList)
                 {
-                    if (XRF_NwItfBaseInfo.NwId() == XRF_BaPortName)
+                    if (XRF_NwItfBaseInfo.NwId == XRF_BaPortName)
                     {
                         XRF_BaNwItfBaseInfo = XRF_NwItfBaseInfo;
                         break;
@@ -125,7 +125,7 @@ internal sealed class ConfigurationLoader
             }
 
             dat.SetBaNw(new BacnetNetwork());
-            UInt32 numelem = c.BaNw().GetPortList().GetNumElem();
+            UInt32 numelem = c.BaNw.GetPortList().GetNumElem();
 
             // Network kind 0 with a single port is always sent, whatever the number of ports in
             // the file.
@@ -154,14 +154,14 @@ internal sealed class ConfigurationLoader
             {
                 dat.SetBaPort(new BaPort());
                 dat.GetBaPort().SetIpPort(new IPport());
-                dat.GetBaPort().GetIpPort().SetPid(XRF_TSPortInfo.PortId());
+                dat.GetBaPort().GetIpPort().SetPid(XRF_TSPortInfo.PortId);
 
-                if (XRF_TSPortInfo.NwNbSpecified())
-                    dat.GetBaPort().GetIpPort().SetNwNb((int)XRF_TSPortInfo.NwNb());
+                if (XRF_TSPortInfo.NwNbSpecified)
+                    dat.GetBaPort().GetIpPort().SetNwNb((int)XRF_TSPortInfo.NwNb);
                 else
                     dat.GetBaPort().GetIpPort().SetNwNb(0);
 
-                dat.GetBaPort().GetIpPort().SetNwRef(XRF_TSPortInfo.NwRef());
+                dat.GetBaPort().GetIpPort().SetNwRef(XRF_TSPortInfo.NwRef);
                 dat.GetBaPort().GetIpPort().SetUdpPort((int)XRF_TSPortInfo.GetUdpPort());
 
                 if (!String.IsNullOrEmpty(XRF_TSPortInfo.GetForeignDevice().GetAddress()))
@@ -197,19 +197,19 @@ internal sealed class ConfigurationLoader
             {
                 dat.SetNwItf(new NwItf());
                 dat.GetNwItf().LanItf(new Lan());
-                dat.GetNwItf().LanItf().SetNwId(XRF_TSNwItfInfo.NwId());
-                dat.GetNwItf().LanItf().SetIpAddr(XRF_TSNwItfInfo.IpAddr());
+                dat.GetNwItf().LanItf().SetNwId(XRF_TSNwItfInfo.NwId);
+                dat.GetNwItf().LanItf().SetIpAddr(XRF_TSNwItfInfo.IpAddr);
 
-                dat.GetNwItf().LanItf().SetIfMode((int)XRF_TSNwItfInfo.IfMode());
+                dat.GetNwItf().LanItf().SetIfMode((int)XRF_TSNwItfInfo.IfMode);
 
                 // Netmask and gateway are sent only for interface mode 1. Other modes send just
                 // the IP address.
-                if (XRF_TSNwItfInfo.IfMode() == 1)
+                if (XRF_TSNwItfInfo.IfMode == 1)
                 {
-                    dat.GetNwItf().LanItf().SetNetmask(XRF_TSNwItfInfo.NetMask());
-                    dat.GetNwItf().LanItf().SetGtWay(XRF_TSNwItfInfo.GtWay());
+                    dat.GetNwItf().LanItf().SetNetmask(XRF_TSNwItfInfo.NetMask);
+                    dat.GetNwItf().LanItf().SetGtWay(XRF_TSNwItfInfo.GtWay);
                 }
-                dat.GetNwItf().LanItf().SetNetworkType(XRF_TSNwItfInfo.Type());
+                dat.GetNwItf().LanItf().SetNetworkType(XRF_TSNwItfInfo.Type);
             }
 
             if (numelem > 0 && XRF_RSNwItfInfo != null)
@@ -217,28 +217,28 @@ internal sealed class ConfigurationLoader
                 dat.SetBaPort(new BaPort());
                 dat.GetBaPort().SetMstpPort(new MSTPport());
 
-                dat.GetBaPort().GetMstpPort().Addr((int)XRF_MSPortInfo.Mstp().GetAddr());
-                dat.GetBaPort().GetMstpPort().NwNb((int)XRF_MSPortInfo.NwNb());
+                dat.GetBaPort().GetMstpPort().Addr((int)XRF_MSPortInfo.Mstp.GetAddr());
+                dat.GetBaPort().GetMstpPort().NwNb((int)XRF_MSPortInfo.NwNb);
 
                 // When the file does not specify a maximum master, 127 is sent.
-                if (XRF_MSPortInfo.Mstp().GetMaxMasterSpecified())
-                    dat.GetBaPort().GetMstpPort().MaxMaster((int)XRF_MSPortInfo.Mstp().GetMaxMaster());
+                if (XRF_MSPortInfo.Mstp.GetMaxMasterSpecified())
+                    dat.GetBaPort().GetMstpPort().MaxMaster((int)XRF_MSPortInfo.Mstp.GetMaxMaster());
                 else
                     dat.GetBaPort().GetMstpPort().MaxMaster(127);
 
                 dat.SetNwItf(new NwItf());
                 dat.GetNwItf().Rs485Itf(new Rs485());
 
-                dat.GetNwItf().Rs485Itf().SetBaudRate((int)XRF_RSNwItfInfo.BaudRate());
-                dat.GetNwItf().Rs485Itf().SetDeviceKind(XRF_RSNwItfInfo.Type());
+                dat.GetNwItf().Rs485Itf().SetBaudRate((int)XRF_RSNwItfInfo.BaudRate);
+                dat.GetNwItf().Rs485Itf().SetDeviceKind(XRF_RSNwItfInfo.Type);
             }
 
             // The IT node with SSL and web server ports is only read from schema version 300
             // onward, and only when it is present.
             if (XRFSchemaVersion >= 300
-                && c.ITNode() != null)
+                && c.ITNode != null)
             {
-                ITNodeT XRF_IFCInfo = c.ITNode();
+                ITNodeT XRF_IFCInfo = c.ITNode;
 
                 dat.SetItNode(new ITNode());
 
@@ -249,9 +249,9 @@ internal sealed class ConfigurationLoader
                 dat.GetItNode().SetHostName(XRF_IFCInfo.GetHostName());
             }
 
-            if (c.TimeSet() != null)
+            if (c.TimeSet != null)
             {
-                TimeSetT XRF_TimeSetInfo = c.TimeSet();
+                TimeSetT XRF_TimeSetInfo = c.TimeSet;
                 dat.SetTimeSet(new TimeSet());
 
                 dat.GetTimeSet().SetTimeZone(XRF_TimeSetInfo.TimeZone());

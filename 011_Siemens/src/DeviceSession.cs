@@ -153,9 +153,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
             return Session!.ReadString(desc, objectv, propertyType);
         }
         catch (ConnectionException e)
@@ -187,9 +187,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.ReadStringAt(desc, objectv, propertyType, arrayIndex);
         }
@@ -220,9 +220,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.ReadStringList(desc, objectv, propertyType);
         }
@@ -255,9 +255,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.ReadDoubleAt(desc, objectv, propertyType, arrayIndex);
         }
@@ -290,9 +290,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.ReadIntAt(desc, objectv, propertyType, arrayIndex);
         }
@@ -324,9 +324,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
             return Session!.ReadObjectIds(desc, objectv, propertyType);
         }
         catch (ConnectionException e)
@@ -361,9 +361,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
             return Session!.ReadStringValue(desc, objectv, propertyType, data);
         }
         catch (ConnectionException e)
@@ -395,9 +395,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.WriteStringValue(desc, objectv, propertyType, data);
         }
@@ -430,9 +430,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.WriteDoubleValue(desc, objectv, propertyType, data);
         }
@@ -465,9 +465,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.WriteIntValue(desc, objectv, propertyType, data);
         }
@@ -499,9 +499,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
             return Session!.ReadStringProperty(desc, objectv, propertyType);
         }
         catch (ConnectionException e)
@@ -532,9 +532,9 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         try
         {
             Siemens.BT.Type.Object_Id objectv = new Siemens.BT.Type.Object_Id();
-            objectv.DeviceInstance = deviceInstance;
-            objectv.ObjectType = objectType;
-            objectv.ObjectInstance = objectInstance;
+            objectv.DeviceInstance(deviceInstance);
+            objectv.ObjectType(objectType);
+            objectv.ObjectInstance(objectInstance);
 
             return Session!.SetOutPresentValue(desc, objectv, priority);
         }

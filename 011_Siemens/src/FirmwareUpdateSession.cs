@@ -703,7 +703,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			{
 				result = card.WriteFile(fWriteData);
 
-				if ((result == null) || (result.ResultCode() != ResultNotConfirmed))
+				if ((result == null) || (result.ResultCode != ResultNotConfirmed))
 				{
 					break;
 				}
@@ -715,18 +715,18 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 				return result;
 			}
 
-			if (result.ResultCode() == ResultOk)
+			if (result.ResultCode == ResultOk)
 			{
 				return result;
 			}
-			else if (result.ResultCode() == ResultNotConfirmed)
+			else if (result.ResultCode == ResultNotConfirmed)
 			{
 				// Not confirmed response timeout
 				progressMsg(ErrorMessages.SendTimeout(), MessageSeverity.eERROR, null);
 			}
 			else
 			{
-				progressMsg(ErrorMessages.SendDataFailed(), MessageSeverity.eERROR, BundleTransferService.DescribeFileError((FileErrorCode)result.ResultCode()));
+				progressMsg(ErrorMessages.SendDataFailed(), MessageSeverity.eERROR, BundleTransferService.DescribeFileError((FileErrorCode)result.ResultCode));
 			}
 			// Any result other than OK is turned into null so callers only test for null.
 			result = null;
@@ -820,7 +820,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		try
 		{
 			FWriteData fwr_params = new FWriteData();
-			fwr_params.FileHandle(handle);
+			fwr_params.FileHandle = handle;
 
 			long count;
 			string progressString;
@@ -845,9 +845,9 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 						}
 						// Each chunk is written at the running byte offset, so chunks must be sent
 						// in order.
-						fwr_params.Position(count);
-						fwr_params.Count(bytesread);
-						fwr_params.Data(data);
+						fwr_params.Position = count;
+						fwr_params.Count = bytesread;
+						fwr_params.Data = data;
 
 						CheckCancellation();
 

@@ -182,23 +182,23 @@ internal sealed class MessagingTransport : TTransport, INotifier
                 long outputStreamLength = writeBuffer.Value.Length;
                 var targetUri = this.TargetUri;
                 var invokeRequest = new InvokeRequest();
-                invokeRequest.ServiceAddress(targetUri);
+                invokeRequest.ServiceAddress = targetUri;
                 // Zero or negative leaves the request without a time-to-live.
                 if (ServiceProtocol > 0)
                 {
-                    invokeRequest.TimeToLive(ServiceProtocol);
+                    invokeRequest.TimeToLive = ServiceProtocol;
                 }
-                invokeRequest.ContentType(ProtocolFactory.ToContentType(ContentType));
+                invokeRequest.ContentType = ProtocolFactory.ToContentType(ContentType);
                 if (_context != null)
                 {
-                    var data = ThriftSerializer.Serialize<Context>(_context, invokeRequest.ContentType());
-                    invokeRequest.Context(data);
+                    var data = ThriftSerializer.Serialize<Context>(_context, invokeRequest.ContentType);
+                    invokeRequest.Context = data;
 
                 }
-                invokeRequest.InParameterValues(ThriftSerializer.ToBytes(writeBuffer.Value, invokeRequest.ContentType()));
+                invokeRequest.InParameterValues = ThriftSerializer.ToBytes(writeBuffer.Value, invokeRequest.ContentType);
                 // The two lengths differ when encoding compresses, for example 400 written bytes
                 // sent as 120; the trace then shows both.
-                long invokeRequestContentLength = invokeRequest.InParameterValues() != null ? invokeRequest.InParameterValues().Length : 0;
+                long invokeRequestContentLength = invokeRequest.InParameterValues != null ? invokeRequest.InParameterValues.Length : 0;
 
                 if (invokeRequestContentLength > 0)
                 {
@@ -254,29 +254,29 @@ internal sealed class MessagingTransport : TTransport, INotifier
         InvokeResult result = _clientTransport.SendRequest(request);
 
         // The reply is decoded with the request's content type whatever type the result reports.
-        if (result.ContentType() != request.ContentType())
+        if (result.ContentType != request.ContentType)
         {
-            result.ContentType(request.ContentType());
+            result.ContentType = request.ContentType;
         }
         ResponseContext responseContext = null;
-        if (result.ResponseContextData() != null)
+        if (result.ResponseContextData != null)
         {
-            responseContext = ThriftSerializer.DeserializeCompressed<ResponseContext>(result.ResponseContextData(), result.ContentType());
+            responseContext = ThriftSerializer.DeserializeCompressed<ResponseContext>(result.ResponseContextData, result.ContentType);
         }
-        int firstCount = result.OutParameterValues() != null ? result.OutParameterValues().Length : 0;
+        int firstCount = result.OutParameterValues != null ? result.OutParameterValues.Length : 0;
         int secondCount = 0;
-        if ((result.OutParameterValues() != null) && (firstCount > 0))
+        if ((result.OutParameterValues != null) && (firstCount > 0))
         {
             // Replaces this thread's read buffer; an empty reply leaves the previous,
             // already-closed buffer, so the next Read is end-of-file.
-            this.readBuffer.Value = ThriftSerializer.Deserialize(result.OutParameterValues(), result.ContentType());
+            this.readBuffer.Value = ThriftSerializer.Deserialize(result.OutParameterValues, result.ContentType);
             secondCount = (int)this.readBuffer.Value.Length;
         }
         var verbose = (firstCount == secondCount) ? firstCount.ToString(CultureInfo.InvariantCulture) : string.Format(CultureInfo.InvariantCulture, "{0} (after decompressing: {1})", firstCount, secondCount);
-        System.Diagnostics.Trace.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} H1DebugSession:BLTHttpTransport:Send(), ReceiveResult() URI={1},Code={2},Content={3}", Thread.CurrentThread.ManagedThreadId, targetUri, result.ResultCode().GetErrCode().ToString(CultureInfo.InvariantCulture), verbose));
+        System.Diagnostics.Trace.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} H1DebugSession:BLTHttpTransport:Send(), ReceiveResult() URI={1},Code={2},Content={3}", Thread.CurrentThread.ManagedThreadId, targetUri, result.ResultCode.GetErrCode().ToString(CultureInfo.InvariantCulture), verbose));
 
-        HandleResponse(responseContext, result.ResultCode());
+        HandleResponse(responseContext, result.ResultCode);
         // Error codes are raised only after the reply has been buffered and logged.
-        ResultHelper.ThrowOnError(result.ResultCode());
+        ResultHelper.ThrowOnError(result.ResultCode);
     }
 }

@@ -768,7 +768,7 @@ internal sealed class ServiceClient : IDisposable
         else
         {
             result = new Siemens.BT.BLFS.FWriteResult();
-            result.ResultCode(-1);
+            result.ResultCode = -1;
         }
         return result;
     }

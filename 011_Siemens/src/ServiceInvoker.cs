@@ -93,7 +93,7 @@ internal sealed class ServiceInvoker : IVersionedService, IDisposable
             throw new ArgumentNullException("request");
         }
 
-        string address = request.ServiceAddress();
+        string address = request.ServiceAddress;
 
         // Framed mode removes the first address segment and writes the shortened address back into
         // the request.
@@ -102,7 +102,7 @@ internal sealed class ServiceInvoker : IVersionedService, IDisposable
             string firstSegment, remainder;
             AddressBuilder.SplitFirstSegment(address, out firstSegment, out remainder);
             address = remainder;
-            request.ServiceAddress(address);
+            request.ServiceAddress = address;
 
         }
 
@@ -110,7 +110,7 @@ internal sealed class ServiceInvoker : IVersionedService, IDisposable
 
         var result = new InvokeResult();
         // Stays the answer only when the call throws before producing a result.
-        result.ResultCode(ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_NOT_IMPLEMENTED, "Please implement Dispatcher"));
+        result.ResultCode = ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_NOT_IMPLEMENTED, "Please implement Dispatcher");
 
         try
         {
@@ -118,9 +118,9 @@ internal sealed class ServiceInvoker : IVersionedService, IDisposable
             // to wait forever so timeout isn't guaranteed.
             int timeout = 0;
             // A time to live of 0 or less passes timeout 0 to the factory.
-            if (request.TimeToLive() > 0)
+            if (request.TimeToLive > 0)
             {
-                timeout = request.TimeToLive() + extraAttempts; // Some extra time after the main time to live to give the server a bit more leeway for responding.
+                timeout = request.TimeToLive + extraAttempts; // Some extra time after the main time to live to give the server a bit more leeway for responding.
             }
             var connection = CreateConnection(connectionFactory, resolvedName, timeout);
 
@@ -144,20 +144,20 @@ internal sealed class ServiceInvoker : IVersionedService, IDisposable
             }
             else
             {
-                result.ResultCode(ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_SERVICE_UNAVAILABLE, "Service not available"));
+                result.ResultCode = ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_SERVICE_UNAVAILABLE, "Service not available");
             }
         }
         catch (TApplicationException ex)
         {
             Trace.WriteLine(string.Format(CultureInfo.InvariantCulture, "TApplicationException : {0}", ex.Message));
 
-            result.ResultCode(ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_BAD_REQUEST, ex.Message));
+            result.ResultCode = ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_BAD_REQUEST, ex.Message);
         }
         catch (SystemException ex)
         {
             Trace.WriteLine(string.Format(CultureInfo.InvariantCulture, "SystemException : {0}", ex.Message));
 
-            result.ResultCode(ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_BAD_GATEWAY, ex.Message));
+            result.ResultCode = ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_BAD_GATEWAY, ex.Message);
             throw;
         }
 

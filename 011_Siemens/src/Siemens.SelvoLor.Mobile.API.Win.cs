@@ -607,7 +607,7 @@ internal static class FileServiceExtensions
         try
         {
             FWriteData fWriteData = new FWriteData();
-            fWriteData.FileHandle(interfaceId);
+            fWriteData.FileHandle = interfaceId;
             ServiceLocator.GetScheduler().LogMessage("Write a bundle to the controller's file system.", Array.Empty<object>());
             DateTime now = DateTime.Now;
             FileStream fileStream = File.OpenRead(fullFileName);
@@ -629,9 +629,9 @@ internal static class FileServiceExtensions
                     // The position is the byte offset of this chunk in the file. For example, with
                     // maxChunkSize 4096 the third chunk starts at 8192. The same FWriteData is
                     // reused, so all three fields are set again on every pass.
-                    fWriteData.Position(num);
+                    fWriteData.Position = num;
                     fWriteData.Count(num2);
-                    fWriteData.Data(array);
+                    fWriteData.Data = array;
                     if (!client.WriteChunk(fWriteData, 3))
                     {
                         break;
@@ -694,7 +694,7 @@ internal static class FileServiceExtensions
                 fWriteResult = client.FWrite(fData);
                 // A null result ends the retries, and the method then returns false without
                 // logging.
-                if (fWriteResult == null || fWriteResult.ResultCode() != 3)
+                if (fWriteResult == null || fWriteResult.ResultCode != 3)
                 {
                     break;
                 }
@@ -708,12 +708,12 @@ internal static class FileServiceExtensions
             {
                 return false;
             }
-            if (fWriteResult.ResultCode() == 0)
+            if (fWriteResult.ResultCode == 0)
             {
                 return true;
             }
             // Code 3 still being set here means every attempt timed out.
-            if (fWriteResult.ResultCode() == 3)
+            if (fWriteResult.ResultCode == 3)
             {
                 ServiceLocator.GetScheduler().LogMessage("Timeout Error writing.", false, Array.Empty<object>());
                 result = false;

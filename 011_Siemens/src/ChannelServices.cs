@@ -1,4 +1,4 @@
-using Siemens.BT.channel.ChannelService;
+using static Siemens.BT.channel.ChannelService;
 using System.IO;
 using Thrift;
 using Thrift.Protocol;

@@ -5,7 +5,7 @@ using Siemens.SelvoLor.Basics;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.DeviceAccessTransports.Interfaces;
 using Siemens.BT.authentication;
-using Siemens.BT.authentication.AuthenticationService;
+using static Siemens.BT.authentication.AuthenticationService;
 using Siemens.BT.CSSM;
 using Thrift;
 

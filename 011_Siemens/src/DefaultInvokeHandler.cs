@@ -1,5 +1,5 @@
 using Siemens.BT.Messaging;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 using System;
 
 /// <summary>

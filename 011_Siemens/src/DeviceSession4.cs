@@ -6,7 +6,7 @@ using Siemens.BT.H1CF;
 using Siemens.BT.H1LS;
 using Siemens.BT.BLFS;
 using Siemens.BT.BLFS.BLFSService;
-using Siemens.BT.authenticationBasic.AuthenticationBasicService;
+using static Siemens.BT.authenticationBasic.AuthenticationBasicService;
 using Thrift.Transport;
 using H1ConfigClient = Siemens.BT.H1CF.H1ConfigService.ServiceClient;
 using H1LoadClient = Siemens.BT.H1LS.H1LoadService.ServiceClient;

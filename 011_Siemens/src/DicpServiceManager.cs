@@ -1,7 +1,7 @@
 using Siemens.BT.authentication;
-using Siemens.BT.authentication.AuthenticationService;
+using static Siemens.BT.authentication.AuthenticationService;
 using Siemens.BT.DICP;
-using Siemens.BT.DICP.DICPServiceProxy;
+using static Siemens.BT.DICP.DICPServiceProxy;
 using System;
 using System.Globalization;
 using Thrift;

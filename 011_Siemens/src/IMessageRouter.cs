@@ -1,5 +1,5 @@
 using System.Collections;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Routes messages to services; enumerable over its contents.

@@ -1,4 +1,4 @@
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Transport that carries named services.

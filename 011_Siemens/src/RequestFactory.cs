@@ -1,4 +1,4 @@
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Creates the client side of a messaging session: a transport that sends each Thrift call as one

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using Siemens.SelvoLor.Basics.Basics.Net;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
-using Siemens.BT.BA.BaService;
+using static Siemens.BT.BA.BaService;
 using Siemens.BT.DICP;
 using Siemens.BT.DICP.DICPEventService;
 using Siemens.BT.Error;

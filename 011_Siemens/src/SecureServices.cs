@@ -6,7 +6,7 @@ using System.Text;
 using Siemens.SelvoLor.Basics;
 using Siemens.BT.authentication;
 using Siemens.BT.Messaging;
-using Siemens.BT.authentication.AuthenticationService;
+using static Siemens.BT.authentication.AuthenticationService;
 using Thrift;
 using Thrift.Protocol;
 using Thrift.Transport;

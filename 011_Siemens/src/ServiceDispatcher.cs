@@ -1,5 +1,5 @@
 using Siemens.BT.Messaging;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Hands each request to the service routed under its service address. Requests for a service

@@ -1,5 +1,5 @@
-using Siemens.BT.Messaging.IBLTransport;
-using Siemens.BT.Messaging.IBLServiceRegistry;
+using static Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLServiceRegistry;
 using System;
 using System.Linq;
 using Thrift.Transport;

@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Globalization;
 using Thrift;
 using Thrift.Transport;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 using Siemens.BT.Messaging;
 using Thrift.Protocol;
 

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 using Siemens.SelvoLor.Services.BLRouting;
 
 /// <summary>

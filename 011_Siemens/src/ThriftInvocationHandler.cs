@@ -8,7 +8,7 @@ using Thrift.Protocol;
 using Thrift.Transport;
 
 using Siemens.BT.Messaging;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Forwards Thrift encoded invocation requests to a <see cref="TProcessor"/>.

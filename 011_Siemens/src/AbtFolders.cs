@@ -36,7 +36,7 @@ internal static partial class AbtFolders
         {
             // The program folder is the parent of the assembly folder, and the meta library root
             // is the assembly folder itself.
-            case ABTSpecialFolder.ProgramFolder:
+            case ABTSpecialFolder.RuntimeRoot:
                 GetDefaultFolders(out programDir, out programParentDir);
                 return programParentDir;
 
@@ -45,7 +45,7 @@ internal static partial class AbtFolders
                 return programDir;
 
             case ABTSpecialFolder.SetupFolder:
-                return Path.Combine(GetSpecialFolder(ABTSpecialFolder.ProgramFolder), @"Setup");
+                return Path.Combine(GetSpecialFolder(ABTSpecialFolder.RuntimeRoot), @"Setup");
 
             case ABTSpecialFolder.ValidateMetaSetMetaDataFolder:
                 // SetEnvironment must be called first, or this throws NullReferenceException. An

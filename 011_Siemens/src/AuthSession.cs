@@ -152,7 +152,7 @@ internal sealed class AuthSession : IDisposable
         // Only Auth_Failed maps to AuthenticationFailed; every other state counts as Success.
         if (BasicLogin(username, password).GetAuthState() == AuthenticationBasicResultValue.Auth_Failed)
         {
-            errorCode = TransportErrorCode.AuthenticationFailed;
+            errorCode = TransportErrorCode.InvalidCredentials;
         }
 
         return errorCode;

@@ -258,7 +258,7 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
             {
                 // Timeouts are kept apart from other transport failures so callers can decide
                 // whether to retry.
-                throw new ConnectionException(string.Format(CultureInfo.CurrentCulture, StringTable.bnp(1032897485), ErrorMessages.axy(), ex.Message), ex, ex.Type == TTransportException.ExceptionType.TimedOut ? ProtocolResultCode.Timeout : ProtocolResultCode.CommunicationFailure);
+                throw new ConnectionException(string.Format(CultureInfo.CurrentCulture, StringTable.bnp(1032897485), ErrorMessages.axy(), ex.Message), ex, ex.Type == TTransportException.ExceptionType.TimedOut ? ProtocolResultCode.TIMEOUT : ProtocolResultCode.DEVICE_UNREACHABLE);
             }
         }
         return rawValue;

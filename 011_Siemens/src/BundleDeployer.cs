@@ -369,7 +369,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         od.LoadContextType = (int)operation;
         // The IP timeout is used for every load context, since this device type is reached only
         // via IP.
-        od.Timeout = ConnectionTimeouts.GetTimeoutForType(ConnectionType.IP);
+        od.Timeout = ConnectionTimeouts.GetTimeoutForType(ConnectionType.ConnectionTypeIP);
         OpenLoadContextData param = od;
         OpenLoadContextResult result = this.OpenLoadContext(param);
         // The handle is copied out even when the result code reports a failure.

@@ -387,7 +387,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         }
         catch (ConnectionException)
         {
-            _transportErrorCode = TransportErrorCode.ConnectionFailed;
+            _transportErrorCode = TransportErrorCode.NotConnected;
             AddTraceMessage(ErrorMessages.ConnectionFailed(), MessageSeverity.Error, null);
             // A null client tells the code below to skip credential validation.
             _serviceClient = null;
@@ -397,7 +397,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             var errorCode = _serviceClient.ValidateCredentials(username, password);
             // The fallback prompt is offered once, and only when authentication fails and a prompt
             // was supplied.
-            if (errorCode == TransportErrorCode.AuthenticationFailed && UserPromptForFallbackParms != null)
+            if (errorCode == TransportErrorCode.InvalidCredentials && UserPromptForFallbackParms != null)
             {
                 var fallback = UserPromptForFallbackParms();
                 if (fallback.IsSuccessful)
@@ -406,9 +406,9 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
                 }
             }
             // Any result other than AuthenticationFailed is taken as a usable session.
-            if (errorCode == TransportErrorCode.AuthenticationFailed)
+            if (errorCode == TransportErrorCode.InvalidCredentials)
             {
-                _transportErrorCode = TransportErrorCode.AuthenticationFailed;
+                _transportErrorCode = TransportErrorCode.InvalidCredentials;
                 AddTraceMessage(ErrorMessages.AuthenticationFailed(), MessageSeverity.Error, null);
                 // Clearing the client makes later calls on it fail fast and keeps CloseSession
                 // from ending a rejected session.
@@ -417,7 +417,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             }
             else
             {
-                _transportErrorCode = TransportErrorCode.NoError;
+                _transportErrorCode = TransportErrorCode.Success;
                 retVal = true;
             }
         }
@@ -1178,7 +1178,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         int sleepTimePrepCommFileTransf;
         var retVal = false;
         DateTime lastProgressReport;
-        if (_connectionType == ConnectionType.ETHERNET)
+        if (_connectionType == ConnectionType.ConnectionTypeIP)
         {
             // Over Ethernet the chunk size is recomputed from the device's maximum APDU length; 0
             // is passed when it cannot be read.
@@ -1561,7 +1561,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         bool writeOk;
         DateTime lastProgressReport;
         int percentageDone;
-        if (_connectionType == ConnectionType.ETHERNET)
+        if (_connectionType == ConnectionType.ConnectionTypeIP)
         {
             var maxApdu = GetMaxAPDULengthFromDevice(_devUniqueId);
             MaxApduSize = ConnectionTimeouts.GetTimeoutForConnection(_connectionType, LegacyModeEnabled, _abtSpecifiedInBACnetSetting, maxApdu);

@@ -26,7 +26,7 @@ internal sealed class ConnectionRouter
 	{
 		// cpp mode is chosen only for non-default TCPIP or NIC connections when supported;
 		// otherwise the mode stays cpl.
-		if ((connectionType == ConnectionType.TCPIP || connectionType == ConnectionType.NIC) && !isDefault && VersionChecker.IsSupported())
+		if ((connectionType == ConnectionType.ConnectionTypeIP || connectionType == ConnectionType.NIC) && !isDefault && VersionChecker.IsSupported())
 		{
 			clientMode = VersionChecker.ClientMode.cpp;
 		}
@@ -39,7 +39,7 @@ internal sealed class ConnectionRouter
 			UpdateClientMode(config.GetConnectionType(), config.GetIsDefault());
 			switch (config.GetConnectionType())
 			{
-			case ConnectionType.TCPIP:
+			case ConnectionType.ConnectionTypeIP:
 			case ConnectionType.TCPIP_S:
 				ServiceLocator2.zt().UpdateAuthenticationToken(config.GetHost(), config.GetPort(), config.GetHostName());
 				break;

@@ -70,7 +70,7 @@ internal static partial class ConnectionTimeouts
 
     public static int GetTimeoutForType(ConnectionType e)
     {
-        if (e == ConnectionType.WiFiIp)
+        if (e == ConnectionType.ConnectionTypeWLAN)
         {
             return AltShortTimeoutMs;
         }
@@ -101,9 +101,9 @@ internal static partial class ConnectionTimeouts
                     return LargeBlockTimeoutMs;
                 }
                 return SerialTimeoutMs;
-            case ConnectionType.WiFiIp:
+            case ConnectionType.ConnectionTypeWLAN:
                 return MediumTimeoutMs;
-            case ConnectionType.UsbIp:
+            case ConnectionType.ConnectionTypeUSB:
                 return BulkTimeoutMs;
             default:
                 return DefaultTimeoutMs;

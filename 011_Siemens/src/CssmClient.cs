@@ -275,18 +275,18 @@ internal sealed class CssmClient : IDisposable
     /// </summary>
     public OpResult<TransportErrorCode> ValidateCredentials(SecureString username, SecureString password)
     {
-        OpResult<TransportErrorCode> returnValue = new OpResult<TransportErrorCode>(true, TransportErrorCode.NoError, string.Empty);
+        OpResult<TransportErrorCode> returnValue = new OpResult<TransportErrorCode>(true, TransportErrorCode.Success, string.Empty);
         OpResult<AuthenticationResult> authenticationResult = Authenticate(username, password);
         if (authenticationResult.IsSuccessful)
         {
             if (authenticationResult.ResultData.GetState() == AuthenticationState.LOGIN_FAILED)
             {
-                returnValue = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.AccessDenied, string.Empty);
+                returnValue = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.Security, string.Empty);
             }
         }
         else
         {
-            returnValue = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.ConnectionFailed, authenticationResult.Exception, authenticationResult.Message);
+            returnValue = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.NotConnected, authenticationResult.Exception, authenticationResult.Message);
         }
         return returnValue;
     }

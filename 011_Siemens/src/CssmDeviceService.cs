@@ -52,7 +52,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
             transportErrorCodeResult = _controller.ValidateCredentials(userPw, adminPw);
             // The second clause catches a transport call that succeeded but found no connection.
             if (!transportErrorCodeResult.IsSuccessful ||
-                (transportErrorCodeResult.IsSuccessful && (transportErrorCodeResult.ResultData == TransportErrorCode.NoConnection)))
+                (transportErrorCodeResult.IsSuccessful && (transportErrorCodeResult.ResultData == TransportErrorCode.NotConnected)))
             {
                 DispatchMessage(ErrorMessages.SDU_ConnectLoadDirInfoResult_Failed, MessageSeverity.Error, null);
                 DispatchMessage(ErrorMessages.SDU_Reconnecting, MessageSeverity.Error, null);
@@ -105,7 +105,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// </summary>
     public OpResult<TransportErrorCode> SetPassword(ConnectionCredentials3 credentials)
     {
-        return _controller?.ValidateCredentials(credentials.GetPassword(), credentials.GetPassphrase()) ?? new OpResult<TransportErrorCode>(false, TransportErrorCode.InternalError, MessageResource.WIN_405_Text);
+        return _controller?.ValidateCredentials(credentials.GetPassword(), credentials.GetPassphrase()) ?? new OpResult<TransportErrorCode>(false, TransportErrorCode.GeneralError, MessageResource.WIN_405_Text);
     }
 
 

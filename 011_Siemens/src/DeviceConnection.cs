@@ -58,10 +58,10 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 
 		switch (datagram.GetConnectionType())
 		{
-			case ConnectionType.ConnectionTypeTCP:
+			case ConnectionType.ConnectionTypeIP:
 				fieldGuid = Engineering_Service_BackEnd_TCP(datagram, secureString, secureString2);
 				break;
-			case ConnectionType.ConnectionTypeSerial:
+			case ConnectionType.Mstp485:
 				fieldGuid = Engineering_Service_BackEnd_Serial(datagram, secureString, secureString2);
 				break;
 			case ConnectionType.ConnectionTypeUSB:
@@ -124,14 +124,14 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 					case SemanticTagValueType.Unknown:
 						serviceResult = deviceSession.DistributeText(propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.Number:
+					case SemanticTagValueType.Int:
 						serviceResult = deviceSession.DistributeInt(Convert.ToInt32(propertyValue.Value, CultureInfo.InvariantCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.FloatingPoint:
+					case SemanticTagValueType.Real:
 						float realValue = Convert.ToSingle(propertyValue.Value, CultureInfo.InvariantCulture);
 						serviceResult = deviceSession.DistributeFloat(realValue, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.OnOff:
+					case SemanticTagValueType.Bool:
 						// OnOff values are sent according to BACnet value type. Type 1 is sent as
 						// a bool, types 2 and 3 as 0 or 1 integers, and 9 as a multistate 0 or 1.
 						// Any other type leaves serviceResult null, so the write is reported as
@@ -146,11 +146,11 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 					case SemanticTagValueType.String:
 						serviceResult = deviceSession.DistributeTextPair((string)propertyValue.Value, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.BoolArray:
+					case SemanticTagValueType.Bitstring:
 						List<bool> boolarrayvalue = propertyValue.Value as List<bool>;
 						serviceResult = deviceSession.DistributeFlags(boolarrayvalue, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.NumberAndText:
+					case SemanticTagValueType.Enum:
 						// Multistate type 9 parses with the current culture, and every other type
 						// uses the invariant culture.
 						if (propertyValue.BACnetValueType == 9)
@@ -158,7 +158,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 						else
 							serviceResult = deviceSession.DistributeInt(Convert.ToInt32(propertyValue.Value, CultureInfo.InvariantCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.Blind:
+					case SemanticTagValueType.BlindIn:
 						// Blind writes ignore the tag's Value and always send the same fixed
 						// arguments. The same applies to BlindOut, LightIn and LightOut below.
 						serviceResult = deviceSession.DistributeDoubles(0, 1.0, 1.0, 1, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
@@ -166,7 +166,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 					case SemanticTagValueType.BlindOut:
 						serviceResult = deviceSession.DistributeBlindOut(0, 1.0, 1.0, 1, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.DdcTypeBldsOut:
+					case SemanticTagValueType.BlindOut:
 						SemanticTagBldsOutValue bldOutValue = propertyValue as SemanticTagBldsOutValue;
 						// A value whose runtime class does not match its type leaves serviceResult
 						// null, so the write counts as a failure. This also applies to the
@@ -176,13 +176,13 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							serviceResult = deviceSession.DistributeDoubleValue(bldOutValue.Height, bldOutValue.Angle, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						}
 						break;
-					case SemanticTagValueType.DdcTypeLightIn:
+					case SemanticTagValueType.LightIn:
 						serviceResult = deviceSession.DistributeMixed(0, 1.0, 1.0, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.DdcTypeLightOut:
+					case SemanticTagValueType.LightOut:
 						serviceResult = deviceSession.DistributeObjects(0, 1.0, 1.0, (object)1.0, (object)1.0, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.DdcTypeNotificationClass:
+					case SemanticTagValueType.NotificationClass:
 						SemanticTagNotificationClassValue notificationClassValue = propertyValue as SemanticTagNotificationClassValue;
 						if (notificationClassValue != null)
 						{
@@ -191,21 +191,21 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							serviceResult = deviceSession.DistributeTriple(notificationClassValue.ToOffnormal, notificationClassValue.ToFault, notificationClassValue.ToNormal, propertyValue.Tag, propertyValue.PropertyID, WritePriority, Reporter);
 						}
 						break;
-					case SemanticTagValueType.DdcTypeEventParameter:
+					case SemanticTagValueType.EventParameter:
 						ISemanticTagEventParameterValue eventparam = propertyValue as ISemanticTagEventParameterValue;
 						if (eventparam != null)
 						{
 							serviceResult = deviceSession.DistributeEvent(eventparam, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						}
 						break;
-					case SemanticTagValueType.DdcTypeFaultParameter:
+					case SemanticTagValueType.FaultParameter:
 						ISemanticTagFaultParameterValue faultparam = propertyValue as ISemanticTagFaultParameterValue;
 						if (faultparam != null)
 						{
 							serviceResult = deviceSession.DistributeFault(faultparam, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						}
 						break;
-					case SemanticTagValueType.DdcTypeEventMessageTextsConfig:
+					case SemanticTagValueType.EventMessageTextsConfig:
 						List<string> temp = propertyValue.Value as List<string>;
 						// The list must hold at least three strings. A shorter list throws, which
 						// is caught below and reported as a write failure.
@@ -285,23 +285,23 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 									tagValue = null;
 									// The concrete class must match the type here, because the
 									// parser casts to it to fill type-specific fields.
-									if (propertyValue.TagValueType == SemanticTagValueType.DdcTypeBldsOut)
+									if (propertyValue.TagValueType == SemanticTagValueType.BlindOut)
 									{
 										tagValue = new SemanticTagBldsOutValue();
 									}
-									else if (propertyValue.TagValueType == SemanticTagValueType.DdcTypeNotificationClass)
+									else if (propertyValue.TagValueType == SemanticTagValueType.NotificationClass)
 									{
 										tagValue = new SemanticTagNotificationClassValue();
 									}
-									else if (propertyValue.TagValueType == SemanticTagValueType.DdcTypeEventParameter)
+									else if (propertyValue.TagValueType == SemanticTagValueType.EventParameter)
 									{
 										tagValue = new SemanticTagEventParameterValue();
 									}
-									else if (propertyValue.TagValueType == SemanticTagValueType.DdcTypeFaultParameter)
+									else if (propertyValue.TagValueType == SemanticTagValueType.FaultParameter)
 									{
 										tagValue = new SemanticTagFaultParameterValue();
 									}
-									else if (propertyValue.TagValueType == SemanticTagValueType.DdcTypeEventMessageTextsConfig)
+									else if (propertyValue.TagValueType == SemanticTagValueType.EventMessageTextsConfig)
 									{
 										tagValue = new SemanticTagEventMessageTextsConfigValue();
 									}
@@ -389,13 +389,13 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 		int connectionResult = deviceSession.ApplyParameters(datagram, secureStr, secureStr2, null);
 		// Only an authentication failure records LastError and discards the session. Any other
 		// error code returns false but keeps the session object and leaves LastError as it was.
-		if (connectionResult == (int)TransportErrorCode.TransportErrorCodeOK)
+		if (connectionResult == (int)TransportErrorCode.Success)
 		{
 			isConnected = true;
 		}
-		else if (connectionResult == (int)TransportErrorCode.TransportErrorCodeAuthenticationFailed)
+		else if (connectionResult == (int)TransportErrorCode.InvalidCredentials)
 		{
-			LastError = TransportErrorCode.TransportErrorCodeAuthenticationFailed;
+			LastError = TransportErrorCode.InvalidCredentials;
 			RaiseStatus(ErrorMessages.ConnectFailure(), MessageSeverity.Error, null);
 			deviceSession = null;
 		}
@@ -414,13 +414,13 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 		bool isSerialConnected = false;
 		deviceSession = new DeviceSession();
 		int serialConnectionResult = deviceSession.ApplySerialParameters(datagram, secureStr, secureStr2, null);
-		if (serialConnectionResult == (int)TransportErrorCode.TransportErrorCodeOK)
+		if (serialConnectionResult == (int)TransportErrorCode.Success)
 		{
 			isSerialConnected = true;
 		}
-		else if (serialConnectionResult == (int)TransportErrorCode.TransportErrorCodeAuthenticationFailed)
+		else if (serialConnectionResult == (int)TransportErrorCode.InvalidCredentials)
 		{
-			LastError = TransportErrorCode.TransportErrorCodeAuthenticationFailed;
+			LastError = TransportErrorCode.InvalidCredentials;
 			RaiseStatus(ErrorMessages.ConnectFailure(), MessageSeverity.Error, null);
 			deviceSession = null;
 		}
@@ -441,13 +441,13 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 		// USB goes through StoreParameters, while TCP uses ApplyParameters and serial uses
 		// ApplySerialParameters.
 		int usbConnectionResult = deviceSession.StoreParameters(datagram, secureStr, secureStr2, null);
-		if (usbConnectionResult == (int)TransportErrorCode.TransportErrorCodeOK)
+		if (usbConnectionResult == (int)TransportErrorCode.Success)
 		{
 			isUSBConnected = true;
 		}
-		else if (usbConnectionResult == (int)TransportErrorCode.TransportErrorCodeAuthenticationFailed)
+		else if (usbConnectionResult == (int)TransportErrorCode.InvalidCredentials)
 		{
-			LastError = TransportErrorCode.TransportErrorCodeAuthenticationFailed;
+			LastError = TransportErrorCode.InvalidCredentials;
 			RaiseStatus(ErrorMessages.ConnectFailure(), MessageSeverity.Error, null);
 			deviceSession = null;
 		}
@@ -493,7 +493,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 				{
 					case SemanticTagValueType.Unknown:
 						break;
-					case SemanticTagValueType.Number:
+					case SemanticTagValueType.Int:
 						{
 							if (valueObj.__isset.val_i32)
 							{
@@ -505,7 +505,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.FloatingPoint:
+					case SemanticTagValueType.Real:
 						{
 							if (valueObj.__isset.val_float)
 							{
@@ -517,7 +517,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.OnOff:
+					case SemanticTagValueType.Bool:
 						{
 							isPropertyTrue = TryAssignBACnetBinaryValue(valueObj, tagValue);
 							if (isPropertyTrue)
@@ -538,7 +538,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.BoolArray:
+					case SemanticTagValueType.Bitstring:
 						{
 							if (valueObj.__isset.val_bitstring)
 							{
@@ -557,7 +557,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.NumberAndText:
+					case SemanticTagValueType.Enum:
 						{
 							if (valueObj.__isset.val_i32)
 							{
@@ -596,7 +596,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.Blind:
+					case SemanticTagValueType.BlindIn:
 						{
 							if (valueObj.__isset.val_blindin)
 							{
@@ -620,7 +620,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeBldsOut:
+					case SemanticTagValueType.BlindOut:
 						{
 							if (valueObj.__isset.val_blindoutpos)
 							{
@@ -640,7 +640,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeLightIn:
+					case SemanticTagValueType.LightIn:
 						{
 							if (valueObj.__isset.val_lightin)
 							{
@@ -652,7 +652,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeLightOut:
+					case SemanticTagValueType.LightOut:
 						{
 							if (valueObj.__isset.val_lightout)
 							{
@@ -664,7 +664,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeNotificationClass:
+					case SemanticTagValueType.NotificationClass:
 						{
 							isPropertyTrue = true;
 							tagValue.Value = new List<int>();
@@ -696,7 +696,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeEventParameter:
+					case SemanticTagValueType.EventParameter:
 						{
 							if (valueObj.__isset.val_eventparam)
 							{
@@ -727,7 +727,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeFaultParameter:
+					case SemanticTagValueType.FaultParameter:
 						{
 							if (valueObj.__isset.val_faultparam)
 							{
@@ -747,7 +747,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.DdcTypeEventMessageTextsConfig:
+					case SemanticTagValueType.EventMessageTextsConfig:
 						{
 							isPropertyTrue = true;
 							tagValue.Value = new List<string>();

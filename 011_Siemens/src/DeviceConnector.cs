@@ -18,16 +18,16 @@ internal sealed class DeviceConnector : DicpServiceClient, IConnectionService, I
 		{
 			return ConnectionStatus.Failed;
 		}
-		TransportType transportType = TransportType.IP;
+		TransportType transportType = TransportType.TransportTypeUDP;
 		if (settings != null && settings.Setting != null && settings.Setting.ContainsKey(StringTable.bnp(1032900048)))
 		{
-			connectionType = ConnectionType.TCPIP;
+			connectionType = ConnectionType.ConnectionTypeIP;
 		}
 		switch (connectionType)
 		{
-		case ConnectionType.TCPIP:
+		case ConnectionType.ConnectionTypeIP:
 		case ConnectionType.TCPIP_S:
-			transportType = TransportType.IP;
+			transportType = TransportType.TransportTypeUDP;
 			firstWaitTimeout = 6000;
 			retryWaitTimeout = 1000;
 			break;
@@ -65,7 +65,7 @@ internal sealed class DeviceConnector : DicpServiceClient, IConnectionService, I
 			return ConnectionStatus.Failed;
 		}
 		__nd0c6c1cbef05c05d2552afb7(false);
-		return ConnectionStatus.Success;
+		return ConnectionStatus.CONNECTIONOK;
 	}
 
 	public int DisconnectDevice()

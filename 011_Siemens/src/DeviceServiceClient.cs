@@ -66,7 +66,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
         // using the list.
         results = null;
 
-        TransportErrorCode ret = TransportErrorCode.ERR_UNKNOWN;
+        TransportErrorCode ret = TransportErrorCode.Unknown;
 
         if (dicpClient == null)
         {
@@ -82,7 +82,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
                 msTPTxEvtHdler(ErrorMessages.CheckResult() + ErrorMessages.MaybeWaitForOneMinuteAnyway(), 1);
             }
 
-            ret = TransportErrorCode.ERR_OK;
+            ret = TransportErrorCode.Success;
 
             // The request key is the broadcast prefix followed by the maximum identifier,
             // formatted invariantly so it does not depend on the culture; results are collected
@@ -96,7 +96,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
                 msTPTxEvtHdler(ErrorMessages.TransportFailed(), 2);
             }
 
-            ret = TransportErrorCode.ERR_TRANSPORT;
+            ret = TransportErrorCode.GeneralError;
         }
 
         return ret;
@@ -447,7 +447,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
 
         // We ignored typed Unicast address
 
-        if (ret == (int)TransportErrorCode.ERR_OK)
+        if (ret == (int)TransportErrorCode.Success)
         {
             // The lookup key joins the address type and the device name, as in Identify.
             results = GetIdentifications(addressType + deviceName, maxWaitTimeInMS);

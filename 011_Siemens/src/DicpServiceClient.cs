@@ -774,7 +774,7 @@ internal sealed class DeviceSession2 : IOperationDispatcher, IDisposable
         if (settingRes.IsSuccessful)
         {
             OpResult<TransportErrorCode> authRes = client.Authenticate(sitePin, installationPin);
-            if (!authRes.IsSuccessful || (authRes.IsSuccessful && authRes.ResultData == TransportErrorCode.AuthenticationFailed))
+            if (!authRes.IsSuccessful || (authRes.IsSuccessful && authRes.ResultData == TransportErrorCode.InvalidCredentials))
             {
                 Log(ErrorMessages.AuthenticationFailedLog(), MessageSeverity.Error, null);
                 result = OpResult.GetFailed<bool>(false, authRes.Exception, ErrorMessages.AuthenticationFailed());

@@ -47,13 +47,13 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
             // BACNetService and always creates both channels.
             switch (PrimaryTransportType)
             {
-                case TransportType.BACNetService:
+                case TransportType.TransportTypeBACnet:
 
                     PrimaryChannel = PlatformProxy.GetInstance().CreateTransport(destPort);
 
                     if (!string.IsNullOrEmpty(destIp))
                     {
-                        SecondaryTransportType = TransportType.Socket;
+                        SecondaryTransportType = TransportType.TCP;
 
                         SecondaryChannel = PlatformProxy.GetInstance().CreateTransport(destIp, 0, TransportSettings.ClientReadTimeout);
                     }
@@ -67,7 +67,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
 
                     PrimaryChannel = PlatformProxy.GetInstance().CreateTransport(destIp, 0, TransportSettings.ClientReadTimeout);
 
-                    SecondaryTransportType = TransportType.BACNetService;
+                    SecondaryTransportType = TransportType.TransportTypeBACnet;
                     SecondaryChannel = PlatformProxy.GetInstance().CreateTransport(destPort);
                     break;
             }
@@ -101,14 +101,14 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
             }
 
             // create thrift protocol for ipc protocol
-            if (PrimaryTransportType != TransportType.Socket || destPort == ProtocolSettings.ConfigPort)
+            if (PrimaryTransportType != TransportType.TCP || destPort == ProtocolSettings.ConfigPort)
             {
                 PrimaryProtocol = new TBinaryProtocol(PrimaryChannel);
                 PrimaryClient = new DICPClient(PrimaryProtocol);
             }
 
             // create thrift protocol for client.
-            if ((connectionType != ConnectionType.Mobile && PrimaryTransportType == TransportType.Socket) || (PrimaryTransportType == TransportType.BACNetService && destPort == ProtocolSettings.ConfigPort))
+            if ((connectionType != ConnectionType.Mobile && PrimaryTransportType == TransportType.TCP) || (PrimaryTransportType == TransportType.TransportTypeBACnet && destPort == ProtocolSettings.ConfigPort))
             {
                 if (SecondaryChannel != null)
                 {

@@ -236,7 +236,7 @@ internal abstract class MemoryTransportBase : TTransport
                 // failed request can still be read.
                 _inputStream.Value = new MemoryStream(aspResutlt.Data);
             }
-            else if (code == TransportErrorCode.ERR_OK)
+            else if (code == TransportErrorCode.Success)
             {
                 // Nothing received, but no error is returned.
                 Trace.WriteLine(string.Format(CultureInfo.InvariantCulture,
@@ -253,19 +253,19 @@ internal abstract class MemoryTransportBase : TTransport
 
             // Timeout maps to TimedOut, an unsupported request maps to NotOpen, and any other
             // error maps to Unknown.
-            if (code == TransportErrorCode.ERR_TIMEOUT)
+            if (code == TransportErrorCode.Timeout)
             {
                 throw new TTransportException(TTransportException.ExceptionType.TimedOut,
                     code.ToString());
             }
 
-            if (code == TransportErrorCode.ERR_UNSUPPORTED_REQUEST)
+            if (code == TransportErrorCode.Rejected)
             {
                 throw new TTransportException(TTransportException.ExceptionType.NotOpen,
                     code.ToString());
             }
 
-            if (code != TransportErrorCode.ERR_OK)
+            if (code != TransportErrorCode.Success)
             {
                 throw new TTransportException(TTransportException.ExceptionType.Unknown,
                     code.ToString());

@@ -71,7 +71,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
       int instanceNumber = Convert.ToInt32(device.GetInstanceNumber());
       int port = Convert.ToInt32(device.GetPort());
       // Over wireless the device's own port is replaced by the fixed configuration port.
-      if (connectionType == ConnectionType.Wlan)
+      if (connectionType == ConnectionType.ConnectionTypeWLAN)
         port = ProtocolSettings.ConfigPort;
       this.client = new BacnetThriftClient(port, instanceNumber);
       // ThrowConnectionError disconnects before throwing, so no connection is left open on
@@ -246,7 +246,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
   private Dictionary<uint, List<uint>> ReadObjectList(int deviceInstance)
   {
     Dictionary<uint, List<uint>> dictionary = new Dictionary<uint, List<uint>>();
-    uint deviceId = ObjectIdentifiers.GetObjectIdentifier(EBACnetObjectType.DEVICE, Convert.ToUInt32(deviceInstance));
+    uint deviceId = ObjectIdentifiers.GetObjectIdentifier(EBACnetObjectType.Device, Convert.ToUInt32(deviceInstance));
     BundleItem objectList = this.client.ReadPropertyValue(deviceInstance, (int) deviceId, 76);
     if (objectList == null || objectList.GetChildren() == null || !objectList.GetChildren().Any<BundleItem>())
       return dictionary;
@@ -274,7 +274,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
     IMetaDevice deviceWithContext = MetaDataProvider.Instance.GetDeviceWithContext((IMetaContext) new MetaContext(version, new ushort?(), modelName, (ILanguageProvider) null));
     if (deviceWithContext != null)
     {
-      IMetaEngObjType engObjType = deviceWithContext.BaModel.GetEngObjType(deviceWithContext.DeviceFamily, EBA_ObjPrototypeName.BANetPort);
+      IMetaEngObjType engObjType = deviceWithContext.BaModel.GetEngObjType(deviceWithContext.DeviceFamily, EBA_ObjPrototypeName.BAIPNetworkPort);
       if (engObjType != null && engObjType.GetParameterByPropertyId(EBACnetPropertyIdentifier.APOWER_MULT) != null)
         propertyId = 4426;
     }

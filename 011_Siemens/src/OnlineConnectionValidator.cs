@@ -41,7 +41,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         {
             if (netNum.Equals(ReqmsNoCheck.MobileNetworkAdapterID, StringComparison.OrdinalIgnoreCase))
             {
-                return ConnectionStatus.Connected;
+                return ConnectionStatus.CONNECTIONOK;
             }
         }
 
@@ -51,7 +51,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         {
             if (adapterID.Equals(ReqmsNoCheck.MobileNetworkAdapterID, StringComparison.OrdinalIgnoreCase))
             {
-                return ConnectionStatus.Connected;
+                return ConnectionStatus.CONNECTIONOK;
             }
         }
 
@@ -65,7 +65,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         // can only fail.
         if (string.IsNullOrEmpty(interfaceId) || string.IsNullOrEmpty(ipAddress))
         {
-            return ConnectionStatus.PhysicalConnectionNotExisted;
+            return ConnectionStatus.NICNotConnected;
         }
 
         alEthernetFind = false;
@@ -125,10 +125,10 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
         if (!ipAddressFind)
         {
-            return ConnectionStatus.NetworkConnectionNotExisted;
+            return ConnectionStatus.NICNotConnected;
         }
 
-        return ConnectionStatus.Connected;
+        return ConnectionStatus.CONNECTIONOK;
     }
 
     /// <summary>
@@ -142,7 +142,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         bool checkPort,
         bool useHexadecimalNotation = false)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
 
         IConnectionSettings connectSetting = PlatformProxy.GetInstance().NewSettings();
         connectSetting.ReadConfig();
@@ -153,7 +153,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
         // The serial number check runs for every connection type and comes first.
         status = CheckMatchSn(deviceInfo.OnlineSerial, deviceInfo.OfflineSerial, useHexadecimalNotation);
-        if (status != ConfigureStatus.Success)
+        if (status != ConfigureStatus.OK)
         {
             return status;
         }
@@ -170,38 +170,38 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         else
         {
             // The network number check only applies to a direct MS/TP connection.
-            if (ConnectionType.MSTPDirect == connectType)
+            if (ConnectionType.Mstp == connectType)
             {
                 status = CheckMatchNwNum(deviceInfo.OfflineNetworkNumber);
-                if (status != ConfigureStatus.Success)
+                if (status != ConfigureStatus.OK)
                 {
                     return status;
                 }
             }
         }
 
-        if (ConnectionType.BACnetIp == connectType || ConnectionType.MSTPDirect == connectType)
+        if (ConnectionType.ConnectionTypeIP == connectType || ConnectionType.Mstp == connectType)
         {
             status = CheckMatchInstance(deviceInfo.OnlineInstance, deviceInfo.OfflineInstance,  deviceInfo.OfflineNetworkNumber);
-            if (status != ConfigureStatus.Success)
+            if (status != ConfigureStatus.OK)
             {
                 return status;
             }
         }
 
-        if (ConnectionType.MSTPDirect == connectType)
+        if (ConnectionType.Mstp == connectType)
         {
             status = CheckTransportCompatibility(deviceInfo.OfflineNetworkNumber, deviceInfo.OnlineMSTPMACAddress, deviceInfo.OfflineMSTPMACAddress, deviceInfo.OfflineSerial);
-            if (status != ConfigureStatus.Success)
+            if (status != ConfigureStatus.OK)
             {
                 return status;
             }
         }
 
-        if (ConnectionType.BACnetIp == connectType)
+        if (ConnectionType.ConnectionTypeIP == connectType)
         {
             status = CheckMatchIpAddress(deviceInfo);
-            if (status != ConfigureStatus.Success)
+            if (status != ConfigureStatus.OK)
             {
                 return status;
             }
@@ -210,7 +210,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
             if (checkPort)
             {
                 status = CheckMatchPort(deviceInfo, connectSetting);
-                if (status != ConfigureStatus.Success)
+                if (status != ConfigureStatus.OK)
                 {
                     return status;
                 }
@@ -219,7 +219,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
         if (Guid.Empty != deviceInfo.OnlineDeviceGuid && Guid.Empty != deviceInfo.OnlineDeviceGuid && deviceInfo.OnlineDeviceGuid != deviceInfo.OnlineDeviceGuid)
         {
-            return ConfigureStatus.NewDeviceGuidIdentificationNotMatch;
+            return ConfigureStatus.DEVICEIDENTITYMISSMATCH;
         }
 
         return status;
@@ -227,20 +227,20 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
     public ConnectionStatus ValidateBACnetServiceConnection()
     {
-        ConnectionStatus status = ConnectionStatus.Connected;
+        ConnectionStatus status = ConnectionStatus.CONNECTIONOK;
 
         var serviceStatus = PlatformProxy.GetInstance().NewConnectionManager().ValidateBACnetServicesConnection();
         // Only a successful message result counts; a WHOIS timeout means the unit number was not
         // found on the network, and any other protocol code is a communication error.
-        if (serviceStatus.Item1 == Siemens.SelvoLor.Basics.BAMsg.MessageResultCode.SUCCESS)
+        if (serviceStatus.Item1 == Siemens.SelvoLor.Basics.BAMsg.MessageResultCode.Success)
         {
-            if (serviceStatus.Item2 == Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode.NO_BAC_COMM_ERR)
+            if (serviceStatus.Item2 == Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode.OK)
             {
-                status = ConnectionStatus.Connected;
+                status = ConnectionStatus.CONNECTIONOK;
             }
             else
             {
-                if (serviceStatus.Item2 == Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode.WHOIS_RESPONSE_LIST_TIMEOUT)
+                if (serviceStatus.Item2 == Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode.TIMEOUT)
                 {
                     status = ConnectionStatus.BacnetUnitNumberNotExisted;
                 }
@@ -264,30 +264,30 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
     /// </summary>
     public PreloadStatus PreloadCheck(LoadCheckDeviceInfo curDeviceInfo, LoadCheckDeviceInfo onlineDeviceInfo)
     {
-        PreloadStatus preStatus = PreloadStatus.Success;
+        PreloadStatus preStatus = PreloadStatus.OK;
         // An online instance equal to the maximum identifier means the device has no instance
         // configured yet.
         if (onlineDeviceInfo.InstanceNumber == ProtocolSettings.MaxIdentifier)
         {
-            preStatus = PreloadStatus.Online_Device_Instance_IsNot_Configured;
+            preStatus = PreloadStatus.UNCONFIGUREDDEVICE;
         }
         else if (!OnlineOfflineDeviceHelper.OfflineOnlineDeviceTypeCompatible(onlineDeviceInfo.ModelName, curDeviceInfo.ModelName))
         {
-            preStatus = PreloadStatus.Online_Device_Type_Is_Not_Match;
+            preStatus = PreloadStatus.DIFFERENTMODELNAME;
         }
         else if (!OnlineOfflineDeviceHelper.OfflineOnlineSVSIdentifierCompatible(onlineDeviceInfo.SvsNumber, curDeviceInfo.SvsNumber))
         {
-            preStatus = PreloadStatus.Online_SVS_Identifier_Is_Not_Match;
+            preStatus = PreloadStatus.DIFFERENTSVS;
         }
         else if (!string.IsNullOrEmpty(curDeviceInfo.SerialNumber)
             && !curDeviceInfo.SerialNumber.Equals(DeviceParameter.DesignParameter_AnySN)
             && !curDeviceInfo.SerialNumber.Equals(onlineDeviceInfo.SerialNumber))
         {
-            preStatus = PreloadStatus.Online_SerialNumber_Is_Not_Match;
+            preStatus = PreloadStatus.DIFFERENTSERIALNUMBER;
         }
         else if (curDeviceInfo.BaudRate != onlineDeviceInfo.BaudRate)
         {
-            preStatus = PreloadStatus.Online_BaudRate_Is_Not_Match;
+            preStatus = PreloadStatus.DIFFBAUDRATE;
         }
 
         return preStatus;
@@ -299,11 +299,11 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
     /// </summary>
     public ConfigureStatus CheckTransportCompatibility(int curOfflineNetworkNumber, byte onlineMSTPMACAddress, byte offLineMSTPMACAddress, string hexSerialNumber)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
         if (onlineMSTPMACAddress != offLineMSTPMACAddress)
         {
             var checkMSTPOK = PlatformProxy.GetInstance().NewConnectionManager().MapProtocolResult(curOfflineNetworkNumber, offLineMSTPMACAddress, hexSerialNumber);
-            if (checkMSTPOK.Item1 == Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode.NO_BAC_COMM_ERR && checkMSTPOK.Item2)
+            if (checkMSTPOK.Item1 == Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode.OK && checkMSTPOK.Item2)
             {
                 status = ConfigureStatus.MSTPNetworkIdentificationNeedUpdate;
             }
@@ -331,7 +331,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         // up the known networks.
         if (curOfflineMSTPNetworkNumber == ProtocolSettings.ConfigPort)
         {
-            return ConfigureStatus.Success;
+            return ConfigureStatus.OK;
         }
 
         int[] networkIds = GetNetworkNumbers();
@@ -341,17 +341,17 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
             {
                 if (networkId == curOfflineMSTPNetworkNumber)
                 {
-                    return ConfigureStatus.Success;
+                    return ConfigureStatus.OK;
                 }
             }
         }
 
-        return ConfigureStatus.ConfigureMSTPFromNetworkNumberNotMatch;
+        return ConfigureStatus.NETWORKNUMBERUNREACHABLE;
     }
 
     private ConfigureStatus CheckMatchIpAddress(DeviceInfo deviceInfo)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
 
         // With DHCP on the device the address is not checked, because it is assigned at run time.
         if (!deviceInfo.DHCPEnable)
@@ -371,7 +371,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
     private ConfigureStatus CheckMatchPort(DeviceInfo deviceInfo, IConnectionSettings connectSetting)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
         bool dhcpEnable = false;
         if (connectSetting.Setting.ContainsKey(TCP_IP_Server.PARAMETER_KEY_DHCP))
         {
@@ -386,7 +386,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
             status = this.CheckSameSubNet(deviceInfo.OffLineIPAddress, deviceInfo.SubnetMask);
         }
 
-        if (status != ConfigureStatus.Success)
+        if (status != ConfigureStatus.OK)
         {
             return status;
         }
@@ -403,21 +403,21 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
     {
         if (!OnlineOfflineDeviceHelper.OfflineOnlineSerialNumberCompatible(curOnlineDfSn, curOfflineDfSn, useHexadecimalNotation))
         {
-            return ConfigureStatus.ConfigureSerialNumberNotMatch;
+            return ConfigureStatus.DIFFSERIALNUM;
         }
 
-        return ConfigureStatus.Success;
+        return ConfigureStatus.OK;
     }
 
     private ConfigureStatus CheckMatchInstance(uint curOnlineInstance, uint curOfflineInstance, int curOfflineNetworkNumber)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
         // An instance mismatch becomes an update request if the mapper confirms it, and a failed
         // mapper call is reported as FailedToLoadSettings.
         if (curOnlineInstance != curOfflineInstance)
         {
             var checkInstanceOK = PlatformProxy.GetInstance().NewConnectionManager().MapMessageResult(curOfflineInstance, curOfflineNetworkNumber);
-            if (checkInstanceOK.Item1 == Siemens.SelvoLor.Basics.BAMsg.MessageResultCode.SUCCESS)
+            if (checkInstanceOK.Item1 == Siemens.SelvoLor.Basics.BAMsg.MessageResultCode.Success)
             {
                 if (checkInstanceOK.Item2)
                 {
@@ -440,14 +440,14 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
     private ConfigureStatus CheckSameSubNet(IPAddress ipSource, IPAddress ipAim)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
         // Returns -1 when the PC address is not found, and a masked value is never negative, so a
         // missing PC address always fails the check.
         long address = digitsIpGet();
         long aim = GetDigitsFromIpAddress(ipAim) & GetDigitsFromIpAddress(ipSource);
         if (address != aim)
         {
-            status = ConfigureStatus.ConfigureIPNotInTheSameSubnet;
+            status = ConfigureStatus.IPNOTINRANGE;
         }
 
         return status;
@@ -459,12 +459,12 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
     /// </summary>
     private ConfigureStatus CheckMetric(IPAddress ipSource, IPAddress ipAim)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
         if (!ipSource.Equals(ipAim))
         {
             if (ProcessIpAddress(ipAim))
             {
-                status = ConfigureStatus.DeviceIsAlreadyUsingThisIPAddress;
+                status = ConfigureStatus.IPINUSE;
             }
             else
             {
@@ -472,7 +472,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
                 {
                     if (vIpAddress(ipAim))
                     {
-                        status = ConfigureStatus.DeviceIsConnectedToANetworkThatUsesThisIPAddress;
+                        status = ConfigureStatus.IPASSIGNEDTONIC;
                     }
                 }
                 catch (ArgumentException)
@@ -490,10 +490,10 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
 
     private ConfigureStatus CheckMatchPort(int curOnlinePortNumber, int curOfflinePortNumber)
     {
-        ConfigureStatus status = ConfigureStatus.Success;
+        ConfigureStatus status = ConfigureStatus.OK;
         if (curOnlinePortNumber != curOfflinePortNumber)
         {
-            status = ConfigureStatus.ConfigureUdpPortNotMatch;
+            status = ConfigureStatus.UDPNOTMATCH;
         }
 
         return status;

@@ -35,7 +35,7 @@ internal sealed class PropertyWriteArguments
 			return presentPriorityIndex;
 		}
 		// When no index was set, 8 is returned, so the getter never yields null.
-		return EBA_Present_Priority_Array_Index._8;
+		return EBA_Present_Priority_Array_Index.ManualOperator;
 	}
 
 	public void SetPresentPriorityIndex(EBA_Present_Priority_Array_Index? value)
@@ -44,12 +44,12 @@ internal sealed class PropertyWriteArguments
 		// stored index.
 		if (value.HasValue && (uint)(int)value.Value < 1u)
 		{
-			presentPriorityIndex = EBA_Present_Priority_Array_Index._1;
+			presentPriorityIndex = EBA_Present_Priority_Array_Index.LifeSafetyLocal;
 			return;
 		}
 		if (value.HasValue && (uint)(int)value.Value > 16u)
 		{
-			presentPriorityIndex = EBA_Present_Priority_Array_Index._16;
+			presentPriorityIndex = EBA_Present_Priority_Array_Index.ProgramProcess;
 			return;
 		}
 		presentPriorityIndex = value;

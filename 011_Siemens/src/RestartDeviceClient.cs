@@ -59,7 +59,7 @@ internal sealed partial class RestartDeviceClient : IDisposable
             {
                 // Only a non-null result whose client code equals SUCCESS counts; any other
                 // result, even null, is returned as failed.
-                if (result.getClientResult() == Convert.ToInt32(Siemens.SelvoLor.Basics.BAMsg.MessageResultCode.SUCCESS))
+                if (result.getClientResult() == Convert.ToInt32(Siemens.SelvoLor.Basics.BAMsg.MessageResultCode.Success))
                 {
                     return OpResult.GetSuccess(result, string.Empty);
                 }

@@ -299,7 +299,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
             // Only CONFIGURED replies carrying the origin of the latest discover or configure
             // request count. The first one starts an address lookup, and later ones are reported
             // directly without a lookup.
-            if (endpoint.GetConfigRecord() == DeviceEvent.CONFIGURED && ret?.GetOrigin() != null && ret.GetOrigin().Equals(_discoveredNetworkUuid))
+            if (endpoint.GetConfigRecord() == DeviceEvent.CONFIG_CHANGE && ret?.GetOrigin() != null && ret.GetOrigin().Equals(_discoveredNetworkUuid))
             {
                 if (!_commissioningAndDiscoveringCompleted)
                 {

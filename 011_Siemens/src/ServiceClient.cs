@@ -55,9 +55,9 @@ internal sealed class ServiceClient : IDisposable
     {
         var authResult = Authenticate(username, password);
         if (authResult.GetState() == AuthenticationState.NOT_AUTHENTICATED)
-            return TransportErrorCode.TRANSPORT_ERR_AUTH_FAIL;
+            return TransportErrorCode.InvalidCredentials;
         else
-            return TransportErrorCode.TRANSPORT_ERR_SUCCESS;
+            return TransportErrorCode.Success;
     }
 
     public void Initialize(ConnectionConfig dat)

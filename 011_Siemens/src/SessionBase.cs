@@ -35,7 +35,7 @@ internal sealed class SessionBase : IAuthorizationService, IDisposable
             TransportErrorCode resultState = _authorizationClient.CheckCredentials(username, password);
             // Only AccessDenied is treated as fatal here; any other credential result still lets
             // Login return true.
-            if (resultState == TransportErrorCode.AccessDenied)
+            if (resultState == TransportErrorCode.Security)
             {
                 Log(ErrorMessages.InsufficientUserPrivileges(), MessageSeverity.Error, null);
                 Log(ErrorMessages.Authorization(), MessageSeverity.Error, null);

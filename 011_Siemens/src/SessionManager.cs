@@ -201,12 +201,12 @@ internal sealed class SessionManager : IDisposable
         {
             if (login.ResultData.GetState() == 0)
             {
-                result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.E_SELVOLOR_TRANSPORT_OPEN_SERVICE_NOT_AUTHENTICATED, string.Empty);
+                result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.InvalidCredentials, string.Empty);
             }
         }
         else
         {
-            result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.TE_EXCEPTION_DURING_OPEN, login.Exception, login.Message);
+            result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.NotOpened, login.Exception, login.Message);
         }
         return result;
     }

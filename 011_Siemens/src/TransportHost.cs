@@ -52,7 +52,7 @@ internal sealed class TransportHost : IDisposable
         }
 
         // Other transport types do not get a server.
-        if (transportType == TransportType.ConnectionMSTP
+        if (transportType == TransportType.BACnetMstp
             || transportType == TransportType.ConnectionMSTPV6
             || transportType == TransportType.ConnectionV0)
         {

@@ -75,7 +75,7 @@ internal sealed class VirtualDeviceClient : IDisposable
     /// </summary>
     public OpResult<TransportErrorCode> Authenticate(SecureString userName, SecureString password)
     {
-        OpResult<TransportErrorCode> result = new OpResult<TransportErrorCode>(true, TransportErrorCode.NoError, string.Empty);
+        OpResult<TransportErrorCode> result = new OpResult<TransportErrorCode>(true, TransportErrorCode.Success, string.Empty);
         OpResult<AuthenticationResult> login = Login(userName, password);
         if (login.IsSuccessful)
         {
@@ -89,7 +89,7 @@ internal sealed class VirtualDeviceClient : IDisposable
         else
         {
             // Used only when Login reports failure; exceptions thrown by Login propagate instead.
-            result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.AuthenticationFailed, login.Exception, login.Message);
+            result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.InvalidCredentials, login.Exception, login.Message);
         }
         return result;
     }

@@ -1,26 +1,34 @@
 using System;
+using System.Security.Cryptography;
 using System.Text;
 
 namespace Siemens.SelvoLor.Common.Pbfunc
 {
     /// <summary>
-    /// Builds the function token sent as auth token with a DICP configure request: the function
-    /// name and the credentials, joined by ';' and Base64-encoded (UTF-8).
+    /// Derives the credential token DICP requests carry as auth token: PBKDF2 (HMAC-SHA1) over the
+    /// password, salted with the function name and the user name, Base64-encoded.
     /// </summary>
     internal static class Pbfunction
     {
+        private const int Iterations = 1000;
+        private const int KeyLength = 32;
+
         /// <summary>
-        /// Functions a token can be issued for.
+        /// What the token is derived for; the name is part of the salt.
         /// </summary>
         public enum Func
         {
             GetIP = 0,
+            PBKDF2 = 1,
         }
 
         public static string ToPbFunc(Func function, string username, string password)
         {
-            string plain = function.ToString() + ";" + username + ";" + password;
-            return Convert.ToBase64String(Encoding.UTF8.GetBytes(plain), Base64FormattingOptions.None);
+            byte[] salt = Encoding.UTF8.GetBytes(function.ToString() + ":" + (username ?? string.Empty));
+            using (var pbkdf2 = new Rfc2898DeriveBytes(Encoding.UTF8.GetBytes(password ?? string.Empty), salt, Iterations))
+            {
+                return Convert.ToBase64String(pbkdf2.GetBytes(KeyLength), Base64FormattingOptions.None);
+            }
         }
     }
 }

@@ -181,7 +181,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                     {
                         // The body name goes in the string port slot, and the numeric port carries
                         // the service port.
-                        _tempTransportContext = new ConnectionEntry(tName, TransportType.TCPIIS,
+                        _tempTransportContext = new ConnectionEntry(tName, TransportType.TransportTypeHttpClient,
                           string.Empty, port, bodyName);
                         _thriftTransportsDictionary.TryAdd(tName, _tempTransportContext);
                     }

@@ -1,5 +1,5 @@
 using System.Collections;
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Routes messages to services; enumerable over its contents.
@@ -8,4 +8,5 @@ internal interface IMessageRouter : IEnumerable
 {
     bool RouteMessage(string name, IVersionedService service, string address, bool secure, bool replace);
     bool AttachTransport(IMessageTransport transport);
+    IMessageTransport GetWebServiceEntry(string serviceUri);
 }

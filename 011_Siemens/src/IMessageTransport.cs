@@ -1,4 +1,4 @@
-using Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLTransport;
 
 /// <summary>
 /// Transport that carries named services.
@@ -9,4 +9,6 @@ internal interface IMessageTransport
     void AddService(string serviceName);
     string GetName();
     void SetName(string name);
+    string GetVersionString();
+    string GetServiceUri();
 }

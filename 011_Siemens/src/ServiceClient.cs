@@ -55,9 +55,9 @@ internal sealed class ServiceClient : IDisposable
     {
         var authResult = Authenticate(username, password);
         if (authResult.GetState() == AuthenticationState.NOT_AUTHENTICATED)
-            return TransportErrorCode.TRANSPORT_ERR_AUTH_FAIL;
+            return TransportErrorCode.InvalidCredentials;
         else
-            return TransportErrorCode.TRANSPORT_ERR_SUCCESS;
+            return TransportErrorCode.Success;
     }
 
     public void Initialize(ConnectionConfig dat)
@@ -768,7 +768,7 @@ internal sealed class ServiceClient : IDisposable
         else
         {
             result = new Siemens.BT.BLFS.FWriteResult();
-            result.ResultCode(-1);
+            result.ResultCode = -1;
         }
         return result;
     }

@@ -1,5 +1,5 @@
-using Siemens.BT.Messaging.IBLTransport;
-using Siemens.BT.Messaging.IBLServiceRegistry;
+using static Siemens.BT.Messaging.IBLTransport;
+using static Siemens.BT.Messaging.IBLServiceRegistry;
 using System;
 using System.Linq;
 using Thrift.Transport;
@@ -97,6 +97,16 @@ internal sealed class ServiceHost : IRequestProcessor
             System.Diagnostics.Trace.WriteLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "TApplicationException : {0}", ex.Message));
         }
         return diagnostics;
+    }
+
+    public IVersionedService GetTransport()
+    {
+        return Transport;
+    }
+
+    public string GetHandler()
+    {
+        return ServiceUri;
     }
 
     public string GetProcessorName()

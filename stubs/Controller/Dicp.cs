@@ -18,10 +18,6 @@ namespace Controller
         public const int ServerPort = 30000;
         public const int EventPort = 30001;
 
-        // Method name of identify on the wire: the key the client's identification processor
-        // registers it under.
-        private static readonly string IdentifyMethod = DICPEventService.IdentifyMethodName;
-
         private readonly Device device;
         private UdpClient udp;
         private Thread thread;
@@ -77,7 +73,7 @@ namespace Controller
         {
             var identification = new IdentificationServiceData();
             identification.SetAuthToken(string.Empty);
-            identification.SetOrigin(data.GetOrigin());
+            identification.SetOrigin(data.Origin);
             identification.SetReason(0);
             identification.SetDevIdent(new DevIdent { ModelNam = Program.ModelName, SerNr = Program.SerialNumber });
             var ba = new BaDevData();
@@ -99,20 +95,9 @@ namespace Controller
             identification.SetItNode(node);
             identification.SetUtctime(DateTimeOffset.UtcNow.ToUnixTimeSeconds());
 
-            // identify(1: IdentificationServiceData data, 2: string senderId), one way.
+            // identify(data, senderId), one way, through the generated client.
             var stream = new MemoryStream();
-            var protocol = new TBinaryProtocol(new TStreamTransport(null, stream));
-            protocol.WriteMessageBegin(new TMessage(IdentifyMethod, TMessageType.Oneway, 0));
-            protocol.WriteStructBegin(new TStruct("identify_args"));
-            protocol.WriteFieldBegin(new TField { Name = "data", Type = TType.Struct, ID = 1 });
-            identification.Write(protocol);
-            protocol.WriteFieldEnd();
-            protocol.WriteFieldBegin(new TField { Name = "senderId", Type = TType.String, ID = 2 });
-            protocol.WriteString(Program.SerialNumber);
-            protocol.WriteFieldEnd();
-            protocol.WriteFieldStop();
-            protocol.WriteStructEnd();
-            protocol.WriteMessageEnd();
+            new DICPEventService.IdentificationClient(new TBinaryProtocol(new TStreamTransport(null, stream))).Identify(identification, Program.SerialNumber);
             var target = new IPEndPoint(caller.Address, EventPort);
             udp.Send(stream.ToArray(), (int)stream.Length, target);
             Program.Report("discover from " + caller + ", identify to " + target);

@@ -14,6 +14,7 @@ using Siemens.BT.authenticationBasic;
 using Siemens.BT.BLLS;
 using Siemens.BT.Messaging;
 using Thrift;
+using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 
@@ -192,7 +193,7 @@ namespace Controller
             public AuthenticationResult LoginStructAndAuthorize(string username, PasswordValue password, THashSet<string> requiredCapabilities) => throw new NotSupportedException();
             public AuthenticationResult ChangePassword(string authToken, string oldPassword, string newPassword) => throw new NotSupportedException();
             public AuthenticationResult ChangePasswordStruct(string authToken, PasswordValue oldPassword, PasswordValue newPassword) => throw new NotSupportedException();
-            public Siemens.BT.authentication.PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
+            public PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
         }
 
         private sealed class AuthenticationBasic : AuthenticationBasicService.IAuthenticationBasic
@@ -226,7 +227,7 @@ namespace Controller
             public string GetInterfaceVersion() => Program.FirmwareVersion;
 
             public AuthenticationBasicResult ChangePassword(ChangePasswordStructData data) => throw new NotSupportedException();
-            public Siemens.BT.authenticationBasic.PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
+            public PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
         }
 
         private sealed class Selection : ApplSelection.ISelectionHandler

@@ -44,7 +44,8 @@ namespace Controller
 
             services = new Services(this);
             Answer();
-            api.Init(new StackConfiguration(new Address(Program.Address, 47808)));
+            // A loopback address is no adapter's own address, so its mask is given.
+            api.Init(new StackConfiguration(new Address(Program.Address, 47808) { SubnetMask = "255.0.0.0" }));
             device = BACnetConfiguration.BacBoxDevices[0];
             AddObjects();
         }
@@ -116,10 +117,10 @@ namespace Controller
             texts.SetValueAsObjectASNArray(new ObjectASN1[] { new BACnet_CharacterString("Off"), new BACnet_CharacterString("On") });
             proprietary[Key(29, 73, 4954)] = texts;
             var codes = new BACnet_Any();
-            codes.SetValueAsObjectASNArray(new ObjectASN1[] { new BACnet_Enumerated(0u), new BACnet_Enumerated(1u) });
+            codes.SetValueAsObjectASNArray(new ObjectASN1[] { Enumerated(0u), Enumerated(1u) });
             proprietary[Key(29, 73, 4716)] = codes;
             proprietary[Key(264, 3, 28)] = new BACnet_CharacterString("ModbusRTU").GetAnyValue();
-            proprietary[Key(264, 3, 4776)] = new BACnet_Enumerated(0u).GetAnyValue();
+            proprietary[Key(264, 3, 4776)] = Enumerated(0u).GetAnyValue();
         }
 
         private void Add(AbstractObject o, BACnet_ObjectType.EnumChoice type, uint instance, params (BACnet_PropertyIdentifier.EnumChoice, object)[] values)
@@ -264,7 +265,7 @@ namespace Controller
             {
                 try
                 {
-                    Write(r.SourceAddress, r.ObjectIdentifier, r.PropertyIdentifier, r.PropertyArrayIndex, r.PropertyValue.GetAnyValue(), r.Priority);
+                    Write(r.SourceAddress, r.ObjectIdentifier, r.PropertyIdentifier, r.PropertyArrayIndex, Any(r.PropertyValue), r.Priority);
                     new WritePropertyResult(r).Send();
                 }
                 catch (BACnet_ErrorException e)
@@ -274,21 +275,23 @@ namespace Controller
             };
             api.WritePropertyMultipleEvent += r =>
             {
-                try
+                foreach (var o in r.ObjectsToWrite)
                 {
-                    foreach (var o in r.ObjectsToWrite)
+                    foreach (var p in o.AllPropertyList)
                     {
-                        foreach (var p in o.AllPropertyList)
+                        try
                         {
-                            Write(r.SourceAddress, o.ObjectIdentifier, p.PropertyIdentifier, p.PropertyArrayIndex, p.PropertyValue.GetAnyValue(), p.Priority);
+                            Write(r.SourceAddress, o.ObjectIdentifier, p.PropertyIdentifier, p.PropertyArrayIndex, Any(p.PropertyValue), p.Priority);
+                        }
+                        catch (BACnet_ErrorException e)
+                        {
+                            var failed = new BACnet_ObjectPropertyReference { ObjectIdentifier = o.ObjectIdentifier, PropertyIdentifier = p.PropertyIdentifier };
+                            new WritePropertyMultipleResult(r, new BACnet_WritePropertyMultipleError { ErrorType = e.GetBACnetError(), FirstFailedWriteAttempt = failed }).Send();
+                            return;
                         }
                     }
-                    new WritePropertyMultipleResult(r).Send();
                 }
-                catch (BACnet_ErrorException e)
-                {
-                    new WritePropertyMultipleResult(r, e.GetBACnetError()).Send();
-                }
+                new WritePropertyMultipleResult(r).Send();
             };
             api.ReinitializeDeviceEvent += r =>
             {
@@ -311,6 +314,18 @@ namespace Controller
                 }
                 new ConfirmedPrivateTransferResult(r, new BACnet_OctetString(reply)).Send();
             };
+        }
+
+        private static BACnet_Any Any(IDataTypeObject value)
+        {
+            return value as BACnet_Any ?? ((ObjectASN1)value).GetAnyValue();
+        }
+
+        private static BACnet_Enumerated Enumerated(uint value)
+        {
+            var enumerated = new BACnet_Enumerated();
+            enumerated.SetValue(value);
+            return enumerated;
         }
 
         /// <summary>

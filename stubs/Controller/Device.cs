@@ -200,6 +200,7 @@ namespace Controller
                 }
             }
             string key = Key(o, p);
+            Program.Report("write " + key + (priority.HasValue ? " @" + priority : string.Empty));
             lock (proprietary)
             {
                 if (proprietary.ContainsKey(key))

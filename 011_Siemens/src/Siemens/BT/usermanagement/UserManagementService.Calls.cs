@@ -45,13 +45,13 @@ namespace Siemens.BT.usermanagement
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, StringTable.Get(1032880781));
       }
 
-      public Siemens.BT.authentication.User UpdateUser(string authToken, Siemens.BT.authentication.User user)
+      public Siemens.BT.Type.User UpdateUser(string authToken, Siemens.BT.Type.User user)
       {
         send_UpdateUser(authToken, user);
         return recv_UpdateUser();
       }
 
-      public void send_UpdateUser(string authToken, Siemens.BT.authentication.User user)
+      public void send_UpdateUser(string authToken, Siemens.BT.Type.User user)
       {
         Output.WriteMessageBegin(new TMessage(StringTable.Get(1032931978), TMessageType.Call, SeqId));
         var args = new updateUser_args();
@@ -62,7 +62,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public Siemens.BT.authentication.User recv_UpdateUser()
+      public Siemens.BT.Type.User recv_UpdateUser()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)
@@ -89,13 +89,13 @@ namespace Siemens.BT.usermanagement
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, StringTable.Get(1032931978));
       }
 
-      public Siemens.BT.authentication.User CreateUser(string authToken, Siemens.BT.authentication.User user)
+      public Siemens.BT.Type.User CreateUser(string authToken, Siemens.BT.Type.User user)
       {
         send_CreateUser(authToken, user);
         return recv_CreateUser();
       }
 
-      public void send_CreateUser(string authToken, Siemens.BT.authentication.User user)
+      public void send_CreateUser(string authToken, Siemens.BT.Type.User user)
       {
         Output.WriteMessageBegin(new TMessage(StringTable.Get(1032934723), TMessageType.Call, SeqId));
         var args = new createUser_args();
@@ -106,7 +106,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public Siemens.BT.authentication.User recv_CreateUser()
+      public Siemens.BT.Type.User recv_CreateUser()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)
@@ -133,7 +133,7 @@ namespace Siemens.BT.usermanagement
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, StringTable.Get(1032934723));
       }
 
-      public Siemens.BT.authentication.User ReadUserByID(string authToken, string uid)
+      public Siemens.BT.Type.User ReadUserByID(string authToken, string uid)
       {
         send_ReadUserByID(authToken, uid);
         return recv_ReadUserByID();
@@ -150,7 +150,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public Siemens.BT.authentication.User recv_ReadUserByID()
+      public Siemens.BT.Type.User recv_ReadUserByID()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)
@@ -177,7 +177,7 @@ namespace Siemens.BT.usermanagement
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, StringTable.Get(1032934686));
       }
 
-      public List<Siemens.BT.authentication.User> ReadAllUsers(string authToken)
+      public List<Siemens.BT.Type.User> ReadAllUsers(string authToken)
       {
         send_ReadAllUsers(authToken);
         return recv_ReadAllUsers();
@@ -193,7 +193,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public List<Siemens.BT.authentication.User> recv_ReadAllUsers()
+      public List<Siemens.BT.Type.User> recv_ReadAllUsers()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)
@@ -220,7 +220,7 @@ namespace Siemens.BT.usermanagement
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, StringTable.Get(1032934875));
       }
 
-      public List<Siemens.BT.authentication.User> ReadUsersByRole(string authToken, string role)
+      public List<Siemens.BT.Type.User> ReadUsersByRole(string authToken, string role)
       {
         send_ReadUsersByRole(authToken, role);
         return recv_ReadUsersByRole();
@@ -237,7 +237,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public List<Siemens.BT.authentication.User> recv_ReadUsersByRole()
+      public List<Siemens.BT.Type.User> recv_ReadUsersByRole()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)
@@ -264,7 +264,7 @@ namespace Siemens.BT.usermanagement
         throw new TApplicationException(TApplicationException.ExceptionType.MissingResult, StringTable.Get(1032934804));
       }
 
-      public Siemens.BT.authentication.User UpdateUserPasswordById(string authToken, string uid, string newPassword)
+      public Siemens.BT.Type.User UpdateUserPasswordById(string authToken, string uid, string newPassword)
       {
         send_UpdateUserPasswordById(authToken, uid, newPassword);
         return recv_UpdateUserPasswordById();
@@ -282,7 +282,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public Siemens.BT.authentication.User recv_UpdateUserPasswordById()
+      public Siemens.BT.Type.User recv_UpdateUserPasswordById()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)
@@ -386,7 +386,7 @@ namespace Siemens.BT.usermanagement
         }
       }
 
-      public List<Siemens.BT.authentication.User> ReadUsersByUserField(string authToken, string key, string value)
+      public List<Siemens.BT.Type.User> ReadUsersByUserField(string authToken, string key, string value)
       {
         send_ReadUsersByUserField(authToken, key, value);
         return recv_ReadUsersByUserField();
@@ -404,7 +404,7 @@ namespace Siemens.BT.usermanagement
         Output.Transport.Flush();
       }
 
-      public List<Siemens.BT.authentication.User> recv_ReadUsersByUserField()
+      public List<Siemens.BT.Type.User> recv_ReadUsersByUserField()
       {
         TMessage msg = Input.ReadMessageBegin();
         if (msg.Type == TMessageType.Exception)

@@ -401,7 +401,7 @@ namespace Siemens.BT.usermanagement {
 		#endif
 		public sealed class createUser_args : TBase {
 			private string _authToken;
-			private Siemens.BT.authentication.User _user;
+			private Siemens.BT.Type.User _user;
 
 			public Isset __isset;
 			#if !SILVERLIGHT
@@ -424,11 +424,11 @@ namespace Siemens.BT.usermanagement {
 			  this._authToken = value;
 			}
 
-			public Siemens.BT.authentication.User GetUser() {
+			public Siemens.BT.Type.User GetUser() {
 			  return _user;
 			}
 
-			public void SetUser(Siemens.BT.authentication.User value) {
+			public void SetUser(Siemens.BT.Type.User value) {
 			  __isset.user = true;
 			  this._user = value;
 			}
@@ -457,7 +457,7 @@ namespace Siemens.BT.usermanagement {
 								break;
 							case 2:
 								if (field.Type == TType.Struct) {
-									SetUser(new Siemens.BT.authentication.User());
+									SetUser(new Siemens.BT.Type.User());
 									GetUser().Read(iprot);
 								} else { 
 									TProtocolUtil.Skip(iprot, field.Type);
@@ -535,7 +535,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class createUser_result : TBase {
-			private Siemens.BT.authentication.User _success;
+			private Siemens.BT.Type.User _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -552,11 +552,11 @@ namespace Siemens.BT.usermanagement {
 			public createUser_result() {
 			}
 
-			public Siemens.BT.authentication.User GetSuccess() {
+			public Siemens.BT.Type.User GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(Siemens.BT.authentication.User value) {
+			public void SetSuccess(Siemens.BT.Type.User value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -596,7 +596,7 @@ namespace Siemens.BT.usermanagement {
 						{
 							case 0:
 								if (field.Type == TType.Struct) {
-									SetSuccess(new Siemens.BT.authentication.User());
+									SetSuccess(new Siemens.BT.Type.User());
 									GetSuccess().Read(iprot);
 								} else { 
 									TProtocolUtil.Skip(iprot, field.Type);
@@ -3177,7 +3177,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class readAllUsers_result : TBase {
-			private  List<Siemens.BT.authentication.User> _success;
+			private  List<Siemens.BT.Type.User> _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -3194,11 +3194,11 @@ namespace Siemens.BT.usermanagement {
 			public readAllUsers_result() {
 			}
 
-			public  List<Siemens.BT.authentication.User> GetSuccess() {
+			public  List<Siemens.BT.Type.User> GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(List<Siemens.BT.authentication.User> value) {
+			public void SetSuccess(List<Siemens.BT.Type.User> value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -3239,12 +3239,12 @@ namespace Siemens.BT.usermanagement {
 							case 0:
 								if (field.Type == TType.List) {
 									{
-										SetSuccess(new List<Siemens.BT.authentication.User>());
+										SetSuccess(new List<Siemens.BT.Type.User>());
 										TList _list92 = iprot.ReadListBegin();
 										for( int _i93 = 0; _i93 < _list92.Count; ++_i93)
 										{
-											Siemens.BT.authentication.User _elem94;
-											_elem94 = new Siemens.BT.authentication.User();
+											Siemens.BT.Type.User _elem94;
+											_elem94 = new Siemens.BT.Type.User();
 											_elem94.Read(iprot);
 											GetSuccess().Add(_elem94);
 										}
@@ -3300,7 +3300,7 @@ namespace Siemens.BT.usermanagement {
 							oprot.WriteFieldBegin(field);
 							{
 								oprot.WriteListBegin(new TList(TType.Struct, GetSuccess().Count));
-								foreach (Siemens.BT.authentication.User _iter95 in GetSuccess())
+								foreach (Siemens.BT.Type.User _iter95 in GetSuccess())
 								{
 									_iter95.Write(oprot);
 								}
@@ -3810,7 +3810,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class readUserByID_result : TBase {
-			private Siemens.BT.authentication.User _success;
+			private Siemens.BT.Type.User _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -3827,11 +3827,11 @@ namespace Siemens.BT.usermanagement {
 			public readUserByID_result() {
 			}
 
-			public Siemens.BT.authentication.User GetSuccess() {
+			public Siemens.BT.Type.User GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(Siemens.BT.authentication.User value) {
+			public void SetSuccess(Siemens.BT.Type.User value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -3871,7 +3871,7 @@ namespace Siemens.BT.usermanagement {
 						{
 							case 0:
 								if (field.Type == TType.Struct) {
-									SetSuccess(new Siemens.BT.authentication.User());
+									SetSuccess(new Siemens.BT.Type.User());
 									GetSuccess().Read(iprot);
 								} else { 
 									TProtocolUtil.Skip(iprot, field.Type);
@@ -4118,7 +4118,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class readUsersByRole_result : TBase {
-			private  List<Siemens.BT.authentication.User> _success;
+			private  List<Siemens.BT.Type.User> _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -4135,11 +4135,11 @@ namespace Siemens.BT.usermanagement {
 			public readUsersByRole_result() {
 			}
 
-			public  List<Siemens.BT.authentication.User> GetSuccess() {
+			public  List<Siemens.BT.Type.User> GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(List<Siemens.BT.authentication.User> value) {
+			public void SetSuccess(List<Siemens.BT.Type.User> value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -4180,12 +4180,12 @@ namespace Siemens.BT.usermanagement {
 							case 0:
 								if (field.Type == TType.List) {
 									{
-										SetSuccess(new List<Siemens.BT.authentication.User>());
+										SetSuccess(new List<Siemens.BT.Type.User>());
 										TList _list96 = iprot.ReadListBegin();
 										for( int _i97 = 0; _i97 < _list96.Count; ++_i97)
 										{
-											Siemens.BT.authentication.User _elem98;
-											_elem98 = new Siemens.BT.authentication.User();
+											Siemens.BT.Type.User _elem98;
+											_elem98 = new Siemens.BT.Type.User();
 											_elem98.Read(iprot);
 											GetSuccess().Add(_elem98);
 										}
@@ -4241,7 +4241,7 @@ namespace Siemens.BT.usermanagement {
 							oprot.WriteFieldBegin(field);
 							{
 								oprot.WriteListBegin(new TList(TType.Struct, GetSuccess().Count));
-								foreach (Siemens.BT.authentication.User _iter99 in GetSuccess())
+								foreach (Siemens.BT.Type.User _iter99 in GetSuccess())
 								{
 									_iter99.Write(oprot);
 								}
@@ -4475,7 +4475,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class readUsersByUserField_result : TBase {
-			private  List<Siemens.BT.authentication.User> _success;
+			private  List<Siemens.BT.Type.User> _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -4492,11 +4492,11 @@ namespace Siemens.BT.usermanagement {
 			public readUsersByUserField_result() {
 			}
 
-			public  List<Siemens.BT.authentication.User> GetSuccess() {
+			public  List<Siemens.BT.Type.User> GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(List<Siemens.BT.authentication.User> value) {
+			public void SetSuccess(List<Siemens.BT.Type.User> value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -4537,12 +4537,12 @@ namespace Siemens.BT.usermanagement {
 							case 0:
 								if (field.Type == TType.List) {
 									{
-										SetSuccess(new List<Siemens.BT.authentication.User>());
+										SetSuccess(new List<Siemens.BT.Type.User>());
 										TList _list100 = iprot.ReadListBegin();
 										for( int _i101 = 0; _i101 < _list100.Count; ++_i101)
 										{
-											Siemens.BT.authentication.User _elem102;
-											_elem102 = new Siemens.BT.authentication.User();
+											Siemens.BT.Type.User _elem102;
+											_elem102 = new Siemens.BT.Type.User();
 											_elem102.Read(iprot);
 											GetSuccess().Add(_elem102);
 										}
@@ -4598,7 +4598,7 @@ namespace Siemens.BT.usermanagement {
 							oprot.WriteFieldBegin(field);
 							{
 								oprot.WriteListBegin(new TList(TType.Struct, GetSuccess().Count));
-								foreach (Siemens.BT.authentication.User _iter103 in GetSuccess())
+								foreach (Siemens.BT.Type.User _iter103 in GetSuccess())
 								{
 									_iter103.Write(oprot);
 								}
@@ -5416,7 +5416,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class updateUserPasswordById_result : TBase {
-			private Siemens.BT.authentication.User _success;
+			private Siemens.BT.Type.User _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -5433,11 +5433,11 @@ namespace Siemens.BT.usermanagement {
 			public updateUserPasswordById_result() {
 			}
 
-			public Siemens.BT.authentication.User GetSuccess() {
+			public Siemens.BT.Type.User GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(Siemens.BT.authentication.User value) {
+			public void SetSuccess(Siemens.BT.Type.User value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -5477,7 +5477,7 @@ namespace Siemens.BT.usermanagement {
 						{
 							case 0:
 								if (field.Type == TType.Struct) {
-									SetSuccess(new Siemens.BT.authentication.User());
+									SetSuccess(new Siemens.BT.Type.User());
 									GetSuccess().Read(iprot);
 								} else { 
 									TProtocolUtil.Skip(iprot, field.Type);
@@ -5591,7 +5591,7 @@ namespace Siemens.BT.usermanagement {
 		#endif
 		public sealed class updateUser_args : TBase {
 			private string _authToken;
-			private Siemens.BT.authentication.User _user;
+			private Siemens.BT.Type.User _user;
 
 			public Isset __isset;
 			#if !SILVERLIGHT
@@ -5614,11 +5614,11 @@ namespace Siemens.BT.usermanagement {
 			  this._authToken = value;
 			}
 
-			public Siemens.BT.authentication.User GetUser() {
+			public Siemens.BT.Type.User GetUser() {
 			  return _user;
 			}
 
-			public void SetUser(Siemens.BT.authentication.User value) {
+			public void SetUser(Siemens.BT.Type.User value) {
 			  __isset.user = true;
 			  this._user = value;
 			}
@@ -5647,7 +5647,7 @@ namespace Siemens.BT.usermanagement {
 								break;
 							case 2:
 								if (field.Type == TType.Struct) {
-									SetUser(new Siemens.BT.authentication.User());
+									SetUser(new Siemens.BT.Type.User());
 									GetUser().Read(iprot);
 								} else { 
 									TProtocolUtil.Skip(iprot, field.Type);
@@ -5725,7 +5725,7 @@ namespace Siemens.BT.usermanagement {
 		[Serializable]
 		#endif
 		public sealed class updateUser_result : TBase {
-			private Siemens.BT.authentication.User _success;
+			private Siemens.BT.Type.User _success;
 			private Siemens.BT.commonerror.UserException _userException;
 			private Siemens.BT.commonerror.SystemException _systemException;
 
@@ -5742,11 +5742,11 @@ namespace Siemens.BT.usermanagement {
 			public updateUser_result() {
 			}
 
-			public Siemens.BT.authentication.User GetSuccess() {
+			public Siemens.BT.Type.User GetSuccess() {
 			  return _success;
 			}
 
-			public void SetSuccess(Siemens.BT.authentication.User value) {
+			public void SetSuccess(Siemens.BT.Type.User value) {
 			  __isset.success = true;
 			  this._success = value;
 			}
@@ -5786,7 +5786,7 @@ namespace Siemens.BT.usermanagement {
 						{
 							case 0:
 								if (field.Type == TType.Struct) {
-									SetSuccess(new Siemens.BT.authentication.User());
+									SetSuccess(new Siemens.BT.Type.User());
 									GetSuccess().Read(iprot);
 								} else { 
 									TProtocolUtil.Skip(iprot, field.Type);
@@ -5895,21 +5895,21 @@ namespace Siemens.BT.usermanagement {
 		}
     public interface IUserManagementService {
       string GetInterfaceVersion();
-      Siemens.BT.authentication.User CreateUser(string authToken, Siemens.BT.authentication.User user);
-      Siemens.BT.authentication.User UpdateUser(string authToken, Siemens.BT.authentication.User user);
+      Siemens.BT.Type.User CreateUser(string authToken, Siemens.BT.Type.User user);
+      Siemens.BT.Type.User UpdateUser(string authToken, Siemens.BT.Type.User user);
       void SetSettings(string authToken, UserManagementSettings settings);
       Role CreateRole(string authToken, Role role);
       Role UpdateRole(string authToken, Role role);
       void DeleteRoleByID(string authToken, string uid);
       void DeleteAllRoles(string authToken);
       EventSet PollEvents(string authToken, EventSet subscription);
-      Siemens.BT.authentication.User ReadUserByID(string authToken, string uid);
-      List<Siemens.BT.authentication.User> ReadAllUsers(string authToken);
-      List<Siemens.BT.authentication.User> ReadUsersByRole(string authToken, string role);
-      Siemens.BT.authentication.User UpdateUserPasswordById(string authToken, string uid, string newPassword);
+      Siemens.BT.Type.User ReadUserByID(string authToken, string uid);
+      List<Siemens.BT.Type.User> ReadAllUsers(string authToken);
+      List<Siemens.BT.Type.User> ReadUsersByRole(string authToken, string role);
+      Siemens.BT.Type.User UpdateUserPasswordById(string authToken, string uid, string newPassword);
       void DeleteUserByID(string authToken, string uid);
       void DeleteAllUsers(string authToken);
-      List<Siemens.BT.authentication.User> ReadUsersByUserField(string authToken, string key, string value);
+      List<Siemens.BT.Type.User> ReadUsersByUserField(string authToken, string key, string value);
       UserManagementSettings GetSettings(string authToken);
       Role ReadRoleByID(string authToken, string uid);
       List<Role> ListRoles(string authToken);

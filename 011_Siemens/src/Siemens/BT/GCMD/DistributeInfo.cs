@@ -17,7 +17,7 @@ namespace Siemens.BT.GCMD
     /// it while null.
     /// </summary>
     private ObjectId _devObjectId;
-    private BaError _baError;
+    private Siemens.BT.ThriftedBACnet.BaError _baError;
 
     [Serializable]
     public struct Isset
@@ -56,7 +56,7 @@ namespace Siemens.BT.GCMD
         /// <summary>
         /// Gets或Sets目标标的错误。
         /// </summary>
-        public BaError GetBaError ()
+        public Siemens.BT.ThriftedBACnet.BaError GetBaError ()
     {
       return this._baError;
     }
@@ -64,7 +64,7 @@ namespace Siemens.BT.GCMD
         /// <summary>
         /// Gets或Sets目标标的错误。
         /// </summary>
-        public void SetBaError ( BaError value )
+        public void SetBaError ( Siemens.BT.ThriftedBACnet.BaError value )
     {
       this.__isset.baError = true;
       this._baError = value;
@@ -105,7 +105,7 @@ namespace Siemens.BT.GCMD
                         case 2:
                             if (field.Type == TType.Struct)
                             {
-                                this.SetBaError(new BaError());
+                                this.SetBaError(new Siemens.BT.ThriftedBACnet.BaError());
                                 this.GetBaError().Read(protocol);
                                 break;
                             }

@@ -18,7 +18,7 @@ namespace Siemens.BT.GCMD
   {
     private int _propId;
     private List<ValueType> _propValue;
-    private BaError _propError;
+    private Siemens.BT.ThriftedBACnet.BaError _propError;
     private int _propEngUnits;
 
     public Isset __isset;
@@ -53,11 +53,11 @@ namespace Siemens.BT.GCMD
       this._propValue = value;
     }
 
-    public BaError GetPropError() {
+    public Siemens.BT.ThriftedBACnet.BaError GetPropError() {
       return this._propError;
     }
 
-    public void SetPropError(BaError  value) {
+    public void SetPropError(Siemens.BT.ThriftedBACnet.BaError  value) {
       this.__isset.propError = true;
       this._propError = value;
     }
@@ -114,7 +114,7 @@ namespace Siemens.BT.GCMD
               break;
             case 3:
               if (field.Type == TType.Struct) {
-                this.SetPropError(new BaError());
+                this.SetPropError(new Siemens.BT.ThriftedBACnet.BaError());
                 this.GetPropError().Read(iprot);
               } else { 
                 TProtocolUtil.Skip(iprot, field.Type);

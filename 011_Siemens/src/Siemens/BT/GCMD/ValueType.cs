@@ -15,7 +15,7 @@ namespace Siemens.BT.GCMD
   #endif
   internal  sealed class ValueType : TBase
   {
-    private NullVal _val_Null;
+    private Siemens.BT.ThriftedBACnet.NullVal _val_Null;
     private int _val_i32;
     private double _val_float;
     private bool _val_bool;
@@ -23,10 +23,10 @@ namespace Siemens.BT.GCMD
     private EnumVal _val_enum;
     private BlindIn _val_blindin;
     private BlindOut _val_blindout;
-    private BlindOutPos _val_blindoutpos;
-    private LightIn _val_lightin;
-    private LightOut _val_lightout;
-    private BitString _val_bitstring;
+    private Siemens.BT.ThriftedBACnet.BlindOutPos _val_blindoutpos;
+    private Siemens.BT.ThriftedBACnet.LightIn _val_lightin;
+    private Siemens.BT.ThriftedBACnet.LightOut _val_lightout;
+    private Siemens.BT.ThriftedBACnet.BitString _val_bitstring;
     private EventParams _val_eventparam;
     private FaultParams _val_faultparam;
 
@@ -54,11 +54,11 @@ namespace Siemens.BT.GCMD
     public ValueType() {
     }
 
-    public NullVal GetValNull() {
+    public Siemens.BT.ThriftedBACnet.NullVal GetValNull() {
       return this._val_Null;
     }
 
-    public void SetValNull(NullVal  value) {
+    public void SetValNull(Siemens.BT.ThriftedBACnet.NullVal  value) {
       this.__isset.val_Null = true;
       this._val_Null = value;
     }
@@ -126,38 +126,38 @@ namespace Siemens.BT.GCMD
       this._val_blindout = value;
     }
 
-    public BlindOutPos GetValBlindOutPos() {
+    public Siemens.BT.ThriftedBACnet.BlindOutPos GetValBlindOutPos() {
       return this._val_blindoutpos;
     }
 
-    public void SetValBlindOutPos(BlindOutPos  value) {
+    public void SetValBlindOutPos(Siemens.BT.ThriftedBACnet.BlindOutPos  value) {
       this.__isset.val_blindoutpos = true;
       this._val_blindoutpos = value;
     }
 
-    public LightIn GetValLightIn() {
+    public Siemens.BT.ThriftedBACnet.LightIn GetValLightIn() {
       return this._val_lightin;
     }
 
-    public void SetValLightIn(LightIn  value) {
+    public void SetValLightIn(Siemens.BT.ThriftedBACnet.LightIn  value) {
       this.__isset.val_lightin = true;
       this._val_lightin = value;
     }
 
-    public LightOut GetValLightOut() {
+    public Siemens.BT.ThriftedBACnet.LightOut GetValLightOut() {
       return this._val_lightout;
     }
 
-    public void SetValLightOut(LightOut  value) {
+    public void SetValLightOut(Siemens.BT.ThriftedBACnet.LightOut  value) {
       this.__isset.val_lightout = true;
       this._val_lightout = value;
     }
 
-    public BitString GetValBitString() {
+    public Siemens.BT.ThriftedBACnet.BitString GetValBitString() {
       return this._val_bitstring;
     }
 
-    public void SetValBitString(BitString  value) {
+    public void SetValBitString(Siemens.BT.ThriftedBACnet.BitString  value) {
       this.__isset.val_bitstring = true;
       this._val_bitstring = value;
     }
@@ -195,7 +195,7 @@ namespace Siemens.BT.GCMD
           {
             case 1:
               if (field.Type == TType.Struct) {
-                this.SetValNull(new NullVal());
+                this.SetValNull(new Siemens.BT.ThriftedBACnet.NullVal());
                 this.GetValNull().Read(iprot);
               } else { 
                 TProtocolUtil.Skip(iprot, field.Type);
@@ -255,7 +255,7 @@ namespace Siemens.BT.GCMD
               break;
             case 9:
               if (field.Type == TType.Struct) {
-                this.SetValBlindOutPos(new BlindOutPos());
+                this.SetValBlindOutPos(new Siemens.BT.ThriftedBACnet.BlindOutPos());
                 this.GetValBlindOutPos().Read(iprot);
               } else { 
                 TProtocolUtil.Skip(iprot, field.Type);
@@ -263,7 +263,7 @@ namespace Siemens.BT.GCMD
               break;
             case 10:
               if (field.Type == TType.Struct) {
-                this.SetValLightIn(new LightIn());
+                this.SetValLightIn(new Siemens.BT.ThriftedBACnet.LightIn());
                 this.GetValLightIn().Read(iprot);
               } else { 
                 TProtocolUtil.Skip(iprot, field.Type);
@@ -271,7 +271,7 @@ namespace Siemens.BT.GCMD
               break;
             case 11:
               if (field.Type == TType.Struct) {
-                this.SetValLightOut(new LightOut());
+                this.SetValLightOut(new Siemens.BT.ThriftedBACnet.LightOut());
                 this.GetValLightOut().Read(iprot);
               } else { 
                 TProtocolUtil.Skip(iprot, field.Type);
@@ -279,7 +279,7 @@ namespace Siemens.BT.GCMD
               break;
             case 12:
               if (field.Type == TType.Struct) {
-                this.SetValBitString(new BitString());
+                this.SetValBitString(new Siemens.BT.ThriftedBACnet.BitString());
                 this.GetValBitString().Read(iprot);
               } else { 
                 TProtocolUtil.Skip(iprot, field.Type);

@@ -22,7 +22,7 @@ namespace Siemens.BT.OAM
         private SelectFunctionParameters _selectFunctionParameters;
         private SelectViewParamaters _selectViewParameters;
         private CommandValueParameters _commandValueParameters;
-        private SchedulerParameters _schedulerParameters;
+        private Siemens.BT.Scheduler.SchedulerParameters _schedulerParameters;
         private ServerSettingParameters _serverSettingParameters;
         private TrendParameters _trendParameters;
         private SelectAppTypeParameters _selectAppTypeParameters;
@@ -147,12 +147,12 @@ namespace Siemens.BT.OAM
             this._commandValueParameters = e;
         }
 
-        public SchedulerParameters GetSchedulerParameters()
+        public Siemens.BT.Scheduler.SchedulerParameters GetSchedulerParameters()
         {
             return this._schedulerParameters;
         }
 
-        public void SetSchedulerParameters(SchedulerParameters e)
+        public void SetSchedulerParameters(Siemens.BT.Scheduler.SchedulerParameters e)
         {
             this.__isset.schedulerParameters = true;
             this._schedulerParameters = e;
@@ -324,7 +324,7 @@ namespace Siemens.BT.OAM
                         case 8:
                             if (tfield.Type == TType.Struct)
                             {
-                                SetSchedulerParameters(new SchedulerParameters());
+                                SetSchedulerParameters(new Siemens.BT.Scheduler.SchedulerParameters());
                                 GetSchedulerParameters().Read(e);
                             }
                             else

@@ -52,16 +52,16 @@ namespace Siemens.BT.OAM
 			this._command = value;
 		}
 
-		private GetTrendLogDataParamaters _getTrendLogDataParamaters;
+		private Siemens.BT.Trend.GetTrendLogDataParamaters _getTrendLogDataParamaters;
 		/// <summary>
 		/// GetTrendLogDataParamaters
 		/// </summary>
-		public GetTrendLogDataParamaters LogDataParams()
+		public Siemens.BT.Trend.GetTrendLogDataParamaters LogDataParams()
 		{
 			return _getTrendLogDataParamaters;
 		}
 
-		public void SetLogDataParams(GetTrendLogDataParamaters value)
+		public void SetLogDataParams(Siemens.BT.Trend.GetTrendLogDataParamaters value)
 		{
 			__isset.getTrendLogDataParamaters = true;
 			this._getTrendLogDataParamaters = value;
@@ -134,7 +134,7 @@ namespace Siemens.BT.OAM
 							if (field.Type == Thrift.Protocol.TType.Struct) {
 								// The nested object is attached before it is filled. If its Read
 								// throws, the partial object stays set and flagged.
-								SetLogDataParams(new GetTrendLogDataParamaters());
+								SetLogDataParams(new Siemens.BT.Trend.GetTrendLogDataParamaters());
 								LogDataParams().Read(iprot);
 							} else { 
 								Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
@@ -237,7 +237,7 @@ namespace Siemens.BT.OAM
 			if (LogDataParams() != null && __isset.getTrendLogDataParamaters) {
 				if(!__first) { __sb.Append(", "); }
 				__first = false;
-				__sb.Append("GetTrendLogDataParamaters: ");
+				__sb.Append("Siemens.BT.Trend.GetTrendLogDataParamaters: ");
 				__sb.Append(LogDataParams()== null ? "<null>" : LogDataParams().ToString());
 			}
 			if (AxisSettings() != null && __isset.modifyAxisSettingsParameters) {

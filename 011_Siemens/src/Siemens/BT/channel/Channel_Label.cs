@@ -1,0 +1,6 @@
+namespace Siemens.BT.channel
+{
+  internal enum Channel_Label
+  {
+  }
+}

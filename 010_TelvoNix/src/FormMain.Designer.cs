@@ -654,11 +654,11 @@ public class FormMain : Form
 		{
 			Application.Exit();
 		}
-		ModuloGenerale.LinguaType = ModuloGenerale.GetIni("LINGUA", "Lingua", Application.StartupPath + "\\Parametri.ini", "", throw_if_missing: false);
+		ModuloGenerale.LinguaType = ModuloGenerale.GetIni("LINGUA", "Lingua", Application.StartupPath + "\\Parametri.ini", "", bRaiseError: false);
 		if (Conversions.ToDouble(ModuloGenerale.LinguaType) == 0.0)
 		{
 			ModuloGenerale.LinguaType = Conversions.ToString(1);
-			ModuloGenerale.SetIni("LINGUA", "Lingua", "1", Application.StartupPath + "\\Parametri.ini", throw_if_missing: false);
+			ModuloGenerale.SetIni("LINGUA", "Lingua", "1", Application.StartupPath + "\\Parametri.ini", bRaiseError: false);
 		}
 		string lingua = ModuloGenerale.LinguaType;
 		if (!(lingua == "1"))
@@ -1384,6 +1384,7 @@ public class FormMain : Form
 			weeklySchedule.Add(dailySchedule);
 		}
 		ModuloGenerale.apiExampleCalls.ScriviWeekly(weeklySchedule);
+		result = true;
 		return result;
 	}
 

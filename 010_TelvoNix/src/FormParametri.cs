@@ -1108,7 +1108,7 @@ namespace TelvoNix
             try
             {
                 ModuloGenerale.ThreadTerminated = false;
-                // ShowDialog runs FormLoading's modal loop on this separate thread, so that form
+                // ShowDialog runs FormAttesa's modal loop on this separate thread, so that form
                 // keeps drawing while the list is read on the UI thread. ThreadTerminated is
                 // cleared before the thread starts and set only after loading returns.
                 var t1 = new Thread(ShowLoading);
@@ -1146,8 +1146,8 @@ namespace TelvoNix
         /// </summary>
         private void ShowLoading()
         {
-            TelvoNix.My.MyProject.Forms.FormLoading.TopMost = true;
-            TelvoNix.My.MyProject.Forms.FormLoading.ShowDialog();
+            TelvoNix.My.MyProject.Forms.FormAttesa.TopMost = true;
+            TelvoNix.My.MyProject.Forms.FormAttesa.ShowDialog();
         }
 
         private void ListViewParametri_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)

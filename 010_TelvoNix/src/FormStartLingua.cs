@@ -63,31 +63,31 @@ public partial class FormStartLingua
         {
             ModuloGenerale.LinguaType = "1";
             ModuloGenerale.SetIni("LINGUA", "Lingua", "1", Application.StartupPath + "\\Parametri.ini");
-            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = Resources.Resource.FLAG_ITA;
+            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = My.Resources.Resource.FLAG_ITA;
         }
         else if (RadioButton2.Checked)
         {
             ModuloGenerale.LinguaType = "2";
             ModuloGenerale.SetIni("LINGUA", "Lingua", "2", Application.StartupPath + "\\Parametri.ini");
-            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = Resources.Resource.FLAG_ENG;
+            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = My.Resources.Resource.FLAG_ENG;
         }
         else if (RadioButton3.Checked)
         {
             ModuloGenerale.LinguaType = "3";
             ModuloGenerale.SetIni("LINGUA", "Lingua", "3", Application.StartupPath + "\\Parametri.ini");
-            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = Resources.Resource.FLAG_GER;
+            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = My.Resources.Resource.FLAG_GER;
         }
         else if (RadioButton4.Checked)
         {
             ModuloGenerale.LinguaType = "4";
             ModuloGenerale.SetIni("LINGUA", "Lingua", "4", Application.StartupPath + "\\Parametri.ini");
-            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = Resources.Resource.FLAG_FRA;
+            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = My.Resources.Resource.FLAG_FRA;
         }
         else if (RadioButton5.Checked)
         {
             ModuloGenerale.LinguaType = "5";
             ModuloGenerale.SetIni("LINGUA", "Lingua", "5", Application.StartupPath + "\\Parametri.ini");
-            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = Resources.Resource.FLAG_SPA;
+            MyProject.Forms.FormMain.PictureMainLingua.BackgroundImage = My.Resources.Resource.FLAG_SPA;
         }
 
         // Runs after whichever branch was taken, then closes the dialog.

@@ -13,14 +13,14 @@ internal static class ModuloGenerale
 
     public static global::System.Boolean ThreadTerminated;
     
-    [global::System.Runtime.InteropServices.DllImport(@"kernel32.dll", EntryPoint = @"GetPrivateProfileString", CharSet = global::System.Runtime.InteropServices.CharSet.Auto, ExactSpelling = false, SetLastError = true)]
+    // kernel32 is not there under Mono: the call goes to the managed stand-in in stubs/Kernel32.
     [global::System.Security.SuppressUnmanagedCodeSecurity]
-    private static extern global::System.Int32 GetPrivateProfileString([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpApplicationName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpKeyName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpDefault, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpReturnedString, global::System.Int32 nSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpFileName);
+    private static global::System.Int32 GetPrivateProfileString(ref global::System.String lpApplicationName, ref global::System.String lpKeyName, ref global::System.String lpDefault, ref global::System.String lpReturnedString, global::System.Int32 nSize, ref global::System.String lpFileName) => global::Kernel32.NativeMethods.GetPrivateProfileString(ref lpApplicationName, ref lpKeyName, ref lpDefault, ref lpReturnedString, nSize, ref lpFileName);
 
 
-    [global::System.Runtime.InteropServices.DllImport(@"kernel32.dll", EntryPoint = @"WritePrivateProfileString", CharSet = global::System.Runtime.InteropServices.CharSet.Auto, ExactSpelling = false, SetLastError = true)]
+    // kernel32 is not there under Mono: the call goes to the managed stand-in in stubs/Kernel32.
     [global::System.Security.SuppressUnmanagedCodeSecurity]
-    private static extern global::System.Int32 WritePrivateProfileString([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpApplicationName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpKeyName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpString, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String lpFileName);
+    private static global::System.Int32 WritePrivateProfileString(ref global::System.String lpApplicationName, ref global::System.String lpKeyName, ref global::System.String lpString, ref global::System.String lpFileName) => global::Kernel32.NativeMethods.WritePrivateProfileString(ref lpApplicationName, ref lpKeyName, ref lpString, ref lpFileName);
 
     [global::System.Runtime.InteropServices.DllImport(@"kernel32.dll", EntryPoint = @"GetPrivateProfileSectionNames", CharSet = global::System.Runtime.InteropServices.CharSet.Auto, ExactSpelling = false, SetLastError = true)]
     [global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -32,9 +32,9 @@ internal static class ModuloGenerale
     private static extern global::System.Int64 GetPrivateProfileSection([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String sSectionName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String sReturnedString, global::System.Int64 lSize, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.VBByRefStr)] ref global::System.String sFileName);
 
 
-    [global::System.Runtime.InteropServices.DllImport("kernel32", EntryPoint = @"GetTickCount", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
+    // kernel32 is not there under Mono: the call goes to the managed stand-in in stubs/Kernel32.
     [global::System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern global::System.Int64 GetTickCount();
+    public static global::System.Int64 GetTickCount() => global::Kernel32.NativeMethods.GetTickCount();
 
 
     [global::System.Runtime.InteropServices.DllImport("user32", EntryPoint = @"BlockInput", CharSet = global::System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
@@ -376,7 +376,7 @@ internal static class ModuloGenerale
         global::System.String Connection;
 
         Connection = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=";
-        strConnection = Connection + global::System.Windows.Forms.Application.StartupPath + @"\Lingua.accdb" + ";Persist Security Info=False;";
+        strConnection = Connection + global::System.Windows.Forms.Application.StartupPath + @"\Lingua.csv" + ";Persist Security Info=False;";
         DBConnection.Open(strConnection, "", "", -1);
         ModuloGenerale.DBConnected = true;
     }

@@ -78,9 +78,9 @@ namespace TelvoNix
             GroupBoxFile.Controls.Add(ButtonSfoglia);
             GroupBoxFile.Controls.Add(ButtonCaricaFile);
             GroupBoxFile.Font = new Font("Microsoft JhengHei UI", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            GroupBoxFile.Location = new Point(20, 20);
+            GroupBoxFile.Location = new Point(145, 75);
             GroupBoxFile.Name = "GroupBoxFile";
-            GroupBoxFile.Size = new Size(1200, 110);
+            GroupBoxFile.Size = new Size(1080, 110);
             GroupBoxFile.Text = "Configurazione da file";
             // 
             // TextBoxFile
@@ -89,12 +89,12 @@ namespace TelvoNix
             TextBoxFile.Location = new Point(20, 45);
             TextBoxFile.Name = "TextBoxFile";
             TextBoxFile.ReadOnly = true;
-            TextBoxFile.Size = new Size(760, 29);
+            TextBoxFile.Size = new Size(640, 29);
             TextBoxFile.TabIndex = 0;
             // 
             // ButtonSfoglia
             // 
-            ButtonSfoglia.Location = new Point(795, 42);
+            ButtonSfoglia.Location = new Point(675, 42);
             ButtonSfoglia.Name = "ButtonSfoglia";
             ButtonSfoglia.Size = new Size(150, 35);
             ButtonSfoglia.TabIndex = 1;
@@ -103,7 +103,7 @@ namespace TelvoNix
             // 
             // ButtonCaricaFile
             // 
-            ButtonCaricaFile.Location = new Point(960, 42);
+            ButtonCaricaFile.Location = new Point(840, 42);
             ButtonCaricaFile.Name = "ButtonCaricaFile";
             ButtonCaricaFile.Size = new Size(220, 35);
             ButtonCaricaFile.TabIndex = 2;
@@ -116,13 +116,13 @@ namespace TelvoNix
             for (int i = 0; i < NomiValori.Length; i++)
             {
                 Label etichetta = new Label();
-                etichetta.Location = new Point(20 + (i % 4) * 295, 45 + (i / 4) * 50);
+                etichetta.Location = new Point(20 + (i % 4) * 265, 45 + (i / 4) * 50);
                 etichetta.Name = "LabelValore" + i;
-                etichetta.Size = new Size(130, 26);
+                etichetta.Size = new Size(110, 26);
                 etichetta.Text = NomiValori[i];
                 NumericValori[i] = new NumericUpDown();
                 NumericValori[i].Font = new Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-                NumericValori[i].Location = new Point(155 + (i % 4) * 295, 43 + (i / 4) * 50);
+                NumericValori[i].Location = new Point(135 + (i % 4) * 265, 43 + (i / 4) * 50);
                 NumericValori[i].Maximum = uint.MaxValue;
                 NumericValori[i].Name = "NumericValore" + i;
                 NumericValori[i].Size = new Size(110, 29);
@@ -132,14 +132,14 @@ namespace TelvoNix
             }
             GroupBoxAvanzata.Controls.Add(ButtonCaricaAvanzata);
             GroupBoxAvanzata.Font = new Font("Microsoft JhengHei UI", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            GroupBoxAvanzata.Location = new Point(20, 150);
+            GroupBoxAvanzata.Location = new Point(145, 205);
             GroupBoxAvanzata.Name = "GroupBoxAvanzata";
-            GroupBoxAvanzata.Size = new Size(1200, 300);
+            GroupBoxAvanzata.Size = new Size(1080, 300);
             GroupBoxAvanzata.Text = "Configurazione avanzata";
             // 
             // ButtonCaricaAvanzata
             // 
-            ButtonCaricaAvanzata.Location = new Point(960, 245);
+            ButtonCaricaAvanzata.Location = new Point(840, 245);
             ButtonCaricaAvanzata.Name = "ButtonCaricaAvanzata";
             ButtonCaricaAvanzata.Size = new Size(220, 35);
             ButtonCaricaAvanzata.TabIndex = 16;
@@ -150,9 +150,9 @@ namespace TelvoNix
             // 
             LabelEsito.Font = new Font("Microsoft JhengHei UI", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             LabelEsito.ForeColor = Color.Blue;
-            LabelEsito.Location = new Point(20, 470);
+            LabelEsito.Location = new Point(145, 525);
             LabelEsito.Name = "LabelEsito";
-            LabelEsito.Size = new Size(1200, 30);
+            LabelEsito.Size = new Size(1080, 30);
             // 
             // OpenFileDialog1
             // 

@@ -655,7 +655,7 @@ public class FormMain : Form
 			Application.Exit();
 		}
 		ModuloGenerale.LinguaType = ModuloGenerale.GetIni("LINGUA", "Lingua", Application.StartupPath + "\\Parametri.ini", "", bRaiseError: false);
-		if (Conversions.ToDouble(ModuloGenerale.LinguaType) == 0.0)
+		if (Conversion.Val(ModuloGenerale.LinguaType) == 0.0)
 		{
 			ModuloGenerale.LinguaType = Conversions.ToString(1);
 			ModuloGenerale.SetIni("LINGUA", "Lingua", "1", Application.StartupPath + "\\Parametri.ini", bRaiseError: false);

@@ -3347,7 +3347,7 @@ namespace TelvoNix
                     {
                         {
                             bool Valore;
-                            ret = ModuloGenerale.apiExampleCalls.WritePresentValue_BVAL(NrObject, false, out Valore);
+                            ret = ModuloGenerale.apiExampleCalls.WritePresentValue_BVAL(NrObject, ValoreDaScrivere != 0, out Valore);
                             // As in the BVAL read, a set out flag means the write failed, whatever
                             // the call returned.
                             if (Valore)

@@ -94,14 +94,14 @@ namespace TelvoNix
                 LabelGiorni[i] = new Label();
                 LabelGiorni[i].Font = new Font("Microsoft JhengHei UI", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
                 LabelGiorni[i].ForeColor = Color.FromArgb(0, 98, 163);
-                LabelGiorni[i].Location = new Point(20 + i * 172, 20);
+                LabelGiorni[i].Location = new Point(145 + i * 150, 75);
                 LabelGiorni[i].Name = "Label" + nomi[i];
-                LabelGiorni[i].Size = new Size(160, 26);
+                LabelGiorni[i].Size = new Size(140, 26);
                 LabelGiorni[i].Text = nomi[i];
                 liste[i].Font = new Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-                liste[i].Location = new Point(20 + i * 172, 50);
+                liste[i].Location = new Point(145 + i * 150, 105);
                 liste[i].Name = "ListBox" + nomi[i];
-                liste[i].Size = new Size(160, 500);
+                liste[i].Size = new Size(140, 440);
                 // Entries start with "HH:MM", so sorting the text sorts them by time.
                 liste[i].Sorted = true;
                 liste[i].TabIndex = i;
@@ -113,7 +113,7 @@ namespace TelvoNix
             // LabelOrario
             // 
             LabelOrario.Font = new Font("Microsoft JhengHei UI", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            LabelOrario.Location = new Point(20, 575);
+            LabelOrario.Location = new Point(145, 575);
             LabelOrario.Name = "LabelOrario";
             LabelOrario.Size = new Size(100, 26);
             LabelOrario.Text = "Orario";
@@ -123,7 +123,7 @@ namespace TelvoNix
             DateTimePickerOrario.CustomFormat = "HH:mm";
             DateTimePickerOrario.Font = new Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             DateTimePickerOrario.Format = DateTimePickerFormat.Custom;
-            DateTimePickerOrario.Location = new Point(125, 572);
+            DateTimePickerOrario.Location = new Point(250, 572);
             DateTimePickerOrario.Name = "DateTimePickerOrario";
             DateTimePickerOrario.ShowUpDown = true;
             DateTimePickerOrario.Size = new Size(100, 29);
@@ -133,7 +133,7 @@ namespace TelvoNix
             // LabelModo
             // 
             LabelModo.Font = new Font("Microsoft JhengHei UI", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            LabelModo.Location = new Point(250, 575);
+            LabelModo.Location = new Point(375, 575);
             LabelModo.Name = "LabelModo";
             LabelModo.Size = new Size(100, 26);
             LabelModo.Text = "Modo";
@@ -143,14 +143,14 @@ namespace TelvoNix
             ComboBoxModo.DropDownStyle = ComboBoxStyle.DropDownList;
             ComboBoxModo.Font = new Font("Segoe UI", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             ComboBoxModo.Items.AddRange(new object[] { "UNOCC", "ECO", "COMF" });
-            ComboBoxModo.Location = new Point(355, 572);
+            ComboBoxModo.Location = new Point(480, 572);
             ComboBoxModo.Name = "ComboBoxModo";
             ComboBoxModo.Size = new Size(120, 29);
             ComboBoxModo.TabIndex = 8;
             // 
             // ButtonAggiungi
             // 
-            ButtonAggiungi.Location = new Point(500, 570);
+            ButtonAggiungi.Location = new Point(625, 570);
             ButtonAggiungi.Name = "ButtonAggiungi";
             ButtonAggiungi.Size = new Size(130, 33);
             ButtonAggiungi.TabIndex = 9;
@@ -159,7 +159,7 @@ namespace TelvoNix
             // 
             // ButtonElimina
             // 
-            ButtonElimina.Location = new Point(640, 570);
+            ButtonElimina.Location = new Point(765, 570);
             ButtonElimina.Name = "ButtonElimina";
             ButtonElimina.Size = new Size(130, 33);
             ButtonElimina.TabIndex = 10;
@@ -168,7 +168,7 @@ namespace TelvoNix
             // 
             // ButtonCopia
             // 
-            ButtonCopia.Location = new Point(20, 630);
+            ButtonCopia.Location = new Point(145, 630);
             ButtonCopia.Name = "ButtonCopia";
             ButtonCopia.Size = new Size(200, 40);
             ButtonCopia.TabIndex = 11;
@@ -177,7 +177,7 @@ namespace TelvoNix
             // 
             // ButtonApplica
             // 
-            ButtonApplica.Location = new Point(1020, 630);
+            ButtonApplica.Location = new Point(985, 630);
             ButtonApplica.Name = "ButtonApplica";
             ButtonApplica.Size = new Size(200, 40);
             ButtonApplica.TabIndex = 12;

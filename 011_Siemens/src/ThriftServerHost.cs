@@ -49,8 +49,8 @@ internal sealed class ThriftServerHost : DeviceOperationBase
             // If the local connection is network based
             if (_networkInfo.IsNetworkConnection())
             {
-                // Listens for UDP on port 30001; a null id is replaced by an empty string.
-                _server = new UdpServer(processor, 30001, _id ?? string.Empty, 100);
+                // Listens for UDP on the event port (30001); a null id is replaced by an empty string.
+                _server = new UdpServer(processor, TransportSettings.EventPort, _id ?? string.Empty, 100);
                 return;
             }
 

@@ -401,6 +401,33 @@ internal sealed class UdpTransport : Thrift.Transport.TTransport
             responseKeeper.Start();
         }
 
+        /// <summary>
+        /// The received datagram's bytes.
+        /// </summary>
+        public System.IO.Stream InboundMemoryStream
+        {
+            get { return inputStream_; }
+            set { inputStream_ = value; }
+        }
+
+        /// <summary>
+        /// The reply being written.
+        /// </summary>
+        public System.IO.MemoryStream OutboundMemoryStream { get; set; }
+
+        /// <summary>
+        /// The sending side of the datagram.
+        /// </summary>
+        public ReceivedPacket Client
+        {
+            get { return this; }
+        }
+
+        public IPEndPoint RemoteEndPoint
+        {
+            get { return remoteEndPoint_; }
+        }
+
         public override string ToString()
         {
             return "From: " + remoteEndPoint_?.ToString() + " To: " + localEndPoint_?.ToString();

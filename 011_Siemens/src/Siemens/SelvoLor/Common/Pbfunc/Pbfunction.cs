@@ -24,7 +24,7 @@ namespace Siemens.SelvoLor.Common.Pbfunc
 
         public static string ToPbFunc(Func function, string username, string password)
         {
-            byte[] salt = Encoding.UTF8.GetBytes(function.ToString() + ":" + (username ?? string.Empty));
+            byte[] salt = Encoding.UTF8.GetBytes("Pbfunction:" + function.ToString() + ":" + (username ?? string.Empty));
             using (var pbkdf2 = new Rfc2898DeriveBytes(Encoding.UTF8.GetBytes(password ?? string.Empty), salt, Iterations))
             {
                 return Convert.ToBase64String(pbkdf2.GetBytes(KeyLength), Base64FormattingOptions.None);

@@ -64,7 +64,7 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
         if (GetActiveInterface() != null)
         {
             return new NetworkInformation(true
-                , GetMode()
+                , Mode
                 , GetActiveInterface()
                     .Name
                 , GetActiveAddress()
@@ -77,7 +77,7 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
                 , clearedFlags);
         }
         return new NetworkInformation(false
-            , GetMode()
+            , Mode
             , Empty
             , Empty
             , Empty
@@ -130,7 +130,7 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
     public override bool TryStartService(string address
         , string endpoint)
     {
-        if (GetMode() == ConnectionMode.Master)
+        if (Mode == ConnectionMode.Master)
         {
             return true;
         }
@@ -141,16 +141,17 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
 #pragma warning restore CA1307 // Specify StringComparison for clarity
                 , StringComparison.OrdinalIgnoreCase)) : endpoint
             , out parsed)
-            && NetworkExtensions.IsSameSubnet(GetNetworkInfo()
+            && NetworkExtensions.IsSameSubnet(NetworkInfo
 #pragma warning disable CA1307 // Specify StringComparison for clarity
                 , IPAddress.Parse(address)
                 , parsed);
 #pragma warning restore CA1307 // Specify StringComparison for clarity
     }
 
-    public override void IsConnected()
+    public override bool IsConnected()
     {
         SetNetworkInfo(GetCurrentInformation());
+        return base.IsConnected();
     }
 
     /// <summary>
@@ -163,7 +164,7 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
         if (HasNoAddress(netInfo))
         {
             netInfo =
-                new NetworkInformation(false, GetMode(), netInfo.SSID, netInfo.IpAddress,
+                new NetworkInformation(false, Mode, netInfo.SSID, netInfo.IpAddress,
                     netInfo.SubnetMask, setFlags, clearedFlags);
         }
         return netInfo;
@@ -178,10 +179,10 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
         lock (syncRoot)
         {
             var networkInformation = GetCurrentInformation();
-            if (!networkInformation.Equals(GetNetworkInfo()))
+            if (!networkInformation.Equals(NetworkInfo))
             {
                 SetNetworkInfo(networkInformation);
-                RaiseStateChanged(new NetworkChangedEventArgs(GetNetworkInfo()));
+                RaiseStateChanged(new NetworkChangedEventArgs(NetworkInfo));
             }
         }
     }

@@ -8,12 +8,12 @@ using System.Globalization;
 /// </summary>
 internal sealed class DefaultLogWriter : ILogWriter
 {
-    public void LogInformation(string message, object[] args)
+    public void LogInformation(string message, params object[] args)
     {
         Write("Info", message, args);
     }
 
-    public void LogError(string message, object[] args)
+    public void LogError(string message, params object[] args)
     {
         Write("Error", message, args);
     }

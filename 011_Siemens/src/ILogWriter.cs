@@ -2,8 +2,8 @@ using System;
 
 internal interface ILogWriter
 {
-    void LogInformation(string message, object[] args);
-    void LogError(string message, object[] args);
+    void LogInformation(string message, params object[] args);
+    void LogError(string message, params object[] args);
     /// <summary>
     /// Writes the message only when the condition is true.
     /// </summary>

@@ -251,7 +251,7 @@ internal sealed class MessagingTransport : TTransport, INotifier
     {
         System.Diagnostics.Trace.WriteLine(String.Format(CultureInfo.InvariantCulture, "{0} H1DebugSession:BLTHttpTransport:Send()", Thread.CurrentThread.ManagedThreadId));
 
-        InvokeResult result = _clientTransport.SendRequest(request);
+        InvokeResult result = _clientTransport.Invoke(request);
 
         // The reply is decoded with the request's content type whatever type the result reports.
         if (result.ContentType != request.ContentType)

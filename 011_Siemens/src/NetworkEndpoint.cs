@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using Siemens.SelvoLor.Basics.Common;
 
 /// <summary>
 /// This class holds the network identification of the device the user wants to communicate with.

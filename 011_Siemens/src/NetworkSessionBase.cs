@@ -59,7 +59,7 @@ internal abstract class NetworkSessionBase : ILifecycleEvents, ILifecycle
 		_mode = mode;
 	}
 
-	public bool IsConnected()
+	public virtual bool IsConnected()
 	{
 		// Only modes with numeric value 0 or 1 count as connected.
 		int modeValue = (int)Mode;

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Security;
+using TransportType = Siemens.SelvoLor.Services.DeviceAccessServices.TransportType;
 
 internal interface IErrorLogger
 {

@@ -9,8 +9,8 @@ internal sealed class AuthenticatedSession : RetryingServiceClient
 
     /// <summary>
     /// Signs in during construction with secure mode switched off first. An auth state of 0 sets
-    /// LastResult to 9; any other state passes the returned token to Session.NotifyError and sets
-    /// LastResult 0.
+    /// ConnFailure to 9; any other state passes the returned token to Session.NotifyError and sets
+    /// ConnFailure 0.
     /// </summary>
     public AuthenticatedSession(ConnectionConfig deviceIdentification, SecureString userName, SecureString password) : base(deviceIdentification)
     {
@@ -23,12 +23,12 @@ internal sealed class AuthenticatedSession : RetryingServiceClient
 
         if (result.GetAuthState() == 0)
         {
-            LastResult = 9;
+            ConnFailure = 9;
         }
         else
         {
             Session.NotifyError(result.GetAuthToken());
-            LastResult = 0;
+            ConnFailure = 0;
         }
 
     }

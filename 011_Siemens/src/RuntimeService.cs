@@ -420,6 +420,22 @@ internal class RetryingServiceClient : IDisposable
     protected INotifier Session;
     private bool _disposed;
 
+    /// <summary>
+    /// State of the connection after opening the session.
+    /// </summary>
+    protected enum Status
+    {
+        Up,
+        CommunicationError,
+    }
+
+    protected Status _mStatus;
+
+    /// <summary>
+    /// 0 when the session was opened; 9 when the device rejected the credentials.
+    /// </summary>
+    public int ConnFailure { get; protected set; }
+
     public RetryingServiceClient(ConnectionConfig config)
     {
         WaitTime = 102;
@@ -547,6 +563,46 @@ internal class RetryingServiceClient : IDisposable
         }
 
         return null;
+    }
+
+    /// <summary>
+    /// Relinquishes the object's present value at the priority; false after 5 failed attempts.
+    /// </summary>
+    public bool SetOutPresentValue(
+        string objectAddress,
+        Object_Id objectId,
+        Write_Priority priority)
+    {
+        if (BaService == null)
+        {
+            return false;
+        }
+
+        Session.NotifyMessage(_pingCommand_BaTest);
+        for (var i = 5; i > 0; i--)
+        {
+            try
+            {
+                return BaService.ReleasePresentValue(objectAddress, objectId, priority);
+            }
+            catch (BaException)
+            {
+                Thread.Sleep(1000);
+            }
+            catch (TApplicationException)
+            {
+                Thread.Sleep(1000);
+            }
+            catch (TTransportException ex)
+            {
+                throw new ConnectionException(string.Format(CultureInfo.CurrentCulture,
+                    CommonResources.API_CallFailedExceptionStringFormat,
+                    ErrorMessages.GetMemberName(),
+                    ex.Message), ex);
+            }
+        }
+
+        return false;
     }
 
     public string ReadStringAt(

@@ -35,14 +35,14 @@ internal static partial class ThriftSerializer
     {
         if (cType == ContentType.ZLIB_COMPRESSED_THRIFT_BINARY)
         {
-            var asByteArray = bmx<T>(thriftObj, cType);
+            var asByteArray = SerializePlain<T>(thriftObj, cType);
             // Compression is applied only for ZLIB_COMPRESSED_THRIFT_BINARY; all other content
             // types return the plain serialized bytes.
             return DeflateHelper.Compress(asByteArray);
         }
         else
         {
-            return bmx<T>(thriftObj, cType);
+            return SerializePlain<T>(thriftObj, cType);
         }
     }
 

@@ -167,7 +167,7 @@ namespace Controller
                 var result = new AuthenticationResult();
                 result.SetAuthenticationToken(valid ? Guid.NewGuid().ToString("N") : string.Empty);
                 result.SetValid(valid);
-                result.SetState(valid ? AuthenticationState.VALID : AuthenticationState.INVALID);
+                result.SetState(valid ? Siemens.BT.authentication.AuthenticationState.VALID : Siemens.BT.authentication.AuthenticationState.INVALID);
                 return result;
             }
 
@@ -180,7 +180,7 @@ namespace Controller
                 owner.device.Logout(owner.peer);
                 var result = new AuthenticationResult();
                 result.SetValid(true);
-                result.SetState(AuthenticationState.INVALID);
+                result.SetState(Siemens.BT.authentication.AuthenticationState.INVALID);
                 return result;
             }
 
@@ -193,7 +193,7 @@ namespace Controller
             public AuthenticationResult LoginStructAndAuthorize(string username, PasswordValue password, THashSet<string> requiredCapabilities) => throw new NotSupportedException();
             public AuthenticationResult ChangePassword(string authToken, string oldPassword, string newPassword) => throw new NotSupportedException();
             public AuthenticationResult ChangePasswordStruct(string authToken, PasswordValue oldPassword, PasswordValue newPassword) => throw new NotSupportedException();
-            public PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
+            public Siemens.BT.authentication.PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
         }
 
         private sealed class AuthenticationBasic : AuthenticationBasicService.IAuthenticationBasic
@@ -227,7 +227,7 @@ namespace Controller
             public string GetInterfaceVersion() => Program.FirmwareVersion;
 
             public AuthenticationBasicResult ChangePassword(ChangePasswordStructData data) => throw new NotSupportedException();
-            public PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
+            public Siemens.BT.authenticationBasic.PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
         }
 
         private sealed class Selection : ApplSelection.ISelectionHandler

@@ -47,6 +47,7 @@ namespace Controller
             // A loopback address is no adapter's own address, so its mask is given.
             api.Init(new StackConfiguration(new Address(Program.Address, 47808) { SubnetMask = "255.0.0.0" }));
             device = BACnetConfiguration.BacBoxDevices[0];
+            SetSystemStatus(0);
             AddObjects();
         }
 

@@ -1287,10 +1287,10 @@ namespace BACnet.Server
         /// </summary>
         /// <param name="aContext">The a context.</param>
         /// <param name="aPropertyIdentifier">The a property identifier.</param>
-        /// <returns>Always null.</returns>
+        /// <returns>The property, or null when the device has none valid.</returns>
         ObjectASN1 IObjectReadPropertyItf.GetPropertyObject(ApduIncomingData aContext, BACnet_PropertyIdentifier aPropertyIdentifier)
         {
-            return null;
+            return BACnet_ServerReadProperty.GetPropertyObject(this, aPropertyIdentifier);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace TelvoNix.Tests
 
             var api = new BACnetApi();
             Answer(api);
-            api.Init(new StackConfiguration(new Address(args[0], uint.Parse(args[1]))));
+            api.Init(new StackConfiguration(new Address(args[0], uint.Parse(args[1])) { SubnetMask = "255.0.0.0" }));
             device = BACnetConfiguration.BacBoxDevices[0];
             Console.WriteLine("READY");
             Console.Out.Flush();
@@ -74,10 +74,10 @@ namespace TelvoNix.Tests
             {
                 var found = r.ObjectIdentifier != null
                     ? device.GetAbstractObject(r.ObjectIdentifier)
-                    : r.ObjectName == device.GetBACnetObjectName().ToString() ? device : null;
+                    : r.ObjectName == device.GetBacnetObjectName().ToString() ? device : null;
                 if (found != null)
                 {
-                    new Ihave(DeviceId, found.GetBACnetObjectIdentifier(), found.GetBACnetObjectName().ToString()).Send(r.SourceAddress);
+                    new Ihave(DeviceId, found.GetBACnetObjectIdentifier(), found.GetBacnetObjectName().ToString()).Send(r.SourceAddress);
                 }
             };
             api.ReadPropertyEvent += r =>
@@ -89,6 +89,7 @@ namespace TelvoNix.Tests
                 }
                 catch (BACnet_ErrorException e)
                 {
+                    Report("ReadProperty " + e.Message);
                     new ReadPropertyResult(r, e.GetBACnetError()).Send();
                 }
             };
@@ -97,11 +98,12 @@ namespace TelvoNix.Tests
                 try
                 {
                     BACnet_ServerWriteProperty.WriteProperty(null, device, r.ObjectIdentifier, r.PropertyIdentifier,
-                        new BACnet_Unsigned(r.PropertyArrayIndex), r.PropertyValue.GetAnyValue(), new BACnet_Unsigned((uint?)r.Priority));
+                        new BACnet_Unsigned(r.PropertyArrayIndex), ((ObjectASN1)r.PropertyValue).GetAnyValue(), new BACnet_Unsigned((uint?)r.Priority));
                     new WritePropertyResult(r).Send();
                 }
                 catch (BACnet_ErrorException e)
                 {
+                    Report("WriteProperty " + e.Message);
                     new WritePropertyResult(r, e.GetBACnetError()).Send();
                 }
             };
@@ -132,14 +134,16 @@ namespace TelvoNix.Tests
                         foreach (var p in o.AllPropertyList)
                         {
                             BACnet_ServerWriteProperty.WriteProperty(null, device, o.ObjectIdentifier, p.PropertyIdentifier,
-                                new BACnet_Unsigned(p.PropertyArrayIndex), p.PropertyValue.GetAnyValue(), new BACnet_Unsigned((uint?)p.Priority));
+                                new BACnet_Unsigned(p.PropertyArrayIndex), ((ObjectASN1)p.PropertyValue).GetAnyValue(), new BACnet_Unsigned((uint?)p.Priority));
                         }
                     }
                     new WritePropertyMultipleResult(r).Send();
                 }
                 catch (BACnet_ErrorException e)
                 {
-                    new WritePropertyMultipleResult(r, e.GetBACnetError()).Send();
+                    var error = new BACnet_WritePropertyMultipleError();
+                    error.SetBACnetErrorType(e.GetBACnetError());
+                    new WritePropertyMultipleResult(r, error).Send();
                 }
             };
         }

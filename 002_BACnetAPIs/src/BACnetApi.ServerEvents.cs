@@ -598,7 +598,7 @@ namespace BACnetAPIs
                         {
                             PropertyIdentifier = propertyId,
                             PropertyArrayIndex = arrayIndex,
-                            PropertyValue = val,
+                            PropertyValue = val.Value,
                             Priority = priority
                         };
                         propertyList.Add(propertyItem);

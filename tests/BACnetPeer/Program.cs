@@ -36,6 +36,8 @@ namespace TelvoNix.Tests
             Answer(api);
             api.Init(new StackConfiguration(new Address(args[0], uint.Parse(args[1])) { SubnetMask = "255.0.0.0" }));
             device = BACnetConfiguration.BacBoxDevices[0];
+            ((BACnet_Device)device).SetBACnetDescription(new BACnet_CharacterString("peer"));
+            ((BACnet_Device)device).SetBACnetLocation(new BACnet_CharacterString("loopback"));
             Console.WriteLine("READY");
             Console.Out.Flush();
             while (Console.ReadLine() != null)
@@ -127,24 +129,27 @@ namespace TelvoNix.Tests
             };
             api.WritePropertyMultipleEvent += r =>
             {
-                try
+                foreach (var o in r.ObjectsToWrite)
                 {
-                    foreach (var o in r.ObjectsToWrite)
+                    foreach (var p in o.AllPropertyList)
                     {
-                        foreach (var p in o.AllPropertyList)
+                        try
                         {
                             BACnet_ServerWriteProperty.WriteProperty(null, device, o.ObjectIdentifier, p.PropertyIdentifier,
                                 new BACnet_Unsigned(p.PropertyArrayIndex), ((ObjectASN1)p.PropertyValue).GetAnyValue(), new BACnet_Unsigned((uint?)p.Priority));
                         }
+                        catch (BACnet_ErrorException e)
+                        {
+                            var error = new BACnet_WritePropertyMultipleError();
+                            error.SetBACnetErrorType(e.GetBACnetError());
+                            error.FirstFailedWriteAttempt.SetBACnetObjectIdentifier(o.ObjectIdentifier);
+                            error.FirstFailedWriteAttempt.SetBACnetPropertyIdentifier(p.PropertyIdentifier);
+                            new WritePropertyMultipleResult(r, error).Send();
+                            return;
+                        }
                     }
-                    new WritePropertyMultipleResult(r).Send();
                 }
-                catch (BACnet_ErrorException e)
-                {
-                    var error = new BACnet_WritePropertyMultipleError();
-                    error.SetBACnetErrorType(e.GetBACnetError());
-                    new WritePropertyMultipleResult(r, error).Send();
-                }
+                new WritePropertyMultipleResult(r).Send();
             };
         }
     }

@@ -127,6 +127,46 @@ namespace TelvoNix.Tests
                 }
                 new ReadPropertyMultipleResult(r).Send();
             };
+            // The other confirmed services are acknowledged; the request reaches the line printed.
+            api.ReadRangeEvent += r =>
+            {
+                var ack = new BACnet_ReadRangeAck();
+                ack.SetBACnetObjectIdentifier(r.ObjectIdentifier);
+                ack.SetBACnetPropertyIdentifier(r.PropertyIdentifier);
+                ack.SetBACnetResultFlags(new BACnet_ResultFlags());
+                ack.SetBACnetItemCount(0u);
+                ack.SetBACnetItemData(new BACnet_ReadRangeAckItemData());
+                new ReadRangeResult(r, ack).Send();
+            };
+            api.AddListElementEvent += r => new AddListElementResponse(r).Send();
+            api.RemoveListElementEvent += r => new RemoveListElementResponse(r).Send();
+            api.CreateObjectEvent += r => new CreateObjectResult(r, new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AnalogValue, 1)).Send();
+            api.DeleteObjectEvent += r => new DeleteObjectResult(r).Send();
+            api.SubscribeCovEvent += r => new SubscribeCovResult(r).Send();
+            api.SubscribeCovPropertyEvent += r => new SubscribeCovPropertyResult(r).Send();
+            api.AcknowledgeAlarmEvent += r => new AcknowledgeAlarmResult(r).Send();
+            api.GetAlarmSummaryEvent += r => new GetAlarmSummaryResult(r, new BACnet_GetAlarmSummaryAck()).Send();
+            api.GetEnrollmentSummaryEvent += r => new GetEnrollmentSummaryResult(r, new BACnet_GetEnrollmentSummaryAck()).Send();
+            api.GetEventInformationEvent += r =>
+            {
+                var ack = new BACnet_GetEventInformationAck();
+                ack.SetBACnetListOfEventSummaries(new BACnet_GetEventInformationAckListOfEventSummaries());
+                ack.SetBACnetMoreEvents(false);
+                new GetEventInformationResult(r, ack).Send();
+            };
+            api.AtomicReadFileEvent += r => new AtomicReadFileResult(r, new BACnet_OctetString(new byte[] { 1, 2, 3 })).Send();
+            api.AtomicWriteFileEvent += r => new AtomicWriteFileResult(r, new BACnet_Integer(0)).Send();
+            api.DeviceCommunicationControlEvent += r => new DeviceCommunicationControlResult(r).Send();
+            api.ReinitializeDeviceEvent += r => new ReinitializeDeviceResult(r).Send();
+            api.LifeSafetyOperationEvent += r => new LifeSafetyOperationResponse(r).Send();
+            api.ConfirmedPrivateTransferEvent += r => new ConfirmedPrivateTransferResult(r, new BACnet_Unsigned(r.ServiceNumber)).Send();
+            api.ConfirmedCovNotificationEvent += r => new ConfirmedCovNotificationResult(r).Send();
+            api.ConfirmedEventNotificationEvent += r => new ConfirmedEventNotificationResult(r).Send();
+            // Unconfirmed services get no reply: the peer prints what arrived.
+            api.UnconfirmedPrivateTransferEvent += r => Report("UnconfirmedPrivateTransfer " + r.ServiceNumber);
+            api.TimeSyncEvent += r => Report("TimeSynchronization " + r.IsUtcRequest);
+            api.UnconfirmedCovNotificationEvent += r => Report("UnconfirmedCovNotification " + r.MonitoredObjectId);
+            api.UnconfirmedEventNotificationEvent += r => Report("UnconfirmedEventNotification " + r.EventObjectIdentifier);
             api.WritePropertyMultipleEvent += r =>
             {
                 foreach (var o in r.ObjectsToWrite)

@@ -138,15 +138,15 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
 
             // 8.   SDU1 Service sets the correct lock
             lockCookie = lockDeviceResult1.ResultData.CssmToken;
-            isSuccessful = lockDeviceResult1.ResultData.ResultCode.GetErrorCode() == 0;
-            message = lockDeviceResult1.ResultData.ResultCode.GetErrorMessage();
+            isSuccessful = lockDeviceResult1.ResultData.ResultCode.GetErrCode() == 0;
+            message = lockDeviceResult1.ResultData.ResultCode.GetErrText();
 
             //9.	SDU1 Client triggers server to Update the last action
             if (isSuccessful)
             {
                 UpdateLastActionData updateLastActionData = new UpdateLastActionData();
                 updateLastActionData.SetCssmToken(lockCookie);
-                const BADefs.ELast_Action bLast_Action = BADefs.ELast_Action.FULL_DOWNLOAD;
+                const Siemens.SelvoLor.SDUDefinitions.BADefs.ELast_Action bLast_Action = Siemens.SelvoLor.SDUDefinitions.BADefs.ELast_Action.FullLoad;
                 updateLastActionData.SetLastActionString(bLast_Action.ToString());
                 //10.	SDU1 Service updates the last action
                 OpResult<UpdateLastActionResult> updateLastActionResult1 = this.UpdateLastAction(updateLastActionData);
@@ -154,8 +154,8 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
                 {
                     return OpResult.GetFailed<bool>(false, updateLastActionResult1.Exception, updateLastActionResult1.Message);
                 }
-                isSuccessful = updateLastActionResult1.ResultData.GetResultCode().GetErrorCode() == 0;
-                message = updateLastActionResult1.ResultData.GetResultCode().GetErrorMessage();
+                isSuccessful = updateLastActionResult1.ResultData.GetResultCode().GetErrCode() == 0;
+                message = updateLastActionResult1.ResultData.GetResultCode().GetErrText();
             }
 
             //11.	SDU1 Client triggers server to clear the controller
@@ -169,7 +169,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
                 {
                     return OpResult.GetFailed<bool>(false, clearAppResult.Exception, clearAppResult.Message);
                 }
-                isSuccessful = clearAppResult.ResultData.GetResultCode().GetErrorCode() == 0;
+                isSuccessful = clearAppResult.ResultData.GetResultCode().GetErrCode() == 0;
             }
 
             // 20.	SDU1 Server understands download is successful
@@ -197,8 +197,8 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
                 {
                     return OpResult.GetFailed<bool>(false, unlockDeviceResult.Exception, unlockDeviceResult.Message);
                 }
-                isSuccessful = unlockDeviceResult.ResultData.GetResultCode().GetErrorCode() == 0;
-                message = unlockDeviceResult.ResultData.GetResultCode().GetErrorMessage();
+                isSuccessful = unlockDeviceResult.ResultData.GetResultCode().GetErrCode() == 0;
+                message = unlockDeviceResult.ResultData.GetResultCode().GetErrText();
             }
 
             if (!isSuccessful)
@@ -251,15 +251,15 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
             lockCookie = lockDeviceResult1.ResultData.CssmToken;
             // Only a lock granted with code 0 is released in finally. A refused lock never gets an
             // unlock call.
-            cSSM_LockAquired = lockDeviceResult1.ResultData.ResultCode.GetErrorCode() == 0;
-            message = lockDeviceResult1.ResultData.ResultCode.GetErrorMessage();
+            cSSM_LockAquired = lockDeviceResult1.ResultData.ResultCode.GetErrCode() == 0;
+            message = lockDeviceResult1.ResultData.ResultCode.GetErrText();
 
             //9.	SDU1 Client triggers server to Update the last action
             if (setActionResult.IsSuccessful)
             {
                 UpdateLastActionData updateLastActionData = new UpdateLastActionData();
                 updateLastActionData.SetCssmToken(lockCookie);
-                const BADefs.ELast_Action bLast_Action = BADefs.ELast_Action.PATCH_DOWNLOAD;
+                const Siemens.SelvoLor.SDUDefinitions.BADefs.ELast_Action bLast_Action = Siemens.SelvoLor.SDUDefinitions.BADefs.ELast_Action.DeltaLoad;
                 updateLastActionData.SetLastActionString(bLast_Action.ToString());
                 //10.	SDU1 Service updates the last action
                 OpResult<UpdateLastActionResult> updateLastActionResult1 = this.UpdateLastAction(updateLastActionData);
@@ -268,8 +268,8 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
                     return OpResult.GetFailed<bool>(false, updateLastActionResult1.Exception, updateLastActionResult1.Message);
                 }
                 // For the last-action update, code 999 counts as success as well as 0.
-                isSuccessful = updateLastActionResult1.ResultData.GetResultCode().GetErrorCode() == 0 || updateLastActionResult1.ResultData.GetResultCode().GetErrorCode() == 999;
-                message = updateLastActionResult1.ResultData.GetResultCode().GetErrorMessage();
+                isSuccessful = updateLastActionResult1.ResultData.GetResultCode().GetErrCode() == 0 || updateLastActionResult1.ResultData.GetResultCode().GetErrCode() == 999;
+                message = updateLastActionResult1.ResultData.GetResultCode().GetErrText();
             }
 
             // 11.   SDU1 Client triggers server to do the patch download into the controller
@@ -301,8 +301,8 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
                 {
                     return OpResult.GetFailed<bool>(false, eventResult.Exception, eventResult.Message);
                 }
-                isSuccessful = eventResult.ResultData.GetResultCode().GetErrorCode() == 0;
-                message = eventResult.ResultData.GetResultCode().GetErrorMessage();
+                isSuccessful = eventResult.ResultData.GetResultCode().GetErrCode() == 0;
+                message = eventResult.ResultData.GetResultCode().GetErrText();
             }
 
             // 20.	SDU1 Server understands download is successful
@@ -374,14 +374,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     {
         // Each wrapper below fills in a readable error message only when the server left it empty,
         // using the step-specific text. Codes with no matching text still leave it empty.
-        var result = SendToServer(_controller.GetDirectoryInfo, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrorCode());
+        var result = SendToServer(_controller.GetDirectoryInfo, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.ResultCode != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrText()))
                 {
-                    result.ResultData.ResultCode.SetErrorMessage(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrorCode(), CurrentResources.SDU_ConnectLoadDirInfoResult_Failed));
+                    result.ResultData.ResultCode.SetErrText(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrCode(), CurrentResources.SDU_ConnectLoadDirInfoResult_Failed));
                 }
             }
         }
@@ -395,14 +395,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Device status data</returns>
     public OpResult<GetDeviceStatusResult> GetDeviceStatus(GetDeviceStatusData request)
     {
-        var result = SendToServer(_controller.GetDeviceStatus, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.GetDeviceStatus, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_ConnectGetStausResult_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_ConnectGetStausResult_Failed));
                 }
             }
         }
@@ -416,14 +416,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of lock device</returns>
     public OpResult<LockDeviceResult> LockDevice(LockDeviceData request)
     {
-        var result = SendToServer(_controller.LockDevice, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrorCode());
+        var result = SendToServer(_controller.LockDevice, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.ResultCode != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrText()))
                 {
-                    result.ResultData.ResultCode.SetErrorMessage(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrorCode(), CurrentResources.SDU_DownloadAcquireLockResult_Failed));
+                    result.ResultData.ResultCode.SetErrText(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrCode(), CurrentResources.SDU_DownloadAcquireLockResult_Failed));
                 }
             }
         }
@@ -437,14 +437,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of unlock device</returns>
     public OpResult<UnlockDeviceResult> UnlockDevice(UnlockDeviceData request)
     {
-        var result = SendToServer(_controller.UnlockDevice, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.UnlockDevice, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_ProtocolUnlock_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_ProtocolUnlock_Failed));
                 }
             }
         }
@@ -458,14 +458,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of restart device</returns>
     public OpResult<RestartDeviceResult> RestartDevice(RestartDeviceData request)
     {
-        var result = SendToServer(_controller.RestartDevice, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrorCode());
+        var result = SendToServer(_controller.RestartDevice, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.ResultCode != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrText()))
                 {
-                    result.ResultData.ResultCode.SetErrorMessage(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrorCode(), CurrentResources.SDU_ConnectRestartResult_Failed));
+                    result.ResultData.ResultCode.SetErrText(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrCode(), CurrentResources.SDU_ConnectRestartResult_Failed));
                 }
             }
         }
@@ -479,14 +479,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of clearing the application</returns>
     public OpResult<ClearAppResult> ClearApp(ClearAppData request)
     {
-        var result = SendToServer(_controller.ClearApp, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.ClearApp, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_DownloadClearAppResult_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_DownloadClearAppResult_Failed));
                 }
             }
         }
@@ -500,14 +500,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of event command</returns>
     public OpResult<EventResult> Event(EventData request)
     {
-        var result = SendToServer(_controller.GetEvent, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.GetEvent, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_DownloadPerformEventResult_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_DownloadPerformEventResult_Failed));
                 }
             }
         }
@@ -521,14 +521,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of polling device state</returns>
     public OpResult<PollDeviceStateResult> PollDeviceState(PollDeviceStateData request)
     {
-        var result = SendToServer(_controller.PollDeviceState, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrorCode());
+        var result = SendToServer(_controller.PollDeviceState, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.ResultCode != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrText()))
                 {
-                    result.ResultData.ResultCode.SetErrorMessage(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrorCode(), CurrentResources.SDU_DownloadPollDeviceResult_Failed));
+                    result.ResultData.ResultCode.SetErrText(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrCode(), CurrentResources.SDU_DownloadPollDeviceResult_Failed));
                 }
             }
         }
@@ -542,14 +542,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of updating last action device</returns>
     public OpResult<UpdateLastActionResult> UpdateLastAction(UpdateLastActionData request)
     {
-        var result = SendToServer(_controller.UpdateLastAction, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.UpdateLastAction, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_DownloadUpdateLastActionResult_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_DownloadUpdateLastActionResult_Failed));
                 }
             }
         }
@@ -563,14 +563,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of getting information about device</returns>
     public OpResult<GetDeviceInfoResult> GetDeviceInfo(GetDeviceInfoData request)
     {
-        var result = SendToServer(_controller.GetDeviceInfo, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.GetDeviceInfo, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_Connect_IdResult_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_Connect_IdResult_Failed));
                 }
             }
         }
@@ -584,14 +584,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result of program change on device</returns>
     public OpResult<ProgramChangeRequestResult> ProgramChangeRequest(ProgramChangeRequestData request)
     {
-        var result = SendToServer(_controller.ProgramChangeRequest, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrorCode());
+        var result = SendToServer(_controller.ProgramChangeRequest, request, r => r.Message, r => r.ResultData?.ResultCode?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.ResultCode != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.ResultCode?.GetErrText()))
                 {
-                    result.ResultData.ResultCode.SetErrorMessage(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrorCode(), CurrentResources.SDU_DownloadProgramChangeResult_Failed));
+                    result.ResultData.ResultCode.SetErrText(GetErrorCodeMessage(result.ResultData?.ResultCode?.GetErrCode(), CurrentResources.SDU_DownloadProgramChangeResult_Failed));
                 }
             }
         }
@@ -605,14 +605,14 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
     /// <returns>Result to set event notification inhibit on device</returns>
     public OpResult<SetEvNotifInhibitResult> SetEvNotifInhibit(SetEvNotifInhibitData request)
     {
-        var result = SendToServer(_controller.SetEvNotifInhibit, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrorCode());
+        var result = SendToServer(_controller.SetEvNotifInhibit, request, r => r.Message, r => r.ResultData?.GetResultCode()?.GetErrCode());
         if (result.ResultData != null)
         {
             if (result.ResultData?.GetResultCode() != null)
             {
-                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrorMessage()))
+                if (string.IsNullOrEmpty(result.ResultData?.GetResultCode()?.GetErrText()))
                 {
-                    result.ResultData.GetResultCode().SetErrorMessage(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrorCode(), CurrentResources.SDU_DownloadSetEventNotifInhibitResult_Failed));
+                    result.ResultData.GetResultCode().SetErrText(GetErrorCodeMessage(result.ResultData?.GetResultCode()?.GetErrCode(), CurrentResources.SDU_DownloadSetEventNotifInhibitResult_Failed));
                 }
             }
         }
@@ -673,7 +673,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
             }
             // A poll with a nonzero result code is not treated as an error. The loop keeps polling
             // until the time budget is used up.
-            if (opResult2.ResultData.ResultCode.GetErrorCode() == 0)
+            if (opResult2.ResultData.ResultCode.GetErrCode() == 0)
             {
                 // When the server leaves deviceState unset, the value 2 is used. That value is
                 // neither online nor waiting, so the loop simply continues.

@@ -1,3 +1,4 @@
+using Siemens.SelvoLor.Basics.Common;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using System.Net.NetworkInformation;
 using System;

@@ -11,7 +11,7 @@ internal struct ConnectionCredentials2
   private bool _sslAllowed;
   private SecureString _sslCert;
   private SecureString _sslKey;
-  private DeviceAccessServices.ConnectionType _type;
+  private Siemens.SelvoLor.Services.DeviceAccessServices.ConnectionType _type;
   private int _uploadBufferSize;
   private string _url;
   private string _token;
@@ -93,7 +93,7 @@ internal struct ConnectionCredentials2
   /// <returns>
   /// The value for _type
   /// </returns>
-  public DeviceAccessServices.ConnectionType GetTransport()
+  public Siemens.SelvoLor.Services.DeviceAccessServices.ConnectionType GetTransport()
   {
    return this._type;
   }
@@ -104,7 +104,7 @@ internal struct ConnectionCredentials2
   /// <param name="value">
   /// The value for the _type
   /// </param>
-  public void SetTransport(DeviceAccessServices.ConnectionType value)
+  public void SetTransport(Siemens.SelvoLor.Services.DeviceAccessServices.ConnectionType value)
   {
    this._type = value;
   }

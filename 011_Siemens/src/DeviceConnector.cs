@@ -64,19 +64,19 @@ internal sealed class DeviceConnector : DicpServiceClient, IConnectionService, I
 			dicpClient = null;
 			return ConnectionStatus.Failed;
 		}
-		__nd0c6c1cbef05c05d2552afb7(false);
+		SetConnected(false);
 		return ConnectionStatus.CONNECTIONOK;
 	}
 
 	public int DisconnectDevice()
 	{
-		__nd0c6c1cbef05c05d2552afb7(true);
+		SetConnected(true);
 		return GetLastError();
 	}
 
 	public DeviceSearchResult GetConnection(int timeout)
 	{
-		__nd0c6c1cbef05c05d2552afb7(true);
+		SetConnected(true);
 		return DiscoverAllWithTimeout(timeout);
 	}
 

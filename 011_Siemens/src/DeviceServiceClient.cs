@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Security;
 using System.Threading;
 using Siemens.SelvoLor.Basics;
+using Siemens.SelvoLor.Basics.Common;
 using Siemens.SelvoLor.DeviceAccessTransports.Interfaces;
 using Siemens.BT.DICP;
 
@@ -372,6 +373,38 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
         }
 
         return result.GetReturnStatus();
+    }
+
+    /// <summary>
+    /// Sends a Who-Is for the device whose instance number the name holds.
+    /// </summary>
+    /// <returns>The return status of the request; 1 if there is no connection or no number.</returns>
+    private int WhoIs(string deviceName)
+    {
+        int deviceInstance;
+        if (!int.TryParse(deviceName, NumberStyles.Integer, CultureInfo.InvariantCulture, out deviceInstance))
+        {
+            return 1;
+        }
+
+        return ReadDeviceBlock(deviceInstance, out _, out _, out _, out _);
+    }
+
+    /// <summary>
+    /// Sends a Who-Is without an instance range, so every device answers. The flags tell whether
+    /// the replies are collected (identify) and whether the request is a broadcast; the DICP
+    /// Who-Is carries neither, so both requests are the same.
+    /// </summary>
+    /// <returns>The return status of the request; 1 if there is no connection.</returns>
+    private int WhoIs(bool identify, bool isBroadcast)
+    {
+        DicpServiceManager manager = dicpClient as DicpServiceManager;
+        if (manager == null)
+        {
+            return 1;
+        }
+
+        return manager.WhoIs(new WhoIsData()).GetReturnStatus();
     }
 
     /// <summary>

@@ -1,13 +1,10 @@
 using Siemens.SelvoLor.Basics.Common;
-using Siemens.SelvoLor.Services.CommonService1;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Siemens.BT.Type;
 using Siemens.BT.GCMD;
-using Siemens.SelvoLor.Core.BackEnd.Services.ServiceUtility.URM;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
-using Siemens.SelvoLor.Core.API;
 using System.Security;
 
 /// <summary>

@@ -1,5 +1,5 @@
 using Siemens.SelvoLor.Basics.Basics.Net;
-using Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPEventService;
 
 /// <summary>
 /// Creates the DICP services and event subscribers.

@@ -1,8 +1,8 @@
 using Siemens.SelvoLor.Basics.Basics.Net;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.BT.DICP;
-using Siemens.BT.DICP.DICPEventService;
-using Siemens.BT.DICP.DICPService;
+using static Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPService;
 using System;
 using System.Net;
 using System.Net.NetworkInformation;

@@ -1,5 +1,5 @@
 using Siemens.BT.DICP;
-using Siemens.BT.DICP.DICPService;
+using static Siemens.BT.DICP.DICPService;
 using System;
 using System.Globalization;
 using Thrift;

@@ -275,7 +275,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
     if (deviceWithContext != null)
     {
       IMetaEngObjType engObjType = deviceWithContext.BaModel.GetEngObjType(deviceWithContext.DeviceFamily, EBA_ObjPrototypeName.BAIPNetworkPort);
-      if (engObjType != null && engObjType.GetParameterByPropertyId(EBACnetPropertyIdentifier.APOWER_MULT) != null)
+      if (engObjType != null && engObjType.GetParameterByPropertyId(EBACnetPropertyIdentifier.DS1FirmwareRevision) != null)
         propertyId = 4426;
     }
     return propertyId;

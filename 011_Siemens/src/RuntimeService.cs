@@ -9,7 +9,7 @@ using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using static Siemens.BT.BA.BaService;
 using Siemens.BT.DICP;
-using Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPEventService;
 using Siemens.BT.Error;
 using Siemens.BT.GCMD;
 using Siemens.BT.GCMD.GlobalCommands;

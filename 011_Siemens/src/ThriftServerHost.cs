@@ -1,6 +1,6 @@
 using Siemens.SelvoLor.Basics.Basics.Net;
 using Siemens.SelvoLor.Basics.XML;
-using Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPEventService;
 using Thrift.Server;
 using Thrift.Transport;
 

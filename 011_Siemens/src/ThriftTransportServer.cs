@@ -1,6 +1,6 @@
 using System;
 using System.Threading;
-using Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPEventService;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
-using Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPEventService;
 
 /// <summary>
 /// This Class manages the Thrift transport server for the selected transport type,

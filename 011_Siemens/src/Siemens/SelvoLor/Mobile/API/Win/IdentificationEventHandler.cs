@@ -5,7 +5,7 @@ using Siemens.SelvoLor.Meta.Interfaces;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 
 using Siemens.BT.DICP;
-using Siemens.BT.DICP.DICPEventService;
+using static Siemens.BT.DICP.DICPEventService;
 
 namespace Siemens.SelvoLor.Mobile.API.Win
 {

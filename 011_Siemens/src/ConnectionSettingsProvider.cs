@@ -10,6 +10,6 @@ internal static class ConnectionSettingsProvider
     /// </summary>
     public static IConnectionSettings GetConnectionSettings()
     {
-        return PlatformProxy.GetInstance().GetConnectionSettings();
+        return PlatformProxy.GetInstance().NewSettings();
     }
 }

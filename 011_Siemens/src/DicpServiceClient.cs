@@ -129,7 +129,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         {
             // After this every service call returns -1 or the dummy result until a derived class
             // sets a new dicpClient.
-            this.dicpClient.EndConnection();
+            this.dicpClient.ReleaseResources();
             this.dicpClient = null;
         }
         return 0;
@@ -146,7 +146,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         disDat.ScopeFilter = scopeFilter;
 
         disDat.Origin = DicpServiceClient.CreateRequestKey();
-        return this.dicpClient.SendData(disDat);
+        return this.dicpClient.Discover(disDat);
     }
 
     public DeviceSearchResult DeviceDiscovery(int scopeValue)
@@ -170,7 +170,7 @@ abstract class DicpServiceClient : IDicpServiceBase
                 disDat.ScopeFilter = StringTable.Get(1032899862) + scopeValue.ToString(CultureInfo.InvariantCulture);
                 disDat.Origin = callbackKey;
 
-                int err = this.dicpClient.SendData(disDat);
+                int err = this.dicpClient.Discover(disDat);
                 // Drops any stale result left under this key before waiting, so only a reply to
                 // this request is returned.
                 this.results.TryRemove(callbackKey, out result);
@@ -219,7 +219,7 @@ abstract class DicpServiceClient : IDicpServiceBase
                 this.results.TryRemove(callbackKey, out result);
                 result = null;
 
-                int err = this.dicpClient.SendData(disDat);
+                int err = this.dicpClient.Discover(disDat);
 
                 waitHandle.WaitOne(3000);
                 if (err == 0)
@@ -251,7 +251,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         disDat.AuthToken = string.Empty;
         disDat.ScopeFilter = StringTable.Get(1032899889) + ipAddress;
         disDat.Origin = CreateRequestKey();
-        return this.dicpClient.SendData(disDat);
+        return this.dicpClient.Discover(disDat);
     }
 
     public int GetParameter(string txt)
@@ -263,7 +263,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         disDat.AuthToken = string.Empty;
         disDat.ScopeFilter = StringTable.Get(1032899903) + txt;
         disDat.Origin = CreateRequestKey();
-        return this.dicpClient.SendData(disDat);
+        return this.dicpClient.Discover(disDat);
     }
 
     public int SendDiscoverId(string segment)
@@ -275,7 +275,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         disDat.AuthToken = string.Empty;
         disDat.ScopeFilter = StringTable.Get(1032899862) + segment;
         disDat.Origin = CreateRequestKey();
-        return this.dicpClient.SendData(disDat);
+        return this.dicpClient.Discover(disDat);
     }
 
     public int GetLastError()
@@ -287,7 +287,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         disDat.AuthToken = string.Empty;
         disDat.ScopeFilter = StringTable.Get(1032905413);
         disDat.Origin = CreateRequestKey();
-        return this.dicpClient.SendData(disDat);
+        return this.dicpClient.Discover(disDat);
     }
 
     public DeviceSearchResult DiscoverAllWithTimeout(int responseTime)
@@ -309,7 +309,7 @@ abstract class DicpServiceClient : IDicpServiceBase
                 disDat.ScopeFilter = StringTable.Get(1032905413);
                 disDat.Origin = callbackKey;
 
-                int err = this.dicpClient.SendData(disDat);
+                int err = this.dicpClient.Discover(disDat);
                 this.results.TryRemove(callbackKey, out result);
                 result = null;
                 // The wait length is the caller's responseTime in ms, passed straight to WaitOne.
@@ -348,7 +348,7 @@ abstract class DicpServiceClient : IDicpServiceBase
             disDat.MstpAutoDiscoveryParams.SetEnableAutoAddressing(enableAutoAddressing);
             disDat.MstpAutoDiscoveryParams.__isset.enableAutoAddressing = enableAutoAddressing;
         }
-        return this.dicpClient.SendData(disDat);
+        return this.dicpClient.Discover(disDat);
     }
 
     private int SendConfigurationService(ConfigureServiceData csd)
@@ -357,7 +357,7 @@ abstract class DicpServiceClient : IDicpServiceBase
             return -1;
 
         // Always sends with the retry flag false; nothing here waits for a reply.
-        return this.dicpClient.SendData(csd, false);
+        return this.dicpClient.Configure(csd, false);
     }
 
     public DeviceEvent Configure(string siteName, ConfigureServiceData csd)
@@ -382,12 +382,12 @@ abstract class DicpServiceClient : IDicpServiceBase
             // value is what tells "no reply yet" from a real reason.
             this.lastResult = DeviceEvent.IDRE_AnyOrDummyValue;
 
-            if (this.dicpClient.SendData(csd, false) == 0)
+            if (this.dicpClient.Configure(csd, false) == 0)
             {
                 waitHandle.WaitOne(this.firstWaitTimeout);
                 if (this.lastResult == DeviceEvent.IDRE_AnyOrDummyValue)
                 {
-                    if (this.dicpClient.SendData(csd, true) == 0)
+                    if (this.dicpClient.Configure(csd, true) == 0)
                     {
                         waitHandle.WaitOne(this.retryWaitTimeout);
                     }
@@ -427,12 +427,12 @@ abstract class DicpServiceClient : IDicpServiceBase
             share.UnconfigureLevel = uniqueId;
             this.unconfigureKey = ck;
             this.lastResult = DeviceEvent.IDRE_AnyOrDummyValue;
-            if (this.dicpClient.SendData(share, false) == 0)
+            if (this.dicpClient.Unconfigure(share, false) == 0)
             {
                 waitHandle.WaitOne(this.firstWaitTimeout);
                 if (this.lastResult == DeviceEvent.IDRE_AnyOrDummyValue)
                 {
-                    if (this.dicpClient.SendData(share, true) == 0)
+                    if (this.dicpClient.Unconfigure(share, true) == 0)
                         waitHandle.WaitOne(this.retryWaitTimeout);
                 }
                 result = this.lastResult;
@@ -522,7 +522,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         unconfigureServData.UnconfigureLevel = uniqueId;
         unconfigureServData.Origin = CreateRequestKey();
 
-        return this.dicpClient.SendData(unconfigureServData, false);
+        return this.dicpClient.Unconfigure(unconfigureServData, false);
     }
 
     public int StartWink(string siteName, string hash, string hwtype)
@@ -535,7 +535,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         winkServData.AuthToken = siteName;
         winkServData.Origin = CreateRequestKey();
 
-        return this.dicpClient.SendData(winkServData, false);
+        return this.dicpClient.Wink(winkServData, false);
     }
 
     public DeviceEvent Wink(string siteName, string hash, string hwtype)
@@ -557,12 +557,12 @@ abstract class DicpServiceClient : IDicpServiceBase
             this.winkKey = ck;
             this.lastResult = DeviceEvent.IDRE_AnyOrDummyValue;
 
-            if (this.dicpClient.SendData(winkServData, false) == 0)
+            if (this.dicpClient.Wink(winkServData, false) == 0)
             {
                 waitHandle.WaitOne(this.firstWaitTimeout);
                 if (this.lastResult == DeviceEvent.IDRE_AnyOrDummyValue)
                 {
-                    if (this.dicpClient.SendData(winkServData, true) == 0)
+                    if (this.dicpClient.Wink(winkServData, true) == 0)
                     {
                         waitHandle.WaitOne(this.retryWaitTimeout);
                     }
@@ -592,7 +592,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         var epo = (long)diff.TotalSeconds;
         setTimeServData.SetUtcTime(epo);
 
-        return this.dicpClient.SendData(setTimeServData, false);
+        return this.dicpClient.SetTime(setTimeServData, false);
     }
 
     public DeviceEvent SetTime(string siteName, string scopeFilter, DateTime now)
@@ -618,12 +618,12 @@ abstract class DicpServiceClient : IDicpServiceBase
 
             this.setTimeKey = ck;
             this.lastResult = DeviceEvent.IDRE_AnyOrDummyValue;
-            if (this.dicpClient.SendData(setTimeServData, false) == 0)
+            if (this.dicpClient.SetTime(setTimeServData, false) == 0)
             {
                 waitHandle.WaitOne(this.firstWaitTimeout);
                 if (this.lastResult == DeviceEvent.IDRE_AnyOrDummyValue)
                 {
-                    if (this.dicpClient.SendData(setTimeServData, true) == 0)
+                    if (this.dicpClient.SetTime(setTimeServData, true) == 0)
                     {
                         waitHandle.WaitOne(this.retryWaitTimeout);
                     }
@@ -650,7 +650,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         setPasswordServData.SetTypeCode(typeCode);
         setPasswordServData.SetNewPassword(newPassword);
 
-        return this.dicpClient.SendData(setPasswordServData);
+        return this.dicpClient.SetPassword(setPasswordServData);
     }
 
     /// <summary>

@@ -35,17 +35,17 @@ internal sealed class PlatformProxy : ITransportFactory
 
     public MemoryTransportBase NewSession(int srcUnitId, int dstUnitId)
     {
-        return this.mTm.NewSession(srcUnitId, dstUnitId);
+        return this.mTm.CreateSerialTransport(srcUnitId, dstUnitId);
     }
 
     public MemoryTransportBase NewSession(string ipAddress, string macAddress)
     {
-        return this.mTm.NewSession(ipAddress, macAddress);
+        return this.mTm.CreateUdpTransport(ipAddress, macAddress);
     }
 
     public MemoryTransportBase NewSession(string ipAddress)
     {
-        return this.mTm.NewSession(ipAddress);
+        return this.mTm.CreateDiscoveryTransport(ipAddress);
     }
 
     public IConnectionSettings NewSettings()
@@ -60,22 +60,47 @@ internal sealed class PlatformProxy : ITransportFactory
 
     public MemoryTransportBase NewSession(int progID)
     {
-        return this.mTm.NewSession(progID);
+        return this.mTm.CreatePortTransport(progID);
     }
 
     public MemoryTransportBase NewSession(string ipAddress, int udpPort, int unitID)
     {
-        return this.mTm.NewSession(ipAddress, udpPort, unitID);
+        return this.mTm.CreateTransport(ipAddress, udpPort, unitID);
     }
 
     public ITransportChannel NewSession(TransportType transportType, string address)
     {
-        return this.mTm.NewSession(transportType, address);
+        return this.mTm.GetChannel(transportType, address);
     }
 
     public ISessionHandle NewNetworkSession(int netNumber, int progID)
     {
         return this.mTm.NewNetworkSession(netNumber, progID);
+    }
+
+    public MemoryTransportBase CreateUdpTransport(string address, string portNumber)
+    {
+        return NewSession(address, portNumber);
+    }
+
+    public MemoryTransportBase CreateDiscoveryTransport(string portNumber)
+    {
+        return NewSession(portNumber);
+    }
+
+    public MemoryTransportBase CreatePortTransport(int portNumber)
+    {
+        return NewSession(portNumber);
+    }
+
+    public MemoryTransportBase CreateTransport(string address, int portNumber, int timeout)
+    {
+        return NewSession(address, portNumber, timeout);
+    }
+
+    public ITransportChannel GetChannel(TransportType transportType, string discoveryAddress)
+    {
+        return NewSession(transportType, discoveryAddress);
     }
 
     public MemoryTransportBase CreateSerialTransport(int srcUnitId, int dstUnitId)

@@ -9,32 +9,32 @@ internal static class ResourceStrings2
  /// </summary>
  public static string GetItem0()
  {
-  return ServiceLocator.GetBackend()?.GetText("Item", 0u);
+  return ServiceLocator.GetBackend()?.FormatValue("Item", 0u);
  }
 
  public static string GetItem1()
  {
-  return ServiceLocator.GetBackend()?.GetText("Item", 1u);
+  return ServiceLocator.GetBackend()?.FormatValue("Item", 1u);
  }
 
  public static string GetItem2()
  {
-  return ServiceLocator.GetBackend()?.GetText("Item", 2u);
+  return ServiceLocator.GetBackend()?.FormatValue("Item", 2u);
  }
 
  public static string GetItem3()
  {
-  return ServiceLocator.GetBackend()?.GetText("Item", 3u);
+  return ServiceLocator.GetBackend()?.FormatValue("Item", 3u);
  }
 
  public static string GetItem4()
  {
-  return ServiceLocator.GetBackend()?.GetText("Item", 4u);
+  return ServiceLocator.GetBackend()?.FormatValue("Item", 4u);
  }
 
  public static string GetItem5()
  {
-  return ServiceLocator.GetBackend()?.GetText("Item", 5u);
+  return ServiceLocator.GetBackend()?.FormatValue("Item", 5u);
  }
 
  /// <summary>
@@ -43,31 +43,31 @@ internal static class ResourceStrings2
  /// </summary>
  public static string GetAltItem2()
  {
-  return ServiceLocator.GetBackend()?.GetText("AltItem", 2u);
+  return ServiceLocator.GetBackend()?.FormatValue("AltItem", 2u);
  }
 
  public static string GetAltItem0()
  {
-  return ServiceLocator.GetBackend()?.GetText("AltItem", 0u);
+  return ServiceLocator.GetBackend()?.FormatValue("AltItem", 0u);
  }
 
  public static string GetAltItem1()
  {
-  return ServiceLocator.GetBackend()?.GetText("AltItem", 1u);
+  return ServiceLocator.GetBackend()?.FormatValue("AltItem", 1u);
  }
 
  public static string GetEntry27()
  {
-  return ServiceLocator.GetBackend()?.GetText("Entry", 27u);
+  return ServiceLocator.GetBackend()?.FormatValue("Entry", 27u);
  }
 
  public static string GetEntry28()
  {
-  return ServiceLocator.GetBackend()?.GetText("Entry", 28u);
+  return ServiceLocator.GetBackend()?.FormatValue("Entry", 28u);
  }
 
  public static string GetEntry29()
  {
-  return ServiceLocator.GetBackend()?.GetText("Entry", 29u);
+  return ServiceLocator.GetBackend()?.FormatValue("Entry", 29u);
  }
 }

@@ -269,6 +269,8 @@ internal interface IProtocolResultMapper
 {
     (ProtocolResultCode, bool) MapProtocolResult(int code, byte subCode, string message);
     (MessageResultCode, bool) MapMessageResult(uint code, int subCode);
+    (MessageResultCode, ProtocolResultCode) ValidateBACnetServicesConnection();
+    int[] GetNetworkNumbers();
 }
 
 /// <summary>
@@ -287,6 +289,12 @@ internal interface ITransportFactory
     ITransportChannel GetChannel(TransportType transportType, string discoveryAddress);
 
     MemoryTransportBase CreateSerialTransport(int portNumber, int baudRate);
+
+    Siemens.SelvoLor.DeviceAccessTransports.Interfaces.IConnectionSettings NewSettings();
+
+    IProtocolResultMapper NewConnectionManager();
+
+    ISessionHandle NewNetworkSession(int netNumber, int progID);
 }
 
 internal interface IDicpService : IDisposable

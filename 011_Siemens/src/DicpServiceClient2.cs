@@ -49,7 +49,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
             {
                 case TransportType.TransportTypeBACnet:
 
-                    PrimaryChannel = PlatformProxy.GetInstance().CreateTransport(destPort);
+                    PrimaryChannel = PlatformProxy.GetInstance().CreatePortTransport(destPort);
 
                     if (!string.IsNullOrEmpty(destIp))
                     {
@@ -60,7 +60,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
                     break;
 
                 case TransportType.Direct:
-                    PrimaryChannel = PlatformProxy.GetInstance().CreateTransport(string.Empty, string.Empty);
+                    PrimaryChannel = PlatformProxy.GetInstance().CreateUdpTransport(string.Empty, string.Empty);
                     break;
 
                 default:
@@ -68,7 +68,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
                     PrimaryChannel = PlatformProxy.GetInstance().CreateTransport(destIp, 0, TransportSettings.ClientReadTimeout);
 
                     SecondaryTransportType = TransportType.TransportTypeBACnet;
-                    SecondaryChannel = PlatformProxy.GetInstance().CreateTransport(destPort);
+                    SecondaryChannel = PlatformProxy.GetInstance().CreatePortTransport(destPort);
                     break;
             }
         }
@@ -119,7 +119,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
 
             // With no underlying connection no session can be hosted, so the primary is closed and
             // the object is marked inactive.
-            if (PrimaryChannel.Connection == null)
+            if (PrimaryChannel.GetTransportAddress() == null)
             {
                 if (PrimaryChannel != null)
                 {
@@ -140,12 +140,12 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
             {
                 // The sessions start last, after the clients exist. A failure here only clears
                 // IsActive and leaves the channels open.
-                PrimarySession = new TransportHost(PrimaryChannel.Connection, PrimaryTransportType, eventHandler);
+                PrimarySession = new TransportHost(PrimaryChannel.GetTransportAddress(), PrimaryTransportType, eventHandler);
                 PrimarySession.StartTransport();
 
                 if (SecondaryChannel != null)
                 {
-                    SecondarySession = new TransportHost(SecondaryChannel.Connection, SecondaryTransportType, eventHandler);
+                    SecondarySession = new TransportHost(SecondaryChannel.GetTransportAddress(), SecondaryTransportType, eventHandler);
                     SecondarySession.StartTransport();
                 }
 
@@ -208,7 +208,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     /// Each session is stopped before its transport is disposed. The channels are closed but not
     /// nulled, while the clients are only dropped, not disposed.
     /// </summary>
-    public override void Disconnect()
+    public override void ReleaseResources()
     {
         if (PrimarySession != null)
         {
@@ -246,12 +246,12 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     }
 
     /// <summary>
-    /// The DIWinkServiceImplementation.
+    /// The Wink service implementation.
     /// </summary>
     /// <param name="diServiceData">The diServiceData<see cref="WinkServiceData"/>.</param>
     /// <param name="isResponse">The isResponse<see cref="bool"/>.</param>
     /// <returns>The <see cref="int"/>.</returns>
-    public override int DIWinkServiceImplementation(WinkServiceData diServiceData, bool isResponse = false)
+    public override int Wink(WinkServiceData diServiceData, bool isResponse = false)
     {
         // Responses go out on the secondary client and requests on the primary one. If the chosen
         // client is absent, nothing is sent and 0 is still returned.
@@ -280,7 +280,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     /// </summary>
     /// <param name="discoverServiceData"></param>
     /// <returns></returns>
-    public override int DIDiscoverServiceImplementation(DiscoverServiceData discoverServiceData)
+    public override int Discover(DiscoverServiceData discoverServiceData)
     {
         // Discover is sent on every client that exists, primary first. If the primary throws, the
         // secondary is never tried.
@@ -317,7 +317,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     /// <param name="configureServiceData"></param>
     /// <param name="isResponse"></param>
     /// <returns></returns>
-    public override int DIConfigureServiceImplementation(ConfigureServiceData configureServiceData, bool isResponse = false)
+    public override int Configure(ConfigureServiceData configureServiceData, bool isResponse = false)
     {
         DICPClient client = null;
         client = isResponse ? SecondaryClient : PrimaryClient;
@@ -342,7 +342,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     /// <param name="unconfigureServiceData"></param>
     /// <param name="isResponse"></param>
     /// <returns></returns>
-    public override int DIUnconfigureServiceImplementation(UnconfigureServiceData unconfigureServiceData, bool isResponse = false)
+    public override int Unconfigure(UnconfigureServiceData unconfigureServiceData, bool isResponse = false)
     {
         DICPClient client = null;
         client = isResponse ? SecondaryClient : PrimaryClient;
@@ -367,7 +367,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     /// <param name="setTimeServiceData"></param>
     /// <param name="isResponse"></param>
     /// <returns></returns>
-    public override int DISetTimeServiceImplementation(SetTimeServiceData setTimeServiceData, bool isResponse = false)
+    public override int SetTime(SetTimeServiceData setTimeServiceData, bool isResponse = false)
     {
         DICPClient client = null;
         client = isResponse ? SecondaryClient : PrimaryClient;
@@ -392,7 +392,7 @@ internal sealed class DicpServiceClient2 : ServiceHandlerBase
     /// </summary>
     /// <param name="setPasswordServiceData"></param>
     /// <returns></returns>
-    public override int DISetPasswordServiceImplementation(SetPasswordServiceData setPasswordServiceData)
+    public override int SetPassword(SetPasswordServiceData setPasswordServiceData)
     {
         // The password is sent to both clients in the same order. If the primary fails, the
         // secondary is left without the new password.

@@ -199,7 +199,7 @@ namespace TelvoNix.Tests
             var file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[3000]);
             Assert.True(f.Api.LoadFile(f.Ip, f.Instance, file, "Application"));
-            Assert.True(f.Saw("file " + Path.GetFileName(file) + " 3000"));
+            Assert.True(f.Saw("file Application 3000"));
             Assert.True(f.Api.UpdateSoftware(f.Ip, f.Instance, file));
         }
 

@@ -30,7 +30,7 @@ internal sealed class AbtEnvironment : IEnvironment
 
     string IEnvironment.GetAbtMetaSetFolder(ABTMetaSetOwner owner, SystemVersion? version)
     {
-        return AbtFolders.GetMetaSetVersionFolder(owner, version);
+        return AbtFolders.GetMetaSetFolder(owner, version);
     }
 
     string IEnvironment.GetAbtMetaSetFolder(ABTMetaSetOwner owner, SystemVersion? version, ABTMetaSetSection section)
@@ -51,6 +51,16 @@ internal sealed class AbtEnvironment : IEnvironment
     /// <summary>
     /// Returns the shared CryptoProvider instance rather than a new one.
     /// </summary>
+    public string GetAbtProgrammingLibraryPath()
+    {
+        return AbtFolders.GetSpecialFolder(ABTSpecialFolder.ProgrammingLibraryFolder);
+    }
+
+    public string GetAbtSiteLibraryPath()
+    {
+        return AbtFolders.GetSpecialFolder(ABTSpecialFolder.SiteLibraryFolder);
+    }
+
     public IAbtCryptoProvider GetAbtCryptoProvider()
     {
         return CryptoProvider.GetInstance();

@@ -130,6 +130,16 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         ConnectionTimeouts.MinutesPerDay = value;
     }
 
+    public int GetRetryCount()
+    {
+        return ConnectionTimeouts.RetryCount;
+    }
+
+    public void SetRetryCount(int value)
+    {
+        ConnectionTimeouts.RetryCount = value;
+    }
+
     /// <summary>
     /// The maximum APDU size used for the backup/restore session.
     /// </summary>

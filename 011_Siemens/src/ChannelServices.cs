@@ -8,7 +8,7 @@ using Thrift.Protocol;
 /// </summary>
 internal sealed partial class ChannelServices
 {
-	public sealed class ChannelClient : ServiceClient, IChannelHandler, IChannelService
+	public sealed class ChannelClient : Siemens.BT.channel.ChannelService.ServiceClient, IChannelHandler, IChannelService
 	{
 		public ChannelClient(TProtocol protocol) : this(protocol, protocol)
 		{
@@ -22,7 +22,7 @@ internal sealed partial class ChannelServices
 	/// <summary>
 	/// A processor that answers unknown method names with an exception message instead of failing.
 	/// </summary>
-	public sealed class ChannelProcessor : Processor, TProcessor
+	public sealed class ChannelProcessor : Siemens.BT.channel.ChannelService.Processor, TProcessor
 	{
 		private IChannelHandler _handler;
 

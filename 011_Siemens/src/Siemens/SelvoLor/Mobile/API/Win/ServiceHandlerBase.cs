@@ -64,7 +64,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
             }
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Dispose(true);
             GC.SuppressFinalize(this);

@@ -132,13 +132,18 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
 
     public int GetRetryCount()
     {
-        return ConnectionTimeouts.RetryCount;
+        return retryCount;
     }
 
     public void SetRetryCount(int value)
     {
-        ConnectionTimeouts.RetryCount = value;
+        retryCount = value;
     }
+
+    /// <summary>
+    /// Retry count of this controller, starting at the connection default.
+    /// </summary>
+    private int retryCount = ConnectionTimeouts.RetryCount;
 
     /// <summary>
     /// The maximum APDU size used for the backup/restore session.

@@ -741,6 +741,55 @@ abstract class DicpServiceClient : IDicpServiceBase
     {
         return !string.IsNullOrEmpty(xmlfilename) ? xmlfilename[0] : '~';
     }
+
+    int IDicpServiceBase.ApplyConfiguration(ConfigureServiceData configData, Siemens.SelvoLor.Basics.SystemVersion version, string deviceName)
+    {
+        return DoNecessaryConfigureTasks(configData, version, deviceName);
+    }
+
+    DeviceEvent IDicpServiceBase.CreateDeviceEvent(string deviceName, ConfigureServiceData configData)
+    {
+        return Configure(deviceName, configData);
+    }
+
+    ConfigureServiceData IDicpServiceBase.BuildConfiguration(string deviceName, string ipAddress, string subnetMask, string gateway, string dns1, string dns2, int deviceInstance, out int error, bool dhcp)
+    {
+        return GetConfigureData(deviceName, ipAddress, subnetMask, gateway, dns1, dns2, deviceInstance, out error, dhcp);
+    }
+
+    int IDicpServiceBase.SetDeviceSettings(string deviceName, string address, int port, string password)
+    {
+        return DevicePassword(deviceName, address, port, password);
+    }
+
+    public void SubscribeStatus(EventHandler<PayloadEventArgs2> handler)
+    {
+        DicpResultEvent += handler;
+    }
+
+    /// <summary>
+    /// This client writes no trace output, so there is nothing to switch.
+    /// </summary>
+    public void SetVerbose(bool verbose)
+    {
+    }
+
+    /// <summary>
+    /// DICP has no Wi-Fi access point service, so the request is not sent: -1 as for a missing
+    /// connection.
+    /// </summary>
+    public int SetWifiAccessPoint(string ssid, string passPhrase)
+    {
+        return -1;
+    }
+
+    /// <summary>
+    /// DICP network settings go through Configure; there is no separate apply request, so -1.
+    /// </summary>
+    public int ApplyNetworkSettings(bool dhcp, bool applyDeviceInfo)
+    {
+        return -1;
+    }
 }
 internal sealed class DeviceSession2 : IOperationDispatcher, IDisposable
 {

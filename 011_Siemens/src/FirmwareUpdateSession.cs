@@ -961,4 +961,70 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		disposedValue = true;
 	}
 	#endregion
+	#region IDeviceSession
+	void IDeviceSession.RegisterLogCallback(LogCallback logCallback)
+	{
+		SetLogCallback(logCallback);
+	}
+
+	void IDeviceSession.Connect(ToggleHandler handler, LogCallback logCallback, CancellationToken cancellationToken)
+	{
+		Activate(handler, logCallback, cancellationToken);
+	}
+
+	void IDeviceSession.WritePropertiesTo(string address, string name, IList<PropertyWriteArguments> propertiesToWrite, IList<PropertyWriteArguments> additionalProperties, AddressInfo addressInfo)
+	{
+		UploadApplication(address, name, propertiesToWrite, additionalProperties, addressInfo);
+	}
+
+	bool IDeviceSession.TryOpenSession(string address, string name, int timeout)
+	{
+		return ActivateApp(address, name, timeout);
+	}
+
+	bool IDeviceSession.TryGetContextHandle(out int contextHandle)
+	{
+		return CheckForRestart(out contextHandle);
+	}
+
+	byte[] IDeviceSession.ReadRaw(int contextHandle, List<int> indices)
+	{
+		return Read(contextHandle, indices);
+	}
+
+	BundleItem IDeviceSession.GetBundleItem(int first, int second)
+	{
+		return Read(first, second);
+	}
+
+	bool IDeviceSession.OpenContext(string name, ref int contextHandle, int timeout)
+	{
+		return FwUploadWithRestart(name, ref contextHandle, timeout);
+	}
+
+	bool IDeviceSession.OpenContext(AppContextType request, ref int contextHandle)
+	{
+		return ConfigureApp(request, ref contextHandle);
+	}
+
+	bool IDeviceSession.ExecuteContextOperation(ContextOperation operation, ref int contextHandle, bool force)
+	{
+		return ConfigureApp(operation, ref contextHandle, force);
+	}
+
+	bool IDeviceSession.OpenNamedContext(string address, string name, ref int contextHandle)
+	{
+		return GetCardAddition(address, name, ref contextHandle);
+	}
+
+	bool IDeviceSession.WriteProperties(int contextHandle, IList<PropertyWriteArguments> propertiesToWrite)
+	{
+		return SendDeviceInfo(contextHandle, propertiesToWrite);
+	}
+
+	bool IDeviceSession.SetDeviceStatuses(EBACnetDeviceStatus[] statuses)
+	{
+		return CheckForExpectedStatus(statuses);
+	}
+	#endregion
 }

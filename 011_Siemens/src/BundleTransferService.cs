@@ -130,6 +130,21 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         ConnectionTimeouts.MinutesPerDay = value;
     }
 
+    public int GetRetryCount()
+    {
+        return retryCount;
+    }
+
+    public void SetRetryCount(int value)
+    {
+        retryCount = value;
+    }
+
+    /// <summary>
+    /// Retry count of this controller, starting at the connection default.
+    /// </summary>
+    private int retryCount = ConnectionTimeouts.RetryCount;
+
     /// <summary>
     /// The maximum APDU size used for the backup/restore session.
     /// </summary>

@@ -297,7 +297,13 @@ namespace Controller
             };
             api.ReinitializeDeviceEvent += r =>
             {
-                if (r.Password != Program.Password)
+                // A logged-in peer may leave the password out.
+                bool allowed;
+                lock (loggedIn)
+                {
+                    allowed = r.Password == Program.Password || (string.IsNullOrEmpty(r.Password) && loggedIn.Contains(r.SourceAddress));
+                }
+                if (!allowed)
                 {
                     new ReinitializeDeviceResult(r, BACnet_ErrorException.NewSecurityPasswordFailureException("CONTROLLER").GetBACnetError()).Send();
                     return;

@@ -11,6 +11,10 @@ namespace Siemens.BT.GCMD
   [Serializable]
   internal sealed class BlindIn : TBase
   {
+    private int _blindCmd;
+    private double _posHeight;
+    private double _posAngle;
+    private int _posNumber;
     private double _position;
     private int _priority;
     private int _state;
@@ -20,6 +24,10 @@ namespace Siemens.BT.GCMD
     [Serializable]
     public struct Isset
     {
+      public bool blindCmd;
+      public bool posHeight;
+      public bool posAngle;
+      public bool posNumber;
       public bool position;
       public bool priority;
       public bool state;
@@ -28,6 +36,58 @@ namespace Siemens.BT.GCMD
 
     public BlindIn()
     {
+    }
+
+    public int BlindCmd
+    {
+      get
+      {
+        return _blindCmd;
+      }
+      set
+      {
+        __isset.blindCmd = true;
+        _blindCmd = value;
+      }
+    }
+
+    public double PosHeight
+    {
+      get
+      {
+        return _posHeight;
+      }
+      set
+      {
+        __isset.posHeight = true;
+        _posHeight = value;
+      }
+    }
+
+    public double PosAngle
+    {
+      get
+      {
+        return _posAngle;
+      }
+      set
+      {
+        __isset.posAngle = true;
+        _posAngle = value;
+      }
+    }
+
+    public int PosNumber
+    {
+      get
+      {
+        return _posNumber;
+      }
+      set
+      {
+        __isset.posNumber = true;
+        _posNumber = value;
+      }
     }
 
     public double GetPosition()
@@ -91,11 +151,11 @@ namespace Siemens.BT.GCMD
           switch (field.ID)
           {
             case 1:
-              if (field.Type == TType.Double)
+              if (field.Type == TType.I32)
               {
-                double _v1;
-                _v1 = iprot.ReadDouble();
-                SetPosition(_v1);
+                int _v1;
+                _v1 = iprot.ReadI32();
+                BlindCmd = _v1;
               }
               else
               {
@@ -103,11 +163,11 @@ namespace Siemens.BT.GCMD
               }
               break;
             case 2:
-              if (field.Type == TType.I32)
+              if (field.Type == TType.Double)
               {
-                int _v2;
-                _v2 = iprot.ReadI32();
-                SetPriority(_v2);
+                double _v2;
+                _v2 = iprot.ReadDouble();
+                PosHeight = _v2;
               }
               else
               {
@@ -115,11 +175,11 @@ namespace Siemens.BT.GCMD
               }
               break;
             case 3:
-              if (field.Type == TType.I32)
+              if (field.Type == TType.Double)
               {
-                int _v3;
-                _v3 = iprot.ReadI32();
-                SetState(_v3);
+                double _v3;
+                _v3 = iprot.ReadDouble();
+                PosAngle = _v3;
               }
               else
               {
@@ -131,7 +191,55 @@ namespace Siemens.BT.GCMD
               {
                 int _v4;
                 _v4 = iprot.ReadI32();
-                SetUrgency(_v4);
+                PosNumber = _v4;
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 5:
+              if (field.Type == TType.Double)
+              {
+                double _v5;
+                _v5 = iprot.ReadDouble();
+                SetPosition(_v5);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 6:
+              if (field.Type == TType.I32)
+              {
+                int _v6;
+                _v6 = iprot.ReadI32();
+                SetPriority(_v6);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 7:
+              if (field.Type == TType.I32)
+              {
+                int _v7;
+                _v7 = iprot.ReadI32();
+                SetState(_v7);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 8:
+              if (field.Type == TType.I32)
+              {
+                int _v8;
+                _v8 = iprot.ReadI32();
+                SetUrgency(_v8);
               }
               else
               {
@@ -160,11 +268,47 @@ namespace Siemens.BT.GCMD
         TStruct struc = new TStruct("BlindIn");
         oprot.WriteStructBegin(struc);
         TField field = new TField();
+        if (__isset.blindCmd)
+        {
+          field.Name = "blindCmd";
+          field.Type = TType.I32;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(BlindCmd);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.posHeight)
+        {
+          field.Name = "posHeight";
+          field.Type = TType.Double;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteDouble(PosHeight);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.posAngle)
+        {
+          field.Name = "posAngle";
+          field.Type = TType.Double;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteDouble(PosAngle);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.posNumber)
+        {
+          field.Name = "posNumber";
+          field.Type = TType.I32;
+          field.ID = 4;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(PosNumber);
+          oprot.WriteFieldEnd();
+        }
         if (__isset.position)
         {
           field.Name = "position";
           field.Type = TType.Double;
-          field.ID = 1;
+          field.ID = 5;
           oprot.WriteFieldBegin(field);
           oprot.WriteDouble(GetPosition());
           oprot.WriteFieldEnd();
@@ -173,7 +317,7 @@ namespace Siemens.BT.GCMD
         {
           field.Name = "priority";
           field.Type = TType.I32;
-          field.ID = 2;
+          field.ID = 6;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32(GetPriority());
           oprot.WriteFieldEnd();
@@ -182,7 +326,7 @@ namespace Siemens.BT.GCMD
         {
           field.Name = "state";
           field.Type = TType.I32;
-          field.ID = 3;
+          field.ID = 7;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32(GetState());
           oprot.WriteFieldEnd();
@@ -191,7 +335,7 @@ namespace Siemens.BT.GCMD
         {
           field.Name = "urgency";
           field.Type = TType.I32;
-          field.ID = 4;
+          field.ID = 8;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32(GetUrgency());
           oprot.WriteFieldEnd();
@@ -209,6 +353,34 @@ namespace Siemens.BT.GCMD
     {
       StringBuilder __sb = new StringBuilder("BlindIn(");
       bool __first = true;
+      if (__isset.blindCmd)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("blindCmd: ");
+        __sb.Append(BlindCmd);
+      }
+      if (__isset.posHeight)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("posHeight: ");
+        __sb.Append(PosHeight);
+      }
+      if (__isset.posAngle)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("posAngle: ");
+        __sb.Append(PosAngle);
+      }
+      if (__isset.posNumber)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("posNumber: ");
+        __sb.Append(PosNumber);
+      }
       if (__isset.position)
       {
         if (!__first) { __sb.Append(", "); }

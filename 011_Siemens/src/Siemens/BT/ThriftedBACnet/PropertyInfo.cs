@@ -74,6 +74,11 @@ namespace Siemens.BT.ThriftedBACnet
       _valuesDictionary = value;
     }
 
+    public BaError hjz()
+    {
+      return _propertyAccessError;
+    }
+
     public void Read(TProtocol iprot)
     {
       iprot.IncrementRecursionDepth();

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+using Thrift.Transport;
+
+namespace Siemens.BT.H1CF
+{
+  [Serializable]
+  internal sealed class ProcessFWAndRestartResult : TBase
+  {
+    private int _resultCode;
+
+    public Isset __isset;
+    [Serializable]
+    public struct Isset
+    {
+      public bool resultCode;
+    }
+
+    public ProcessFWAndRestartResult()
+    {
+    }
+
+    public int GetResultCode()
+    {
+      return _resultCode;
+    }
+
+    public void SetResultCode(int value)
+    {
+      __isset.resultCode = true;
+      _resultCode = value;
+    }
+
+    public void Read(TProtocol iprot)
+    {
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop)
+          {
+            break;
+          }
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.I32)
+              {
+                int _v1;
+                _v1 = iprot.ReadI32();
+                SetResultCode(_v1);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(TProtocol oprot)
+    {
+      oprot.IncrementRecursionDepth();
+      try
+      {
+        TStruct struc = new TStruct("ProcessFWAndRestartResult");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (__isset.resultCode)
+        {
+          field.Name = "resultCode";
+          field.Type = TType.I32;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(GetResultCode());
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      finally
+      {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+
+    public override string ToString()
+    {
+      StringBuilder __sb = new StringBuilder("ProcessFWAndRestartResult(");
+      bool __first = true;
+      if (__isset.resultCode)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("resultCode: ");
+        __sb.Append(GetResultCode());
+      }
+      __sb.Append(")");
+      return __sb.ToString();
+    }
+  }
+}

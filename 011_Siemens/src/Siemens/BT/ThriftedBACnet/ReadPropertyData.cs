@@ -1,0 +1,221 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+using Thrift.Transport;
+
+namespace Siemens.BT.ThriftedBACnet
+{
+  [Serializable]
+  internal sealed class ReadPropertyData : TBase
+  {
+    private int _deviceInstance;
+    private int _objectId;
+    private int _propertyId;
+
+    public Isset __isset;
+    [Serializable]
+    public struct Isset
+    {
+      public bool deviceInstance;
+      public bool objectId;
+      public bool propertyId;
+    }
+
+    public ReadPropertyData()
+    {
+    }
+
+    public int GetDeviceInstance()
+    {
+      return _deviceInstance;
+    }
+
+    public void SetDeviceInstance(int value)
+    {
+      __isset.deviceInstance = true;
+      _deviceInstance = value;
+    }
+
+    public int GetObjectId()
+    {
+      return _objectId;
+    }
+
+    public void SetObjectId(int value)
+    {
+      __isset.objectId = true;
+      _objectId = value;
+    }
+
+    public int GetPropertyId()
+    {
+      return _propertyId;
+    }
+
+    public void SetPropertyId(int value)
+    {
+      __isset.propertyId = true;
+      _propertyId = value;
+    }
+
+    public void ety(int value)
+    {
+      __isset.deviceInstance = true;
+      _deviceInstance = value;
+    }
+
+    public void etz(int value)
+    {
+      __isset.objectId = true;
+      _objectId = value;
+    }
+
+    public void eua(int value)
+    {
+      __isset.propertyId = true;
+      _propertyId = value;
+    }
+
+    public void Read(TProtocol iprot)
+    {
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop)
+          {
+            break;
+          }
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.I32)
+              {
+                int _v1;
+                _v1 = iprot.ReadI32();
+                SetDeviceInstance(_v1);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.I32)
+              {
+                int _v2;
+                _v2 = iprot.ReadI32();
+                SetObjectId(_v2);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.I32)
+              {
+                int _v3;
+                _v3 = iprot.ReadI32();
+                SetPropertyId(_v3);
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(TProtocol oprot)
+    {
+      oprot.IncrementRecursionDepth();
+      try
+      {
+        TStruct struc = new TStruct("ReadPropertyData");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (__isset.deviceInstance)
+        {
+          field.Name = "deviceInstance";
+          field.Type = TType.I32;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(GetDeviceInstance());
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.objectId)
+        {
+          field.Name = "objectId";
+          field.Type = TType.I32;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(GetObjectId());
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.propertyId)
+        {
+          field.Name = "propertyId";
+          field.Type = TType.I32;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(GetPropertyId());
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      finally
+      {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+
+    public override string ToString()
+    {
+      StringBuilder __sb = new StringBuilder("ReadPropertyData(");
+      bool __first = true;
+      if (__isset.deviceInstance)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("deviceInstance: ");
+        __sb.Append(GetDeviceInstance());
+      }
+      if (__isset.objectId)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("objectId: ");
+        __sb.Append(GetObjectId());
+      }
+      if (__isset.propertyId)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("propertyId: ");
+        __sb.Append(GetPropertyId());
+      }
+      __sb.Append(")");
+      return __sb.ToString();
+    }
+  }
+}

@@ -14,6 +14,14 @@ internal abstract class AbtPaths : IVersionInfo
     }
 
     /// <summary>
+    /// Name shown for the session; the signed-in Windows user unless a derived class knows better.
+    /// </summary>
+    public virtual string GetDisplayName()
+    {
+        return System.Environment.UserName;
+    }
+
+    /// <summary>
     /// Version of this library.
     /// </summary>
     public string GetFirmwareVersion()

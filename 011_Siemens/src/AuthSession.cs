@@ -299,7 +299,7 @@ internal sealed class AuthSession : IDisposable
                 }
 
                 // Keyed by the url last passed to Login.
-                ServiceLocator2.GetInstance().RemovePLC(this.plcName);
+                ServiceLocator2.GetInstance().Disconnect(this.plcName);
             }
         }
 

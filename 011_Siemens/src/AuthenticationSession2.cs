@@ -158,7 +158,7 @@ internal sealed class AuthenticationSession2 : IPasswordChanger, IDisposable
 			authMgr = null;
 		}
 		// If no password change was attempted, the host is still null here.
-		ServiceLocator2.GetInstance().ClearAuthHandle(connectionHost);
+		ServiceLocator2.GetInstance().Disconnect(connectionHost);
 	}
 
 	#endregion

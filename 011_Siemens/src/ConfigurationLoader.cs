@@ -53,11 +53,11 @@ internal sealed class ConfigurationLoader
 
             dat = new ConfigureServiceData();
             dat.SetDevIdent(new DevIdent());
-            dat.GetDevIdent().ModelNam(id);
+            dat.GetDevIdent().ModelNam = id;
             // A serial number equal to Contents.PPMTBPROF is treated as unset and is not sent.
             if (!String.IsNullOrEmpty(c.SerialNumber) && c.SerialNumber != Contents.PPMTBPROF)
             {
-                dat.GetDevIdent().SerNr(c.SerialNumber);
+                dat.GetDevIdent().SerNr = c.SerialNumber;
             }
 
             dat.SetBaDev(new BaDev());

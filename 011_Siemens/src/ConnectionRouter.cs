@@ -41,25 +41,25 @@ internal sealed class ConnectionRouter
 			{
 			case ConnectionType.ConnectionTypeIP:
 			case ConnectionType.TCPIP_S:
-				ServiceLocator2.zt().UpdateAuthenticationToken(config.GetHost(), config.GetPort(), config.GetHostName());
+				ServiceLocator2.GetInstance().CheckAccessForInstance(config.GetHost(), config.GetPort(), config.GetHostName());
 				break;
 			case ConnectionType.BMS666:
-				ServiceLocator2.zt().UpdateAuthenticationToken(config.GetHost(), config.GetEndpoint());
+				ServiceLocator2.GetInstance().CheckLogin(config.GetHost(), config.GetEndpoint());
 				break;
 			case ConnectionType.PAE:
 				// PAE uses the endpoint form when the host name equals the max identifier, or when
 				// secure or read-only; otherwise the fixed config port.
 				if (object.Equals(config.GetHostName(), ProtocolSettings.MaxIdentifier.ToString(CultureInfo.InvariantCulture)) || config.GetUseSecure() || config.GetIsReadOnly())
 				{
-					ServiceLocator2.zt().UpdateAuthenticationToken(config.GetHost(), config.GetEndpoint());
+					ServiceLocator2.GetInstance().CheckLogin(config.GetHost(), config.GetEndpoint());
 				}
 				else
 				{
-					ServiceLocator2.zt().UpdateAuthenticationToken(config.GetHost(), ProtocolSettings.ConfigPort, config.GetHostName());
+					ServiceLocator2.GetInstance().CheckAccessForInstance(config.GetHost(), ProtocolSettings.ConfigPort, config.GetHostName());
 				}
 				break;
 			case ConnectionType.NIC:
-				ServiceLocator2.zt().UpdateAuthenticationToken(config.GetHost(), config.GetEndpoint(), config.GetHostName());
+				ServiceLocator2.GetInstance().CheckAccess(config.GetHost(), config.GetEndpoint(), config.GetHostName());
 				break;
 			}
 		}
@@ -69,7 +69,7 @@ internal sealed class ConnectionRouter
 			throw new ConnectionException(ErrorMessages.axi() + StringTable.bnp(1032897432) + ex.Message + StringTable.bnp(1032897409), ex);
 		}
 		// Runs after the token update, so details are retrieved for the host just registered.
-		ServiceLocator2.zt().RetrieveConnectionDetails(config.GetHost(), out requestProcessor, out address);
+		ServiceLocator2.GetInstance().TryGetAddress(config.GetHost(), out requestProcessor, out address);
 		if (requestProcessor == null)
 		{
 			throw new ConnectionException(ErrorMessages.axi(), null);

@@ -459,7 +459,7 @@ internal sealed class CssmClient : IDisposable
                 }
                 // The host's shared server connection is released last, after both clients are
                 // gone.
-                ServiceLocator2.GetInstance().DisposeServerConnection(_host);
+                ServiceLocator2.GetInstance().Disconnect(_host);
             }
         }
 

@@ -714,7 +714,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 										if (faultparam != null)
 										{
 											valueStr.Append(' ');
-											valueStr.Append(faultparam.BacUnsigned());
+											valueStr.Append(faultparam.BacUnsigned);
 										}
 									}
 									tagValue.ValueString = valueStr.ToString();

@@ -1708,9 +1708,9 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         DiscoverServiceData discoverServiceData = new DiscoverServiceData();
 
         // Discovery is sent with an empty auth token and a fixed scope filter.
-        discoverServiceData.AuthToken(string.Empty);
-        discoverServiceData.ScopeFilter(StringTable.Get(1032905413));
-        discoverServiceData.Origin(_discoverSenderId);
+        discoverServiceData.AuthToken = string.Empty;
+        discoverServiceData.ScopeFilter = StringTable.Get(1032905413);
+        discoverServiceData.Origin = _discoverSenderId;
 
         // Replies arrive later through Identify, one DeviceFound event per device. True only means
         // the request was handed to the service, not that any device answered.

@@ -110,7 +110,7 @@ internal sealed class DicpServiceManager : ServiceHandlerBase
 		}
 		// Close also logs out, so Dispose sees the flag already cleared and does not log out a
 		// second time.
-		ServiceLocator2.Instance.Delete(_cacheKey);
+		ServiceLocator2.GetInstance().Disconnect(_cacheKey);
 		Dispose();
 	}
 

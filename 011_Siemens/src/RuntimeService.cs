@@ -477,7 +477,7 @@ internal class RetryingServiceClient : IDisposable
 
     public virtual void ReleaseClientName()
     {
-        ServiceLocator2.GetInstance().CloseConnection(_host);
+        ServiceLocator2.GetInstance().Disconnect(_host);
     }
 
     ~RetryingServiceClient()

@@ -121,7 +121,7 @@ internal sealed class ServiceClient : IDisposable
         {
             Logout();
         }
-        ServiceLocator2.GetInstance().CloseConnection(_ComPortName);
+        ServiceLocator2.GetInstance().Disconnect(_ComPortName);
         ReleaseServices();
     }
 
@@ -247,7 +247,7 @@ internal sealed class ServiceClient : IDisposable
         {
             try
             {
-                dat.AuthToken(m_Auth);
+                dat.AuthToken = m_Auth;
                 _transport.NotifyMessage(m_DICPConfigServiceURI);
                 DicpService.Unconfigure(dat);
             }

@@ -44,8 +44,8 @@ internal static class ServiceConfigExtensions
         configService.SetDevIdent(new DevIdent());
         // The endpoint's IP address goes into the serial-number field and its domain name into the
         // model-name field.
-        configService.GetDevIdent().SerNr(endpoint.GetIpAddress());
-        configService.GetDevIdent().ModelNam(endpoint.GetDomainName());
+        configService.GetDevIdent().SerNr = endpoint.GetIpAddress();
+        configService.GetDevIdent().ModelNam = endpoint.GetDomainName();
         configService.SetAuthToken(authToken);
 
         //Selvolor

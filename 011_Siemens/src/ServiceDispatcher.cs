@@ -33,9 +33,10 @@ internal sealed class ServiceDispatcher : IVersionedService
             return service.Invoke(invokeRequest);
         }
 
-        var error = new Result();
-        error.SetErrCode(-1);
-        error.SetErrText("No service for " + invokeRequest.ServiceAddress);
-        return new InvokeResult { ResultCode = error, ContentType = invokeRequest.ContentType };
+        return new InvokeResult
+        {
+            ResultCode = ResultHelper.CreateResult(VersionChecker.ResultCode.RESULT_NOT_FOUND, "No service for " + invokeRequest.ServiceAddress),
+            ContentType = invokeRequest.ContentType,
+        };
     }
 }

@@ -39,7 +39,7 @@ internal sealed class ServiceHost : IRequestProcessor
         string serviceName = "Configure";
         string serviceTag = "BLServiceRegistry";
 
-        ThriftInvocationHandler handler = new ThriftInvocationHandler(new ServiceProcessor(new ServiceRegistryHandler(BLserviceRegistry)), filter);
+        ThriftInvocationHandler handler = new ThriftInvocationHandler(new Siemens.BT.Messaging.IBLServiceRegistry.ServiceProcessor(new ServiceRegistryHandler(BLserviceRegistry)), filter);
 
         return BLserviceRegistry.RouteMessage(serviceName, handler, serviceTag, false, false);
     }

@@ -9,6 +9,14 @@ internal sealed partial class ServiceHost2 : IBacnetClientProvider
     {
     }
 
+    /// <summary>
+    /// The shared BACnet client, created on first use.
+    /// </summary>
+    private static IBacnetClient CreateClient()
+    {
+        return new BacnetClient();
+    }
+
     private static readonly Lazy<IBacnetClientProvider> providerInstance = new Lazy<IBacnetClientProvider>(() => new ServiceHost2());
     private static readonly Lazy<IBacnetClient> clientInstance = new Lazy<IBacnetClient>(CreateClient);
     /// <summary>

@@ -339,7 +339,7 @@ internal sealed class SessionManager : IDisposable
                     authenticationClient = null;
                 }
                 // Called whenever the object is disposed, even if Connect never set the host.
-                ServiceLocator2.GetConnectionRegistry().Unregister(host);
+                ServiceLocator2.GetInstance().Disconnect(host);
             }
         }
         disposed = true;

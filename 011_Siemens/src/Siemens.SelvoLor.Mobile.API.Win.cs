@@ -218,6 +218,23 @@ internal struct ConnectionString
 
 internal sealed class NativeStubs
 {
+    /// <summary>
+    /// Stand-in for the native decryption routine, which is not part of this library: nothing is
+    /// decrypted and false is returned.
+    /// </summary>
+    public static bool TryResolveCode(string data, out string result)
+    {
+        result = null;
+        return false;
+    }
+
+    /// <summary>
+    /// The text as a UTF-8 stream.
+    /// </summary>
+    public static Stream OpenStream(string value)
+    {
+        return new MemoryStream(System.Text.Encoding.UTF8.GetBytes(value ?? string.Empty));
+    }
 }
 
 internal struct RevisionKey : IEquatable<RevisionKey>

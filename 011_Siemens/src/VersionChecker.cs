@@ -22,27 +22,6 @@ internal sealed class VersionChecker
     }
 
     /// <summary>
-    /// Result code of a messaging call (InvokeResult.resultCode.errCode), numbered like the HTTP
-    /// status codes of the same meaning.
-    /// </summary>
-    public enum ResultCode
-    {
-        RESULT_OK = 200,
-        RESULT_NO_CONTENT = 204,
-        RESULT_BAD_REQUEST = 400,
-        RESULT_UNAUTHORIZED = 401,
-        RESULT_FORBIDDEN = 403,
-        RESULT_NOT_FOUND = 404,
-        RESULT_REQUEST_ENTITY_TOO_LARGE = 413,
-        RESULT_UNSUPPORTED_MEDIA_TYPE = 415,
-        RESULT_INTERNAL_SERVER_ERROR = 500,
-        RESULT_NOT_IMPLEMENTED = 501,
-        RESULT_BAD_GATEWAY = 502,
-        RESULT_SERVICE_UNAVAILABLE = 503,
-        RESULT_GATEWAY_TIMEOUT = 504,
-    }
-
-    /// <summary>
     /// -1 means not yet evaluated. After the first call it is 1, so IsSupported always returns
     /// true.
     /// </summary>

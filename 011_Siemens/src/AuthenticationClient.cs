@@ -180,7 +180,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         // A null or empty user id or password fails here without contacting the server.
         if (userId.IsNullOrEmpty() || password.IsNullOrEmpty())
         {
-            return OpResult.GetFailed<AuthenticationResult>();
+            return OpResult.GetFailed<AuthenticationResult>(null);
         }
         var pw = new PasswordValue();
         // The password is sent as UTF-8 bytes in Base64 with no line breaks, e.g. "abc" becomes
@@ -193,7 +193,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
 
         if (!result.GetValid())
         {
-            return OpResult.GetFailed<AuthenticationResult>();
+            return OpResult.GetFailed<AuthenticationResult>(null);
         }
 
         return OpResult.GetSuccess(result);
@@ -211,7 +211,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
     {
         if (userId.IsNullOrEmpty() || password.IsNullOrEmpty())
         {
-            return OpResult.GetFailed<AuthenticationBasicResult>();
+            return OpResult.GetFailed<AuthenticationBasicResult>(null);
         }
 
         // 密码结构对象
@@ -239,7 +239,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
             return OpResult.GetSuccess(res);
         }
 
-        return OpResult.GetFailed<AuthenticationBasicResult>();
+        return OpResult.GetFailed<AuthenticationBasicResult>(null);
     }
 
     /// <summary>
@@ -253,7 +253,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
     {
         if (string.IsNullOrEmpty(userId) || oldPassword.IsNullOrEmpty() || newPassword.IsNullOrEmpty())
         {
-            return OpResult.GetFailed<AuthenticationBasicResult>();
+            return OpResult.GetFailed<AuthenticationBasicResult>(null);
         }
 
         var result = new ChangePasswordStructData();
@@ -282,7 +282,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
             return OpResult.GetSuccess(status);
         }
 
-        return OpResult.GetFailed<AuthenticationBasicResult>();
+        return OpResult.GetFailed<AuthenticationBasicResult>(null);
     }
 
     /// <summary>
@@ -296,7 +296,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
     {
         if (string.IsNullOrEmpty(userId) || oldPassword.IsNullOrEmpty() || newPassword.IsNullOrEmpty())
         {
-            return OpResult.GetFailed<AuthenticationResult>();
+            return OpResult.GetFailed<AuthenticationResult>(null);
         }
 
         var pwOld = new PasswordValue();
@@ -316,7 +316,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
             return OpResult.GetSuccess(status);
         }
 
-        return OpResult.GetFailed<AuthenticationResult>();
+        return OpResult.GetFailed<AuthenticationResult>(null);
     }
 
     /// <summary>

@@ -98,7 +98,7 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                     }
                     item = ValueConverter.FromPropertyInfo(result.Property());
                     // The requested object id is stamped onto the converted item.
-                    item.brf((uint)objectId);
+                    item.SetId((uint)objectId);
                 }
                 else
                 {
@@ -267,6 +267,11 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
     /// <summary>
     /// Reads a range of a list property.
     /// </summary>
+    BundleItem IPropertyWriter.ReadPropertyRaw(int deviceInstance, int objectId, int propertyId)
+    {
+        return ReadRange(deviceInstance, objectId, propertyId);
+    }
+
     public BundleItem ReadRange(int deviceInstance, int objectId, int propertyId)
     {
         BundleItem item = new BundleItem();
@@ -283,8 +288,8 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                 // rather than thrown as in the other reads.
                 if (result.__isset.error)
                 {
-                    item.brh(ValueConverter.FormatError(result.GetError()));
-                    item.brg(propertyId.ToString(CultureInfo.InvariantCulture));
+                    item.SetValue(ValueConverter.FormatError(result.GetError()));
+                    item.SetPropertyId(propertyId.ToString(CultureInfo.InvariantCulture));
                 }
                 else
                 {

@@ -242,7 +242,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         // This check never returns false; an unreachable device ends the connection attempt with a
         // ConnectionException.
         this.thriftClient = new BacnetThriftClient(this.port, this.deviceAddress);
-        if (!this.thriftClient.AttemptConnect())
+        if (!this.thriftClient.Open())
         {
             this.ReportMessage(ErrorMessages.DeviceConnectFailedLog(), MessageSeverity.Error, null);
             throw new ConnectionException(ErrorMessages.DeviceConnectFailed());

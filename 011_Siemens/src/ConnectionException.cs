@@ -19,4 +19,15 @@ public class ConnectionException : Exception
         : base(message, innerException)
     {
     }
+
+    /// <summary>
+    /// resultCode tells how the protocol call failed (e.g. TIMEOUT).
+    /// </summary>
+    public ConnectionException(string message, Exception innerException, Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode resultCode)
+        : base(message, innerException)
+    {
+        ResultCode = resultCode;
+    }
+
+    public Siemens.SelvoLor.Basics.BAMsg.ProtocolResultCode ResultCode { get; }
 }

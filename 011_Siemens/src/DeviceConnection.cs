@@ -166,7 +166,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 					case SemanticTagValueType.BlindOut:
 						serviceResult = deviceSession.DistributeBlindOut(0, 1.0, 1.0, 1, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
-					case SemanticTagValueType.BlindOut:
+					case SemanticTagValueType.BlindOutPos:
 						SemanticTagBldsOutValue bldOutValue = propertyValue as SemanticTagBldsOutValue;
 						// A value whose runtime class does not match its type leaves serviceResult
 						// null, so the write counts as a failure. This also applies to the
@@ -285,7 +285,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 									tagValue = null;
 									// The concrete class must match the type here, because the
 									// parser casts to it to fill type-specific fields.
-									if (propertyValue.TagValueType == SemanticTagValueType.BlindOut)
+									if (propertyValue.TagValueType == SemanticTagValueType.BlindOutPos)
 									{
 										tagValue = new SemanticTagBldsOutValue();
 									}
@@ -620,7 +620,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							}
 						}
 						break;
-					case SemanticTagValueType.BlindOut:
+					case SemanticTagValueType.BlindOutPos:
 						{
 							if (valueObj.__isset.val_blindoutpos)
 							{

@@ -165,7 +165,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		}
 
 		vbbridge = new BacnetThriftClient(remoteNetworkNumber, deviceInstance);
-		if (!vbbridge.Connect())
+		if (!vbbridge.Open())
 		{
 			progressMsg(ErrorMessages.ConnectingDeviceFailed(), MessageSeverity.eERROR, null);
 			throw new ConnectionException(ErrorMessages.ActivationFailed());
@@ -191,7 +191,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		}
 
 		vbbridge = new BacnetThriftClient(remoteNetworkNumber, deviceInstance);
-		if (!vbbridge.Connect())
+		if (!vbbridge.Open())
 		{
 			progressMsg(ErrorMessages.ConnectingDeviceFailed(), MessageSeverity.eERROR, null);
 			throw new ConnectionException(ErrorMessages.ActivationFailed());
@@ -210,7 +210,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		// This replaces any existing property client with a new connection without disconnecting
 		// the previous one.
 		vbbridge = new BacnetThriftClient(remoteNetworkNumber, deviceInstance);
-		if (!vbbridge.Connect())
+		if (!vbbridge.Open())
 		{
 			throw new ConnectionException(ErrorMessages.ConnectingDeviceFailed());
 		}
@@ -323,7 +323,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		{
 			try
 			{
-				bytPropertyData = vbbridge.ReadProperties(deviceInstance, deviceId, properties);
+				bytPropertyData = vbbridge.ReadPropertyMultipleRaw(deviceInstance, deviceId, properties);
 			}
 			catch (ProtocolResultException exp)
 			{
@@ -930,7 +930,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 
 		if (vbbridge != null)
 		{
-			vbbridge.Disconnect();
+			vbbridge.Close();
 			vbbridge = null;
 		}
 

@@ -13,4 +13,7 @@ internal interface IPropertyWriter
     /// Writes raw encoded bytes at the given priority.
     /// </summary>
     void WritePropertyBytes(int contextHandle, int objectId, int propertyId, byte[] value, int priority);
+    bool Open();
+    void Close();
+    byte[] ReadPropertyMultipleRaw(int contextHandle, int objectId, System.Collections.Generic.List<int> propertyIds);
 }

@@ -76,7 +76,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
       this.client = new BacnetThriftClient(port, instanceNumber);
       // ThrowConnectionError disconnects before throwing, so no connection is left open on
       // failure.
-      if (!this.client.Connect())
+      if (!this.client.Open())
         this.ThrowConnectionError(string.Format((IFormatProvider) CultureInfo.CurrentCulture, ErrorMessages.azv(), (object) device.GetName(), (object) device.GetIpAddress()));
       List<ServiceBundle> bundles = this.LoadObjects(options, instanceNumber, device.GetIpAddress(), device.GetVersion(), device.GetModelName());
       // An empty bundle list counts as a failed transfer, even if the connection worked.
@@ -84,7 +84,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
         this.ThrowConnectionError(string.Format((IFormatProvider) CultureInfo.CurrentCulture, ErrorMessages.azq(), (object) device.GetName(), (object) device.GetIpAddress()));
       this.busyHandler(false);
       // Disconnect comes before the event, so subscribers never see the client still connected.
-      this.client.Disconnect();
+      this.client.Close();
       this.OnProgressChanged(bundles, device, options);
     }
   }
@@ -97,7 +97,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
 
   private void ThrowConnectionError(string message)
   {
-    this.client.Disconnect();
+    this.client.Close();
     throw new ConnectionException(message);
   }
 
@@ -304,7 +304,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
       }
       string message = string.Format((IFormatProvider) CultureInfo.CurrentCulture, ErrorMessages.azx(), (object) objectId, (object) deviceInstance);
       this.log(message, 0);
-      items = this.client.ReadProperties(deviceInstance, (int) objectId, requiredProperties);
+      items = this.client.ReadPropertyMultiple(deviceInstance, (int) objectId, requiredProperties);
     }
     if (items != null && items.Count > 0)
     {
@@ -332,7 +332,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
     this.ThrowIfCancelled();
     foreach (int propertyId in ObjectTypePropertyTables.GetOptionalProperties(objectType) as List<int>)
     {
-      BundleItem item = this.client.ReadPropertyHistory(deviceInstance, (int) objectId, propertyId);
+      BundleItem item = this.client.ReadRange(deviceInstance, (int) objectId, propertyId);
       if (item != null)
       {
         BundleItem converted;
@@ -361,7 +361,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
     {
       string message = string.Format((IFormatProvider) CultureInfo.CurrentCulture, ErrorMessages.azx(), (object) objectId, (object) deviceInstance);
       this.log(message, 0);
-      items = this.client.ReadProperties(deviceInstance, (int) objectId, properties);
+      items = this.client.ReadPropertyMultiple(deviceInstance, (int) objectId, properties);
     }
     if (items != null && items.Count > 0)
     {
@@ -653,7 +653,7 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
   {
     if (this.cancellationToken.IsCancellationRequested)
     {
-      this.client.Disconnect();
+      this.client.Close();
       this.log(ErrorMessages.bji(), 1);
       this.cancellationToken.ThrowIfCancellationRequested();
     }
@@ -674,6 +674,6 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
   {
     if (!disposing || this.client == null)
       return;
-    this.client.Disconnect();
+    this.client.Close();
   }
 }

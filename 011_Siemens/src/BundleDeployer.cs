@@ -340,7 +340,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         this.ThrowIfCanceled();
         // Unlike Deploy, this opens only the configuration context and leaves the semaphore and
         // load context to the caller.
-        return ((IDeviceSession)this.GetBundleProcessor()).OpenContext(ContextOperation.Default, ref ctx, false);
+        return ((IDeviceSession)this.GetBundleProcessor()).ExecuteContextOperation(ContextOperation.Default, ref ctx, false);
     }
 
     /// <summary>
@@ -352,9 +352,9 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     /// <returns><c>true</c> if the operation was successful, otherwise <c>false</c></returns>
     public bool WriteProperty(string name, string value, int ctx)
     {
-        // A single property write goes through ActivateApplication with the name and value as its
+        // A single property write goes through the session activation with the name and value as its
         // two arguments.
-        return ((IDeviceSession)this.GetBundleProcessor()).ActivateApplication(name, value, ctx);
+        return ((IDeviceSession)this.GetBundleProcessor()).TryOpenSession(name, value, ctx);
     }
 
     /// <summary>
@@ -530,7 +530,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
                     break;
                 case DeploymentStep.ConfigAppl:
-                    successful = ((IDeviceSession)this.GetBundleProcessor()).OpenContext(ContextOperation.Download, ref ctx, sessionInfo.IsEnabled);
+                    successful = ((IDeviceSession)this.GetBundleProcessor()).ExecuteContextOperation(ContextOperation.Download, ref ctx, sessionInfo.IsEnabled);
                     if (successful)
                     {
                         this.ReportMessage(ErrorMessages.ConfigurationApplied(), MessageSeverity.Info, null);
@@ -610,7 +610,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
                     successful = this.RunStateMachine(sessionInfo, credentials, options, DeploymentStep.ActivateApplication, ref ctx, semaphoreHandledByCaller, contextIsExternal, contextOpened);
                     break;
                 case DeploymentStep.ActivateApplication:
-                    successful = ((IDeviceSession)this.GetBundleProcessor()).ActivateApplication(sessionInfo.Address, sessionInfo.Label, ctx);
+                    successful = ((IDeviceSession)this.GetBundleProcessor()).TryOpenSession(sessionInfo.Address, sessionInfo.Label, ctx);
                     if (successful)
                     {
                         this.ReportMessage(ErrorMessages.ApplicationActivated(), MessageSeverity.Info, null);
@@ -739,7 +739,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         this.CheckStepResult(successful, ErrorMessages.RestoreStep(), ErrorMessages.LoadContextOpened(), ErrorMessages.OpenLoadContextStep(), ctx, default(ConnectionString), UnknownDeviceStatus);
 
         // first read the original state
-        BundleItem statusItem = ((IDeviceSession)this.GetBundleProcessor()).ReadProperty(this.deviceObjectId, SystemStatusPropertyId);
+        BundleItem statusItem = ((IDeviceSession)this.GetBundleProcessor()).GetBundleItem(this.deviceObjectId, SystemStatusPropertyId);
         // If the status cannot be read (null), the value stays Unknown; text that does not parse
         // as a status is also treated as Unknown.
         if (statusItem != null && !Enum.TryParse(statusItem.GetValue(), out originalStatus))
@@ -751,7 +751,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         // activation.
         if (originalStatus != EBACnetDeviceStatus.DownloadRequired)
         {
-            successful = ((IDeviceSession)this.GetBundleProcessor()).OpenContext(ContextOperation.Download, ref ctx, false);
+            successful = ((IDeviceSession)this.GetBundleProcessor()).ExecuteContextOperation(ContextOperation.Download, ref ctx, false);
             this.CheckStepResult(successful, ErrorMessages.RestoreStep(), ErrorMessages.ConfigurationApplied(), ErrorMessages.ConfigApplStep(), ctx, default(ConnectionString), UnknownDeviceStatus);
         }
 
@@ -771,7 +771,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         // Activate bundle
         if (originalStatus != EBACnetDeviceStatus.DownloadRequired)
         {
-            successful = ((IDeviceSession)this.GetBundleProcessor()).ActivateApplication(connection.Protocol, null, ctx);
+            successful = ((IDeviceSession)this.GetBundleProcessor()).TryOpenSession(connection.Protocol, null, ctx);
             this.CheckStepResult(successful, ErrorMessages.RestoreStep(), ErrorMessages.ApplicationActivated(), ErrorMessages.ActivateApplicationStep(), ctx, default(ConnectionString), UnknownDeviceStatus);
         }
 
@@ -819,7 +819,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         this.CheckStepResult(successful, ErrorMessages.ProcessBundleStep(), ErrorMessages.LoadContextOpened(), ErrorMessages.OpenLoadContextStep(), ctx, default(ConnectionString), UnknownDeviceStatus);
 
         // first read the original state
-        BundleItem statusItem = ((IDeviceSession)this.GetBundleProcessor()).ReadProperty(this.deviceObjectId, SystemStatusPropertyId);
+        BundleItem statusItem = ((IDeviceSession)this.GetBundleProcessor()).GetBundleItem(this.deviceObjectId, SystemStatusPropertyId);
         // A null status item leaves the Unknown default; text that cannot be parsed is also mapped
         // to Unknown.
         if (statusItem != null && !Enum.TryParse(statusItem.GetValue(), out originalStatus))
@@ -829,7 +829,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
         if (originalStatus != EBACnetDeviceStatus.DownloadRequired)
         {
-            successful = ((IDeviceSession)this.GetBundleProcessor()).OpenContext(ContextOperation.Download, ref ctx, false);
+            successful = ((IDeviceSession)this.GetBundleProcessor()).ExecuteContextOperation(ContextOperation.Download, ref ctx, false);
             this.CheckStepResult(successful, ErrorMessages.ProcessBundleStep(), ErrorMessages.ConfigurationApplied(), ErrorMessages.ConfigApplStep(), ctx, default(ConnectionString), UnknownDeviceStatus);
         }
 
@@ -847,7 +847,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         // Activate bundle
         if (originalStatus != EBACnetDeviceStatus.DownloadRequired)
         {
-            successful = ((IDeviceSession)this.GetBundleProcessor()).ActivateApplication(connection.Protocol, null, ctx);
+            successful = ((IDeviceSession)this.GetBundleProcessor()).TryOpenSession(connection.Protocol, null, ctx);
             this.CheckStepResult(successful, ErrorMessages.ProcessBundleStep(), ErrorMessages.ApplicationActivated(), ErrorMessages.ActivateApplicationStep(), ctx, default(ConnectionString), UnknownDeviceStatus);
         }
 
@@ -870,7 +870,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         {
             if (originalStatus == EBACnetDeviceStatus.Operational && !string.IsNullOrEmpty(connection.Protocol) && !string.IsNullOrEmpty(connection.Endpoint))
             {
-                successful = ((IDeviceSession)this.GetBundleProcessor()).ActivateApplication(connection.Protocol, null, ctx);
+                successful = ((IDeviceSession)this.GetBundleProcessor()).TryOpenSession(connection.Protocol, null, ctx);
                 if (successful)
                 {
                     this.ReportMessage(ErrorMessages.ApplicationReactivated(), MessageSeverity.Info, null);
@@ -1106,6 +1106,41 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     /// <returns>
     /// The Prepare Bundle State Result data.
     /// </returns>
+    public string GetConnectionName()
+    {
+        return this.descriptiveIpAddress;
+    }
+
+    bool ILoadContextService.Connect(LogCallback logCallback, bool secure, SecureString userName, SecureString password, ConnectionType connectionType, int port, string address, string adapter)
+    {
+        return InitializeAndAttemptConnect(logCallback, secure, userName, password, connectionType, port, address, adapter);
+    }
+
+    PrepBundleStateResult ILoadContextService.GetPrepBundleState(PrepBundleStateData data)
+    {
+        return DownloadHelperGetStatePrepBundle(data);
+    }
+
+    PrepBundleResult ILoadContextService.PrepBundle(PrepBundleData data)
+    {
+        return DownloadHelperPrepBundle(data);
+    }
+
+    ProcessBundleStateResult ILoadContextService.GetProcessBundleState(ProcessBundleStateData data)
+    {
+        return DownloadHelperGetStateProcessBundle(data);
+    }
+
+    ProcessBundleResult ILoadContextService.ProcessBundle(ProcessBundleData data)
+    {
+        return DownloadHelperProcessBundle(data);
+    }
+
+    RestorePrevStepResult ILoadContextService.RestorePrevStep(RestorePrevStepData data)
+    {
+        return DownloadHelperRestorePrevStep(data);
+    }
+
     public PrepBundleStateResult DownloadHelperGetStatePrepBundle(PrepBundleStateData od)
     {
         return this.loadService.PrepBundleState(od);

@@ -780,9 +780,9 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         // ConnectionTimeouts.GetTimeoutForType.
         data.Timeout(SequenceNumber);
         var oRes = DoStartOpenLoadContext(data);
-        if (oRes != null && oRes.ResultCode == 0)
+        if (oRes != null && oRes.ResultCode() == 0)
         {
-            _ctxId = oRes.ContextHdl;
+            _ctxId = oRes.ContextHdl();
             OnBackupRestoreProgressChanged(ErrorMessages.LoadContextOpened(), null);
             retVal = true;
         }
@@ -790,7 +790,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         {
             if (oRes != null)
             {
-                AddTraceMessage(ErrorMessages.LoadContextOpenFailed(), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
+                AddTraceMessage(ErrorMessages.LoadContextOpenFailed(), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
             }
             else
             {
@@ -816,14 +816,14 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         // The bundle type is sent as its integer value.
         data.BundleType((int)bType);
         var oRes = DoBundleBackupPrep(data);
-        if (oRes != null && oRes.ResultCode == 0)
+        if (oRes != null && oRes.ResultCode() == 0)
         {
-            OnBackupRestoreProgressChanged(string.Format(CultureInfo.CurrentCulture, ErrorMessages.BackupPrepStarted()), GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
+            OnBackupRestoreProgressChanged(string.Format(CultureInfo.CurrentCulture, ErrorMessages.BackupPrepStarted()), GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
             retVal = CheckBundleBackupPrepState();
         }
         else if (oRes != null)
         {
-            AddTraceMessage(string.Format(CultureInfo.CurrentCulture, ErrorMessages.BackupPrepStartFailed()), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
+            AddTraceMessage(string.Format(CultureInfo.CurrentCulture, ErrorMessages.BackupPrepStartFailed()), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
         }
         else
         {
@@ -856,10 +856,10 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             // calls themselves is not included.
             i = i + PollIntervalSeconds;
             oRes = DoBundleBackupPrepState(data);
-            if (oRes != null && oRes.ResultCode == 0)
+            if (oRes != null && oRes.ResultCode() == 0)
             {
-                OnBackupRestoreProgressChanged(ErrorMessages.BackupPrepStateRead(), GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
-                tmpStatus = oRes.PrepBackupBundleStatus;
+                OnBackupRestoreProgressChanged(ErrorMessages.BackupPrepStateRead(), GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
+                tmpStatus = oRes.PrepBackupBundleStatus();
                 if (tmpStatus == PrepBundle_Status.PRP_STATUS_SUCCESS)
                 {
                     OnBackupRestoreProgressChanged(ErrorMessages.BackupPrepSucceeded(), GetStatusMessage(tmpStatus));
@@ -887,7 +887,7 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
             {
                 if (oRes != null)
                 {
-                    AddTraceMessage(ErrorMessages.BackupPrepStateFailed(), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
+                    AddTraceMessage(ErrorMessages.BackupPrepStateFailed(), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
                     break;
                 }
                 else
@@ -1755,14 +1755,14 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
         var oRes = DoBundleProcess(data);
         // The context handle from OpenLoadContext, or one set by TryApplyState, identifies what is
         // processed.
-        if (oRes != null && oRes.ResultCode == 0)
+        if (oRes != null && oRes.ResultCode() == 0)
         {
-            OnBackupRestoreProgressChanged(string.Format(CultureInfo.CurrentCulture, ErrorMessages.ProcessStarted()), GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
+            OnBackupRestoreProgressChanged(string.Format(CultureInfo.CurrentCulture, ErrorMessages.ProcessStarted()), GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
             retVal = CheckBundleProcessState();
         }
         else if (oRes != null)
         {
-            AddTraceMessage(string.Format(CultureInfo.CurrentCulture, ErrorMessages.ProcessStartFailed()), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode));
+            AddTraceMessage(string.Format(CultureInfo.CurrentCulture, ErrorMessages.ProcessStartFailed()), MessageSeverity.Error, GetStatusMessage((DeviceErrorCode2)oRes.ResultCode()));
         }
         else
         {

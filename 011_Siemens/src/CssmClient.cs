@@ -18,7 +18,7 @@ internal sealed class CssmClient : IDisposable
 {
     private INotifier _transport = null;
     private Siemens.BT.CSSM.CSSM.CssmClient _cssmClient = null;
-    private AuthenticationClient _authentication = null;
+    private Siemens.BT.authentication.AuthenticationService.AuthenticationClient _authentication = null;
     private string _host = null;
     /// <summary>
     /// Start as bare service names; Initialize may rewrite them with a routed address prefix.
@@ -261,7 +261,7 @@ internal sealed class CssmClient : IDisposable
                 _authenticationServiceURL = string.Format(CultureInfo.InvariantCulture, StringTable.GetString(1032881356), address, _authenticationServiceURL);
             }
             _cssmClient = new Siemens.BT.CSSM.CSSM.CssmClient(_transport.GetProtocol());
-            _authentication = new AuthenticationClient(_transport.GetProtocol());
+            _authentication = new Siemens.BT.authentication.AuthenticationService.AuthenticationClient(_transport.GetProtocol());
         }
         catch (ConnectionException ex)
         {

@@ -17,11 +17,11 @@ internal sealed class DicpServiceManager : ServiceHandlerBase
 	/// <summary>
 	/// identification proxy. 
 	/// </summary>
-	protected ServiceClient DicpClient;
+	protected Siemens.BT.DICP.DICPServiceProxy.ServiceClient DicpClient;
 	/// <summary>
 	/// Authetication proxy.
 	/// </summary>
-	protected AuthenticationClient AuthClient;
+	protected Siemens.BT.authentication.AuthenticationService.AuthenticationClient AuthClient;
 
 	// key of the local object data cache instance
 	private string _cacheKey;
@@ -74,8 +74,8 @@ internal sealed class DicpServiceManager : ServiceHandlerBase
 		}
 		// Both proxies share one protocol from the notifier, so DICP and authentication calls
 		// travel over the same channel.
-		DicpClient = new ServiceClient(_desDeviceObject.GetProtocol());
-		AuthClient = new AuthenticationClient(_desDeviceObject.GetProtocol());
+		DicpClient = new Siemens.BT.DICP.DICPServiceProxy.ServiceClient(_desDeviceObject.GetProtocol());
+		AuthClient = new Siemens.BT.authentication.AuthenticationService.AuthenticationClient(_desDeviceObject.GetProtocol());
 
 	}
 

@@ -25,7 +25,7 @@ internal sealed class FirmwareUploader : IDeviceOperations, IDisposable
 
 	private readonly NetworkEndpoint endpoint;
 
-	private ServiceClient configClient;
+	private Siemens.BT.H1CF.H1ConfigService.ServiceClient configClient;
 
 	private ClientBase fileClient;
 
@@ -49,7 +49,7 @@ internal sealed class FirmwareUploader : IDeviceOperations, IDisposable
 	{
 		transport = CreateTransport();
 		TBinaryProtocol protocol = new TBinaryProtocol(transport);
-		configClient = new ServiceClient(protocol);
+		configClient = new Siemens.BT.H1CF.H1ConfigService.ServiceClient(protocol);
 		fileClient = new ClientBase(protocol);
 		return true;
 	}

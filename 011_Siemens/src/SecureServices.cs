@@ -104,7 +104,7 @@ internal static partial class ThriftSerializer
 
 internal sealed class AuthenticationSession : RetryingServiceClient
 {
-    protected AuthenticationClient authClient = null;
+    protected Siemens.BT.authentication.AuthenticationService.AuthenticationClient authClient = null;
     private string BaseURL = string.Empty;
     private const string AUTHSVC_PATH = "/authentication/secure/AuthenticationService";
     private bool _isAuthenticated = false;
@@ -121,7 +121,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
         }
 
         authClient =
-        new AuthenticationClient(Session.GetProtocol());
+        new Siemens.BT.authentication.AuthenticationService.AuthenticationClient(Session.GetProtocol());
 
         // A state of 0 marks the session as CommunicationError; the constructor does not throw for
         // a rejected login, only for a TException during the calls.

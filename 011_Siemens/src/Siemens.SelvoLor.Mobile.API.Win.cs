@@ -314,7 +314,7 @@ internal sealed class ServiceBundle
 internal sealed class LoadServiceSession : IDisposable
 {
     private INotifier iVirtualDevice;
-    private ServiceClient iH1Client;
+    private Siemens.BT.H1LS.H1LoadService.ServiceClient iH1Client;
     private bool iIsDisposed;
     private string iH1TPTChannelId = "H1LoadChannel";
     /// <summary>
@@ -460,7 +460,7 @@ internal sealed class LoadServiceSession : IDisposable
                 // form "address_H1LoadChannel".
                 this.iH1TPTChannelId = string.Format(CultureInfo.InvariantCulture, "{0}_{1}", gatewayMtpAddress, this.iH1TPTChannelId);
             }
-            this.iH1Client = new ServiceClient(this.iVirtualDevice.GetProtocol());
+            this.iH1Client = new Siemens.BT.H1LS.H1LoadService.ServiceClient(this.iVirtualDevice.GetProtocol());
             // The selected IP address is passed here on connect. Release passes an empty string on
             // teardown.
             this.iVirtualDevice.NotifyError(selectedIpAddress);

@@ -1096,7 +1096,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         }
 
         // Success means the device came back in either DownloadRequired or Operational state.
-        return ((IDeviceSession)this.bundleProcessor).WaitForDeviceStatus(new EBACnetDeviceStatus[] { EBACnetDeviceStatus.DownloadRequired, EBACnetDeviceStatus.Operational });
+        return ((IDeviceSession)this.bundleProcessor).SetDeviceStatuses(new EBACnetDeviceStatus[] { EBACnetDeviceStatus.DownloadRequired, EBACnetDeviceStatus.Operational });
     }
 
     /// <summary>

@@ -1,7 +1,7 @@
 // Stand-in controller (see Program.cs): the Thrift services carried in ConfirmedPrivateTransfer.
 // Service 522 holds the invoke envelope (IBLTransport): its parameters are a Thrift call for one of
-// the inner services (authentication, basic authentication, application selection), run here by
-// the generated processors. Services 527 and 528 carry plain Thrift calls (file transfer,
+// the inner services (authentication, basic authentication, application selection, H1 load and
+// configuration, file transfer), run here by the generated processors. Services 527 and 528 carry plain Thrift calls (file transfer,
 // configuration).
 using System;
 using System.Collections.Generic;
@@ -35,6 +35,12 @@ namespace Controller
             invoked.Add(new AuthenticationService.AuthenticationProcessor(new Authentication(this)));
             invoked.Add(new AuthenticationBasicService.AuthenticationBasicProcessor(new AuthenticationBasic(this)));
             invoked.Add(new ApplSelection.Processor(new Selection(this)));
+            var loading = new Loading(device);
+            invoked.Add(new Siemens.BT.H1LS.H1LoadService.Processor(loading));
+            invoked.Add(new Siemens.BT.H1CF.H1ConfigService.Processor(loading));
+            invoked.Add(new Siemens.BT.BLFS.BLFSService.Processor(loading));
+            direct[527] = new Siemens.BT.BLFS.BLFSService.Processor(loading);
+            direct[528] = new Siemens.BT.H1CF.H1ConfigService.Processor(loading);
         }
 
         /// <summary>

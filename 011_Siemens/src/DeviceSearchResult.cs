@@ -246,9 +246,9 @@ internal sealed class DeviceSearchResult
         }
         // A network number of 0 is treated like an absent one, and ProtocolSettings.ConfigPort is
         // used instead. The flag is true on both paths.
-        if ((data.GetBaDev().__isset.deviceNetworkNum) && (data.GetBaDev().gwo() != 0))
+        if ((data.GetBaDev().__isset.deviceNetworkNum) && (data.GetBaDev().GetDeviceNetworkNum() != 0))
         {
-            SetSerialText(data.GetBaDev().gwo()
+            SetSerialText(data.GetBaDev().GetDeviceNetworkNum()
                 .ToString(CultureInfo
                     .InvariantCulture
                     .NumberFormat));
@@ -582,7 +582,7 @@ internal sealed class DeviceSearchResult
     {
         if (data.GetBaDev().__isset.deviceInst)
         {
-            SetChannel(data.GetBaDev().duy());
+            SetChannel(data.GetBaDev().GetDeviceInst());
             Details.Flag4 = true;
         }
         else
@@ -592,7 +592,7 @@ internal sealed class DeviceSearchResult
         }
         if (data.GetBaDev().__isset.deviceName)
         {
-            SetHost(data.GetBaDev().gwm());
+            SetHost(data.GetBaDev().GetDeviceName());
             Details.Flag5 = true;
         }
         else
@@ -602,7 +602,7 @@ internal sealed class DeviceSearchResult
         }
         if (data.GetBaDev().__isset.deviceAddr)
         {
-            SetAddress(data.GetBaDev().dva());
+            SetAddress(data.GetBaDev().GetDeviceAddr());
             Details.Flag6 = true;
         }
         else
@@ -612,7 +612,7 @@ internal sealed class DeviceSearchResult
         }
         if (data.GetBaDev().__isset.deviceStatus)
         {
-            SetLevel(data.GetBaDev().duz());
+            SetLevel(data.GetBaDev().GetDeviceStatus());
             Details.Flag7 = true;
         }
         else
@@ -622,7 +622,7 @@ internal sealed class DeviceSearchResult
         }
         if (data.GetBaDev().__isset.deviceVersion)
         {
-            SetLocation(data.GetBaDev().gwn());
+            SetLocation(data.GetBaDev().GetDeviceVersion());
             Details.Flag8 = true;
         }
         else
@@ -632,7 +632,7 @@ internal sealed class DeviceSearchResult
         }
         if (data.GetBaDev().__isset.deviceProgramState)
         {
-            SetPriority(data.GetBaDev().dvb());
+            SetPriority(data.GetBaDev().GetDeviceProgramState());
             Details.Flag9 = true;
         }
         else
@@ -650,7 +650,7 @@ internal sealed class DeviceSearchResult
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.ifMode)
         {
-            SetInterfaceMode((IpAddressMode)data.GetLanItf().gzi());
+            SetInterfaceMode((IpAddressMode)data.GetLanItf().GetIfMode());
             Details.Flag11 = true;
         }
         else
@@ -661,7 +661,7 @@ internal sealed class DeviceSearchResult
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.netmask)
         {
-            SetNetmask(data.GetLanItf().ebb());
+            SetNetmask(data.GetLanItf().GetNetmask());
             Details.Flag19 = true;
         }
         else
@@ -672,7 +672,7 @@ internal sealed class DeviceSearchResult
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.gtWay)
         {
-            SetGateway(data.GetLanItf().ebc());
+            SetGateway(data.GetLanItf().GetGtWay());
             Details.Flag20 = true;
         }
         else
@@ -683,7 +683,7 @@ internal sealed class DeviceSearchResult
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.macAddr)
         {
-            SetMacAddress(data.GetLanItf().ebe());
+            SetMacAddress(data.GetLanItf().GetMacAddr());
             Details.Flag21 = true;
         }
         else
@@ -694,7 +694,7 @@ internal sealed class DeviceSearchResult
         if (data.__isset.lanItf && data.GetLanItf()
             .__isset.ipAddr)
         {
-            SetDescription(data.GetLanItf().eba());
+            SetDescription(data.GetLanItf().GetIpAddr());
             Details.Flag10 = true;
         }
         else

@@ -90,11 +90,11 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                 {
                     // A nonzero result code in the property's error counts as a device error; zero
                     // or a missing error means success.
-                    if (result.Property().hjz() != null && result.Property().hjz().etf() != 0)
+                    if (result.Property().GetPropertyAccessError() != null && result.Property().GetPropertyAccessError().ErrCode() != 0)
                     {
-                        DeviceErrorCode deviceError = (DeviceErrorCode)result.Property().hjz().ete();
+                        DeviceErrorCode deviceError = (DeviceErrorCode)result.Property().GetPropertyAccessError().ErrClass();
                         // The message joins the protocol result code and the device error code.
-                        throw new ProtocolResultException(((ProtocolResultCode)result.Property().hjz().etf()).ToString() + StringTable.bnp(1032882105) + deviceError.ToString());
+                        throw new ProtocolResultException(((ProtocolResultCode)result.Property().GetPropertyAccessError().ErrCode()).ToString() + StringTable.bnp(1032882105) + deviceError.ToString());
                     }
                     item = ValueConverter.FromPropertyInfo(result.Property());
                     // The requested object id is stamped onto the converted item.
@@ -144,8 +144,8 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                 result = thriftClient.AcknowledgeAlarm(data);
                 if (result.__isset.error)
                 {
-                    ErrorClass errorClass = (ErrorClass)result.Error().ete();
-                    ProtocolResultCode resultCode = (ProtocolResultCode)result.Error().etf();
+                    ErrorClass errorClass = (ErrorClass)result.Error().ErrClass();
+                    ProtocolResultCode resultCode = (ProtocolResultCode)result.Error().ErrCode();
                     throw new ProtocolResultException(string.Concat(errorClass.ToString(), StringTable.bnp(1032882009), resultCode.ToString()));
                 }
             }
@@ -214,8 +214,8 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
             RestartDeviceResult result = thriftClient.RestartDevice(data);
             if (result.__isset.error)
             {
-                ErrorClass errorClass = (ErrorClass)result.GetError().ete();
-                ProtocolResultCode resultCode = (ProtocolResultCode)result.GetError().etf();
+                ErrorClass errorClass = (ErrorClass)result.GetError().ErrClass();
+                ProtocolResultCode resultCode = (ProtocolResultCode)result.GetError().ErrCode();
                 throw new ProtocolResultException(string.Concat(errorClass.ToString(), StringTable.bnp(1032882009), resultCode.ToString()));
             }
         }
@@ -246,8 +246,8 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                 if (result.__isset.error)
                 {
                     ProtocolResultCode resultCode;
-                    ErrorClass errorClass = (ErrorClass)result.Error().ete();
-                    resultCode = (ProtocolResultCode)result.Error().etf();
+                    ErrorClass errorClass = (ErrorClass)result.Error().ErrClass();
+                    resultCode = (ProtocolResultCode)result.Error().ErrCode();
                     // The result code is carried on the exception so callers can branch on it
                     // without parsing the message.
                     throw new ProtocolResultException(string.Concat(errorClass.ToString(), StringTable.bnp(1032882009), resultCode.ToString()), resultCode);
@@ -320,9 +320,9 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                 data.SetPriority(priority);
                 WritePropertyResult result = thriftClient.WriteProperty(data);
                 // Only a nonzero result code counts as a failure; the error class is ignored.
-                if (result != null && result.GetError() != null && result.GetError().etf() != 0)
+                if (result != null && result.GetError() != null && result.GetError().ErrCode() != 0)
                 {
-                    throw new ProtocolResultException(((ProtocolResultCode)result.GetError().etf()).ToString());
+                    throw new ProtocolResultException(((ProtocolResultCode)result.GetError().ErrCode()).ToString());
                 }
             }
             catch (TTransportException ex)
@@ -348,13 +348,13 @@ internal sealed class BacnetThriftClient : IPropertyWriter, IDisposable
                 data.SetPropRawValue(rawValue);
                 data.SetPriority(priority);
                 WritePropertyResult result = thriftClient.WritePropertyEx(data);
-                if (result != null && result.GetError() != null && result.GetError().etf() != 0)
+                if (result != null && result.GetError() != null && result.GetError().ErrCode() != 0)
                 {
                     // The error class and code pair 2 and 64 is accepted as success; every other
                     // nonzero code throws.
-                    if (result.GetError().ete() != 2 || result.GetError().etf() != 64)
+                    if (result.GetError().ErrClass() != 2 || result.GetError().ErrCode() != 64)
                     {
-                        throw new ProtocolResultException(((ProtocolResultCode)result.GetError().etf()).ToString());
+                        throw new ProtocolResultException(((ProtocolResultCode)result.GetError().ErrCode()).ToString());
                     }
                 }
             }

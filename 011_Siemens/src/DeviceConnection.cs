@@ -544,10 +544,10 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							{
 								isPropertyTrue = true;
 								tagValue.BACnetValueTypeMatchesRequest = true;
-								tagValue.Value = valueObj.GetValBitString().GetBits();
+								tagValue.Value = valueObj.GetValBitString().TheBitList();
 
 								StringBuilder backValueString = new StringBuilder();
-								foreach (bool value in valueObj.GetValBitString().GetBits())
+								foreach (bool value in valueObj.GetValBitString().TheBitList())
 								{
 									backValueString.Append(value.ToString(CultureInfo.InvariantCulture));
 									backValueString.Append(' ');
@@ -573,8 +573,8 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 							{
 								isPropertyTrue = true;
 								tagValue.BACnetValueTypeMatchesRequest = (tagValue.BACnetValueType == 9);
-								tagValue.Value = valueObj.GetValEnum().GetEnumeration();
-								tagValue.ValueString = valueObj.GetValEnum().GetEnumeration().ToString(CultureInfo.InvariantCulture);
+								tagValue.Value = valueObj.GetValEnum().GetValue();
+								tagValue.ValueString = valueObj.GetValEnum().GetValue().ToString(CultureInfo.InvariantCulture);
 							}
 
 							uint propertyId;
@@ -632,10 +632,10 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 								// the device value either way.
 								if (bldOutValue != null)
 								{
-									bldOutValue.Height = valueObj.GetValBlindOutPos().GetHeight();
-									bldOutValue.Angle = valueObj.GetValBlindOutPos().GetAngle();
+									bldOutValue.Height = valueObj.GetValBlindOutPos().PosHeight();
+									bldOutValue.Angle = valueObj.GetValBlindOutPos().PosAngle();
 								}
-								tagValue.ValueString = valueObj.GetValBlindOutPos().GetHeight().ToString(CultureInfo.CurrentCulture) + StringTable.Get(1032882009) + valueObj.GetValBlindOutPos().GetAngle().ToString(CultureInfo.CurrentCulture);
+								tagValue.ValueString = valueObj.GetValBlindOutPos().PosHeight().ToString(CultureInfo.CurrentCulture) + StringTable.Get(1032882009) + valueObj.GetValBlindOutPos().PosAngle().ToString(CultureInfo.CurrentCulture);
 								ValueInfo = string.Format(CultureInfo.CurrentCulture, ErrorMessages.ParsePresentValueBlindOutPosition(), tagValue.ValueString);
 							}
 						}
@@ -704,12 +704,12 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 								tagValue.BACnetValueTypeMatchesRequest = true;
 								// A missing event parameter or alarm value gives an empty
 								// ValueString, but the parse still counts as successful.
-								if (valueObj.GetValEventParams()?.GetAlarmValue() != null)
+								if (valueObj.GetValEventParams()?.GetChangeOfState() != null)
 								{
-									tagValue.ValueString = valueObj.GetValEventParams().GetAlarmValue().GetEnumeration().ToString(CultureInfo.CurrentCulture);
+									tagValue.ValueString = valueObj.GetValEventParams().GetChangeOfState().GetValue().ToString(CultureInfo.CurrentCulture);
 									StringBuilder valueStr = new StringBuilder();
 									valueStr.Append(tagValue.ValueString);
-									foreach (BACnetPropertyStates faultparam in valueObj.GetValEventParams().GetAlarmValue().GetParams())
+									foreach (BACnetPropertyStates faultparam in valueObj.GetValEventParams().GetChangeOfState().GetListOfFaultValues())
 									{
 										if (faultparam != null)
 										{
@@ -735,9 +735,9 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 								tagValue.BACnetValueTypeMatchesRequest = true;
 								// Only the first fault parameter is shown. An empty list gives an
 								// empty string.
-								if (valueObj.GetValFaultParams()?.GetParams() != null && valueObj.GetValFaultParams().GetParams().Count > 0)
+								if (valueObj.GetValFaultParams()?.GetListOfFaultValues() != null && valueObj.GetValFaultParams().GetListOfFaultValues().Count > 0)
 								{
-									tagValue.ValueString = valueObj.GetValFaultParams().GetParams()[0].BacUnsigned().ToString(CultureInfo.InvariantCulture);
+									tagValue.ValueString = valueObj.GetValFaultParams().GetListOfFaultValues()[0].BacUnsigned().ToString(CultureInfo.InvariantCulture);
 								}
 								else
 								{
@@ -838,7 +838,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 			ValueType item = determineProperty.GetPropValue().ElementAt(0);
 			if (item.__isset.val_enum)
 			{
-				tagValue.BACnetUnit = item.GetValEnum().GetEnumeration();
+				tagValue.BACnetUnit = item.GetValEnum().GetValue();
 			}
 		}
 	}
@@ -903,8 +903,8 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 		{
 			boolean = true;
 			tagValue.BACnetValueTypeMatchesRequest = tagValue.BACnetValueType == 9;
-			tagValue.Value = item.GetValEnum().GetEnumeration();
-			tagValue.ValueString = item.GetValEnum().GetEnumeration().ToString(CultureInfo.InvariantCulture);
+			tagValue.Value = item.GetValEnum().GetValue();
+			tagValue.ValueString = item.GetValEnum().GetValue().ToString(CultureInfo.InvariantCulture);
 		}
 		else if (item.__isset.val_bool)
 		{

@@ -114,7 +114,7 @@ internal static class ValueConverter
         {
             // Each bit becomes one character, for example true, false, true gives "101"; an empty
             // bit list gives an empty string.
-            List<bool> thriftedValues = thriftedValue.GetValBitstring().GetBits();
+            List<bool> thriftedValues = thriftedValue.GetValBitstring().TheBitList();
 
             StringBuilder stringBuilder = new StringBuilder();
             foreach (bool thriftedValue1 in thriftedValues)

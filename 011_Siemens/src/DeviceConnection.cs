@@ -141,7 +141,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 						else if ((propertyValue.BACnetValueType == 2) || (propertyValue.BACnetValueType == 3))
 							serviceResult = deviceSession.DistributeInt(Convert.ToInt32(Convert.ToBoolean(propertyValue.Value, CultureInfo.CurrentCulture), CultureInfo.InvariantCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						else if (propertyValue.BACnetValueType == 9)
-							serviceResult = deviceSession.DistributeMultistate(Convert.ToInt32(Convert.ToBoolean(propertyValue.Value, CultureInfo.CurrentCulture), CultureInfo.InvariantCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
+							serviceResult = deviceSession.DistributeServiceEnum(Convert.ToInt32(Convert.ToBoolean(propertyValue.Value, CultureInfo.CurrentCulture), CultureInfo.InvariantCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
 					case SemanticTagValueType.String:
 						serviceResult = deviceSession.DistributeTextPair((string)propertyValue.Value, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
@@ -154,7 +154,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 						// Multistate type 9 parses with the current culture, and every other type
 						// uses the invariant culture.
 						if (propertyValue.BACnetValueType == 9)
-							serviceResult = deviceSession.DistributeMultistate(Convert.ToInt32(propertyValue.Value, CultureInfo.CurrentCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
+							serviceResult = deviceSession.DistributeServiceEnum(Convert.ToInt32(propertyValue.Value, CultureInfo.CurrentCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						else
 							serviceResult = deviceSession.DistributeInt(Convert.ToInt32(propertyValue.Value, CultureInfo.InvariantCulture), propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
@@ -164,7 +164,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 						serviceResult = deviceSession.DistributeDoubles(0, 1.0, 1.0, 1, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
 					case SemanticTagValueType.BlindOut:
-						serviceResult = deviceSession.DistributeBlindOut(0, 1.0, 1.0, 1, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
+						serviceResult = deviceSession.DistributeServiceBlindOut(0, 1.0, 1.0, 1, propertyValue.Tag, propertyValue.PropertyID, WritePriority, NoArrayIndex, Reporter);
 						break;
 					case SemanticTagValueType.BlindOutPos:
 						SemanticTagBldsOutValue bldOutValue = propertyValue as SemanticTagBldsOutValue;
@@ -413,7 +413,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 	{
 		bool isSerialConnected = false;
 		deviceSession = new DeviceSession();
-		int serialConnectionResult = deviceSession.ApplySerialParameters(datagram, secureStr, secureStr2, null);
+		int serialConnectionResult = deviceSession.ApplyParameters(datagram, secureStr, secureStr2, null);
 		if (serialConnectionResult == (int)TransportErrorCode.Success)
 		{
 			isSerialConnected = true;
@@ -706,10 +706,10 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 								// ValueString, but the parse still counts as successful.
 								if (valueObj.GetValEventParams()?.GetChangeOfState() != null)
 								{
-									tagValue.ValueString = valueObj.GetValEventParams().GetChangeOfState().GetValue().ToString(CultureInfo.CurrentCulture);
+									tagValue.ValueString = valueObj.GetValEventParams().GetChangeOfState().GetTimeDelay().ToString(CultureInfo.CurrentCulture);
 									StringBuilder valueStr = new StringBuilder();
 									valueStr.Append(tagValue.ValueString);
-									foreach (BACnetPropertyStates faultparam in valueObj.GetValEventParams().GetChangeOfState().GetListOfFaultValues())
+									foreach (BACnetPropertyStates faultparam in valueObj.GetValEventParams().GetChangeOfState().GetListOfValues())
 									{
 										if (faultparam != null)
 										{
@@ -737,7 +737,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 								// empty string.
 								if (valueObj.GetValFaultParams()?.GetListOfFaultValues() != null && valueObj.GetValFaultParams().GetListOfFaultValues().Count > 0)
 								{
-									tagValue.ValueString = valueObj.GetValFaultParams().GetListOfFaultValues()[0].BacUnsigned().ToString(CultureInfo.InvariantCulture);
+									tagValue.ValueString = valueObj.GetValFaultParams().GetListOfFaultValues()[0].BacUnsigned.ToString(CultureInfo.InvariantCulture);
 								}
 								else
 								{

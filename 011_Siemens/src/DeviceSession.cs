@@ -1054,4 +1054,38 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         DisposeCore(true);
         GC.SuppressFinalize(this);
     }
+    #region IGcmdService
+    int IGcmdService.LoadParameters(ConnectionConfig config, SecureString userName, SecureString password, LogCallback log)
+    {
+        return InitialWithAuthentication(config, userName, password, log);
+    }
+
+    DistributeResult IGcmdService.DistributeEnum(int value, string deviceName, int objectType, int objectInstance, int propertyId, LogCallback log)
+    {
+        return DistributeServiceEnum(value, deviceName, objectType, objectInstance, propertyId, log);
+    }
+
+    DistributeResult IGcmdService.DistributeScaled(int count, double minimum, double maximum, int step, string deviceName, int objectType, int objectInstance, int propertyId, LogCallback log)
+    {
+        return DistributeServiceBlindOut(count, minimum, maximum, step, deviceName, objectType, objectInstance, propertyId, log);
+    }
+
+    string IGcmdService.ReadText(string deviceName, int deviceInstance, Object_Type objectType, int objectInstance, Property_Type propertyType, LogCallback log)
+    {
+        return GetStringData(deviceName, deviceInstance, objectType, objectInstance, propertyType, log);
+    }
+
+    /// <summary>
+    /// The text, or the default when the read gives none.
+    /// </summary>
+    string IGcmdService.ReadTextOrDefault(string deviceName, int deviceInstance, Object_Type objectType, int objectInstance, Property_Type propertyType, string defaultValue, LogCallback log)
+    {
+        return GetStringData(deviceName, deviceInstance, objectType, objectInstance, propertyType, log) ?? defaultValue;
+    }
+
+    int IGcmdService.ReadInt(string deviceName, int deviceInstance, Object_Type objectType, int objectInstance, Property_Type propertyType, int defaultValue, LogCallback log)
+    {
+        return GetIntData(deviceName, deviceInstance, objectType, objectInstance, propertyType, defaultValue, log);
+    }
+    #endregion
 }

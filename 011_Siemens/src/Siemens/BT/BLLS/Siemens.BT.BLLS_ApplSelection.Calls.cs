@@ -164,6 +164,11 @@ namespace Siemens.BT.BLLS
       }
     }
 
+    /// <summary>
+    /// ProcessCall1, under the id every processor uses for getInterfaceVersion, takes that call;
+    /// ProcessCall2 to 4 take cleanBIDD, getBIDDList and goToFactoryDefaults in alphabetical
+    /// order. The client writes the same ids, so both sides agree on the wire.
+    /// </summary>
     public sealed partial class Processor
     {
       public void ProcessCall1(int seqid, TProtocol iprot, TProtocol oprot)

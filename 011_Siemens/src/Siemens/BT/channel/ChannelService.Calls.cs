@@ -960,6 +960,12 @@ namespace Siemens.BT.channel
       }
     }
 
+    /// <summary>
+    /// The handler names registered in the constructor (fdl to fej) do not tell which call each
+    /// one serves: fdl, under the id every processor uses for getInterfaceVersion, takes that call
+    /// and the others take the remaining calls in alphabetical order. The client writes the same
+    /// ids, so both sides agree on the wire.
+    /// </summary>
     public partial class Processor
     {
       public void fdl(int seqid, TProtocol iprot, TProtocol oprot)

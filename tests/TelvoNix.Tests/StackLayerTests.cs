@@ -6,7 +6,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
+using BACnetApdu;
 using BACnetDataModel;
+using BACnetDataModel.Stack.Apdu;
 using BACnetDataModel.Stack.Lpdu;
 using BACnetDataModel.Stack.Npdu;
 using Xunit;
@@ -148,6 +150,157 @@ namespace TelvoNix.Tests
             {
                 fd.Service.Stop();
                 bbmd.Service.Stop();
+            }
+        }
+
+        private static INetworkLayerService NewNpdu(INpduClientItf client)
+        {
+            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
+            return (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+        }
+
+        /// <summary>A local device with the APDU service over the NPDU, as the XML configuration joins them.</summary>
+        private sealed class Device : AbstractLocalDevice
+        {
+            public readonly BACnet_ApduServiceImpl Apdu;
+
+            public Device(uint udpPort, ApduConf apduConf) : base(BACnet_Device.AsnType)
+            {
+                Apdu = new BACnet_ApduServiceImpl(this);
+                SetApduService(Apdu);
+                var npdu = NewNpdu(Apdu);
+                SetServiceNpdu(npdu);
+                npdu.SetLocalDevice(this);
+                SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { Bip(udpPort) }, apduConf));
+            }
+
+            public override BACnet_Address GetLocalAddress()
+            {
+                return GetApduService().GetLocalAddress();
+            }
+        }
+
+        /// <summary>An AtomicWriteFile request carrying aLength bytes of stream data.</summary>
+        private sealed class WriteFile : AbstractInitiateConfirmedService
+        {
+            public readonly ManualResetEventSlim Done = new ManualResetEventSlim();
+            public bool Acked;
+            public BACnet_AbortReason.EnumChoice? AbortReason;
+
+            public WriteFile(AbstractLocalDevice device, uint toUdpPort, ApduConf apduConf, int aLength)
+            {
+                localDevice = device;
+                request = device.NewBACnetConfirmedRequestPdu(null, new BACnet_Address(new BACnet_Unsigned16(0), Mac(toUdpPort)),
+                    BACnet_ConfirmedServiceChoice.EnumChoice.AtomicWriteFile, apduConf);
+                var writeFile = request.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetAtomicWriteFile();
+                writeFile.SetBACnetFileIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.File, 1));
+                var stream = writeFile.GetBACnetAccessMethod().SetBACnetStreamAccess();
+                stream.SetBACnetFileStartPosition(0);
+                var data = new byte[aLength];
+                for (var i = 0; i < aLength; i++) data[i] = (byte)i;
+                stream.SetBACnetFileData(new BACnet_OctetString(data));
+            }
+
+            protected override bool DataConfirmAck(ApduOutgoingData aOutgoingRequest, BACnet_ConfirmedServiceAck aConfirmedServiceAck)
+            {
+                Acked = true;
+                Done.Set();
+                return true;
+            }
+
+            protected override bool DataInitiateAbort(ApduOutgoingData aOutgoingRequest, bool aServer, BACnet_AbortReason.EnumChoice aAbortReason)
+            {
+                AbortReason = aAbortReason;
+                Done.Set();
+                return true;
+            }
+        }
+
+        /// <summary>Server side of AtomicWriteFile: keeps the data received and answers with a simple ack, as 002's Response does.</summary>
+        private sealed class WriteFileHandler : IClientExecuteConfirmedService
+        {
+            public Device Device;
+            public byte[] Data;
+
+            public bool ConfirmedServiceIndication(ApduIncomingData aIncomingRequest)
+            {
+                Data = aIncomingRequest.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetAtomicWriteFile()
+                    .GetBACnetAccessMethod().GetBACnetStreamAccess().GetBACnetFileData().GetByteArrayValue();
+                var invokeId = aIncomingRequest.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId().GetByteValue().Value;
+                var ack = new BACnet_SimpleAckPdu();
+                ack.SetBACnetInvokeId(invokeId);
+                ack.SetBACnetServiceAckChoice((uint)BACnet_ConfirmedServiceChoice.EnumChoice.AtomicWriteFile);
+                var response = new BACnet_Pdu { DestinationAddress = aIncomingRequest.SourceAddress, SourceAddress = aIncomingRequest.DestinationAddress };
+                response.SetBACnetSimpleAckPdu(ack);
+                Device.Apdu.SendResponse(response, invokeId);
+                return true;
+            }
+
+            public bool AbortIndicationServer(ApduIncomingData aIncomingRequest, bool aServer, BACnet_AbortReason.EnumChoice aAbortReason)
+            {
+                return false;
+            }
+        }
+
+        private static ApduConf SmallApdus(uint timeout, uint retries)
+        {
+            return new ApduConf(timeout, 50, retries,
+                new ApduSegmentationConf(BACnet_Segmentation.EnumChoice.SegmentedBoth, 16, 2, timeout));
+        }
+
+        [Fact]
+        public void SegmentedConfirmedRequestIsReassembledAndAcknowledged()
+        {
+            var conf = SmallApdus(2000, 1);
+            var server = new Device(47821, conf);
+            var client = new Device(47822, conf);
+            try
+            {
+                var handler = new WriteFileHandler { Device = server };
+                server.SetExecuteConfirmedService("atomicWriteFile", handler, false);
+                var request = new WriteFile(client, 47821, conf, 200); // 4 segments of at most 50 octets
+
+                request.AsynchronousSend(r => { });
+
+                Assert.True(request.Done.Wait(10000));
+                Assert.True(request.Acked);
+                Assert.Equal(200, handler.Data.Length);
+                Assert.Equal((byte)199, handler.Data[199]);
+            }
+            finally
+            {
+                client.Stop();
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void UnansweredRequestIsRetriedThenAbortedWithTsmTimeout()
+        {
+            var conf = SmallApdus(300, 2);
+            var client = new Device(47823, conf);
+            try
+            {
+                using (var silentPeer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47824)))
+                {
+                    var request = new WriteFile(client, 47824, conf, 10);
+                    request.AsynchronousSend(r => { });
+
+                    Assert.True(request.Done.Wait(5000));
+                    Assert.Equal(BACnet_AbortReason.EnumChoice.TsmTimeout, request.AbortReason);
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    var sent = 0;
+                    while (silentPeer.Available > 0)
+                    {
+                        Assert.Equal(0x81, silentPeer.Receive(ref from)[0]);
+                        sent++;
+                    }
+                    Assert.Equal(3, sent); // the request and two retries
+                }
+            }
+            finally
+            {
+                client.Stop();
             }
         }
     }

@@ -119,6 +119,44 @@ namespace TelvoNix.Tests
             }
         }
 
+        [Fact]
+        public void RouterForwardsNpduToTheNetworkOfItsOtherPort()
+        {
+            var port1 = Bip(47825);
+            port1.LocalAddress.BACnetNetworkNumber = 1;
+            var port2 = Bip(47826);
+            port2.LocalAddress.BACnetNetworkNumber = 2;
+            port2.Port = new BACnet_Unsigned8(3);
+            var router = NewStack(port1, port2);
+            try
+            {
+                using (var nodeC = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47827)))
+                using (var nodeD = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47828)))
+                {
+                    // From C on network 1: NPCI with DNET 2, DADR = D, hop count 255; APDU Who-Is.
+                    var frame = new List<byte> { 0x81, 0x0A, 0x00, 0x12, 0x01, 0x20, 0x00, 0x02, 0x06 };
+                    frame.AddRange(Mac(47828).GetByteArrayValue());
+                    frame.AddRange(new byte[] { 0xFF, 0x10, 0x08 });
+                    nodeC.Send(frame.ToArray(), frame.Count, new IPEndPoint(IPAddress.Loopback, 47825));
+
+                    nodeD.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    var forwarded = nodeD.Receive(ref from);
+
+                    // Sent by the router's port 2 to D, with SNET 1 / SADR = C and no DNET.
+                    Assert.Equal(47826, from.Port);
+                    var expected = new List<byte> { 0x81, 0x0A, 0x00, 0x11, 0x01, 0x08, 0x00, 0x01, 0x06 };
+                    expected.AddRange(Mac(47827).GetByteArrayValue());
+                    expected.AddRange(new byte[] { 0x10, 0x08 });
+                    Assert.Equal(expected.ToArray(), forwarded);
+                }
+            }
+            finally
+            {
+                router.Service.Stop();
+            }
+        }
+
         private static PortStatus WaitForPortStatus(NpduClient stack, PortStatus expected)
         {
             var status = PortStatus.Disconnected;

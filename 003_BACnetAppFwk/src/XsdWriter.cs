@@ -203,12 +203,14 @@ namespace BACnetAppFwk
     }
 
     /// <summary>
-    /// A named type (a name without dots) is referred to by name; any other type is written in
-    /// place.
+    /// A named constructed or enumerated type (a name without dots) is referred to by name; an
+    /// application type or any other type is written in place.
     /// </summary>
     private void WriteTypeXsd(ObjectASN1.TypeASN1 aType, string aLocalName)
     {
-      if (aType.GetNameASN1() != null && aType.GetNameASN1() == aType.GetSimpleNameASN1() && GetXsdType(aType) == null)
+      bool applicationType = aType is BACnet_Any.TypeASN1 || (aType is BACnet_DataType.TypeASN1 &&
+        !(aType is BACnet_Enumerated.TypeASN1) && !(aType is BACnet_BitString.TypeASN1));
+      if (!applicationType && aType.GetNameASN1() != null && aType.GetNameASN1() == aType.GetSimpleNameASN1())
       {
         WriteAttributeStringType("type", aType.GetSimpleNameASN1());
       }

@@ -157,6 +157,38 @@ namespace TelvoNix.Tests
             }
         }
 
+        [Fact]
+        public void NpduGoesOverBclToTheCommunicationAgentAndBack()
+        {
+            var bcl = new BCLDlConf(new Address("127.0.0.1", 47829), new Address("127.0.0.1", 47830), 1);
+            using (var agent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47830)))
+            {
+                var a = NewStack(bcl);
+                try
+                {
+                    var npdu = a.Service.NewOutgoingNpdu(new BACnet_Address(new BACnet_Unsigned16(0), new BACnet_OctetString(new byte[] { 5 })));
+                    npdu.GetBuffer().PushByteArray(new byte[] { 0x10, 0x08 });
+                    Assert.Equal(FenreTecStatus.Ok, a.Service.DataRequest(npdu));
+
+                    // Control (version 0, data), destination MAC 5, source MAC 1, then the NPDU.
+                    agent.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    byte[] frame;
+                    do frame = agent.Receive(ref from); while (frame[1] == 0xFF); // skips the start-up broadcasts
+                    Assert.Equal(new byte[] { 0x00, 0x05, 0x01, 0x01, 0x00, 0x10, 0x08 }, frame);
+
+                    agent.Send(new byte[] { 0x00, 0x01, 0x05, 0x01, 0x00, 0x10, 0x09 }, 7, from);
+                    Assert.True(a.Received.TryTake(out var received, 5000));
+                    Assert.Equal(new byte[] { 0x10, 0x09 }, received.GetBuffer().GetByteArray());
+                    Assert.Equal(new byte[] { 5 }, received.GetPeerAddress().GetBACnetMacAddress().GetByteArrayValue());
+                }
+                finally
+                {
+                    a.Service.Stop();
+                }
+            }
+        }
+
         private static PortStatus WaitForPortStatus(NpduClient stack, PortStatus expected)
         {
             var status = PortStatus.Disconnected;

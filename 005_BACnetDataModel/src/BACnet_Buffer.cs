@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Text;
 
 namespace BACnetDataModel
 {
@@ -352,7 +351,7 @@ namespace BACnetDataModel
             int oldStart = start;
             try
             {
-                DecodeValue(aObject, aTag);
+                DecodeValue(aObject, aTag, true);
                 return FenreTecStatus.Ok;
             }
             catch (CodecException ex)
@@ -674,7 +673,9 @@ namespace BACnetDataModel
                     content = ((BACnet_CharacterString)aPrimitive).GetByteArrayValue();
                     break;
                 case BACnet_DataType.ApplicationTagChoice.TagBitString:
-                    content = BitStringContent((bool[])value);
+                    // A BIT STRING with named bits always carries all of them.
+                    var named = aPrimitive.GetTypeASN1() as BACnet_BitString.TypeASN1;
+                    content = BitStringContent((bool[])value, named?.GetLabels().Length ?? 0);
                     break;
                 case BACnet_DataType.ApplicationTagChoice.TagDate:
                 case BACnet_DataType.ApplicationTagChoice.TagTime:
@@ -713,11 +714,12 @@ namespace BACnetDataModel
             return content;
         }
 
-        private static byte[] BitStringContent(bool[] aBits)
+        private static byte[] BitStringContent(bool[] aBits, int aMinLength)
         {
-            int octets = (aBits.Length + 7) / 8;
+            int length = Math.Max(aBits.Length, aMinLength);
+            int octets = (length + 7) / 8;
             var content = new byte[octets + 1];
-            content[0] = (byte)(octets * 8 - aBits.Length);
+            content[0] = (byte)(octets * 8 - length);
             for (int i = 0; i < aBits.Length; i++)
                 if (aBits[i])
                     content[1 + i / 8] |= (byte)(0x80 >> (i % 8));
@@ -735,7 +737,11 @@ namespace BACnetDataModel
 
         #region Decoding
 
-        private void DecodeValue(ObjectASN1 aObject, uint? aTag)
+        /// <summary>
+        /// aOuter: the value is the whole content (a call from outside, or enclosed in aTag), so an
+        /// open type takes every value up to its end; inside a constructed value it takes one.
+        /// </summary>
+        private void DecodeValue(ObjectASN1 aObject, uint? aTag, bool aOuter = false)
         {
             if (aObject == null)
                 throw new CodecException(FenreTecStatus.ObjectCantBeNull);
@@ -765,7 +771,7 @@ namespace BACnetDataModel
             }
             else if (aObject is BACnet_Any any)
             {
-                DecodeAny(any);
+                DecodeAny(any, aOuter || aTag != null);
             }
             else if (aObject is Choice choice)
             {
@@ -839,13 +845,13 @@ namespace BACnetDataModel
         }
 
         /// <summary>
-        /// Reads values up to the end of the content: application tagged values become their
-        /// primitive, context tagged ones stay as raw AnyElement.
+        /// Reads the values up to the end of the content, or only the next one: application tagged
+        /// values become their primitive, context tagged ones stay as raw AnyElement.
         /// </summary>
-        private void DecodeAny(BACnet_Any aAny)
+        private void DecodeAny(BACnet_Any aAny, bool aWholeContent)
         {
             var items = new List<ObjectASN1>();
-            while (!AtEndOfContent())
+            while (!AtEndOfContent() && (aWholeContent || items.Count == 0))
             {
                 Tag tag = PeekTag(0);
                 if (!tag.Context)
@@ -858,9 +864,12 @@ namespace BACnetDataModel
                 }
                 else
                 {
-                    int length = tag.IsOpening
-                        ? SkipToClosing(tag.HeaderLength) + PeekTag(SkipToClosing(tag.HeaderLength)).HeaderLength
-                        : tag.HeaderLength + (int)tag.Length;
+                    int length = tag.HeaderLength + (int)tag.Length;
+                    if (tag.IsOpening)
+                    {
+                        int closingAt = SkipToClosing(tag.HeaderLength);
+                        length = closingAt + PeekTag(closingAt).HeaderLength;
+                    }
                     items.Add(BACnet_Any.AnyElement.NewObjectAsn1(tag.Number, ShiftByteArray(length)));
                 }
             }

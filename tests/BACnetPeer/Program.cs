@@ -133,7 +133,9 @@ namespace TelvoNix.Tests
                 var ack = new BACnet_ReadRangeAck();
                 ack.SetBACnetObjectIdentifier(r.ObjectIdentifier);
                 ack.SetBACnetPropertyIdentifier(r.PropertyIdentifier);
-                ack.SetBACnetResultFlags(new BACnet_ResultFlags());
+                var flags = new BACnet_ResultFlags();
+                flags.SetAllValues(false);
+                ack.SetBACnetResultFlags(flags);
                 ack.SetBACnetItemCount(0u);
                 ack.SetBACnetItemData(new BACnet_ReadRangeAckItemData());
                 new ReadRangeResult(r, ack).Send();
@@ -145,8 +147,8 @@ namespace TelvoNix.Tests
             api.SubscribeCovEvent += r => new SubscribeCovResult(r).Send();
             api.SubscribeCovPropertyEvent += r => new SubscribeCovPropertyResult(r).Send();
             api.AcknowledgeAlarmEvent += r => new AcknowledgeAlarmResult(r).Send();
-            api.GetAlarmSummaryEvent += r => new GetAlarmSummaryResult(r, new BACnet_GetAlarmSummaryAck()).Send();
-            api.GetEnrollmentSummaryEvent += r => new GetEnrollmentSummaryResult(r, new BACnet_GetEnrollmentSummaryAck()).Send();
+            api.GetAlarmSummaryEvent += r => new GetAlarmSummaryResult(r, new BACnet_GetAlarmSummaryAckListOfAlarmSummaries()).Send();
+            api.GetEnrollmentSummaryEvent += r => new GetEnrollmentSummaryResult(r, new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummaries()).Send();
             api.GetEventInformationEvent += r =>
             {
                 var ack = new BACnet_GetEventInformationAck();
@@ -154,8 +156,24 @@ namespace TelvoNix.Tests
                 ack.SetBACnetMoreEvents(false);
                 new GetEventInformationResult(r, ack).Send();
             };
-            api.AtomicReadFileEvent += r => new AtomicReadFileResult(r, new BACnet_OctetString(new byte[] { 1, 2, 3 })).Send();
-            api.AtomicWriteFileEvent += r => new AtomicWriteFileResult(r, new BACnet_Integer(0)).Send();
+            api.AtomicReadFileEvent += r =>
+            {
+                var stream = new BACnet_AtomicReadFileAckAccessMethodStreamAccess();
+                stream.SetBACnetFileStartPosition(0);
+                stream.SetBACnetFileData(new BACnet_OctetString(new byte[] { 1, 2, 3 }));
+                var access = new BACnet_AtomicReadFileAckAccessMethod();
+                access.SetBACnetStreamAccess(stream);
+                var ack = new BACnet_AtomicReadFileAck();
+                ack.SetBACnetEndOfFile(true);
+                ack.SetBACnetAccessMethod(access);
+                new AtomicReadFileResult(r, ack).Send();
+            };
+            api.AtomicWriteFileEvent += r =>
+            {
+                var ack = new BACnet_AtomicWriteFileAck();
+                ack.SetBACnetFileStartPosition(0);
+                new AtomicWriteFileResult(r, ack).Send();
+            };
             api.DeviceCommunicationControlEvent += r => new DeviceCommunicationControlResult(r).Send();
             api.ReinitializeDeviceEvent += r => new ReinitializeDeviceResult(r).Send();
             api.LifeSafetyOperationEvent += r => new LifeSafetyOperationResponse(r).Send();

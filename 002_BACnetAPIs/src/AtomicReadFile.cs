@@ -126,7 +126,7 @@ namespace BACnetAPIs
             // Builds a File object identifier from the bare instance number, so the caller cannot
             // choose another object type.
             FileObjectIdentifier = new BACnet_ObjectIdentifier(
-                BACnet_ObjectType.EnumChoice.OBJECT_FILE, fileObjectInstance);
+                BACnet_ObjectType.EnumChoice.File, fileObjectInstance);
             IsStreamAccess = isStreamAccess;
             StartPosition = startPosition;
             RequestedCount = requestedCount;
@@ -254,7 +254,7 @@ namespace BACnetAPIs
                 AtomicReadFileResult atomicReadFileResult =
                     new AtomicReadFileResult(resultReceived,
                                            BACnet_ConfirmedServiceChoice.EnumChoice.
-                                               SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                                               AtomicReadFile)
                         {
                             PeerAddress = resultReceived.SourceAddress,
                             SourceAddress = resultReceived.SourceAddress,
@@ -341,7 +341,7 @@ namespace BACnetAPIs
                 AtomicReadFileResult whoIsResult
                     = new AtomicReadFileResult(resultReceived,
                                                BACnet_ConfirmedServiceChoice.EnumChoice.
-                                                   SERVICE_CONFIRMED_ATOMIC_READ_FILE)
+                                                   AtomicReadFile)
                             {
                                 PeerAddress = resultReceived.SourceAddress,
                                 SourceAddress = resultReceived.SourceAddress,

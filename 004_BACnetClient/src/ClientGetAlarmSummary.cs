@@ -14,7 +14,9 @@ namespace BACnet.Client
             AbstractLocalDevice device, ApduConf aApduConf)
         {
             localDevice = device;
-            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.GET_ALARM_SUMMARY, aApduConf);
+            request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary, aApduConf);
+            // The request has no parameters; an empty value makes it a valid (encodable) one.
+            request.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetGetAlarmSummary().SetValue(new BACnet_GetAlarmSummaryRequest());
         }
 
         public static ClientGetAlarmSummary NewRequest(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)

@@ -6,7 +6,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
+using BACnetApdu;
 using BACnetDataModel;
+using BACnetDataModel.Stack.Apdu;
 using BACnetDataModel.Stack.Lpdu;
 using BACnetDataModel.Stack.Npdu;
 using Xunit;
@@ -117,6 +119,76 @@ namespace TelvoNix.Tests
             }
         }
 
+        [Fact]
+        public void RouterForwardsNpduToTheNetworkOfItsOtherPort()
+        {
+            var port1 = Bip(47825);
+            port1.LocalAddress.BACnetNetworkNumber = 1;
+            var port2 = Bip(47826);
+            port2.LocalAddress.BACnetNetworkNumber = 2;
+            port2.Port = new BACnet_Unsigned8(3);
+            var router = NewStack(port1, port2);
+            try
+            {
+                using (var nodeC = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47827)))
+                using (var nodeD = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47828)))
+                {
+                    // From C on network 1: NPCI with DNET 2, DADR = D, hop count 255; APDU Who-Is.
+                    var frame = new List<byte> { 0x81, 0x0A, 0x00, 0x12, 0x01, 0x20, 0x00, 0x02, 0x06 };
+                    frame.AddRange(Mac(47828).GetByteArrayValue());
+                    frame.AddRange(new byte[] { 0xFF, 0x10, 0x08 });
+                    nodeC.Send(frame.ToArray(), frame.Count, new IPEndPoint(IPAddress.Loopback, 47825));
+
+                    nodeD.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    var forwarded = nodeD.Receive(ref from);
+
+                    // Sent by the router's port 2 to D, with SNET 1 / SADR = C and no DNET.
+                    Assert.Equal(47826, from.Port);
+                    var expected = new List<byte> { 0x81, 0x0A, 0x00, 0x11, 0x01, 0x08, 0x00, 0x01, 0x06 };
+                    expected.AddRange(Mac(47827).GetByteArrayValue());
+                    expected.AddRange(new byte[] { 0x10, 0x08 });
+                    Assert.Equal(expected.ToArray(), forwarded);
+                }
+            }
+            finally
+            {
+                router.Service.Stop();
+            }
+        }
+
+        [Fact]
+        public void NpduGoesOverBclToTheCommunicationAgentAndBack()
+        {
+            var bcl = new BCLDlConf(new Address("127.0.0.1", 47829), new Address("127.0.0.1", 47830), 1);
+            using (var agent = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47830)))
+            {
+                var a = NewStack(bcl);
+                try
+                {
+                    var npdu = a.Service.NewOutgoingNpdu(new BACnet_Address(new BACnet_Unsigned16(0), new BACnet_OctetString(new byte[] { 5 })));
+                    npdu.GetBuffer().PushByteArray(new byte[] { 0x10, 0x08 });
+                    Assert.Equal(FenreTecStatus.Ok, a.Service.DataRequest(npdu));
+
+                    // Control (version 0, data), destination MAC 5, source MAC 1, then the NPDU.
+                    agent.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    byte[] frame;
+                    do frame = agent.Receive(ref from); while (frame[1] == 0xFF); // skips the start-up broadcasts
+                    Assert.Equal(new byte[] { 0x00, 0x05, 0x01, 0x01, 0x00, 0x10, 0x08 }, frame);
+
+                    agent.Send(new byte[] { 0x00, 0x01, 0x05, 0x01, 0x00, 0x10, 0x09 }, 7, from);
+                    Assert.True(a.Received.TryTake(out var received, 5000));
+                    Assert.Equal(new byte[] { 0x10, 0x09 }, received.GetBuffer().GetByteArray());
+                    Assert.Equal(new byte[] { 5 }, received.GetPeerAddress().GetBACnetMacAddress().GetByteArrayValue());
+                }
+                finally
+                {
+                    a.Service.Stop();
+                }
+            }
+        }
+
         private static PortStatus WaitForPortStatus(NpduClient stack, PortStatus expected)
         {
             var status = PortStatus.Disconnected;
@@ -148,6 +220,157 @@ namespace TelvoNix.Tests
             {
                 fd.Service.Stop();
                 bbmd.Service.Stop();
+            }
+        }
+
+        private static INetworkLayerService NewNpdu(INpduClientItf client)
+        {
+            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
+            return (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+        }
+
+        /// <summary>A local device with the APDU service over the NPDU, as the XML configuration joins them.</summary>
+        private sealed class Device : AbstractLocalDevice
+        {
+            public readonly BACnet_ApduServiceImpl Apdu;
+
+            public Device(uint udpPort, ApduConf apduConf) : base(BACnet_Device.AsnType)
+            {
+                Apdu = new BACnet_ApduServiceImpl(this);
+                SetApduService(Apdu);
+                var npdu = NewNpdu(Apdu);
+                SetServiceNpdu(npdu);
+                npdu.SetLocalDevice(this);
+                SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { Bip(udpPort) }, apduConf));
+            }
+
+            public override BACnet_Address GetLocalAddress()
+            {
+                return GetApduService().GetLocalAddress();
+            }
+        }
+
+        /// <summary>An AtomicWriteFile request carrying aLength bytes of stream data.</summary>
+        private sealed class WriteFile : AbstractInitiateConfirmedService
+        {
+            public readonly ManualResetEventSlim Done = new ManualResetEventSlim();
+            public bool Acked;
+            public BACnet_AbortReason.EnumChoice? AbortReason;
+
+            public WriteFile(AbstractLocalDevice device, uint toUdpPort, ApduConf apduConf, int aLength)
+            {
+                localDevice = device;
+                request = device.NewBACnetConfirmedRequestPdu(null, new BACnet_Address(new BACnet_Unsigned16(0), Mac(toUdpPort)),
+                    BACnet_ConfirmedServiceChoice.EnumChoice.AtomicWriteFile, apduConf);
+                var writeFile = request.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetAtomicWriteFile();
+                writeFile.SetBACnetFileIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.File, 1));
+                var stream = writeFile.GetBACnetAccessMethod().SetBACnetStreamAccess();
+                stream.SetBACnetFileStartPosition(0);
+                var data = new byte[aLength];
+                for (var i = 0; i < aLength; i++) data[i] = (byte)i;
+                stream.SetBACnetFileData(new BACnet_OctetString(data));
+            }
+
+            protected override bool DataConfirmAck(ApduOutgoingData aOutgoingRequest, BACnet_ConfirmedServiceAck aConfirmedServiceAck)
+            {
+                Acked = true;
+                Done.Set();
+                return true;
+            }
+
+            protected override bool DataInitiateAbort(ApduOutgoingData aOutgoingRequest, bool aServer, BACnet_AbortReason.EnumChoice aAbortReason)
+            {
+                AbortReason = aAbortReason;
+                Done.Set();
+                return true;
+            }
+        }
+
+        /// <summary>Server side of AtomicWriteFile: keeps the data received and answers with a simple ack, as 002's Response does.</summary>
+        private sealed class WriteFileHandler : IClientExecuteConfirmedService
+        {
+            public Device Device;
+            public byte[] Data;
+
+            public bool ConfirmedServiceIndication(ApduIncomingData aIncomingRequest)
+            {
+                Data = aIncomingRequest.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetAtomicWriteFile()
+                    .GetBACnetAccessMethod().GetBACnetStreamAccess().GetBACnetFileData().GetByteArrayValue();
+                var invokeId = aIncomingRequest.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId().GetByteValue().Value;
+                var ack = new BACnet_SimpleAckPdu();
+                ack.SetBACnetInvokeId(invokeId);
+                ack.SetBACnetServiceAckChoice((uint)BACnet_ConfirmedServiceChoice.EnumChoice.AtomicWriteFile);
+                var response = new BACnet_Pdu { DestinationAddress = aIncomingRequest.SourceAddress, SourceAddress = aIncomingRequest.DestinationAddress };
+                response.SetBACnetSimpleAckPdu(ack);
+                Device.Apdu.SendResponse(response, invokeId);
+                return true;
+            }
+
+            public bool AbortIndicationServer(ApduIncomingData aIncomingRequest, bool aServer, BACnet_AbortReason.EnumChoice aAbortReason)
+            {
+                return false;
+            }
+        }
+
+        private static ApduConf SmallApdus(uint timeout, uint retries)
+        {
+            return new ApduConf(timeout, 50, retries,
+                new ApduSegmentationConf(BACnet_Segmentation.EnumChoice.SegmentedBoth, 16, 2, timeout));
+        }
+
+        [Fact]
+        public void SegmentedConfirmedRequestIsReassembledAndAcknowledged()
+        {
+            var conf = SmallApdus(2000, 1);
+            var server = new Device(47821, conf);
+            var client = new Device(47822, conf);
+            try
+            {
+                var handler = new WriteFileHandler { Device = server };
+                server.SetExecuteConfirmedService("atomicWriteFile", handler, false);
+                var request = new WriteFile(client, 47821, conf, 200); // 4 segments of at most 50 octets
+
+                request.AsynchronousSend(r => { });
+
+                Assert.True(request.Done.Wait(10000));
+                Assert.True(request.Acked);
+                Assert.Equal(200, handler.Data.Length);
+                Assert.Equal((byte)199, handler.Data[199]);
+            }
+            finally
+            {
+                client.Stop();
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void UnansweredRequestIsRetriedThenAbortedWithTsmTimeout()
+        {
+            var conf = SmallApdus(300, 2);
+            var client = new Device(47823, conf);
+            try
+            {
+                using (var silentPeer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47824)))
+                {
+                    var request = new WriteFile(client, 47824, conf, 10);
+                    request.AsynchronousSend(r => { });
+
+                    Assert.True(request.Done.Wait(5000));
+                    Assert.Equal(BACnet_AbortReason.EnumChoice.TsmTimeout, request.AbortReason);
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    var sent = 0;
+                    while (silentPeer.Available > 0)
+                    {
+                        Assert.Equal(0x81, silentPeer.Receive(ref from)[0]);
+                        sent++;
+                    }
+                    Assert.Equal(3, sent); // the request and two retries
+                }
+            }
+            finally
+            {
+                client.Stop();
             }
         }
     }

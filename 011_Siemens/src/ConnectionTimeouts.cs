@@ -109,4 +109,37 @@ internal static partial class ConnectionTimeouts
                 return DefaultTimeoutMs;
         }
     }
+    /// <summary>
+    /// Applies overrides from the application settings: a key "ConnectionTimeouts.&lt;field&gt;"
+    /// replaces that field's value when it parses (int, uint or bool fields that are not readonly).
+    /// </summary>
+    private static void aqs()
+    {
+        foreach (var field in typeof(ConnectionTimeouts).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+        {
+            if (field.IsInitOnly || field.IsLiteral)
+            {
+                continue;
+            }
+
+            string text = System.Configuration.ConfigurationManager.AppSettings["ConnectionTimeouts." + field.Name];
+            if (text == null)
+            {
+                continue;
+            }
+
+            if (field.FieldType == typeof(int) && int.TryParse(text, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out int intValue))
+            {
+                field.SetValue(null, intValue);
+            }
+            else if (field.FieldType == typeof(uint) && uint.TryParse(text, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out uint uintValue))
+            {
+                field.SetValue(null, uintValue);
+            }
+            else if (field.FieldType == typeof(bool) && bool.TryParse(text, out bool boolValue))
+            {
+                field.SetValue(null, boolValue);
+            }
+        }
+    }
 }

@@ -279,7 +279,7 @@ internal sealed class CssmClient : IDisposable
         OpResult<AuthenticationResult> authenticationResult = Authenticate(username, password);
         if (authenticationResult.IsSuccessful)
         {
-            if (authenticationResult.ResultData.GetState() == AuthenticationState.LOGIN_FAILED)
+            if (authenticationResult.ResultData.GetState() == AuthenticationState.INVALID)
             {
                 returnValue = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.Security, string.Empty);
             }
@@ -372,7 +372,7 @@ internal sealed class CssmClient : IDisposable
             }
             // The token is stored and forwarded to the transport only for a non-failed login, so a
             // later logout has something to send.
-            if (authenticationResult != null && authenticationResult.GetState() != AuthenticationState.LOGIN_FAILED)
+            if (authenticationResult != null && authenticationResult.GetState() != AuthenticationState.INVALID)
             {
                 _authToken = authenticationResult.GetAuthenticationToken();
                 _isAuthenticated = true;

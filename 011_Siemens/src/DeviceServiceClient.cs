@@ -136,8 +136,8 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
         TimeSpan sinceEpoch = DateTime.UtcNow - new DateTime(1970, 1, 1);
         long utcTime = (long)sinceEpoch.TotalSeconds;
         timeData.SetUtcTime(utcTime);
-        (dicpClient as DicpServiceManager).Execute(timeData, false);
-        return (dicpClient as DicpServiceManager).Execute(data, false);
+        (dicpClient as DicpServiceManager).SetTime(timeData, false);
+        return (dicpClient as DicpServiceManager).Configure(data, false);
     }
 
     /// <summary>

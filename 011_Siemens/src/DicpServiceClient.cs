@@ -916,7 +916,7 @@ internal static class BacnetValueExtensions
             throw new ArgumentNullException(StringTable.Get(1032907171));
         BACnet_Real pv = objInst.GetAnyValue().GetObjectValue() as BACnet_Real;
         if (!ReferenceEquals(pv, null) && pv.HasValue)
-            return new float?(pv.Value);
+            return pv.Value;
         return new float?();
     }
 }

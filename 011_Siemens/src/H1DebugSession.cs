@@ -17,7 +17,7 @@ sealed class H1DebugSession : IDisposable
 
     public H1DebugSession(int hostPort, int hostIdentifier)
     {
-        transport = PlatformProxy.GetInstance().CreateTransport(hostPort, hostIdentifier);
+        transport = PlatformProxy.GetInstance().NewNetworkSession(hostPort, hostIdentifier);
         protocol = new Thrift.Protocol.TBinaryProtocol((Thrift.Transport.TTransport)transport);
         debugService = new H1DebugClient(protocol);
     }

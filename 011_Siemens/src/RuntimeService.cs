@@ -167,7 +167,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
         {
             if (IsConnected)
             {
-                _dicpService?.Initialize();
+                _dicpService?.Open();
 
                 return OpResult.GetFailed<OperationCode>(OperationCode.ServiceNotConnected, string.Empty);
             }
@@ -389,7 +389,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
         if (networkInformation != null && networkInformation.Connected)
         {
             _dicpService = _serviceFactory.CreateService(networkInformation, this);
-            opResult = _dicpService.Initialize();
+            opResult = _dicpService.Open();
             // Connected state follows the initialize result; a failed initialize leaves the
             // created service in place but disconnected.
             IsConnected = opResult.IsSuccessful;

@@ -54,7 +54,7 @@ internal sealed class ServiceClient : IDisposable
         System.Security.SecureString password)
     {
         var authResult = Authenticate(username, password);
-        if (authResult.GetState() == AuthenticationState.NOT_AUTHENTICATED)
+        if (authResult.GetState() == AuthenticationState.INVALID)
             return TransportErrorCode.InvalidCredentials;
         else
             return TransportErrorCode.Success;
@@ -337,7 +337,7 @@ internal sealed class ServiceClient : IDisposable
             }
             // Session state is only set on success. Both transports get the token through
             // NotifyError so that later calls on either one carry it.
-            if (result != null && result.GetState() != AuthenticationState.NOT_AUTHENTICATED)
+            if (result != null && result.GetState() != AuthenticationState.INVALID)
             {
                 m_TokenValue = result.GetAuthenticationToken();
                 m_IsAuthenticated = true;

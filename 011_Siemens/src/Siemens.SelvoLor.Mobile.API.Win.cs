@@ -647,7 +647,7 @@ internal static class FileServiceExtensions
                     // maxChunkSize 4096 the third chunk starts at 8192. The same FWriteData is
                     // reused, so all three fields are set again on every pass.
                     fWriteData.Position = num;
-                    fWriteData.Count(num2);
+                    fWriteData.Count = num2;
                     fWriteData.Data = array;
                     if (!client.WriteChunk(fWriteData, 3))
                     {

@@ -260,6 +260,8 @@ internal interface ISessionHandle : IDisposable
     void SetOwner(string owner);
     void SetPriority(int priority);
     void Release();
+    void SetRequestTimeout();
+    object TransportMessageHandler { get; }
 }
 
 /// <summary>

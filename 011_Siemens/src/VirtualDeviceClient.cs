@@ -81,7 +81,7 @@ internal sealed class VirtualDeviceClient : IDisposable
         {
             // A login call that succeeds but reports Failed is mapped to invalid credentials, not
             // to an authentication failure.
-            if (login.ResultData.GetState() == AuthenticationState.Failed)
+            if (login.ResultData.GetState() == AuthenticationState.INVALID)
             {
                 result = OpResult.GetFailed<TransportErrorCode>(TransportErrorCode.InvalidCredentials, string.Empty);
             }

@@ -1,0 +1,7 @@
+/// <summary>
+/// Texts of logged failures.
+/// </summary>
+internal static class LogStrings
+{
+    public const string SaveNACDFailed = "Save NACD failed.";
+}

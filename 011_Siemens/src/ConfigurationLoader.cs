@@ -65,8 +65,8 @@ internal sealed class ConfigurationLoader
             dat.GetBaDev().SetDeviceName(XRF_BaDevDesc.GetObjName());
             dat.GetBaDev().SetPidRef(XRF_BaDevDesc.GetPIdRef());
 
-            List<PortType> XRF_PortInfoList = c.BaNw.GetPortList().GetPorts();
-            List<NwItfBaseT> XRF_NwItfBaseInfoList = c.NwItf.GetNwItfList();
+            List<PortType> XRF_PortInfoList = c.BaNw.GetPortList().GetItems();
+            List<NwItfBaseT> XRF_NwItfBaseInfoList = c.NwItf.Items;
 
             PortType XRF_BaPortInfo = null;
             NwItfBaseT XRF_BaNwItfBaseInfo = null;
@@ -125,7 +125,7 @@ internal sealed class ConfigurationLoader
             }
 
             dat.SetBaNw(new BacnetNetwork());
-            UInt32 numelem = c.BaNw.GetPortList().GetNumElem();
+            UInt32 numelem = (UInt32)c.BaNw.GetPortList().GetItems().Count;
 
             // Network kind 0 with a single port is always sent, whatever the number of ports in
             // the file.
@@ -164,9 +164,9 @@ internal sealed class ConfigurationLoader
                 dat.GetBaPort().GetIpPort().SetNwRef(XRF_TSPortInfo.NwRef);
                 dat.GetBaPort().GetIpPort().SetUdpPort((int)XRF_TSPortInfo.GetUdpPort());
 
-                if (!String.IsNullOrEmpty(XRF_TSPortInfo.GetForeignDevice().GetAddress()))
+                if (!String.IsNullOrEmpty(XRF_TSPortInfo.GetForeignDevice().GetBbmd()))
                 {
-                    String[] fdtEntry = XRF_TSPortInfo.GetForeignDevice().GetAddress().Split(new Char[] { ':' });
+                    String[] fdtEntry = XRF_TSPortInfo.GetForeignDevice().GetBbmd().Split(new Char[] { ':' });
                     if (fdtEntry.Length == 2)
                     {
                         Boolean nonEmptyIPAndPort = true;
@@ -184,7 +184,7 @@ internal sealed class ConfigurationLoader
                             fe.SetIpAddr(fdtEntry[0]);
                             int port;
                             fe.SetPort(Int32.TryParse(fdtEntry[1], out port) ? port : 0xBAC0);
-                            fe.SetTimeToLive((int)XRF_TSPortInfo.GetForeignDevice().GetTimeToLive());
+                            fe.SetTimeToLive((int)XRF_TSPortInfo.GetForeignDevice().GetTtl());
 
                             ip.SetFd(fe);
 
@@ -217,12 +217,12 @@ internal sealed class ConfigurationLoader
                 dat.SetBaPort(new BaPort());
                 dat.GetBaPort().SetMstpPort(new MSTPport());
 
-                dat.GetBaPort().GetMstpPort().Addr((int)XRF_MSPortInfo.Mstp.GetAddr());
+                dat.GetBaPort().GetMstpPort().Addr((int)XRF_MSPortInfo.Mstp.Address);
                 dat.GetBaPort().GetMstpPort().NwNb((int)XRF_MSPortInfo.NwNb);
 
                 // When the file does not specify a maximum master, 127 is sent.
-                if (XRF_MSPortInfo.Mstp.GetMaxMasterSpecified())
-                    dat.GetBaPort().GetMstpPort().MaxMaster((int)XRF_MSPortInfo.Mstp.GetMaxMaster());
+                if (XRF_MSPortInfo.Mstp.MaxMasterSpecified)
+                    dat.GetBaPort().GetMstpPort().MaxMaster((int)XRF_MSPortInfo.Mstp.MaxMaster);
                 else
                     dat.GetBaPort().GetMstpPort().MaxMaster(127);
 
@@ -242,9 +242,9 @@ internal sealed class ConfigurationLoader
 
                 dat.SetItNode(new ITNode());
 
-                dat.GetItNode().SetSslMode((int)XRF_IFCInfo.GetSsl().GetSslMode());
-                dat.GetItNode().SetHttpPort((int)XRF_IFCInfo.GetWebServer().GetHttpPort());
-                dat.GetItNode().SetHttpsPort((int)XRF_IFCInfo.GetSsl().GetHttpsPort());
+                dat.GetItNode().SetSslMode((int)XRF_IFCInfo.GetSsl().SslMode);
+                dat.GetItNode().SetHttpPort((int)XRF_IFCInfo.GetWebServer().Port);
+                dat.GetItNode().SetHttpsPort((int)XRF_IFCInfo.GetSsl().Port);
 
                 dat.GetItNode().SetHostName(XRF_IFCInfo.GetHostName());
             }

@@ -4,4 +4,5 @@
 internal interface IStatusSink
 {
     void SetBundleProcessor(IBundleProcessor bundleProcessor);
+    IToggleSettings GetSettings();
 }

@@ -63,7 +63,7 @@ internal sealed class OperationStatus
   this.detail = string.Empty;
   // This becomes null when either the locator instance or its handler is missing. The
   // null-conditional chain then ends, and no stopwatch is created.
-  this.logProgressAction = ServiceLocator.GetInstance()?.GetHandler()?.IsProgressLoggingEnabled();
+  this.logProgressAction = ServiceLocator.GetInstance()?.GetSettings()?.GetEnabled();
   if (this.logProgressAction.HasValue && this.logProgressAction.Value)
   {
    // The stopwatch exists only when logging is enabled. Report2 touches it only under that same

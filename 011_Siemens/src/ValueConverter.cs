@@ -60,7 +60,7 @@ internal static class ValueConverter
         {
             // The error class and code are cast to enums so the format shows their names rather
             // than raw numbers.
-            return string.Format(CultureInfo.CurrentCulture, ErrorMessages.GetDeviceErrorFormat(), (BAMsg.DeviceErrorClass)baError.ErrClass, (BAMsg.DeviceErrorCode)baError.ErrCode);
+            return string.Format(CultureInfo.CurrentCulture, ErrorMessages.GetDeviceErrorFormat(), (BAMsg.DeviceErrorClass)baError.ErrClass(), (BAMsg.DeviceErrorCode)baError.ErrCode());
         }
 
         // With no error object the same format is still used, filled with empty class and code, so
@@ -94,7 +94,7 @@ internal static class ValueConverter
             // Each base id must be a key in the dictionary, otherwise the indexer throws
             // KeyNotFoundException. The recursion has no depth limit, so ids that refer back to
             // each other would recurse until the stack overflows.
-            foreach (int thriftedBaseDoId in thriftedValue.GetValComplex().GetBaseDoIds())
+            foreach (int thriftedBaseDoId in thriftedValue.GetValComplex().SubvalueKeys())
             {
                 ValueType thriftedBaseDoValue = thriftedValuesDictionary[thriftedBaseDoId];
 
@@ -140,7 +140,7 @@ internal static class ValueConverter
         // date
         else if (thriftedValue.__isset.val_date)
         {
-            string value = thriftedValue.GetValDate().GetDateString();
+            string value = thriftedValue.GetValDate().TheDate();
 
             item.SetDataType(StringTable.Get(1032899614));
             item.SetValue(value);
@@ -149,7 +149,7 @@ internal static class ValueConverter
         // dateTime
         else if (thriftedValue.__isset.val_datetime)
         {
-            string value = thriftedValue.GetValDatetime().GetDatetimeString();
+            string value = thriftedValue.GetValDatetime().TheDateTime();
 
             item.SetDataType(StringTable.Get(1032882137));
             item.SetValue(value);
@@ -203,7 +203,7 @@ internal static class ValueConverter
         // time
         else if (thriftedValue.__isset.val_time)
         {
-            string value = thriftedValue.GetValTime().GetTimeString();
+            string value = thriftedValue.GetValTime().GetTheTime();
 
             item.SetDataType(StringTable.Get(1032899593));
             item.SetValue(value);

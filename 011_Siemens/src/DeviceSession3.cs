@@ -183,4 +183,26 @@ internal sealed class DeviceSession3 : IDeviceDataService, IDisposable
         // Marked disposed even when disposing is false.
         disposed = true;
     }
+    /// <summary>
+    /// Connects again: a new client for the same device.
+    /// </summary>
+    void IDeviceDataService.Reset()
+    {
+        Connect();
+    }
+
+    byte[] IDeviceDataService.ReadBytes(int instance, List<int> indices)
+    {
+        return ReadPropertyMultiple(instance, indices);
+    }
+
+    BundleItem IDeviceDataService.ReadLimitEnable(int instance, int limitEnable)
+    {
+        return ReadProperty(instance, limitEnable);
+    }
+
+    bool IDeviceDataService.Acknowledge(int objectType, int instance, int eventState, DateTime timeStamp, string source)
+    {
+        return AcknowledgeAlarm(objectType, instance, eventState, timeStamp, source);
+    }
 }

@@ -44,7 +44,7 @@ internal sealed class SessionManager : IDisposable
             }
             catch (TException exception)
             {
-                result = OpResult.GetFailed(string.Empty, exception, exception.Message);
+                result = OpResult.GetFailed<string>(string.Empty, exception, exception.Message);
             }
         }
         return result;
@@ -186,7 +186,7 @@ internal sealed class SessionManager : IDisposable
         }
         catch (ConnectionException exception)
         {
-            result = OpResult.GetFailed(false, exception, exception.Message);
+            result = OpResult.GetFailed<bool>(false, exception, exception.Message);
         }
         return result;
     }
@@ -223,7 +223,7 @@ internal sealed class SessionManager : IDisposable
             }
             catch (TException exception)
             {
-                result = OpResult.GetFailed(string.Empty, exception, exception.Message);
+                result = OpResult.GetFailed<string>(string.Empty, exception, exception.Message);
             }
         }
         return result;

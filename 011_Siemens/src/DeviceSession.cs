@@ -733,7 +733,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
     public DistributeResult? DistributeDoubleValue(double latestPosition, double latestSlatAngle, string? desc, int objectEInstance, int arrayIndex = -1, int indexToSet = -1, LogCallback? log = null)
     {
         DistributeData data = DistributeService(desc, objectEInstance, arrayIndex, indexToSet);
-        data.GetPropValue().SetValBlindOutPos(new BlindOutPos());
+        data.GetPropValue().SetValBlindOutPos(new Siemens.BT.ThriftedBACnet.BlindOutPos());
         data.GetPropValue().GetValBlindOutPos().SetPosHeight(latestPosition);
         data.GetPropValue().GetValBlindOutPos().SetPosAngle(latestSlatAngle);
         return DistributeService(data, log);
@@ -808,7 +808,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
     {
         DistributeData data = DistributeService(desc, objectEInstance, arrayIndex, indexToSet);
 
-        data.GetPropValue().SetValBitString(new BitString());
+        data.GetPropValue().SetValBitString(new Siemens.BT.ThriftedBACnet.BitString());
         data.GetPropValue().GetValBitString().TheBitList = old;
 
         return DistributeService(data, log);

@@ -55,7 +55,7 @@ internal static class ServiceConfigExtensions
         configService.GetBaDev().SetPidRef(StringTable.GetString(1032909369));
 
         //Basics
-        configService.SetBaPar(new BaPar());
+        configService.SetBaPar(new BacnetParameters());
         configService.GetBaPar().SetMaxApdu(1024);
         configService.GetBaPar().SetApduTimeout(3000);
         configService.GetBaPar().SetRetries(3);
@@ -90,7 +90,7 @@ internal static class ServiceConfigExtensions
         }
 
         //Basics
-        configService.SetBaNw(new BaNw());
+        configService.SetBaNw(new BacnetNetwork());
         configService.GetBaNw().SetMaxPorts(1);
         configService.GetBaNw().SetNwKind(0);
 

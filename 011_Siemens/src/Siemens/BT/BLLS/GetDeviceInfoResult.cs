@@ -12,7 +12,10 @@ namespace Siemens.BT.BLLS
   internal sealed class GetDeviceInfoResult : TBase
   {
     private int _resultCode;
-    private int _deviceStatus;
+    private DevStatus _deviceStatus;
+    private DevServices _deviceServices;
+    private DevStatus _deviceInstance;
+    private DevInfo _deviceInfo;
     private Siemens.BT.DICP.DevIdent _devIdent;
 
     public Isset __isset;
@@ -21,6 +24,9 @@ namespace Siemens.BT.BLLS
     {
       public bool resultCode;
       public bool deviceStatus;
+      public bool deviceServices;
+      public bool deviceInstance;
+      public bool deviceInfo;
       public bool devIdent;
     }
 
@@ -41,7 +47,7 @@ namespace Siemens.BT.BLLS
       }
     }
 
-    public int DeviceStatus
+    public DevStatus DeviceStatus
     {
       get
       {
@@ -51,6 +57,45 @@ namespace Siemens.BT.BLLS
       {
         __isset.deviceStatus = true;
         _deviceStatus = value;
+      }
+    }
+
+    public DevServices DeviceServices
+    {
+      get
+      {
+        return _deviceServices;
+      }
+      set
+      {
+        __isset.deviceServices = true;
+        _deviceServices = value;
+      }
+    }
+
+    public DevStatus DeviceInstance
+    {
+      get
+      {
+        return _deviceInstance;
+      }
+      set
+      {
+        __isset.deviceInstance = true;
+        _deviceInstance = value;
+      }
+    }
+
+    public DevInfo DeviceInfo
+    {
+      get
+      {
+        return _deviceInfo;
+      }
+      set
+      {
+        __isset.deviceInfo = true;
+        _deviceInfo = value;
       }
     }
 
@@ -65,6 +110,26 @@ namespace Siemens.BT.BLLS
         __isset.devIdent = true;
         _devIdent = value;
       }
+    }
+
+    public DevStatus gsa()
+    {
+      return _deviceStatus;
+    }
+
+    public DevServices gsb()
+    {
+      return _deviceServices;
+    }
+
+    public DevStatus grz()
+    {
+      return _deviceInstance;
+    }
+
+    public DevInfo gry()
+    {
+      return _deviceInfo;
     }
 
     public void Read(TProtocol iprot)
@@ -96,10 +161,11 @@ namespace Siemens.BT.BLLS
               }
               break;
             case 2:
-              if (field.Type == TType.I32)
+              if (field.Type == TType.Struct)
               {
-                int _v2;
-                _v2 = iprot.ReadI32();
+                DevStatus _v2;
+                _v2 = new DevStatus();
+                _v2.Read(iprot);
                 DeviceStatus = _v2;
               }
               else
@@ -110,10 +176,49 @@ namespace Siemens.BT.BLLS
             case 3:
               if (field.Type == TType.Struct)
               {
-                Siemens.BT.DICP.DevIdent _v3;
-                _v3 = new Siemens.BT.DICP.DevIdent();
+                DevServices _v3;
+                _v3 = new DevServices();
                 _v3.Read(iprot);
-                DevIdent = _v3;
+                DeviceServices = _v3;
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 4:
+              if (field.Type == TType.Struct)
+              {
+                DevStatus _v4;
+                _v4 = new DevStatus();
+                _v4.Read(iprot);
+                DeviceInstance = _v4;
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 5:
+              if (field.Type == TType.Struct)
+              {
+                DevInfo _v5;
+                _v5 = new DevInfo();
+                _v5.Read(iprot);
+                DeviceInfo = _v5;
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 6:
+              if (field.Type == TType.Struct)
+              {
+                Siemens.BT.DICP.DevIdent _v6;
+                _v6 = new Siemens.BT.DICP.DevIdent();
+                _v6.Read(iprot);
+                DevIdent = _v6;
               }
               else
               {
@@ -151,20 +256,47 @@ namespace Siemens.BT.BLLS
           oprot.WriteI32(ResultCode);
           oprot.WriteFieldEnd();
         }
-        if (__isset.deviceStatus)
+        if (DeviceStatus != null && __isset.deviceStatus)
         {
           field.Name = "deviceStatus";
-          field.Type = TType.I32;
+          field.Type = TType.Struct;
           field.ID = 2;
           oprot.WriteFieldBegin(field);
-          oprot.WriteI32(DeviceStatus);
+          DeviceStatus.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (DeviceServices != null && __isset.deviceServices)
+        {
+          field.Name = "deviceServices";
+          field.Type = TType.Struct;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          DeviceServices.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (DeviceInstance != null && __isset.deviceInstance)
+        {
+          field.Name = "deviceInstance";
+          field.Type = TType.Struct;
+          field.ID = 4;
+          oprot.WriteFieldBegin(field);
+          DeviceInstance.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (DeviceInfo != null && __isset.deviceInfo)
+        {
+          field.Name = "deviceInfo";
+          field.Type = TType.Struct;
+          field.ID = 5;
+          oprot.WriteFieldBegin(field);
+          DeviceInfo.Write(oprot);
           oprot.WriteFieldEnd();
         }
         if (DevIdent != null && __isset.devIdent)
         {
           field.Name = "devIdent";
           field.Type = TType.Struct;
-          field.ID = 3;
+          field.ID = 6;
           oprot.WriteFieldBegin(field);
           DevIdent.Write(oprot);
           oprot.WriteFieldEnd();
@@ -189,12 +321,33 @@ namespace Siemens.BT.BLLS
         __sb.Append("resultCode: ");
         __sb.Append(ResultCode);
       }
-      if (__isset.deviceStatus)
+      if (DeviceStatus != null && __isset.deviceStatus)
       {
         if (!__first) { __sb.Append(", "); }
         __first = false;
         __sb.Append("deviceStatus: ");
         __sb.Append(DeviceStatus);
+      }
+      if (DeviceServices != null && __isset.deviceServices)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("deviceServices: ");
+        __sb.Append(DeviceServices);
+      }
+      if (DeviceInstance != null && __isset.deviceInstance)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("deviceInstance: ");
+        __sb.Append(DeviceInstance);
+      }
+      if (DeviceInfo != null && __isset.deviceInfo)
+      {
+        if (!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("deviceInfo: ");
+        __sb.Append(DeviceInfo);
       }
       if (DevIdent != null && __isset.devIdent)
       {

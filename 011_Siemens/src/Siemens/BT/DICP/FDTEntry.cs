@@ -71,9 +71,21 @@ namespace Siemens.BT.DICP
       return _udpPort;
     }
 
+    public void SetPort(int value)
+    {
+      __isset.udpPort = true;
+      _udpPort = value;
+    }
+
     public int dzw()
     {
       return _ttl;
+    }
+
+    public void SetTimeToLive(int value)
+    {
+      __isset.ttl = true;
+      _ttl = value;
     }
 
     public void Read(TProtocol iprot)

@@ -11,7 +11,7 @@ namespace Siemens.BT.CSSM
   [Serializable]
   internal sealed class EventData : TBase
   {
-    private string _cssmToken;
+    private int _cssmToken;
     private int _type;
     private EventParms _parms;
 
@@ -28,12 +28,12 @@ namespace Siemens.BT.CSSM
     {
     }
 
-    public string GetCssmToken()
+    public int GetCssmToken()
     {
       return _cssmToken;
     }
 
-    public void SetCssmToken(string value)
+    public void SetCssmToken(int value)
     {
       __isset.cssmToken = true;
       _cssmToken = value;
@@ -78,10 +78,10 @@ namespace Siemens.BT.CSSM
           switch (field.ID)
           {
             case 1:
-              if (field.Type == TType.String)
+              if (field.Type == TType.I32)
               {
-                string _v1;
-                _v1 = iprot.ReadString();
+                int _v1;
+                _v1 = iprot.ReadI32();
                 SetCssmToken(_v1);
               }
               else
@@ -136,13 +136,13 @@ namespace Siemens.BT.CSSM
         TStruct struc = new TStruct("EventData");
         oprot.WriteStructBegin(struc);
         TField field = new TField();
-        if (GetCssmToken() != null && __isset.cssmToken)
+        if (__isset.cssmToken)
         {
           field.Name = "cssmToken";
-          field.Type = TType.String;
+          field.Type = TType.I32;
           field.ID = 1;
           oprot.WriteFieldBegin(field);
-          oprot.WriteString(GetCssmToken());
+          oprot.WriteI32(GetCssmToken());
           oprot.WriteFieldEnd();
         }
         if (__isset.type)
@@ -176,7 +176,7 @@ namespace Siemens.BT.CSSM
     {
       StringBuilder __sb = new StringBuilder("EventData(");
       bool __first = true;
-      if (GetCssmToken() != null && __isset.cssmToken)
+      if (__isset.cssmToken)
       {
         if (!__first) { __sb.Append(", "); }
         __first = false;

@@ -11,7 +11,7 @@ namespace Siemens.BT.CSSM
   [Serializable]
   internal sealed class EventParms : TBase
   {
-    private bool _loadFull;
+    private EP_Load_Full _loadFull;
 
     public Isset __isset;
     [Serializable]
@@ -24,12 +24,12 @@ namespace Siemens.BT.CSSM
     {
     }
 
-    public bool GetLoadFull()
+    public EP_Load_Full GetLoadFull()
     {
       return _loadFull;
     }
 
-    public void SetLoadFull(bool value)
+    public void SetLoadFull(EP_Load_Full value)
     {
       __isset.loadFull = true;
       _loadFull = value;
@@ -52,10 +52,11 @@ namespace Siemens.BT.CSSM
           switch (field.ID)
           {
             case 1:
-              if (field.Type == TType.Bool)
+              if (field.Type == TType.Struct)
               {
-                bool _v1;
-                _v1 = iprot.ReadBool();
+                EP_Load_Full _v1;
+                _v1 = new EP_Load_Full();
+                _v1.Read(iprot);
                 SetLoadFull(_v1);
               }
               else
@@ -85,13 +86,13 @@ namespace Siemens.BT.CSSM
         TStruct struc = new TStruct("EventParms");
         oprot.WriteStructBegin(struc);
         TField field = new TField();
-        if (__isset.loadFull)
+        if (GetLoadFull() != null && __isset.loadFull)
         {
           field.Name = "loadFull";
-          field.Type = TType.Bool;
+          field.Type = TType.Struct;
           field.ID = 1;
           oprot.WriteFieldBegin(field);
-          oprot.WriteBool(GetLoadFull());
+          GetLoadFull().Write(oprot);
           oprot.WriteFieldEnd();
         }
         oprot.WriteFieldStop();
@@ -107,7 +108,7 @@ namespace Siemens.BT.CSSM
     {
       StringBuilder __sb = new StringBuilder("EventParms(");
       bool __first = true;
-      if (__isset.loadFull)
+      if (GetLoadFull() != null && __isset.loadFull)
       {
         if (!__first) { __sb.Append(", "); }
         __first = false;

@@ -14,8 +14,7 @@ namespace Siemens.BT.H1CF
     private int _contextHdl;
     private int _loadContextType;
     private int _timeout;
-    private bool _choiceDependency;
-    private bool _resetDefault;
+    private int _choiceDependency;
 
     public Isset __isset;
     [Serializable]
@@ -25,7 +24,6 @@ namespace Siemens.BT.H1CF
       public bool loadContextType;
       public bool timeout;
       public bool choiceDependency;
-      public bool resetDefault;
     }
 
     public ConfigureAppData()
@@ -71,7 +69,7 @@ namespace Siemens.BT.H1CF
       }
     }
 
-    public bool ChoiceDependency
+    public int ChoiceDependency
     {
       get
       {
@@ -82,17 +80,6 @@ namespace Siemens.BT.H1CF
         __isset.choiceDependency = true;
         _choiceDependency = value;
       }
-    }
-
-    public bool ResetDefault()
-    {
-      return _resetDefault;
-    }
-
-    public void ResetDefault(bool value)
-    {
-      __isset.resetDefault = true;
-      _resetDefault = value;
     }
 
     public void Read(TProtocol iprot)
@@ -148,23 +135,11 @@ namespace Siemens.BT.H1CF
               }
               break;
             case 4:
-              if (field.Type == TType.Bool)
+              if (field.Type == TType.I32)
               {
-                bool _v4;
-                _v4 = iprot.ReadBool();
+                int _v4;
+                _v4 = iprot.ReadI32();
                 ChoiceDependency = _v4;
-              }
-              else
-              {
-                TProtocolUtil.Skip(iprot, field.Type);
-              }
-              break;
-            case 5:
-              if (field.Type == TType.Bool)
-              {
-                bool _v5;
-                _v5 = iprot.ReadBool();
-                ResetDefault(_v5);
               }
               else
               {
@@ -223,19 +198,10 @@ namespace Siemens.BT.H1CF
         if (__isset.choiceDependency)
         {
           field.Name = "choiceDependency";
-          field.Type = TType.Bool;
+          field.Type = TType.I32;
           field.ID = 4;
           oprot.WriteFieldBegin(field);
-          oprot.WriteBool(ChoiceDependency);
-          oprot.WriteFieldEnd();
-        }
-        if (__isset.resetDefault)
-        {
-          field.Name = "resetDefault";
-          field.Type = TType.Bool;
-          field.ID = 5;
-          oprot.WriteFieldBegin(field);
-          oprot.WriteBool(ResetDefault());
+          oprot.WriteI32(ChoiceDependency);
           oprot.WriteFieldEnd();
         }
         oprot.WriteFieldStop();
@@ -278,13 +244,6 @@ namespace Siemens.BT.H1CF
         __first = false;
         __sb.Append("choiceDependency: ");
         __sb.Append(ChoiceDependency);
-      }
-      if (__isset.resetDefault)
-      {
-        if (!__first) { __sb.Append(", "); }
-        __first = false;
-        __sb.Append("resetDefault: ");
-        __sb.Append(ResetDefault());
       }
       __sb.Append(")");
       return __sb.ToString();

@@ -11,7 +11,7 @@ namespace Siemens.BT.H1CF
   [Serializable]
   internal sealed class ProcessFWAndRestartData : TBase
   {
-    private bool _intrinsicBR;
+    private int _intrinsicBR;
 
     public Isset __isset;
     [Serializable]
@@ -24,12 +24,12 @@ namespace Siemens.BT.H1CF
     {
     }
 
-    public bool GetIntrinsicBR()
+    public int GetIntrinsicBR()
     {
       return _intrinsicBR;
     }
 
-    public void SetIntrinsicBR(bool value)
+    public void SetIntrinsicBR(int value)
     {
       __isset.intrinsicBR = true;
       _intrinsicBR = value;
@@ -52,10 +52,10 @@ namespace Siemens.BT.H1CF
           switch (field.ID)
           {
             case 1:
-              if (field.Type == TType.Bool)
+              if (field.Type == TType.I32)
               {
-                bool _v1;
-                _v1 = iprot.ReadBool();
+                int _v1;
+                _v1 = iprot.ReadI32();
                 SetIntrinsicBR(_v1);
               }
               else
@@ -88,10 +88,10 @@ namespace Siemens.BT.H1CF
         if (__isset.intrinsicBR)
         {
           field.Name = "intrinsicBR";
-          field.Type = TType.Bool;
+          field.Type = TType.I32;
           field.ID = 1;
           oprot.WriteFieldBegin(field);
-          oprot.WriteBool(GetIntrinsicBR());
+          oprot.WriteI32(GetIntrinsicBR());
           oprot.WriteFieldEnd();
         }
         oprot.WriteFieldStop();

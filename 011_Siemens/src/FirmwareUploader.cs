@@ -4,6 +4,8 @@ using Siemens.BT.BLFS.BLFSService;
 using Siemens.BT.H1CF;
 using Siemens.BT.H1CF.H1ConfigService;
 using Siemens.BT.H1LS;
+using PrepBundle_Status = Siemens.BT.BLLS.PrepBundle_Status;
+using ProcessBundle_Status = Siemens.BT.BLLS.ProcessBundle_Status;
 using System;
 using System.Globalization;
 using System.IO;

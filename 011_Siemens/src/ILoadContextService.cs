@@ -2,6 +2,20 @@ using System;
 using System.Security;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using Siemens.BT.H1LS;
+using OpenLoadContextData = Siemens.BT.BLLS.OpenLoadContextData;
+using OpenLoadContextResult = Siemens.BT.BLLS.OpenLoadContextResult;
+using CloseLoadContextData = Siemens.BT.BLLS.CloseLoadContextData;
+using CloseLoadContextResult = Siemens.BT.BLLS.CloseLoadContextResult;
+using PrepBundleData = Siemens.BT.BLLS.PrepBundleData;
+using PrepBundleResult = Siemens.BT.BLLS.PrepBundleResult;
+using PrepBundleStateData = Siemens.BT.BLLS.PrepBundleStateData;
+using PrepBundleStateResult = Siemens.BT.BLLS.PrepBundleStateResult;
+using ProcessBundleData = Siemens.BT.BLLS.ProcessBundleData;
+using ProcessBundleResult = Siemens.BT.BLLS.ProcessBundleResult;
+using ProcessBundleStateData = Siemens.BT.BLLS.ProcessBundleStateData;
+using ProcessBundleStateResult = Siemens.BT.BLLS.ProcessBundleStateResult;
+using PrepBundle_Status = Siemens.BT.BLLS.PrepBundle_Status;
+using ProcessBundle_Status = Siemens.BT.BLLS.ProcessBundle_Status;
 
 /// <summary>
 /// Service behind load contexts and bundle preparation, processing and rollback.

@@ -4,7 +4,7 @@ using Thrift.Transport;
 using Siemens.BT.authorization;
 using Siemens.SelvoLor.Basics;
 using Siemens.SelvoLor.Basics.Infrastructure;
-using Siemens.BT.authorization.AuthorizationService;
+using static Siemens.BT.authorization.AuthorizationService;
 
 /// <summary>
 /// Authorization session of a device

@@ -381,14 +381,14 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     public bool BeginLoadContext(ContextOperation operation, ref int ctx)
     {
         OpenLoadContextData od = new OpenLoadContextData();
-        od.LoadContextType = (int)operation;
+        od.LoadContextType((int)operation);
         // The IP timeout is used for every load context, since this device type is reached only
         // via IP.
-        od.Timeout = ConnectionTimeouts.GetTimeoutForType(ConnectionType.ConnectionTypeIP);
+        od.Timeout(ConnectionTimeouts.GetTimeoutForType(ConnectionType.ConnectionTypeIP));
         OpenLoadContextData param = od;
         OpenLoadContextResult result = this.OpenLoadContext(param);
         // The handle is copied out even when the result code reports a failure.
-        ctx = result.ContextHdl;
+        ctx = result.ContextHdl();
         return result.ResultCode == 0;
     }
 
@@ -969,7 +969,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<int> StartBundlePreparation(int ctx)
     {
         PrepBundleData psOd = new PrepBundleData();
-        psOd.ContextHdl = ctx;
+        psOd.ContextHdl(ctx);
         PrepBundleData param = psOd;
 
         PrepBundleResult prepBundleResult = this.DownloadHelperPrepBundle(param);
@@ -984,7 +984,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<PrepBundle_Status> PollBundlePreparation(int ctx)
     {
         PrepBundleStateData ipsOd = new PrepBundleStateData();
-        ipsOd.ContextHdl = ctx;
+        ipsOd.ContextHdl(ctx);
         PrepBundleStateData param = ipsOd;
 
         PrepBundleStateResult reply = this.DownloadHelperGetStatePrepBundle(param);
@@ -1001,7 +1001,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<int> StartBundleProcessing(int ctx)
     {
         ProcessBundleData psOd = new ProcessBundleData();
-        psOd.ContextHdl = ctx;
+        psOd.ContextHdl(ctx);
         ProcessBundleData param = psOd;
 
         ProcessBundleResult procBundleResult = this.DownloadHelperProcessBundle(param);
@@ -1016,7 +1016,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<ProcessBundle_Status> PollBundleProcessing(int ctx)
     {
         ProcessBundleStateData ipsOd = new ProcessBundleStateData();
-        ipsOd.ContextHdl = ctx;
+        ipsOd.ContextHdl(ctx);
         ProcessBundleStateData param = ipsOd;
 
         ProcessBundleStateResult reply = this.DownloadHelperGetStateProcessBundle(param);

@@ -809,7 +809,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         DistributeData data = DistributeService(desc, objectEInstance, arrayIndex, indexToSet);
 
         data.GetPropValue().SetValBitString(new Siemens.BT.ThriftedBACnet.BitString());
-        data.GetPropValue().GetValBitString().TheBitList = old;
+        data.GetPropValue().GetValBitString().TheBitList(old);
 
         return DistributeService(data, log);
     }

@@ -21,7 +21,7 @@ using RestartDeviceResult = Siemens.BT.BLLS.RestartDeviceResult;
 using PrepBundle_Status = Siemens.BT.BLLS.PrepBundle_Status;
 using ProcessBundle_Status = Siemens.BT.BLLS.ProcessBundle_Status;
 using Siemens.BT.BLFS;
-using Siemens.BT.BLFS.BLFSService;
+using static Siemens.BT.BLFS.BLFSService;
 using static Siemens.BT.authenticationBasic.AuthenticationBasicService;
 using Thrift.Transport;
 using H1ConfigClient = Siemens.BT.H1CF.H1ConfigService.ServiceClient;
@@ -293,7 +293,7 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     public OpResult<int> GetStatus(int loadId)
     {
         ProcessBundleData processBundle = new ProcessBundleData();
-        processBundle.ContextHdl = loadId;
+        processBundle.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         ProcessBundleResult processBundleResult = _h1LoadClient.ProcessLoadBundle(processBundle);
@@ -347,7 +347,7 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     public OpResult<ProcessBundle_Status> ProcessLoadBundleState(int loadId)
     {
         ProcessBundleStateData processBundleStateData = new ProcessBundleStateData();
-        processBundleStateData.ContextHdl = loadId;
+        processBundleStateData.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         ProcessBundleStateResult processBundleStateResult = _h1LoadClient.ProcessLoadBundleState(processBundleStateData);
@@ -366,7 +366,7 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     public OpResult<int> GetValue(int loadId)
     {
         PrepBundleData prepBundle = new PrepBundleData();
-        prepBundle.ContextHdl = loadId;
+        prepBundle.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         PrepBundleResult prepBundleResult = _h1LoadClient.PrepBackupBundle(prepBundle);
@@ -379,7 +379,7 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     public OpResult<PrepBundle_Status> PrepBackupBundleState(int loadId)
     {
         PrepBundleStateData prepBundleState = new PrepBundleStateData();
-        prepBundleState.ContextHdl = loadId;
+        prepBundleState.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         PrepBundleStateResult prepBundleStateResult = _h1LoadClient.PrepBackupBundleState(prepBundleState);

@@ -299,7 +299,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 
 		ActivateAppResult result = card.ActivateApp(aad);
 
-		if ((result == null) || (result.ResultCode() != ResultOk))
+		if ((result == null) || (result.ResultCode != ResultOk))
 		{
 			progressMsg(ErrorMessages.ActivateApplicationFailed(), MessageSeverity.eERROR, appName);
 		}
@@ -534,20 +534,20 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		try
 		{
 			ConfigureAppData configureParam = new ConfigureAppData();
-			configureParam.Timeout(ConnectionTimeouts.ShortTimeoutMs);
-			configureParam.LoadContextType((int)contextType);
-			configureParam.ChoiceDependency(0);
+			configureParam.Timeout = ConnectionTimeouts.ShortTimeoutMs;
+			configureParam.LoadContextType = (int)contextType;
+			configureParam.ChoiceDependency = 0;
 			ConfigureAppResult result = card.ConfigureApp(configureParam);
 
 			// A context handle of zero or less counts as failure even when the result code is OK.
-			if (result == null || result.ResultCode() != ResultOk || result.ContextHdl() <= 0)
+			if (result == null || result.ResultCode != ResultOk || result.ContextHdl <= 0)
 			{
 				progressMsg(ErrorMessages.ConfigureApplicationFailed(), MessageSeverity.eERROR, null);
 				return false;
 			}
 
 			progressMsg(ErrorMessages.ConfigureApplicationSucceeded(), MessageSeverity.eNONE, null);
-			contextHandle = result.ContextHdl();
+			contextHandle = result.ContextHdl;
 		}
 		catch (Thrift.Transport.TTransportException te)
 		{
@@ -563,21 +563,21 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 		try
 		{
 			ConfigureAppData configureParam = new ConfigureAppData();
-			configureParam.ContextHdl(contextHandle);
-			configureParam.Timeout(ConnectionTimeouts.ShortTimeoutMs);
-			configureParam.LoadContextType((int)operation);
-			configureParam.ChoiceDependency(0);
+			configureParam.ContextHdl = contextHandle;
+			configureParam.Timeout = ConnectionTimeouts.ShortTimeoutMs;
+			configureParam.LoadContextType = (int)operation;
+			configureParam.ChoiceDependency = 0;
 			configureParam.ResetDefault(resetDefault ? 1 : 0);
 			ConfigureAppResult result = card.ConfigureApp(configureParam);
 
-			if (result == null || result.ResultCode() != ResultOk || result.ContextHdl() <= 0)
+			if (result == null || result.ResultCode != ResultOk || result.ContextHdl <= 0)
 			{
 				progressMsg(ErrorMessages.ConfigureApplicationFailed(), MessageSeverity.eERROR, null);
 				return false;
 			}
 
 			progressMsg(ErrorMessages.ConfigureApplicationSucceeded(), MessageSeverity.eNONE, null);
-			contextHandle = result.ContextHdl();
+			contextHandle = result.ContextHdl;
 		}
 		catch (Thrift.Transport.TTransportException te)
 		{

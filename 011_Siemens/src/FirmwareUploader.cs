@@ -1,8 +1,8 @@
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.BT.BLFS;
-using Siemens.BT.BLFS.BLFSService;
+using static Siemens.BT.BLFS.BLFSService;
 using Siemens.BT.H1CF;
-using Siemens.BT.H1CF.H1ConfigService;
+using static Siemens.BT.H1CF.H1ConfigService;
 using Siemens.BT.H1LS;
 using PrepBundle_Status = Siemens.BT.BLLS.PrepBundle_Status;
 using ProcessBundle_Status = Siemens.BT.BLLS.ProcessBundle_Status;

@@ -1,6 +1,6 @@
 using System;
 using Siemens.BT.H1DG;
-using Siemens.BT.H1DG.H1DebugService;
+using static Siemens.BT.H1DG.H1DebugService;
 
 /// <summary>
 /// Owns one transport, protocol and client for a single host; Connect must succeed before the

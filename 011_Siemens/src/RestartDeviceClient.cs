@@ -1,7 +1,7 @@
 using System;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.BT.BLLS;
-using Siemens.BT.BLLS.LoadService;
+using static Siemens.BT.BLLS.LoadService;
 using Thrift.Transport;
 
 internal sealed partial class RestartDeviceClient : IDisposable

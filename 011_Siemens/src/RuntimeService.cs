@@ -12,7 +12,7 @@ using Siemens.BT.DICP;
 using static Siemens.BT.DICP.DICPEventService;
 using Siemens.BT.Error;
 using Siemens.BT.GCMD;
-using Siemens.BT.GCMD.GlobalCommands;
+using static Siemens.BT.GCMD.GlobalCommands;
 using Siemens.BT.Type;
 using Thrift;
 using Thrift.Transport;

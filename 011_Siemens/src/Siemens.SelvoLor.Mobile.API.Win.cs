@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using Siemens.BT.BLFS;
-using Siemens.BT.BLFS.BLFSService;
+using static Siemens.BT.BLFS.BLFSService;
 using Siemens.BT.H1LS;
 using OpenLoadContextData = Siemens.BT.BLLS.OpenLoadContextData;
 using OpenLoadContextResult = Siemens.BT.BLLS.OpenLoadContextResult;
@@ -24,7 +24,7 @@ using ProcessBundleStateData = Siemens.BT.BLLS.ProcessBundleStateData;
 using ProcessBundleStateResult = Siemens.BT.BLLS.ProcessBundleStateResult;
 using RestartDeviceData = Siemens.BT.BLLS.RestartDeviceData;
 using RestartDeviceResult = Siemens.BT.BLLS.RestartDeviceResult;
-using Siemens.BT.H1LS.H1LoadService;
+using static Siemens.BT.H1LS.H1LoadService;
 using Thrift;
 
 internal sealed partial class OperationHost : IBundleProcessor, ILifecycle

@@ -389,7 +389,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         OpenLoadContextResult result = this.OpenLoadContext(param);
         // The handle is copied out even when the result code reports a failure.
         ctx = result.ContextHdl();
-        return result.ResultCode == 0;
+        return result.ResultCode() == 0;
     }
 
     /// <summary>
@@ -402,7 +402,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         CloseLoadContextData od = new CloseLoadContextData();
         od.ContextHdl = ctx;
         CloseLoadContextData param = od;
-        return this.CloseLoadContext(param).GetResultCode() == 0;
+        return this.CloseLoadContext(param).ResultCode == 0;
     }
 
     private void ThrowIfCanceled()
@@ -973,9 +973,9 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         PrepBundleData param = psOd;
 
         PrepBundleResult prepBundleResult = this.DownloadHelperPrepBundle(param);
-        if (prepBundleResult != null && prepBundleResult.ResultCode == 0)
+        if (prepBundleResult != null && prepBundleResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(prepBundleResult.ResultCode, string.Empty);
+            return OpResult.GetSuccess(prepBundleResult.ResultCode(), string.Empty);
         }
 
         return OpResult.GetFailed(-1, string.Empty);
@@ -988,13 +988,13 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         PrepBundleStateData param = ipsOd;
 
         PrepBundleStateResult reply = this.DownloadHelperGetStatePrepBundle(param);
-        if (reply != null && reply.ResultCode == 0)
+        if (reply != null && reply.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(reply.PrepBackupBundleStatus, string.Empty);
+            return OpResult.GetSuccess(reply.PrepBackupBundleStatus(), string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(reply.PrepBackupBundleStatus, string.Empty);
+            return OpResult.GetFailed(reply.PrepBackupBundleStatus(), string.Empty);
         }
     }
 
@@ -1005,9 +1005,9 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         ProcessBundleData param = psOd;
 
         ProcessBundleResult procBundleResult = this.DownloadHelperProcessBundle(param);
-        if (procBundleResult != null && procBundleResult.ResultCode == 0)
+        if (procBundleResult != null && procBundleResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(procBundleResult.ResultCode, string.Empty);
+            return OpResult.GetSuccess(procBundleResult.ResultCode(), string.Empty);
         }
 
         return OpResult.GetFailed(-1, string.Empty);
@@ -1022,11 +1022,11 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         ProcessBundleStateResult reply = this.DownloadHelperGetStateProcessBundle(param);
         if (reply != null && reply.ResultCode == 0)
         {
-            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus(), string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(reply.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetFailed(reply.ProcessLoadBundleStatus(), string.Empty);
         }
     }
     #endregion

@@ -272,17 +272,15 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     /// </summary>
     public OpResult<int> GetCount()
     {
-        OpenLoadContextData openLoadContextData = new OpenLoadContextData
-        {
-            LoadContextType = 1,
-            Timeout = 300
-        };
+        OpenLoadContextData openLoadContextData = new OpenLoadContextData();
+        openLoadContextData.LoadContextType(1);
+        openLoadContextData.Timeout(300);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         OpenLoadContextResult loadContextResult = _h1LoadClient.OpenLoadContext(openLoadContextData);
-        if (loadContextResult != null && loadContextResult.ResultCode == 0)
+        if (loadContextResult != null && loadContextResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(loadContextResult.ContextHdl, string.Empty);
+            return OpResult.GetSuccess(loadContextResult.ContextHdl(), string.Empty);
         }
         else
         {
@@ -297,10 +295,10 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
 
         _basClient.NotifyMessage("H1PrgHandler;");
         ProcessBundleResult processBundleResult = _h1LoadClient.ProcessLoadBundle(processBundle);
-        if (processBundleResult != null && processBundleResult.ResultCode == 0)
+        if (processBundleResult != null && processBundleResult.ResultCode() == 0)
         {
             // The success value is ResultCode, so on success it is always 0.
-            return OpResult.GetSuccess(processBundleResult.ResultCode, string.Empty);
+            return OpResult.GetSuccess(processBundleResult.ResultCode(), string.Empty);
         }
         else
         {
@@ -353,13 +351,13 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
         ProcessBundleStateResult processBundleStateResult = _h1LoadClient.ProcessLoadBundleState(processBundleStateData);
         if (processBundleStateResult != null && processBundleStateResult.ResultCode == 0)
         {
-            return OpResult.GetSuccess(processBundleStateResult.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetSuccess(processBundleStateResult.ProcessLoadBundleStatus(), string.Empty);
         }
         else
         {
             // On failure the device status is still returned when a result exists, otherwise the
             // enum default.
-            return OpResult.GetFailed(processBundleStateResult != null ? processBundleStateResult.ProcessLoadBundleStatus : default(ProcessBundle_Status), string.Empty);
+            return OpResult.GetFailed(processBundleStateResult != null ? processBundleStateResult.ProcessLoadBundleStatus() : default(ProcessBundle_Status), string.Empty);
         }
     }
 
@@ -371,8 +369,8 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
         _basClient.NotifyMessage("H1PrgHandler;");
         PrepBundleResult prepBundleResult = _h1LoadClient.PrepBackupBundle(prepBundle);
 
-        return prepBundleResult != null && prepBundleResult.ResultCode == 0
-            ? OpResult.GetSuccess(prepBundleResult.ResultCode, string.Empty)
+        return prepBundleResult != null && prepBundleResult.ResultCode() == 0
+            ? OpResult.GetSuccess(prepBundleResult.ResultCode(), string.Empty)
             : OpResult.GetFailed(-1, string.Empty);
     }
 
@@ -383,13 +381,13 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
 
         _basClient.NotifyMessage("H1PrgHandler;");
         PrepBundleStateResult prepBundleStateResult = _h1LoadClient.PrepBackupBundleState(prepBundleState);
-        if (prepBundleStateResult != null && prepBundleStateResult.ResultCode == 0)
+        if (prepBundleStateResult != null && prepBundleStateResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(prepBundleStateResult.PrepBackupBundleStatus, string.Empty);
+            return OpResult.GetSuccess(prepBundleStateResult.PrepBackupBundleStatus(), string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(prepBundleStateResult != null ? prepBundleStateResult.PrepBackupBundleStatus : default(PrepBundle_Status), string.Empty);
+            return OpResult.GetFailed(prepBundleStateResult != null ? prepBundleStateResult.PrepBackupBundleStatus() : default(PrepBundle_Status), string.Empty);
         }
     }
 
@@ -434,9 +432,9 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
 
         _basClient.NotifyMessage("H1PrgHandler;");
         CloseLoadContextResult closeLoadContextResult = _h1LoadClient.CloseLoadContext(closeLoadContextData);
-        if (closeLoadContextResult != null && closeLoadContextResult.GetResultCode() == 0)
+        if (closeLoadContextResult != null && closeLoadContextResult.ResultCode == 0)
         {
-            return OpResult.GetSuccess(closeLoadContextResult.GetResultCode(), string.Empty);
+            return OpResult.GetSuccess(closeLoadContextResult.ResultCode, string.Empty);
         }
         else
         {

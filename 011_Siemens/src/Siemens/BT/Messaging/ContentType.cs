@@ -28,6 +28,11 @@ namespace Siemens.BT.Messaging
         /**
         * Zlib-compressed Thrift IDL data serialized with Thrift TBinaryProtocol
         */
-        ZLIB_COMPRESSED_THRIFT_BINARY
+        ZLIB_COMPRESSED_THRIFT_BINARY,
+
+        /**
+        * No content type given; requests that carry it are rejected as unsupported media.
+        */
+        NONE
     }
 }

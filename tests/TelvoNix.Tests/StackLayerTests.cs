@@ -223,6 +223,34 @@ namespace TelvoNix.Tests
             }
         }
 
+        [Fact]
+        public void BroadcastOfARegisteredForeignDeviceIsDistributedByTheBbmd()
+        {
+            var bbmd = NewStack(new Bipv4DlConf(new Address("127.0.0.1", 47831) { SubnetMask = "255.0.0.0" },
+                new BbmdConf(new List<BdtEntry>(), true, 4)));
+            var fd = NewStack(new Bipv4DlConf(new Address("127.0.0.1", 47832) { SubnetMask = "255.0.0.0" },
+                new ForeignDeviceConf(new Address("127.0.0.1", 47831), 60000, 1, 1000)));
+            try
+            {
+                Assert.Equal(PortStatus.Connected, WaitForPortStatus(fd, PortStatus.Connected));
+                var npdu = fd.Service.NewOutgoingNpdu(BACnet_Address.NewLocalBroadcast(new BACnet_Unsigned16(0)));
+                npdu.GetBuffer().PushByteArray(new byte[] { 0x10, 0x08 });
+                Assert.Equal(FenreTecStatus.Ok, fd.Service.DataRequest(npdu));
+
+                // Sent as Distribute-Broadcast-To-Network to the BBMD, which delivers it itself.
+                INpduDataItf received;
+                do Assert.True(bbmd.Received.TryTake(out received, 5000));
+                while (received.GetNetworkMessageType() != null);
+                Assert.Equal(new byte[] { 0x10, 0x08 }, received.GetBuffer().GetByteArray());
+                Assert.Equal(Mac(47832), received.GetPeerAddress().GetBACnetMacAddress());
+            }
+            finally
+            {
+                fd.Service.Stop();
+                bbmd.Service.Stop();
+            }
+        }
+
         private static INetworkLayerService NewNpdu(INpduClientItf client)
         {
             var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");

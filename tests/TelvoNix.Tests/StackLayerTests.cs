@@ -95,6 +95,29 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void RawPacketIsSentWithoutBvlc()
+        {
+            var a = NewStack(Bip(47835));
+            try
+            {
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47836)))
+                {
+                    object outData = null;
+                    var raw = new RawPacket(new byte[] { 0xDE, 0xAD }, new Address("127.0.0.1", 47836));
+                    Assert.Equal(FenreTecStatus.Ok, a.Service.ExecuteIoRequest(FenreTecIoCtlReqType.RawPacketTransmit, raw, ref outData));
+
+                    peer.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    Assert.Equal(new byte[] { 0xDE, 0xAD }, peer.Receive(ref from));
+                }
+            }
+            finally
+            {
+                a.Service.Stop();
+            }
+        }
+
+        [Fact]
         public void FrameWithWrongBvlcTypeOrLengthIsDropped()
         {
             var b = NewStack(Bip(47813));

@@ -38,11 +38,18 @@ namespace TelvoNix.Tests
             }
         }
 
+        // BACnet_NpduServiceImpl is internal; it is created through its public constructor, as the
+        // APDU creates it from the XML configuration.
+        private static INetworkLayerService NewNpdu(INpduClientItf client)
+        {
+            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
+            return (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+        }
+
         private static NpduClient NewStack(params BACnet_DataLink[] dataLinks)
         {
             var client = new NpduClient();
-            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
-            client.Service = (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+            client.Service = NewNpdu(client);
             client.Service.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink>(dataLinks), new ApduConf()));
             return client;
         }
@@ -272,12 +279,6 @@ namespace TelvoNix.Tests
                 fd.Service.Stop();
                 bbmd.Service.Stop();
             }
-        }
-
-        private static INetworkLayerService NewNpdu(INpduClientItf client)
-        {
-            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
-            return (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
         }
 
         /// <summary>A local device with the APDU service over the NPDU, as the XML configuration joins them.</summary>

@@ -2,11 +2,14 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using BACnetApdu;
+using BACnetAppFwk;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Apdu;
 using BACnetDataModel.Stack.Lpdu;
@@ -281,18 +284,22 @@ namespace TelvoNix.Tests
             }
         }
 
-        /// <summary>A local device with the APDU service over the NPDU, as the XML configuration joins them.</summary>
+        /// <summary>A local device whose APDU and NPDU services are built from their XML configuration.</summary>
         private sealed class Device : AbstractLocalDevice
         {
+            private const string ApduServiceXml =
+                "<APDU_SERVICE class='BACnetApdu.BACnet_ApduServiceImpl' assembly='BACnetApdu'>" +
+                "<NPDU_SERVICE class='BACnetNpdu.BACnet_NpduServiceImpl' assembly='BACnetNpdu' networkNumber='0'/>" +
+                "</APDU_SERVICE>";
+
             public readonly BACnet_ApduServiceImpl Apdu;
 
             public Device(uint udpPort, ApduConf apduConf) : base(BACnet_Device.AsnType)
             {
-                Apdu = new BACnet_ApduServiceImpl(this);
+                var reader = new XerReader(new MemoryStream(Encoding.UTF8.GetBytes(ApduServiceXml)));
+                reader.ToNextElement(0);
+                Apdu = new BACnet_ApduServiceImpl(reader, this);
                 SetApduService(Apdu);
-                var npdu = NewNpdu(Apdu);
-                SetServiceNpdu(npdu);
-                npdu.SetLocalDevice(this);
                 SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { Bip(udpPort) }, apduConf));
             }
 

@@ -254,7 +254,23 @@ namespace BACnetAppFwk
 
     private void ReadXerBacnetObjectIdentifier(BACnet_ObjectIdentifier aObjectASN1)
     {
-      aObjectASN1.SetValue(ReadString());
+      // XerWriter writes objectType and objectInstance child elements; a text value ("type.instance"
+      // or the packed number) is read as it stands.
+      int depth = Depth;
+      string text = ReadString();
+      if (NodeType != System.Xml.XmlNodeType.Element || Depth != depth + 1)
+      {
+        aObjectASN1.SetValue(text);
+        return;
+      }
+      string objectType = null;
+      string objectInstance = null;
+      do
+      {
+        if (Name == "objectType") objectType = ReadString();
+        else if (Name == "objectInstance") objectInstance = ReadString();
+      } while (ToNextElement(depth + 1));
+      aObjectASN1.SetValues(objectType, UInt32.Parse(objectInstance, System.Globalization.CultureInfo.InvariantCulture));
     }
 
     private void ReadXerBitString(BACnet_BitString aObjectASN1)

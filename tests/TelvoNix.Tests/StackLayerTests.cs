@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -39,6 +40,26 @@ namespace TelvoNix.Tests
             {
                 Task.Run(() => { while (Service.ProcessReceive() > 0) { } });
             }
+        }
+
+        [Fact]
+        public void XerWrittenValueReadsBackEqual()
+        {
+            var written = new BACnet_AtomicWriteFileRequest();
+            written.SetBACnetFileIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.File, 7));
+            var stream = written.GetBACnetAccessMethod().SetBACnetStreamAccess();
+            stream.SetBACnetFileStartPosition(-3);
+            stream.SetBACnetFileData(new BACnet_OctetString(new byte[] { 0x0A, 0xFF }));
+            var xer = XerWriter.ToXer(written, "request");
+
+            var read = new BACnet_AtomicWriteFileRequest();
+            // ToXer writes a UTF-16 document.
+            var reader = new XerReader(new MemoryStream(Encoding.Unicode.GetPreamble().Concat(Encoding.Unicode.GetBytes(xer)).ToArray()));
+            reader.ToNextElement(0);
+            reader.ReadXer(read);
+
+            Assert.Equal(xer, XerWriter.ToXer(read, "request"));
+            Assert.Equal(new byte[] { 0x0A, 0xFF }, read.GetBACnetAccessMethod().GetBACnetStreamAccess().GetBACnetFileData().GetByteArrayValue());
         }
 
         // BACnet_NpduServiceImpl is internal; it is created through its public constructor, as the

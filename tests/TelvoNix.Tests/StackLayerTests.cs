@@ -112,6 +112,30 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void LocalBroadcastReachesAPortOnAnotherAddressOfTheSubnet()
+        {
+            var a = NewStack(Bip(47837));
+            var b = NewStack(new Bipv4DlConf(new Address("127.0.0.2", 47837) { SubnetMask = "255.0.0.0" }));
+            try
+            {
+                var npdu = a.Service.NewOutgoingNpdu(BACnet_Address.NewLocalBroadcast(new BACnet_Unsigned16(0)));
+                npdu.GetBuffer().PushByteArray(new byte[] { 0x10, 0x08 });
+                Assert.Equal(FenreTecStatus.Ok, a.Service.DataRequest(npdu));
+
+                INpduDataItf received;
+                do Assert.True(b.Received.TryTake(out received, 5000));
+                while (received.GetNetworkMessageType() != null); // start-up network messages
+                Assert.Equal(new byte[] { 0x10, 0x08 }, received.GetBuffer().GetByteArray());
+                Assert.Equal(Mac(47837), received.GetPeerAddress().GetBACnetMacAddress());
+            }
+            finally
+            {
+                a.Service.Stop();
+                b.Service.Stop();
+            }
+        }
+
+        [Fact]
         public void NpduToAnUnknownRemoteNetworkFailsWithDnetUnreachable()
         {
             var a = NewStack(Bip(47819));

@@ -16,7 +16,7 @@ namespace BACnet.Client
             localDevice = device;
             request = localDevice.NewBACnetConfirmedRequestPdu(aSrcAddress, aDstAddress, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary, aApduConf);
             // The request has no parameters; an empty value makes it a valid (encodable) one.
-            request.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetGetAlarmSummary().SetValue(new BACnet_GetAlarmSummaryRequest());
+            request.GetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetGetAlarmSummary().SetValue(new System.Collections.Generic.Dictionary<string, ObjectASN1>());
         }
 
         public static ClientGetAlarmSummary NewRequest(BACnet_Address aSrcAddress, BACnet_Address aDstAddress, AbstractLocalDevice device, ApduConf aApduConf)

@@ -2834,7 +2834,7 @@ namespace BACnet.Server
                 {
                     if (propertySubscription.GetBACnetIssueConfirmedNotifications().GetBooleanValue() == true)
                     {
-                        BACnet_ServerConfirmedCovNotification.NewRequest(lRequest, propertySubscription, lValues).AsynchronousSend();
+                        BACnet_ServerConfirmedCovNotification.NewRequest(lRequest, propertySubscription, lValues).AsynchronousSend(aOutgoingRequest => { });
                         return;
                     }
 

@@ -148,7 +148,17 @@ namespace TelvoNix.Tests
             api.SubscribeCovPropertyEvent += r => new SubscribeCovPropertyResult(r).Send();
             api.AcknowledgeAlarmEvent += r => new AcknowledgeAlarmResult(r).Send();
             api.GetAlarmSummaryEvent += r => new GetAlarmSummaryResult(r, new BACnet_GetAlarmSummaryAckListOfAlarmSummaries()).Send();
-            api.GetEnrollmentSummaryEvent += r => new GetEnrollmentSummaryResult(r, new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummaries()).Send();
+            api.GetEnrollmentSummaryEvent += r =>
+            {
+                var summary = new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummariesElement();
+                summary.SetBACnetObjectIdentifier(DeviceId);
+                summary.SetBACnetEventType(BACnet_EventType.EnumChoice.ChangeOfState);
+                summary.SetBACnetEventState(BACnetEventState.EnumChoice.Normal);
+                summary.SetBACnetPriority(1u);
+                var list = new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummaries();
+                list.PushElement(summary);
+                new GetEnrollmentSummaryResult(r, list).Send();
+            };
             api.GetEventInformationEvent += r =>
             {
                 var ack = new BACnet_GetEventInformationAck();

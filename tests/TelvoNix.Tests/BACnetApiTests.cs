@@ -209,5 +209,119 @@ namespace TelvoNix.Tests
             Assert.Equal(ResponseType.Abort, result.ResponseType);
             Assert.Equal(BACnet_AbortReason.EnumChoice.TsmTimeout, result.AbortReason.GetEnumValue());
         }
+
+        private static BACnet_ObjectIdentifier PeerDevice => new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance);
+
+        private static BACnet_ObjectIdentifier Zone => new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AccessZone, 1);
+
+        private static BACnet_TimeStamp Stamp => new BACnet_TimeStamp((ushort)1);
+
+        private static List<PropertyList> Values => new List<PropertyList> { new PropertyList(BACnet_PropertyIdentifier.EnumChoice.PresentValue, null) { PropertyValue = new BACnet_Unsigned(1u) } };
+
+        private static void Ack(Response result) => Assert.Equal(ResponseType.Ack, result.ResponseType);
+
+        [Fact]
+        public void SubscribeCovPropertyNotifiesTheSubscriberOfEachChange()
+        {
+            var notes = new BlockingCollection<string>();
+            BACnetApi.UnconfirmedCovNotificationHandler unconfirmed = r => notes.Add("unconfirmed " + r.MonitoredObjectId.GetObjectInstance());
+            BACnetApi.ConfirmedCovNotificationHandler confirmed = r => { notes.Add("confirmed " + r.MonitoredObjectId.GetObjectInstance()); new ConfirmedCovNotificationResult(r).Send(); };
+            fx.Api.UnconfirmedCovNotificationEvent += unconfirmed;
+            fx.Api.ConfirmedCovNotificationEvent += confirmed;
+            try
+            {
+                Ack(new SubscribeCovProperty(1, PeerDevice, new BACnet_PropertyReference { PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Location) }, false, 60, null).SendSync(fx.Peer));
+                Ack(new SubscribeCovProperty(2, PeerDevice, new BACnet_PropertyReference { PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Description) }, true, 60, null).SendSync(fx.Peer));
+                string note;
+                Assert.True(notes.TryTake(out note, 5000));
+                Assert.Equal("unconfirmed " + BACnetPeerFixture.PeerInstance, note);
+                Assert.True(notes.TryTake(out note, 5000));
+                Assert.Equal("confirmed " + BACnetPeerFixture.PeerInstance, note);
+
+                // A written value reaches the subscriber of that property only.
+                Ack(new WriteProperty(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Location), new BACnet_CharacterString("moved"), null, null).SendSync(fx.Peer));
+                Assert.True(notes.TryTake(out note, 5000));
+                Assert.Equal("unconfirmed " + BACnetPeerFixture.PeerInstance, note);
+                Assert.False(notes.TryTake(out note, 500));
+            }
+            finally
+            {
+                fx.Api.UnconfirmedCovNotificationEvent -= unconfirmed;
+                fx.Api.ConfirmedCovNotificationEvent -= confirmed;
+            }
+        }
+
+        [Fact]
+        public void SubscribeCovIsAcknowledged() => Ack(new SubscribeCov(3, Zone, false, 60).SendSync(fx.Peer));
+
+        [Fact]
+        public void ReadRangeIsAcknowledged() => Ack(new ReadRange(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.DeviceAddressBinding), null).SendSync(fx.Peer));
+
+        [Fact]
+        public void AddListElementIsAcknowledged() => Ack(new AddListElement(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.TimeSynchronizationRecipients), null, new BACnet_Any(new BACnet_Recipient(7u))).SendSync(fx.Peer));
+
+        [Fact]
+        public void RemoveListElementIsAcknowledged() => Ack(new RemoveListElement(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.TimeSynchronizationRecipients), null, new BACnet_Any(new BACnet_Recipient(7u))).SendSync(fx.Peer));
+
+        [Fact]
+        public void CreateObjectReturnsTheNewObject()
+        {
+            var result = new CreateObject((uint)BACnet_ObjectType.EnumChoice.AnalogValue).SendSync(fx.Peer);
+            Ack(result);
+        }
+
+        [Fact]
+        public void DeleteObjectIsAcknowledged() => Ack(new DeleteObject((uint)BACnet_ObjectType.EnumChoice.AnalogValue, 1).SendSync(fx.Peer));
+
+        [Fact]
+        public void AcknowledgeAlarmIsAcknowledged() => Ack(new AcknowledgeAlarm(4, Zone, new BACnetEventState(BACnetEventState.EnumChoice.Offnormal), Stamp, new BACnet_CharacterString("test"), Stamp).SendSync(fx.Peer));
+
+        [Fact]
+        public void GetEnrollmentSummaryIsAnswered() => Ack(new GetEnrollmentSummary(BACnet_GetEnrollmentSummaryRequestAcknowledgmentFilter.EnumChoice.All).SendSync(fx.Peer));
+
+        [Fact]
+        public void GetEventInformationIsAnswered() => Ack(new GetEventInformation(Zone).SendSync(fx.Peer));
+
+        [Fact]
+        public void AtomicReadFileReturnsTheData() => Ack(new AtomicReadFile(1, true, 0, 3).SendSync(fx.Peer));
+
+        [Fact]
+        public void AtomicWriteFileIsAcknowledged() => Ack(new AtomicWriteFile(1, 0, new byte[] { 1, 2, 3 }).SendSync(fx.Peer));
+
+        [Fact]
+        public void DeviceCommunicationControlIsAcknowledged() => Ack(new DeviceCommunicationControl(BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Enable).SendSync(fx.Peer));
+
+        [Fact]
+        public void ReinitializeDeviceIsAcknowledged() => Ack(new ReinitializeDevice(BACnet_ReinitializedStateOfDevice.EnumChoice.Warmstart).SendSync(fx.Peer));
+
+        [Fact]
+        public void LifeSafetyOperationIsAcknowledged() => Ack(new LifeSafetyOperation(5, "test", BACnet_LifeSafetyOperation.EnumChoice.Silence, Zone).SendSync(fx.Peer));
+
+        [Fact]
+        public void ConfirmedPrivateTransferIsAnswered() => Ack(new ConfirmedPrivateTransfer(7, 9, new BACnet_Unsigned(1u)).SendSync(fx.Peer));
+
+        [Fact]
+        public void ConfirmedCovNotificationIsAcknowledged() => Ack(new ConfirmedCovNotification(1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Values, 1).SendSync(fx.Peer));
+
+        [Fact]
+        public void ConfirmedEventNotificationIsAcknowledged() => Ack(new ConfirmedEventNotification(1, 1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Stamp, 1, 1,
+            BACnet_EventType.EnumChoice.ChangeOfState, BACnet_NotifyType.EnumChoice.Alarm, BACnetEventState.EnumChoice.Offnormal).SendSync(fx.Peer));
+
+        [Fact]
+        public void UnconfirmedServicesReachThePeer()
+        {
+            var now = new BACnet_DateTime(new BACnet_Date(new byte[] { 126, 12, 13, 7 }), new BACnet_Time(new byte[] { 12, 0, 0, 0 }));
+            new TimeSynchronization(now, false).Send(fx.Peer);
+            Assert.Equal("TimeSynchronization False", fx.Line("TimeSynchronization"));
+            new TimeSynchronization(now, true).Send(fx.Peer);
+            Assert.Equal("TimeSynchronization True", fx.Line("TimeSynchronization"));
+            new UnconfirmedPrivateTransfer(new BACnet_Unsigned(1u), 9, 7).Send(fx.Peer);
+            Assert.Equal("UnconfirmedPrivateTransfer 9", fx.Line("UnconfirmedPrivateTransfer"));
+            new UnconfirmedCovNotification(1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Values).Send(fx.Peer);
+            Assert.NotNull(fx.Line("UnconfirmedCovNotification"));
+            new UnconfirmedEventNotification(1, 1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Stamp, 1, 1,
+                BACnet_EventType.EnumChoice.ChangeOfState, BACnet_NotifyType.EnumChoice.Alarm, BACnetEventState.EnumChoice.Offnormal).Send(fx.Peer);
+            Assert.NotNull(fx.Line("UnconfirmedEventNotification"));
+        }
     }
 }

@@ -110,6 +110,7 @@ namespace BACnet.Client
 		
 		public void CreateObject(AbstractObject aAbstractObject)
 		{
+			AddAbstractObject(aAbstractObject);
 		}
 
 		public override void FireEvent(ObjectASN1 aObject, ObjectASN1 aArrayObject, ObjectASN1 aInitialObject)

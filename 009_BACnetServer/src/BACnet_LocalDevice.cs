@@ -793,6 +793,80 @@ namespace BACnet.Server
         /// <param name="aTimeStamp">The a time stamp.</param>
         public void NewEventNotification(BACnet_Unsigned aNotificationClass, IObjectIntrinsicReportingItf aReportingInterface, BACnet_ObjectIdentifier aEventObjectIdentifier, BACnet_EventType.EnumChoice aEventType, BACnet_CharacterString aMessageText, BACnetEventState.EnumChoice aFromState, BACnetEventState.EnumChoice aToState, BACnet_NotificationParameters aEventValues, BACnet_TimeStamp aTimeStamp)
         {
+            // The Notification Class object of that number names the recipients, the priorities
+            // and the transitions that need an acknowledgement.
+            BACnet_NotificationClass lClass = this.GetAbstractObject(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.NotificationClass, aNotificationClass.GetUInt32Value().Value)) as BACnet_NotificationClass;
+            if (lClass == null)
+            {
+                return;
+            }
+
+            // Priority, AckRequired and Transitions are ordered to-offnormal, to-fault, to-normal.
+            BACnet_EventTransitionBits.EnumChoice lTransition = aToState == BACnetEventState.EnumChoice.Normal ? BACnet_EventTransitionBits.EnumChoice.ToNormal
+                : aToState == BACnetEventState.EnumChoice.Fault ? BACnet_EventTransitionBits.EnumChoice.ToFault : BACnet_EventTransitionBits.EnumChoice.ToOffnormal;
+            byte lPriority = (byte)((BACnet_Unsigned)lClass.GetBACnetPriority().GetArrayValue()[(int)lTransition]).GetUInt32Value().Value;
+            bool lAckRequired = lClass.GetBACnetAckRequired().GetIndexValue(lTransition) == true;
+            BACnet_NotifyType.EnumChoice lNotifyType = aReportingInterface.GetBacnetNotifyType().GetEnumValue() ?? BACnet_NotifyType.EnumChoice.Alarm;
+            DateTime lNow = DateTime.Now;
+            BACnet_Time lTime = new BACnet_Time(new[] { (byte)lNow.Hour, (byte)lNow.Minute, (byte)lNow.Second, (byte)(lNow.Millisecond / 10) });
+
+            foreach (ObjectASN1 lElement in lClass.GetBACnetRecipientList().GetArrayValue())
+            {
+                // Only destinations valid today, at this time, for this transition are notified.
+                BACnet_Destination lDestination = lElement as BACnet_Destination;
+                if (lDestination == null || lDestination.ValidDays.GetIndexValue((BACnet_DaysOfWeek.EnumChoice)(((int)lNow.DayOfWeek + 6) % 7)) != true
+                    || lDestination.FromTime.ConditionalCompareTo(lTime) > 0 || lDestination.ToTime.ConditionalCompareTo(lTime) < 0
+                    || lDestination.Transitions.GetIndexValue(lTransition) != true)
+                {
+                    continue;
+                }
+
+                // A recipient named by device is reached at the address bound to that device.
+                BACnet_Address lAddress = lDestination.Recipient.Address;
+                if (lAddress == null || !lAddress.IsValid())
+                {
+                    BACnet_LocalAddressBinding lBinding = this.GetLocalAddressBinding(lDestination.Recipient.Device);
+                    if (lBinding == null)
+                    {
+                        continue;
+                    }
+
+                    lAddress = lBinding.GetBACnetDeviceAddress();
+                }
+
+                uint lProcessId = lDestination.ProcessIdentifier.GetUInt32Value().Value;
+                try
+                {
+                    if (lDestination.IssueConfirmedNotifications.GetBooleanValue() == true)
+                    {
+                        BACnet_ServerConfirmedEventNotification lRequest = BACnet_ServerConfirmedEventNotification.NewRequest(null, lAddress, this, null);
+                        lRequest.SetParameters(lProcessId, this.GetBACnetObjectIdentifier(), aEventObjectIdentifier, aTimeStamp, aNotificationClass.GetUInt32Value().Value, lPriority,
+                            aEventType, lNotifyType, aToState, aFromState, new BACnet_Boolean(lAckRequired), aEventValues, aMessageText);
+                        lRequest.AsynchronousSend(aOutgoingRequest => { });
+                        continue;
+                    }
+
+                    BACnet_UnconfirmedEventNotificationRequest lNotification = new BACnet_UnconfirmedEventNotificationRequest();
+                    lNotification.SetBACnetProcessIdentifier(lProcessId);
+                    lNotification.SetBACnetInitiatingDeviceIdentifier(this.GetBACnetObjectIdentifier());
+                    lNotification.SetBACnetEventObjectIdentifier(aEventObjectIdentifier);
+                    lNotification.SetBACnetTimeStamp(aTimeStamp);
+                    lNotification.SetBACnetNotificationClass(aNotificationClass);
+                    lNotification.SetBACnetPriority(lPriority);
+                    lNotification.SetBACnetEventType(aEventType);
+                    lNotification.SetBACnetMessageText(aMessageText);
+                    lNotification.SetBACnetNotifyType(lNotifyType);
+                    lNotification.SetBACnetAckRequired(lAckRequired);
+                    lNotification.SetBACnetFromState(aFromState);
+                    lNotification.SetBACnetToState(aToState);
+                    lNotification.SetBACnetEventValues(aEventValues);
+                    BACnet_ServerUnconfirmedEventNotification.NewRequest(null, lAddress, this, lNotification).Send();
+                }
+                catch (Exception e)
+                {
+                    Logger.WriteLog(Logger.LogType.Error, e);
+                }
+            }
         }
 
         /// <summary>
@@ -2900,6 +2974,8 @@ namespace BACnet.Server
             /// <param name="aListOfElements">The a list of elements.</param>
             void IPropertyListPropertyItf.AddListElement(ApduIncomingData aContext, BACnet_Unsigned aPropertyArrayIndex, BACnet_Any aListOfElements)
             {
+                // The property is read-only.
+                throw BACnet_ErrorException.NewPropertyWriteAccessDeniedException("LOCAL_DEVICE");
             }
 
             /// <summary>
@@ -2910,6 +2986,8 @@ namespace BACnet.Server
             /// <param name="aListOfElements">The a list of elements.</param>
             void IPropertyListPropertyItf.RemoveListElement(ApduIncomingData aContext, BACnet_Unsigned aPropertyArrayIndex, BACnet_Any aListOfElements)
             {
+                // The property is read-only.
+                throw BACnet_ErrorException.NewPropertyWriteAccessDeniedException("LOCAL_DEVICE");
             }
 
             /// <summary>
@@ -2921,6 +2999,8 @@ namespace BACnet.Server
             /// <param name="aPriority">The a priority.</param>
             void IPropertyWritePropertyItf.SetPropertyValue(ApduIncomingData aContext, BACnet_Unsigned aPropertyArrayIndex, BACnet_Any aPropertyValue, BACnet_Unsigned aPriority)
             {
+                // The property is read-only.
+                throw BACnet_ErrorException.NewPropertyWriteAccessDeniedException("LOCAL_DEVICE");
             }
         }
 
@@ -3786,6 +3866,8 @@ namespace BACnet.Server
             /// <param name="aListOfElements">The a list of elements.</param>
             void IPropertyListPropertyItf.AddListElement(ApduIncomingData aContext, BACnet_Unsigned aPropertyArrayIndex, BACnet_Any aListOfElements)
             {
+                // The property is read-only.
+                throw BACnet_ErrorException.NewPropertyWriteAccessDeniedException("LOCAL_DEVICE");
             }
 
             /// <summary>
@@ -3796,6 +3878,8 @@ namespace BACnet.Server
             /// <param name="aListOfElements">The a list of elements.</param>
             void IPropertyListPropertyItf.RemoveListElement(ApduIncomingData aContext, BACnet_Unsigned aPropertyArrayIndex, BACnet_Any aListOfElements)
             {
+                // The property is read-only.
+                throw BACnet_ErrorException.NewPropertyWriteAccessDeniedException("LOCAL_DEVICE");
             }
 
             /// <summary>
@@ -3807,6 +3891,8 @@ namespace BACnet.Server
             /// <param name="aPriority">The a priority.</param>
             void IPropertyWritePropertyItf.SetPropertyValue(ApduIncomingData aContext, BACnet_Unsigned aPropertyArrayIndex, BACnet_Any aPropertyValue, BACnet_Unsigned aPriority)
             {
+                // The property is read-only.
+                throw BACnet_ErrorException.NewPropertyWriteAccessDeniedException("LOCAL_DEVICE");
             }
         }
 

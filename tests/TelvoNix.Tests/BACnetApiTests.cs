@@ -28,6 +28,7 @@ namespace TelvoNix.Tests
         public const uint PeerInstance = 1002;
         public readonly BACnetApi Api = new BACnetApi();
         public readonly Address Peer = new Address("127.0.0.2", Port);
+        public readonly StackConfiguration Config = new StackConfiguration(new Address("127.0.0.1", Port) { SubnetMask = "255.0.0.0" }) { ApduConf = new ApduConf { ApduTimeout = 2000, Retries = 0 } };
         private readonly BlockingCollection<string> lines = new BlockingCollection<string>();
         private readonly Process process;
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -52,7 +53,7 @@ namespace TelvoNix.Tests
             Assert.NotNull(Line("READY", 60000));
 
             Logger.LogFilePath = Path.Combine(dir, "test.log");
-            Api.Init(new StackConfiguration(new Address("127.0.0.1", Port)) { ApduConf = new ApduConf { ApduTimeout = 2000, Retries = 0 } });
+            Api.Init(Config);
         }
 
         /// <summary>Waits for the next line of the peer starting with the text.</summary>
@@ -322,6 +323,37 @@ namespace TelvoNix.Tests
             new UnconfirmedEventNotification(1, 1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Stamp, 1, 1,
                 BACnet_EventType.EnumChoice.ChangeOfState, BACnet_NotifyType.EnumChoice.Alarm, BACnetEventState.EnumChoice.Offnormal).Send(fx.Peer);
             Assert.NotNull(fx.Line("UnconfirmedEventNotification"));
+        }
+
+        [Fact]
+        public void FailedInitKeepsItsErrorAndAStackStartedAgainReportsEachIAmOnce()
+        {
+            fx.Api.Close();
+            try
+            {
+                BACnetApi.ConfigurationFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Assert.Throws<FileNotFoundException>(() => fx.Api.Init(fx.Config));
+                Assert.False(BACnetApi.IsStackInitialized);
+            }
+            finally
+            {
+                BACnetApi.ConfigurationFilePath = null;
+                fx.Api.Init(fx.Config);
+            }
+
+            var iams = 0;
+            var changes = new ConcurrentQueue<string>();
+            BACnetApi.IamDeviceHandler counter = r => Interlocked.Increment(ref iams);
+            System.ComponentModel.PropertyChangedEventHandler changed = (s, e) => changes.Enqueue(e.PropertyName);
+            fx.Api.IamEvent += counter;
+            fx.Api.DevicePropertyChanged += changed;
+            new WhoIs(BACnetPeerFixture.PeerInstance, BACnetPeerFixture.PeerInstance).Send(fx.Peer);
+            Thread.Sleep(1000);
+            fx.Api.IamEvent -= counter;
+            fx.Api.DevicePropertyChanged -= changed;
+
+            Assert.Equal(1, iams);
+            Assert.Contains("new-device", changes);
         }
     }
 }

@@ -4,6 +4,7 @@
 // Arguments: <ip> <port> <device instance> <log file>. Prints "READY", then one line per request
 // it received; stops when its standard input closes.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BACnet.Server;
@@ -34,7 +35,11 @@ namespace TelvoNix.Tests
 
             var api = new BACnetApi();
             Answer(api);
-            api.Init(new StackConfiguration(new Address(args[0], uint.Parse(args[1])) { SubnetMask = "255.0.0.0" }));
+            // The peer's BACnet/IP port is also a BBMD (its BDT holds itself, with an FDT), for the
+            // BDT/FDT requests.
+            var self = new Address(args[0], uint.Parse(args[1])) { SubnetMask = "255.0.0.0" };
+            var link = new Bipv4DlConf(self, new BbmdConf(new List<BdtEntry> { new BdtEntry { Address = self, SubnetMask = "255.0.0.0" } }, true, 4));
+            api.Init(new StackConfiguration(new List<BACnet_DataLink> { link }, new ApduConf()));
             device = BACnetConfiguration.BacBoxDevices[0];
             ((BACnet_Device)device).SetBACnetDescription(new BACnet_CharacterString("peer"));
             ((BACnet_Device)device).SetBACnetLocation(new BACnet_CharacterString("loopback"));

@@ -355,5 +355,49 @@ namespace TelvoNix.Tests
             Assert.Equal(1, iams);
             Assert.Contains("new-device", changes);
         }
+
+        [Fact]
+        public void BroadcastAndForeignDeviceTablesAreReadAndWrittenAtThePeer()
+        {
+            var results = new BlockingCollection<string>();
+            BACnetApi.ReadBdtResult readBdt = (t, ok) => results.Add("ReadBdt " + ok + " " + t?.Length);
+            BACnetApi.WriteBdtResult writeBdt = ok => results.Add("WriteBdt " + ok);
+            BACnetApi.ReadFdtResult readFdt = (t, ok) => results.Add("ReadFdt " + ok + " " + t?.Length);
+            BACnetApi.DeleteFdEntryResult deleteFd = ok => results.Add("DeleteFd " + ok);
+            fx.Api.ReadBdtResultEvent += readBdt;
+            fx.Api.WriteBdtResultEvent += writeBdt;
+            fx.Api.ReadFdtResultEvent += readFdt;
+            fx.Api.DeleteFdResultEvent += deleteFd;
+            try
+            {
+                object none = null;
+                Func<string> next = () => { string result; return results.TryTake(out result, 5000) ? result : null; };
+                // A table without the BBMD's own entry is refused.
+                var entry = new BdtEntry { Address = new Address("127.0.0.9", BACnetPeerFixture.Port), SubnetMask = "255.0.0.0" };
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WriteBdtRequest(new List<BdtEntry> { entry }, fx.Peer), ref none));
+                Assert.Equal("WriteBdt False", next());
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new ReadBdtRequest(fx.Peer), ref none));
+                Assert.Equal("ReadBdt True 1", next());
+                // Deleting an entry the table does not hold is refused.
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new DeleteForeignDeviceEntry(new Address("127.0.0.9", BACnetPeerFixture.Port), fx.Peer), ref none));
+                Assert.Equal("DeleteFd False", next());
+            }
+            finally
+            {
+                fx.Api.ReadBdtResultEvent -= readBdt;
+                fx.Api.WriteBdtResultEvent -= writeBdt;
+                fx.Api.ReadFdtResultEvent -= readFdt;
+                fx.Api.DeleteFdResultEvent -= deleteFd;
+            }
+        }
+
+        [Fact]
+        public void RawPacketReachesThePeer()
+        {
+            // A BACnet/IP unicast Who-Is without limits, answered by the peer's I-Am.
+            var iam = Wait<Iam>(h => fx.Api.IamEvent += new BACnetApi.IamDeviceHandler(h),
+                () => Assert.Equal(FenreTecStatus.Ok, fx.Api.SendRawPacket(new RawPacket(new byte[] { 0x81, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x08 }, fx.Peer))));
+            Assert.Equal(BACnetPeerFixture.PeerInstance, iam.DeviceInstance);
+        }
     }
 }

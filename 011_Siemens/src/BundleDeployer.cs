@@ -2,6 +2,21 @@ using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.SDUDefinitions.BADefs;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using Siemens.BT.H1LS;
+using OpenLoadContextData = Siemens.BT.BLLS.OpenLoadContextData;
+using OpenLoadContextResult = Siemens.BT.BLLS.OpenLoadContextResult;
+using CloseLoadContextData = Siemens.BT.BLLS.CloseLoadContextData;
+using CloseLoadContextResult = Siemens.BT.BLLS.CloseLoadContextResult;
+using PrepBundleData = Siemens.BT.BLLS.PrepBundleData;
+using PrepBundleResult = Siemens.BT.BLLS.PrepBundleResult;
+using PrepBundleStateData = Siemens.BT.BLLS.PrepBundleStateData;
+using PrepBundleStateResult = Siemens.BT.BLLS.PrepBundleStateResult;
+using ProcessBundleData = Siemens.BT.BLLS.ProcessBundleData;
+using ProcessBundleResult = Siemens.BT.BLLS.ProcessBundleResult;
+using ProcessBundleStateData = Siemens.BT.BLLS.ProcessBundleStateData;
+using ProcessBundleStateResult = Siemens.BT.BLLS.ProcessBundleStateResult;
+using RestartDeviceData = Siemens.BT.BLLS.RestartDeviceData;
+using PrepBundle_Status = Siemens.BT.BLLS.PrepBundle_Status;
+using ProcessBundle_Status = Siemens.BT.BLLS.ProcessBundle_Status;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -366,15 +381,15 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     public bool BeginLoadContext(ContextOperation operation, ref int ctx)
     {
         OpenLoadContextData od = new OpenLoadContextData();
-        od.LoadContextType = (int)operation;
+        od.LoadContextType((int)operation);
         // The IP timeout is used for every load context, since this device type is reached only
         // via IP.
-        od.Timeout = ConnectionTimeouts.GetTimeoutForType(ConnectionType.ConnectionTypeIP);
+        od.Timeout(ConnectionTimeouts.GetTimeoutForType(ConnectionType.ConnectionTypeIP));
         OpenLoadContextData param = od;
         OpenLoadContextResult result = this.OpenLoadContext(param);
         // The handle is copied out even when the result code reports a failure.
-        ctx = result.ContextHdl;
-        return result.ResultCode == 0;
+        ctx = result.ContextHdl();
+        return result.ResultCode() == 0;
     }
 
     /// <summary>
@@ -387,7 +402,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         CloseLoadContextData od = new CloseLoadContextData();
         od.ContextHdl = ctx;
         CloseLoadContextData param = od;
-        return this.CloseLoadContext(param).GetResultCode() == 0;
+        return this.CloseLoadContext(param).ResultCode == 0;
     }
 
     private void ThrowIfCanceled()
@@ -954,13 +969,13 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<int> StartBundlePreparation(int ctx)
     {
         PrepBundleData psOd = new PrepBundleData();
-        psOd.ContextHdl = ctx;
+        psOd.ContextHdl(ctx);
         PrepBundleData param = psOd;
 
         PrepBundleResult prepBundleResult = this.DownloadHelperPrepBundle(param);
-        if (prepBundleResult != null && prepBundleResult.ResultCode == 0)
+        if (prepBundleResult != null && prepBundleResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(prepBundleResult.ResultCode, string.Empty);
+            return OpResult.GetSuccess(prepBundleResult.ResultCode(), string.Empty);
         }
 
         return OpResult.GetFailed(-1, string.Empty);
@@ -969,30 +984,30 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<PrepBundle_Status> PollBundlePreparation(int ctx)
     {
         PrepBundleStateData ipsOd = new PrepBundleStateData();
-        ipsOd.ContextHdl = ctx;
+        ipsOd.ContextHdl(ctx);
         PrepBundleStateData param = ipsOd;
 
         PrepBundleStateResult reply = this.DownloadHelperGetStatePrepBundle(param);
-        if (reply != null && reply.ResultCode == 0)
+        if (reply != null && reply.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(reply.PrepBackupBundleStatus, string.Empty);
+            return OpResult.GetSuccess(reply.PrepBackupBundleStatus(), string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(reply.PrepBackupBundleStatus, string.Empty);
+            return OpResult.GetFailed(reply.PrepBackupBundleStatus(), string.Empty);
         }
     }
 
     private OpResult<int> StartBundleProcessing(int ctx)
     {
         ProcessBundleData psOd = new ProcessBundleData();
-        psOd.ContextHdl = ctx;
+        psOd.ContextHdl(ctx);
         ProcessBundleData param = psOd;
 
         ProcessBundleResult procBundleResult = this.DownloadHelperProcessBundle(param);
-        if (procBundleResult != null && procBundleResult.ResultCode == 0)
+        if (procBundleResult != null && procBundleResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(procBundleResult.ResultCode, string.Empty);
+            return OpResult.GetSuccess(procBundleResult.ResultCode(), string.Empty);
         }
 
         return OpResult.GetFailed(-1, string.Empty);
@@ -1001,17 +1016,17 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     private OpResult<ProcessBundle_Status> PollBundleProcessing(int ctx)
     {
         ProcessBundleStateData ipsOd = new ProcessBundleStateData();
-        ipsOd.ContextHdl = ctx;
+        ipsOd.ContextHdl(ctx);
         ProcessBundleStateData param = ipsOd;
 
         ProcessBundleStateResult reply = this.DownloadHelperGetStateProcessBundle(param);
         if (reply != null && reply.ResultCode == 0)
         {
-            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus(), string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(reply.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetFailed(reply.ProcessLoadBundleStatus(), string.Empty);
         }
     }
     #endregion

@@ -4,8 +4,24 @@ using Siemens.SelvoLor.Basics;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.BT.H1CF;
 using Siemens.BT.H1LS;
+using OpenLoadContextData = Siemens.BT.BLLS.OpenLoadContextData;
+using OpenLoadContextResult = Siemens.BT.BLLS.OpenLoadContextResult;
+using CloseLoadContextData = Siemens.BT.BLLS.CloseLoadContextData;
+using CloseLoadContextResult = Siemens.BT.BLLS.CloseLoadContextResult;
+using PrepBundleData = Siemens.BT.BLLS.PrepBundleData;
+using PrepBundleResult = Siemens.BT.BLLS.PrepBundleResult;
+using PrepBundleStateData = Siemens.BT.BLLS.PrepBundleStateData;
+using PrepBundleStateResult = Siemens.BT.BLLS.PrepBundleStateResult;
+using ProcessBundleData = Siemens.BT.BLLS.ProcessBundleData;
+using ProcessBundleResult = Siemens.BT.BLLS.ProcessBundleResult;
+using ProcessBundleStateData = Siemens.BT.BLLS.ProcessBundleStateData;
+using ProcessBundleStateResult = Siemens.BT.BLLS.ProcessBundleStateResult;
+using RestartDeviceData = Siemens.BT.BLLS.RestartDeviceData;
+using RestartDeviceResult = Siemens.BT.BLLS.RestartDeviceResult;
+using PrepBundle_Status = Siemens.BT.BLLS.PrepBundle_Status;
+using ProcessBundle_Status = Siemens.BT.BLLS.ProcessBundle_Status;
 using Siemens.BT.BLFS;
-using Siemens.BT.BLFS.BLFSService;
+using static Siemens.BT.BLFS.BLFSService;
 using static Siemens.BT.authenticationBasic.AuthenticationBasicService;
 using Thrift.Transport;
 using H1ConfigClient = Siemens.BT.H1CF.H1ConfigService.ServiceClient;
@@ -256,17 +272,15 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     /// </summary>
     public OpResult<int> GetCount()
     {
-        OpenLoadContextData openLoadContextData = new OpenLoadContextData
-        {
-            LoadContextType = 1,
-            Timeout = 300
-        };
+        OpenLoadContextData openLoadContextData = new OpenLoadContextData();
+        openLoadContextData.LoadContextType(1);
+        openLoadContextData.Timeout(300);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         OpenLoadContextResult loadContextResult = _h1LoadClient.OpenLoadContext(openLoadContextData);
-        if (loadContextResult != null && loadContextResult.ResultCode == 0)
+        if (loadContextResult != null && loadContextResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(loadContextResult.ContextHdl, string.Empty);
+            return OpResult.GetSuccess(loadContextResult.ContextHdl(), string.Empty);
         }
         else
         {
@@ -277,14 +291,14 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     public OpResult<int> GetStatus(int loadId)
     {
         ProcessBundleData processBundle = new ProcessBundleData();
-        processBundle.ContextHdl = loadId;
+        processBundle.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         ProcessBundleResult processBundleResult = _h1LoadClient.ProcessLoadBundle(processBundle);
-        if (processBundleResult != null && processBundleResult.ResultCode == 0)
+        if (processBundleResult != null && processBundleResult.ResultCode() == 0)
         {
             // The success value is ResultCode, so on success it is always 0.
-            return OpResult.GetSuccess(processBundleResult.ResultCode, string.Empty);
+            return OpResult.GetSuccess(processBundleResult.ResultCode(), string.Empty);
         }
         else
         {
@@ -331,49 +345,49 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
     public OpResult<ProcessBundle_Status> ProcessLoadBundleState(int loadId)
     {
         ProcessBundleStateData processBundleStateData = new ProcessBundleStateData();
-        processBundleStateData.ContextHdl = loadId;
+        processBundleStateData.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         ProcessBundleStateResult processBundleStateResult = _h1LoadClient.ProcessLoadBundleState(processBundleStateData);
         if (processBundleStateResult != null && processBundleStateResult.ResultCode == 0)
         {
-            return OpResult.GetSuccess(processBundleStateResult.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetSuccess(processBundleStateResult.ProcessLoadBundleStatus(), string.Empty);
         }
         else
         {
             // On failure the device status is still returned when a result exists, otherwise the
             // enum default.
-            return OpResult.GetFailed(processBundleStateResult != null ? processBundleStateResult.ProcessLoadBundleStatus : default(ProcessBundle_Status), string.Empty);
+            return OpResult.GetFailed(processBundleStateResult != null ? processBundleStateResult.ProcessLoadBundleStatus() : default(ProcessBundle_Status), string.Empty);
         }
     }
 
     public OpResult<int> GetValue(int loadId)
     {
         PrepBundleData prepBundle = new PrepBundleData();
-        prepBundle.ContextHdl = loadId;
+        prepBundle.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         PrepBundleResult prepBundleResult = _h1LoadClient.PrepBackupBundle(prepBundle);
 
-        return prepBundleResult != null && prepBundleResult.ResultCode == 0
-            ? OpResult.GetSuccess(prepBundleResult.ResultCode, string.Empty)
+        return prepBundleResult != null && prepBundleResult.ResultCode() == 0
+            ? OpResult.GetSuccess(prepBundleResult.ResultCode(), string.Empty)
             : OpResult.GetFailed(-1, string.Empty);
     }
 
     public OpResult<PrepBundle_Status> PrepBackupBundleState(int loadId)
     {
         PrepBundleStateData prepBundleState = new PrepBundleStateData();
-        prepBundleState.ContextHdl = loadId;
+        prepBundleState.ContextHdl(loadId);
 
         _basClient.NotifyMessage("H1PrgHandler;");
         PrepBundleStateResult prepBundleStateResult = _h1LoadClient.PrepBackupBundleState(prepBundleState);
-        if (prepBundleStateResult != null && prepBundleStateResult.ResultCode == 0)
+        if (prepBundleStateResult != null && prepBundleStateResult.ResultCode() == 0)
         {
-            return OpResult.GetSuccess(prepBundleStateResult.PrepBackupBundleStatus, string.Empty);
+            return OpResult.GetSuccess(prepBundleStateResult.PrepBackupBundleStatus(), string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(prepBundleStateResult != null ? prepBundleStateResult.PrepBackupBundleStatus : default(PrepBundle_Status), string.Empty);
+            return OpResult.GetFailed(prepBundleStateResult != null ? prepBundleStateResult.PrepBackupBundleStatus() : default(PrepBundle_Status), string.Empty);
         }
     }
 
@@ -418,9 +432,9 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
 
         _basClient.NotifyMessage("H1PrgHandler;");
         CloseLoadContextResult closeLoadContextResult = _h1LoadClient.CloseLoadContext(closeLoadContextData);
-        if (closeLoadContextResult != null && closeLoadContextResult.GetResultCode() == 0)
+        if (closeLoadContextResult != null && closeLoadContextResult.ResultCode == 0)
         {
-            return OpResult.GetSuccess(closeLoadContextResult.GetResultCode(), string.Empty);
+            return OpResult.GetSuccess(closeLoadContextResult.ResultCode, string.Empty);
         }
         else
         {

@@ -1,6 +1,6 @@
 using System;
 using Siemens.BT.H1DG;
-using Siemens.BT.H1DG.H1DebugService;
+using static Siemens.BT.H1DG.H1DebugService;
 
 /// <summary>
 /// Owns one transport, protocol and client for a single host; Connect must succeed before the
@@ -17,7 +17,7 @@ sealed class H1DebugSession : IDisposable
 
     public H1DebugSession(int hostPort, int hostIdentifier)
     {
-        transport = PlatformProxy.GetInstance().CreateTransport(hostPort, hostIdentifier);
+        transport = PlatformProxy.GetInstance().NewNetworkSession(hostPort, hostIdentifier);
         protocol = new Thrift.Protocol.TBinaryProtocol((Thrift.Transport.TTransport)transport);
         debugService = new H1DebugClient(protocol);
     }

@@ -8,9 +8,23 @@ using System.Threading.Tasks;
 using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using Siemens.BT.BLFS;
-using Siemens.BT.BLFS.BLFSService;
+using static Siemens.BT.BLFS.BLFSService;
 using Siemens.BT.H1LS;
-using Siemens.BT.H1LS.H1LoadService;
+using OpenLoadContextData = Siemens.BT.BLLS.OpenLoadContextData;
+using OpenLoadContextResult = Siemens.BT.BLLS.OpenLoadContextResult;
+using CloseLoadContextData = Siemens.BT.BLLS.CloseLoadContextData;
+using CloseLoadContextResult = Siemens.BT.BLLS.CloseLoadContextResult;
+using PrepBundleData = Siemens.BT.BLLS.PrepBundleData;
+using PrepBundleResult = Siemens.BT.BLLS.PrepBundleResult;
+using PrepBundleStateData = Siemens.BT.BLLS.PrepBundleStateData;
+using PrepBundleStateResult = Siemens.BT.BLLS.PrepBundleStateResult;
+using ProcessBundleData = Siemens.BT.BLLS.ProcessBundleData;
+using ProcessBundleResult = Siemens.BT.BLLS.ProcessBundleResult;
+using ProcessBundleStateData = Siemens.BT.BLLS.ProcessBundleStateData;
+using ProcessBundleStateResult = Siemens.BT.BLLS.ProcessBundleStateResult;
+using RestartDeviceData = Siemens.BT.BLLS.RestartDeviceData;
+using RestartDeviceResult = Siemens.BT.BLLS.RestartDeviceResult;
+using static Siemens.BT.H1LS.H1LoadService;
 using Thrift;
 
 internal sealed partial class OperationHost : IBundleProcessor, ILifecycle
@@ -647,7 +661,7 @@ internal static class FileServiceExtensions
                     // maxChunkSize 4096 the third chunk starts at 8192. The same FWriteData is
                     // reused, so all three fields are set again on every pass.
                     fWriteData.Position = num;
-                    fWriteData.Count(num2);
+                    fWriteData.Count = num2;
                     fWriteData.Data = array;
                     if (!client.WriteChunk(fWriteData, 3))
                     {

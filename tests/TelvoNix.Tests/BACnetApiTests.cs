@@ -28,6 +28,7 @@ namespace TelvoNix.Tests
         public const uint PeerInstance = 1002;
         public readonly BACnetApi Api = new BACnetApi();
         public readonly Address Peer = new Address("127.0.0.2", Port);
+        public readonly StackConfiguration Config = new StackConfiguration(new Address("127.0.0.1", Port) { SubnetMask = "255.0.0.0" }) { ApduConf = new ApduConf { ApduTimeout = 2000, Retries = 0 } };
         private readonly BlockingCollection<string> lines = new BlockingCollection<string>();
         private readonly Process process;
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -52,7 +53,7 @@ namespace TelvoNix.Tests
             Assert.NotNull(Line("READY", 60000));
 
             Logger.LogFilePath = Path.Combine(dir, "test.log");
-            Api.Init(new StackConfiguration(new Address("127.0.0.1", Port)) { ApduConf = new ApduConf { ApduTimeout = 2000, Retries = 0 } });
+            Api.Init(Config);
         }
 
         /// <summary>Waits for the next line of the peer starting with the text.</summary>
@@ -208,6 +209,195 @@ namespace TelvoNix.Tests
             var result = Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectName, new Address("127.0.0.3", BACnetPeerFixture.Port));
             Assert.Equal(ResponseType.Abort, result.ResponseType);
             Assert.Equal(BACnet_AbortReason.EnumChoice.TsmTimeout, result.AbortReason.GetEnumValue());
+        }
+
+        private static BACnet_ObjectIdentifier PeerDevice => new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance);
+
+        private static BACnet_ObjectIdentifier Zone => new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.AccessZone, 1);
+
+        private static BACnet_TimeStamp Stamp => new BACnet_TimeStamp((ushort)1);
+
+        private static List<PropertyList> Values => new List<PropertyList> { new PropertyList(BACnet_PropertyIdentifier.EnumChoice.PresentValue, null) { PropertyValue = new BACnet_Unsigned(1u) } };
+
+        private static void Ack(Response result) => Assert.Equal(ResponseType.Ack, result.ResponseType);
+
+        [Fact]
+        public void SubscribeCovPropertyNotifiesTheSubscriberOfEachChange()
+        {
+            var notes = new BlockingCollection<string>();
+            BACnetApi.UnconfirmedCovNotificationHandler unconfirmed = r => notes.Add("unconfirmed " + r.MonitoredObjectId.GetObjectInstance());
+            BACnetApi.ConfirmedCovNotificationHandler confirmed = r => { notes.Add("confirmed " + r.MonitoredObjectId.GetObjectInstance()); new ConfirmedCovNotificationResult(r).Send(); };
+            fx.Api.UnconfirmedCovNotificationEvent += unconfirmed;
+            fx.Api.ConfirmedCovNotificationEvent += confirmed;
+            try
+            {
+                Ack(new SubscribeCovProperty(1, PeerDevice, new BACnet_PropertyReference { PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Location) }, false, 60, null).SendSync(fx.Peer));
+                Ack(new SubscribeCovProperty(2, PeerDevice, new BACnet_PropertyReference { PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Description) }, true, 60, null).SendSync(fx.Peer));
+                string note;
+                Assert.True(notes.TryTake(out note, 5000));
+                Assert.Equal("unconfirmed " + BACnetPeerFixture.PeerInstance, note);
+                Assert.True(notes.TryTake(out note, 5000));
+                Assert.Equal("confirmed " + BACnetPeerFixture.PeerInstance, note);
+
+                // A written value reaches the subscriber of that property only.
+                Ack(new WriteProperty(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Location), new BACnet_CharacterString("moved"), null, null).SendSync(fx.Peer));
+                Assert.True(notes.TryTake(out note, 5000));
+                Assert.Equal("unconfirmed " + BACnetPeerFixture.PeerInstance, note);
+                Assert.False(notes.TryTake(out note, 500));
+            }
+            finally
+            {
+                fx.Api.UnconfirmedCovNotificationEvent -= unconfirmed;
+                fx.Api.ConfirmedCovNotificationEvent -= confirmed;
+            }
+        }
+
+        [Fact]
+        public void SubscribeCovIsAcknowledged() => Ack(new SubscribeCov(3, Zone, false, 60).SendSync(fx.Peer));
+
+        [Fact]
+        public void ReadRangeIsAcknowledged() => Ack(new ReadRange(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.DeviceAddressBinding), null).SendSync(fx.Peer));
+
+        [Fact]
+        public void AddListElementIsAcknowledged() => Ack(new AddListElement(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.TimeSynchronizationRecipients), null, new BACnet_Any(new BACnet_Recipient(7u))).SendSync(fx.Peer));
+
+        [Fact]
+        public void RemoveListElementIsAcknowledged() => Ack(new RemoveListElement(PeerDevice, new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.TimeSynchronizationRecipients), null, new BACnet_Any(new BACnet_Recipient(7u))).SendSync(fx.Peer));
+
+        [Fact]
+        public void CreateObjectReturnsTheNewObject()
+        {
+            var result = new CreateObject((uint)BACnet_ObjectType.EnumChoice.AnalogValue).SendSync(fx.Peer);
+            Ack(result);
+        }
+
+        [Fact]
+        public void DeleteObjectIsAcknowledged() => Ack(new DeleteObject((uint)BACnet_ObjectType.EnumChoice.AnalogValue, 1).SendSync(fx.Peer));
+
+        [Fact]
+        public void AcknowledgeAlarmIsAcknowledged() => Ack(new AcknowledgeAlarm(4, Zone, new BACnetEventState(BACnetEventState.EnumChoice.Offnormal), Stamp, new BACnet_CharacterString("test"), Stamp).SendSync(fx.Peer));
+
+        [Fact]
+        public void GetEnrollmentSummaryIsAnswered() => Ack(new GetEnrollmentSummary(BACnet_GetEnrollmentSummaryRequestAcknowledgmentFilter.EnumChoice.All).SendSync(fx.Peer));
+
+        [Fact]
+        public void GetEventInformationIsAnswered() => Ack(new GetEventInformation(Zone).SendSync(fx.Peer));
+
+        [Fact]
+        public void AtomicReadFileReturnsTheData() => Ack(new AtomicReadFile(1, true, 0, 3).SendSync(fx.Peer));
+
+        [Fact]
+        public void AtomicWriteFileIsAcknowledged() => Ack(new AtomicWriteFile(1, 0, new byte[] { 1, 2, 3 }).SendSync(fx.Peer));
+
+        [Fact]
+        public void DeviceCommunicationControlIsAcknowledged() => Ack(new DeviceCommunicationControl(BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Enable).SendSync(fx.Peer));
+
+        [Fact]
+        public void ReinitializeDeviceIsAcknowledged() => Ack(new ReinitializeDevice(BACnet_ReinitializedStateOfDevice.EnumChoice.Warmstart).SendSync(fx.Peer));
+
+        [Fact]
+        public void LifeSafetyOperationIsAcknowledged() => Ack(new LifeSafetyOperation(5, "test", BACnet_LifeSafetyOperation.EnumChoice.Silence, Zone).SendSync(fx.Peer));
+
+        [Fact]
+        public void ConfirmedPrivateTransferIsAnswered() => Ack(new ConfirmedPrivateTransfer(7, 9, new BACnet_Unsigned(1u)).SendSync(fx.Peer));
+
+        [Fact]
+        public void ConfirmedCovNotificationIsAcknowledged() => Ack(new ConfirmedCovNotification(1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Values, 1).SendSync(fx.Peer));
+
+        [Fact]
+        public void ConfirmedEventNotificationIsAcknowledged() => Ack(new ConfirmedEventNotification(1, 1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Stamp, 1, 1,
+            BACnet_EventType.EnumChoice.ChangeOfState, BACnet_NotifyType.EnumChoice.Alarm, BACnetEventState.EnumChoice.Offnormal).SendSync(fx.Peer));
+
+        [Fact]
+        public void UnconfirmedServicesReachThePeer()
+        {
+            var now = new BACnet_DateTime(new BACnet_Date(new byte[] { 126, 12, 13, 7 }), new BACnet_Time(new byte[] { 12, 0, 0, 0 }));
+            new TimeSynchronization(now, false).Send(fx.Peer);
+            Assert.Equal("TimeSynchronization False", fx.Line("TimeSynchronization"));
+            new TimeSynchronization(now, true).Send(fx.Peer);
+            Assert.Equal("TimeSynchronization True", fx.Line("TimeSynchronization"));
+            new UnconfirmedPrivateTransfer(new BACnet_Unsigned(1u), 9, 7).Send(fx.Peer);
+            Assert.Equal("UnconfirmedPrivateTransfer 9", fx.Line("UnconfirmedPrivateTransfer"));
+            new UnconfirmedCovNotification(1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Values).Send(fx.Peer);
+            Assert.NotNull(fx.Line("UnconfirmedCovNotification"));
+            new UnconfirmedEventNotification(1, 1, (uint)BACnet_ObjectType.EnumChoice.AccessZone, 1, Stamp, 1, 1,
+                BACnet_EventType.EnumChoice.ChangeOfState, BACnet_NotifyType.EnumChoice.Alarm, BACnetEventState.EnumChoice.Offnormal).Send(fx.Peer);
+            Assert.NotNull(fx.Line("UnconfirmedEventNotification"));
+        }
+
+        [Fact]
+        public void FailedInitKeepsItsErrorAndAStackStartedAgainReportsEachIAmOnce()
+        {
+            fx.Api.Close();
+            try
+            {
+                BACnetApi.ConfigurationFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Assert.Throws<FileNotFoundException>(() => fx.Api.Init(fx.Config));
+                Assert.False(BACnetApi.IsStackInitialized);
+            }
+            finally
+            {
+                BACnetApi.ConfigurationFilePath = null;
+                fx.Api.Init(fx.Config);
+            }
+
+            var iams = 0;
+            var changes = new ConcurrentQueue<string>();
+            BACnetApi.IamDeviceHandler counter = r => Interlocked.Increment(ref iams);
+            System.ComponentModel.PropertyChangedEventHandler changed = (s, e) => changes.Enqueue(e.PropertyName);
+            fx.Api.IamEvent += counter;
+            fx.Api.DevicePropertyChanged += changed;
+            new WhoIs(BACnetPeerFixture.PeerInstance, BACnetPeerFixture.PeerInstance).Send(fx.Peer);
+            Thread.Sleep(1000);
+            fx.Api.IamEvent -= counter;
+            fx.Api.DevicePropertyChanged -= changed;
+
+            Assert.Equal(1, iams);
+            Assert.Contains("new-device", changes);
+        }
+
+        [Fact]
+        public void BroadcastAndForeignDeviceTablesAreReadAndWrittenAtThePeer()
+        {
+            var results = new BlockingCollection<string>();
+            BACnetApi.ReadBdtResult readBdt = (t, ok) => results.Add("ReadBdt " + ok + " " + t?.Length);
+            BACnetApi.WriteBdtResult writeBdt = ok => results.Add("WriteBdt " + ok);
+            BACnetApi.ReadFdtResult readFdt = (t, ok) => results.Add("ReadFdt " + ok + " " + t?.Length);
+            BACnetApi.DeleteFdEntryResult deleteFd = ok => results.Add("DeleteFd " + ok);
+            fx.Api.ReadBdtResultEvent += readBdt;
+            fx.Api.WriteBdtResultEvent += writeBdt;
+            fx.Api.ReadFdtResultEvent += readFdt;
+            fx.Api.DeleteFdResultEvent += deleteFd;
+            try
+            {
+                object none = null;
+                Func<string> next = () => { string result; return results.TryTake(out result, 5000) ? result : null; };
+                // A table without the BBMD's own entry is refused.
+                var entry = new BdtEntry { Address = new Address("127.0.0.9", BACnetPeerFixture.Port), SubnetMask = "255.0.0.0" };
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WriteBdtRequest(new List<BdtEntry> { entry }, fx.Peer), ref none));
+                Assert.Equal("WriteBdt False", next());
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new ReadBdtRequest(fx.Peer), ref none));
+                Assert.Equal("ReadBdt True 1", next());
+                // Deleting an entry the table does not hold is refused.
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new DeleteForeignDeviceEntry(new Address("127.0.0.9", BACnetPeerFixture.Port), fx.Peer), ref none));
+                Assert.Equal("DeleteFd False", next());
+            }
+            finally
+            {
+                fx.Api.ReadBdtResultEvent -= readBdt;
+                fx.Api.WriteBdtResultEvent -= writeBdt;
+                fx.Api.ReadFdtResultEvent -= readFdt;
+                fx.Api.DeleteFdResultEvent -= deleteFd;
+            }
+        }
+
+        [Fact]
+        public void RawPacketReachesThePeer()
+        {
+            // A BACnet/IP unicast Who-Is without limits, answered by the peer's I-Am.
+            var iam = Wait<Iam>(h => fx.Api.IamEvent += new BACnetApi.IamDeviceHandler(h),
+                () => Assert.Equal(FenreTecStatus.Ok, fx.Api.SendRawPacket(new RawPacket(new byte[] { 0x81, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x08 }, fx.Peer))));
+            Assert.Equal(BACnetPeerFixture.PeerInstance, iam.DeviceInstance);
         }
     }
 }

@@ -2,11 +2,15 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using BACnetApdu;
+using BACnetAppFwk;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Apdu;
 using BACnetDataModel.Stack.Lpdu;
@@ -38,11 +42,38 @@ namespace TelvoNix.Tests
             }
         }
 
+        [Fact]
+        public void XerWrittenValueReadsBackEqual()
+        {
+            var written = new BACnet_AtomicWriteFileRequest();
+            written.SetBACnetFileIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.File, 7));
+            var stream = written.GetBACnetAccessMethod().SetBACnetStreamAccess();
+            stream.SetBACnetFileStartPosition(-3);
+            stream.SetBACnetFileData(new BACnet_OctetString(new byte[] { 0x0A, 0xFF }));
+            var xer = XerWriter.ToXer(written, "request");
+
+            var read = new BACnet_AtomicWriteFileRequest();
+            // ToXer writes a UTF-16 document.
+            var reader = new XerReader(new MemoryStream(Encoding.Unicode.GetPreamble().Concat(Encoding.Unicode.GetBytes(xer)).ToArray()));
+            reader.ToNextElement(0);
+            reader.ReadXer(read);
+
+            Assert.Equal(xer, XerWriter.ToXer(read, "request"));
+            Assert.Equal(new byte[] { 0x0A, 0xFF }, read.GetBACnetAccessMethod().GetBACnetStreamAccess().GetBACnetFileData().GetByteArrayValue());
+        }
+
+        // BACnet_NpduServiceImpl is internal; it is created through its public constructor, as the
+        // APDU creates it from the XML configuration.
+        private static INetworkLayerService NewNpdu(INpduClientItf client)
+        {
+            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
+            return (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+        }
+
         private static NpduClient NewStack(params BACnet_DataLink[] dataLinks)
         {
             var client = new NpduClient();
-            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
-            client.Service = (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+            client.Service = NewNpdu(client);
             client.Service.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink>(dataLinks), new ApduConf()));
             return client;
         }
@@ -81,12 +112,59 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void LocalBroadcastReachesAPortOnAnotherAddressOfTheSubnet()
+        {
+            var a = NewStack(Bip(47837));
+            var b = NewStack(new Bipv4DlConf(new Address("127.0.0.2", 47837) { SubnetMask = "255.0.0.0" }));
+            try
+            {
+                var npdu = a.Service.NewOutgoingNpdu(BACnet_Address.NewLocalBroadcast(new BACnet_Unsigned16(0)));
+                npdu.GetBuffer().PushByteArray(new byte[] { 0x10, 0x08 });
+                Assert.Equal(FenreTecStatus.Ok, a.Service.DataRequest(npdu));
+
+                INpduDataItf received;
+                do Assert.True(b.Received.TryTake(out received, 5000));
+                while (received.GetNetworkMessageType() != null); // start-up network messages
+                Assert.Equal(new byte[] { 0x10, 0x08 }, received.GetBuffer().GetByteArray());
+                Assert.Equal(Mac(47837), received.GetPeerAddress().GetBACnetMacAddress());
+            }
+            finally
+            {
+                a.Service.Stop();
+                b.Service.Stop();
+            }
+        }
+
+        [Fact]
         public void NpduToAnUnknownRemoteNetworkFailsWithDnetUnreachable()
         {
             var a = NewStack(Bip(47819));
             try
             {
                 Assert.Throws<DnetUnreachable>(() => a.Service.NewOutgoingNpdu(new BACnet_Address(new BACnet_Unsigned16(77), Mac(47820))));
+            }
+            finally
+            {
+                a.Service.Stop();
+            }
+        }
+
+        [Fact]
+        public void RawPacketIsSentWithoutBvlc()
+        {
+            var a = NewStack(Bip(47835));
+            try
+            {
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47836)))
+                {
+                    object outData = null;
+                    var raw = new RawPacket(new byte[] { 0xDE, 0xAD }, new Address("127.0.0.1", 47836));
+                    Assert.Equal(FenreTecStatus.Ok, a.Service.ExecuteIoRequest(FenreTecIoCtlReqType.RawPacketTransmit, raw, ref outData));
+
+                    peer.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    Assert.Equal(new byte[] { 0xDE, 0xAD }, peer.Receive(ref from));
+                }
             }
             finally
             {
@@ -223,24 +301,50 @@ namespace TelvoNix.Tests
             }
         }
 
-        private static INetworkLayerService NewNpdu(INpduClientItf client)
+        [Fact]
+        public void BroadcastOfARegisteredForeignDeviceIsDistributedByTheBbmd()
         {
-            var type = typeof(BACnetNpdu.BACnet_RouterServiceImpl).Assembly.GetType("BACnetNpdu.BACnet_NpduServiceImpl");
-            return (INetworkLayerService)Activator.CreateInstance(type, client, new BACnet_Unsigned16(0));
+            var bbmd = NewStack(new Bipv4DlConf(new Address("127.0.0.1", 47831) { SubnetMask = "255.0.0.0" },
+                new BbmdConf(new List<BdtEntry>(), true, 4)));
+            var fd = NewStack(new Bipv4DlConf(new Address("127.0.0.1", 47832) { SubnetMask = "255.0.0.0" },
+                new ForeignDeviceConf(new Address("127.0.0.1", 47831), 60000, 1, 1000)));
+            try
+            {
+                Assert.Equal(PortStatus.Connected, WaitForPortStatus(fd, PortStatus.Connected));
+                var npdu = fd.Service.NewOutgoingNpdu(BACnet_Address.NewLocalBroadcast(new BACnet_Unsigned16(0)));
+                npdu.GetBuffer().PushByteArray(new byte[] { 0x10, 0x08 });
+                Assert.Equal(FenreTecStatus.Ok, fd.Service.DataRequest(npdu));
+
+                // Sent as Distribute-Broadcast-To-Network to the BBMD, which delivers it itself.
+                INpduDataItf received;
+                do Assert.True(bbmd.Received.TryTake(out received, 5000));
+                while (received.GetNetworkMessageType() != null);
+                Assert.Equal(new byte[] { 0x10, 0x08 }, received.GetBuffer().GetByteArray());
+                Assert.Equal(Mac(47832), received.GetPeerAddress().GetBACnetMacAddress());
+            }
+            finally
+            {
+                fd.Service.Stop();
+                bbmd.Service.Stop();
+            }
         }
 
-        /// <summary>A local device with the APDU service over the NPDU, as the XML configuration joins them.</summary>
+        /// <summary>A local device whose APDU and NPDU services are built from their XML configuration.</summary>
         private sealed class Device : AbstractLocalDevice
         {
+            private const string ApduServiceXml =
+                "<APDU_SERVICE class='BACnetApdu.BACnet_ApduServiceImpl' assembly='BACnetApdu'>" +
+                "<NPDU_SERVICE class='BACnetNpdu.BACnet_NpduServiceImpl' assembly='BACnetNpdu' networkNumber='0'/>" +
+                "</APDU_SERVICE>";
+
             public readonly BACnet_ApduServiceImpl Apdu;
 
             public Device(uint udpPort, ApduConf apduConf) : base(BACnet_Device.AsnType)
             {
-                Apdu = new BACnet_ApduServiceImpl(this);
+                var reader = new XerReader(new MemoryStream(Encoding.UTF8.GetBytes(ApduServiceXml)));
+                reader.ToNextElement(0);
+                Apdu = new BACnet_ApduServiceImpl(reader, this);
                 SetApduService(Apdu);
-                var npdu = NewNpdu(Apdu);
-                SetServiceNpdu(npdu);
-                npdu.SetLocalDevice(this);
                 SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { Bip(udpPort) }, apduConf));
             }
 

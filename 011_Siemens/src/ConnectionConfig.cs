@@ -1,4 +1,4 @@
-using Siemens.SelvoLor.Basics.Common;
+using Constants = DeviceAccessConstants;
 using Siemens.SelvoLor.Services.DeviceAccessServices;
 using System.Net.NetworkInformation;
 using System;

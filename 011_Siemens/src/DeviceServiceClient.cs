@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Security;
 using System.Threading;
 using Siemens.SelvoLor.Basics;
-using Siemens.SelvoLor.Basics.Common;
+using Constants = DeviceAccessConstants;
 using Siemens.SelvoLor.DeviceAccessTransports.Interfaces;
 using Siemens.BT.DICP;
 

@@ -1,3 +1,4 @@
+using Constants = DeviceAccessConstants;
 using Siemens.SelvoLor.Basics.Common;
 using System;
 using System.Collections.Generic;

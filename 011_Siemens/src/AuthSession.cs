@@ -81,7 +81,7 @@ internal sealed class AuthSession : IDisposable
                 // Every service call is preceded by NotifyMessage with the name of the service it
                 // targets; after Login that name may carry the router address prefix.
                 this._multiplexedthriftHandler.NotifyMessage(this.umsnt10service);
-                temp = this.authorizationservice.authorize(authorizationData);
+                temp = this.authorizationservice.Authorize(authorizationData);
             }
         }
         catch (TException ex)
@@ -150,7 +150,7 @@ internal sealed class AuthSession : IDisposable
     {
         TransportErrorCode errorCode = TransportErrorCode.Success;
         // Only Auth_Failed maps to AuthenticationFailed; every other state counts as Success.
-        if (BasicLogin(username, password).GetAuthState() == AuthenticationBasicResultValue.Auth_Failed)
+        if (BasicLogin(username, password).GetAuthState() == Siemens.BT.authenticationBasic.AuthenticationState.AUTHSTAT_INVALID)
         {
             errorCode = TransportErrorCode.InvalidCredentials;
         }
@@ -171,7 +171,7 @@ internal sealed class AuthSession : IDisposable
                 // A TException is swallowed here and the method returns null, the same as when
                 // Login never ran.
                 this._multiplexedthriftHandler.NotifyMessage(this.umsnt10service);
-                return this.authorizationservice.getSessionId();
+                return this.authorizationservice.GetSessionId();
             }
             catch (TException)
             {
@@ -203,7 +203,7 @@ internal sealed class AuthSession : IDisposable
             try
             {
                 this._multiplexedthriftHandler.NotifyMessage(this.authenticationServiceName);
-                AuthenticationBasicResult = this.authenticationbasicservice.login(loginStructData);
+                AuthenticationBasicResult = this.authenticationbasicservice.Login(loginStructData);
             }
             catch (TException ex)
             {
@@ -211,7 +211,7 @@ internal sealed class AuthSession : IDisposable
             }
 
             // A null or failed result leaves the stored token and login state as they were.
-            if (AuthenticationBasicResult != null && AuthenticationBasicResult.GetAuthState() != AuthenticationBasicResultValue.Auth_Failed)
+            if (AuthenticationBasicResult != null && AuthenticationBasicResult.GetAuthState() != Siemens.BT.authenticationBasic.AuthenticationState.AUTHSTAT_INVALID)
             {
                 // This field holds the auth token, which Logout sends back to end the session.
                 this.plcUserName = AuthenticationBasicResult.GetAuthToken();
@@ -245,7 +245,7 @@ internal sealed class AuthSession : IDisposable
                 // Cleared before the logout call, so a failed call still counts as logged out and
                 // Dispose will not try again.
                 this.isLoggedIn = false;
-                AuthenticationBasicResult = this.authenticationbasicservice.logout(logoutStructData);
+                AuthenticationBasicResult = this.authenticationbasicservice.Logout(logoutStructData);
                 // Reached only when the logout call returned without a TException.
                 this._multiplexedthriftHandler.NotifyError(string.Empty);
             }

@@ -22,6 +22,10 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
     private AuthenticationBasicService.AuthenticationBasicClient authenticationBasicClient;
     private bool disposed;
     /// <summary>
+    /// Token of the session the last successful login opened.
+    /// </summary>
+    private string sessionId;
+    /// <summary>
     /// 连接协议
     /// </summary>
     private VersionChecker.ClientMode protocol = VersionChecker.ClientMode.WEBSOCKET;
@@ -159,7 +163,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         {
             try
             {
-                return authenticationClient.GetCurrentSessionId();
+                return sessionId;
             }
             catch (global::Thrift.TException)
             {
@@ -196,6 +200,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
             return OpResult.GetFailed<AuthenticationResult>(null);
         }
 
+        sessionId = result.GetAuthenticationToken();
         return OpResult.GetSuccess(result);
     }
 
@@ -326,7 +331,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
     public OpResult<Siemens.BT.authenticationBasic.PasswordPolicy> GetPasswordPolicyBasic()
     {
         notifier.NotifyMessage(FeatureName);
-        return OpResult.GetSuccess(authenticationBasicClient.PasswordPolicy());
+        return OpResult.GetSuccess(authenticationBasicClient.GetPasswordPolicy());
     }
 
     /// <summary>
@@ -335,7 +340,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
     /// <returns></returns>
     public OpResult<Siemens.BT.authentication.PasswordPolicy> GetPasswordPolicy()
     {
-        return OpResult.GetSuccess(authenticationClient.PasswordPolicy());
+        return OpResult.GetSuccess(authenticationClient.GetPasswordPolicy());
     }
 
     #region IDisposable Support

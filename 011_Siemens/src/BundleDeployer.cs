@@ -1022,11 +1022,11 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         ProcessBundleStateResult reply = this.DownloadHelperGetStateProcessBundle(param);
         if (reply != null && reply.ResultCode == 0)
         {
-            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus(), string.Empty);
+            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus, string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(reply.ProcessLoadBundleStatus(), string.Empty);
+            return OpResult.GetFailed(reply.ProcessLoadBundleStatus, string.Empty);
         }
     }
     #endregion

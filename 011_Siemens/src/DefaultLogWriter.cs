@@ -18,7 +18,7 @@ internal sealed class DefaultLogWriter : ILogWriter
         Write("Error", message, args);
     }
 
-    public void LogConditional(string message, bool condition, object[] args)
+    public void LogConditional(string message, bool condition, params object[] args)
     {
         if (condition)
         {

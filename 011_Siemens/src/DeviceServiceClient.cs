@@ -181,7 +181,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
         DicpServiceManager manager = dicpClient as DicpServiceManager;
 
         // A result of 0 from Authenticate is treated as a failed login and gives status 9.
-        if (manager.Authenticate(ExtensionMethods.SecureStringToString(userName), ExtensionMethods.SecureStringToString(password)).GetReturns() == 0)
+        if ((int)manager.Authenticate(ExtensionMethods.SecureStringToString(userName), ExtensionMethods.SecureStringToString(password)).GetState() == 0)
         {
             if (msTPTxEvtHdler != null)
             {
@@ -247,7 +247,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
 
         DicpServiceManager manager = dicpClient as DicpServiceManager;
 
-        if (manager.Authenticate(ExtensionMethods.SecureStringToString(userName), ExtensionMethods.SecureStringToString(password)).GetReturns() == 0)
+        if ((int)manager.Authenticate(ExtensionMethods.SecureStringToString(userName), ExtensionMethods.SecureStringToString(password)).GetState() == 0)
         {
             result.SetReturnStatus(9);
 

@@ -7,7 +7,7 @@ internal interface ILogWriter
     /// <summary>
     /// Writes the message only when the condition is true.
     /// </summary>
-    void LogConditional(string message, bool condition, object[] args);
+    void LogConditional(string message, bool condition, params object[] args);
     void LogErrorConditional(string message, bool condition, object[] args);
     void LogException(string message, Exception exception, bool condition);
     void LogMessage(string message, object[] args);

@@ -195,7 +195,7 @@ internal sealed class AuthenticationSession : RetryingServiceClient
                 // BaseURL is set on Session before every service call, since the same Session may
                 // be pointed at other paths between calls.
                 Session.NotifyMessage(BaseURL);
-                return authClient.__nb0498b3f878c38711ce6d9d9();
+                return authClient.GetInterfaceVersion();
             }
             catch (TException)
             {

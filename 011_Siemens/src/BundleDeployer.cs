@@ -570,14 +570,14 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
                     break;
                 case DeploymentStep.WriteFile:
-                    successful = ((IDeviceSession)this.GetBundleProcessor()).WriteFile(options.GetDeviceName(), StringTable.Get(1032900396), ref ctx);
+                    successful = ((IDeviceSession)this.GetBundleProcessor()).OpenNamedContext(options.GetDeviceName(), StringTable.Get(1032900396), ref ctx);
                     if (successful)
                     {
                         // The second file is written only when verify is set, and it uses the same
                         // context handle.
                         if (options.GetVerify())
                         {
-                            successful = ((IDeviceSession)this.GetBundleProcessor()).WriteFile(options.GetSourcePath(), StringTable.Get(1032900547), ref ctx);
+                            successful = ((IDeviceSession)this.GetBundleProcessor()).OpenNamedContext(options.GetSourcePath(), StringTable.Get(1032900547), ref ctx);
                         }
 
                         if (successful)
@@ -1022,11 +1022,11 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         ProcessBundleStateResult reply = this.DownloadHelperGetStateProcessBundle(param);
         if (reply != null && reply.ResultCode == 0)
         {
-            return OpResult.GetSuccess(reply.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetSuccess((ProcessBundle_Status)reply.ProcessLoadBundleStatus, string.Empty);
         }
         else
         {
-            return OpResult.GetFailed(reply.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetFailed((ProcessBundle_Status)reply.ProcessLoadBundleStatus, string.Empty);
         }
     }
     #endregion

@@ -320,7 +320,7 @@ internal sealed class DeviceConnection : ISemanticTagSetter, IDisposable
 									// This is the default unit, kept when the response carries no
 									// units property.
 									tagValue.BACnetUnit = NoUnits;
-									tagValue.DeviceInstanceNumber = collectInfo.GetDevObjectId().GetInstanceNumber();
+									tagValue.DeviceInstanceNumber = collectInfo.GetDevObjectId().GetDeviceInstance();
 
 									if (CheckOperatingrModePropertyValue(tagplcStatePropertyInfo, tagValue))
 									{

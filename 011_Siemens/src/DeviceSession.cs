@@ -565,7 +565,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
     {
         DistributeData data = DistributeService(desc, deviceInstance, objectInstance, propertyType);
 
-        data.GetPropValue().SetValNull(new NullVal());
+        data.GetPropValue().SetValNull(new Siemens.BT.ThriftedBACnet.NullVal());
 
         return DistributeService(data, log);
     }
@@ -735,8 +735,8 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
     {
         DistributeData data = DistributeService(desc, objectEInstance, arrayIndex, indexToSet);
         data.GetPropValue().SetValBlindOutPos(new Siemens.BT.ThriftedBACnet.BlindOutPos());
-        data.GetPropValue().GetValBlindOutPos().SetPosHeight(latestPosition);
-        data.GetPropValue().GetValBlindOutPos().SetPosAngle(latestSlatAngle);
+        data.GetPropValue().GetValBlindOutPos().PosHeight(latestPosition);
+        data.GetPropValue().GetValBlindOutPos().PosAngle(latestSlatAngle);
         return DistributeService(data, log);
     }
 
@@ -756,7 +756,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
     public DistributeResult? DistributeMixed(int oldModeState, double oldLevel, double oldRampTime, string desc, int objectEInstance, int arrayIndex = -1, int indexToSet = -1, LogCallback? log = null)
     {
         DistributeData data = DistributeService(desc, objectEInstance, arrayIndex, indexToSet);
-        data.GetPropValue().SetValLightIn(new LightIn());
+        data.GetPropValue().SetValLightIn(new Siemens.BT.ThriftedBACnet.LightIn());
         data.GetPropValue().GetValLightIn().SetMode(oldModeState);
         data.GetPropValue().GetValLightIn().SetLevel(oldLevel);
         data.GetPropValue().GetValLightIn().SetRampTime(oldRampTime);
@@ -779,7 +779,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
     public DistributeResult? DistributeObjects(int oldModeState, double oldLevel, double oldRampTime, object? brightnessPWMDuty, object? SaturationPOS, string desc, int objectEInstance, int arrayIndex = -1, int indexToSet = -1, LogCallback? log = null)
     {
         DistributeData data = DistributeService(desc, objectEInstance, arrayIndex, indexToSet);
-        data.GetPropValue().SetValLightOut(new LightOut());
+        data.GetPropValue().SetValLightOut(new Siemens.BT.ThriftedBACnet.LightOut());
         data.GetPropValue().GetValLightOut().SetMode(oldModeState);
         data.GetPropValue().GetValLightOut().SetLevel(oldLevel);
         data.GetPropValue().GetValLightOut().SetRampTime(oldRampTime);

@@ -351,13 +351,13 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
         ProcessBundleStateResult processBundleStateResult = _h1LoadClient.ProcessLoadBundleState(processBundleStateData);
         if (processBundleStateResult != null && processBundleStateResult.ResultCode == 0)
         {
-            return OpResult.GetSuccess(processBundleStateResult.ProcessLoadBundleStatus, string.Empty);
+            return OpResult.GetSuccess((ProcessBundle_Status)processBundleStateResult.ProcessLoadBundleStatus, string.Empty);
         }
         else
         {
             // On failure the device status is still returned when a result exists, otherwise the
             // enum default.
-            return OpResult.GetFailed(processBundleStateResult != null ? processBundleStateResult.ProcessLoadBundleStatus : default(ProcessBundle_Status), string.Empty);
+            return OpResult.GetFailed(processBundleStateResult != null ? (ProcessBundle_Status)processBundleStateResult.ProcessLoadBundleStatus : default(ProcessBundle_Status), string.Empty);
         }
     }
 

@@ -759,7 +759,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         data.GetPropValue().SetValLightIn(new Siemens.BT.ThriftedBACnet.LightIn());
         data.GetPropValue().GetValLightIn().SetMode(oldModeState);
         data.GetPropValue().GetValLightIn().SetLevel(oldLevel);
-        data.GetPropValue().GetValLightIn().SetRampTime(oldRampTime);
+        data.GetPropValue().GetValLightIn().SetRampTime((int)oldRampTime);
         return DistributeService(data, log);
     }
 
@@ -782,7 +782,7 @@ internal sealed class DeviceSession : IGcmdService, IDisposable
         data.GetPropValue().SetValLightOut(new Siemens.BT.ThriftedBACnet.LightOut());
         data.GetPropValue().GetValLightOut().SetMode(oldModeState);
         data.GetPropValue().GetValLightOut().SetLevel(oldLevel);
-        data.GetPropValue().GetValLightOut().SetRampTime(oldRampTime);
+        data.GetPropValue().GetValLightOut().SetRampTime((int)oldRampTime);
         if (brightnessPWMDuty != null)
         {
             data.GetPropValue().GetValLightOut().SetBrightnessPwmDuty((double)brightnessPWMDuty);

@@ -53,6 +53,14 @@ abstract class DicpServiceClient : IDicpServiceBase
     {
         this.connectionType = e;
     }
+
+    /// <summary>
+    /// Whether discovery runs for a controller connection.
+    /// </summary>
+    internal bool IsControllerMode()
+    {
+        return this.connectionType == ConnectionType.Controller;
+    }
     private bool deviceDiscoveryRunning = false;
     public bool DeviceDiscoveryRunning
     {
@@ -343,7 +351,7 @@ abstract class DicpServiceClient : IDicpServiceBase
         // request is plain discovery. The isset mark for auto addressing follows the flag's value.
         if (enableMSTPSlaveMode || enableAutoAddressing)
         {
-            disDat.__isset.mstpautodiscoveryparams = true;
+            disDat.__isset.mstpAutoDiscoveryParams = true;
             disDat.MstpAutoDiscoveryParams = new MSTPAutoDiscoveryParms();
             disDat.MstpAutoDiscoveryParams.SetEnableAutoAddressing(enableAutoAddressing);
             disDat.MstpAutoDiscoveryParams.__isset.enableAutoAddressing = enableAutoAddressing;

@@ -286,7 +286,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
             return;
         }
 
-        if (ServiceLocator.GetServiceHandler().IsDeviceConfigured(endpoint.GetPort(),
+        if (ServiceLocator.GetServiceHandler().IsValidEndpoint(endpoint.GetPort(),
             endpoint.GetMinorVersion(),
             endpoint.GetDomainName()))
         {

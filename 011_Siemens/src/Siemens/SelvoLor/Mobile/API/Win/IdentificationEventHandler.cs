@@ -189,7 +189,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                     null)
                 {
                     var svsversion = Siemens.SelvoLor.Basics.Basics.Helper.OnlineOfflineDeviceHelper
-                        .GetFirmwareSVSNumberFromRevision(dataObject.GetBaDev().GetRevision());
+                        .GetFirmwareSVSNumberFromRevision(dataObject.GetBaDev().GetDeviceVersion());
 
                     IMetaContext context = new Meta.Model.MetaContext(
                         svsversion.MajorVersion,

@@ -30,7 +30,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
         {
             // Scans every entry linearly; null entries are skipped and the first match wins when
             // several endpoints share a device id.
-            return endpoints.Values.FirstOrDefault(endpoint => endpoint?.GetDatabaseMepDeviceId() == deviceId);
+            return endpoints.Values.FirstOrDefault(endpoint => endpoint?.GetProtocolId() == deviceId);
         }
 
         public NetworkEndpoint GetByKey(string key)

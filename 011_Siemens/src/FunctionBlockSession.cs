@@ -22,7 +22,7 @@ internal sealed class FunctionBlockSession : IFunctionBlockReader, IDisposable
     /// <summary>
     /// The funcBlocksService.
     /// </summary>
-    protected FunctionBlockService Session;
+    protected H1DebugSession Session;
 
     /// <summary>
     /// <inheritdoc/>.
@@ -53,7 +53,7 @@ internal sealed class FunctionBlockSession : IFunctionBlockReader, IDisposable
     {
         // Each call makes a new service and connects it. The previous one is replaced without
         // being disconnected or disposed.
-        Session = new FunctionBlockService(_port, timeout);
+        Session = new H1DebugSession(_port, timeout);
         return Session != null && Session.Connect();
     }
 

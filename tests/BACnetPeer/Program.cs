@@ -4,6 +4,7 @@
 // Arguments: <ip> <port> <device instance> <log file>. Prints "READY", then one line per request
 // it received; stops when its standard input closes.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using BACnet.Server;
@@ -34,7 +35,11 @@ namespace TelvoNix.Tests
 
             var api = new BACnetApi();
             Answer(api);
-            api.Init(new StackConfiguration(new Address(args[0], uint.Parse(args[1])) { SubnetMask = "255.0.0.0" }));
+            // The peer's BACnet/IP port is also a BBMD (its BDT holds itself, with an FDT), for the
+            // BDT/FDT requests.
+            var self = new Address(args[0], uint.Parse(args[1])) { SubnetMask = "255.0.0.0" };
+            var link = new Bipv4DlConf(self, new BbmdConf(new List<BdtEntry> { new BdtEntry { Address = self, SubnetMask = "255.0.0.0" } }, true, 4));
+            api.Init(new StackConfiguration(new List<BACnet_DataLink> { link }, new ApduConf()));
             device = BACnetConfiguration.BacBoxDevices[0];
             ((BACnet_Device)device).SetBACnetDescription(new BACnet_CharacterString("peer"));
             ((BACnet_Device)device).SetBACnetLocation(new BACnet_CharacterString("loopback"));
@@ -148,7 +153,17 @@ namespace TelvoNix.Tests
             api.SubscribeCovPropertyEvent += r => new SubscribeCovPropertyResult(r).Send();
             api.AcknowledgeAlarmEvent += r => new AcknowledgeAlarmResult(r).Send();
             api.GetAlarmSummaryEvent += r => new GetAlarmSummaryResult(r, new BACnet_GetAlarmSummaryAckListOfAlarmSummaries()).Send();
-            api.GetEnrollmentSummaryEvent += r => new GetEnrollmentSummaryResult(r, new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummaries()).Send();
+            api.GetEnrollmentSummaryEvent += r =>
+            {
+                var summary = new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummariesElement();
+                summary.SetBACnetObjectIdentifier(DeviceId);
+                summary.SetBACnetEventType(BACnet_EventType.EnumChoice.ChangeOfState);
+                summary.SetBACnetEventState(BACnetEventState.EnumChoice.Normal);
+                summary.SetBACnetPriority(1u);
+                var list = new BACnet_GetEnrollmentSummaryAckListOfEnrollmentSummaries();
+                list.PushElement(summary);
+                new GetEnrollmentSummaryResult(r, list).Send();
+            };
             api.GetEventInformationEvent += r =>
             {
                 var ack = new BACnet_GetEventInformationAck();

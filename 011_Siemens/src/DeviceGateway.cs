@@ -280,7 +280,14 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         return ExecuteInsideTryCatchWithReturn(() =>
         {
-            return _apiClient.Login(connectionString, (int)providerId, username, password).IsSuccessful;
+            bool loggedIn = _apiClient.Login(connectionString, (int)providerId, username, password).IsSuccessful;
+            // The password is kept with the discovered device, as protected devices need it for
+            // configuration mode, loading and restart.
+            if (loggedIn && _configuration.TryGet((int)providerId, out PasswordContext device))
+            {
+                device.SetPassword(Siemens.SelvoLor.Basics.ExtensionMethods.ToSecureString(password));
+            }
+            return loggedIn;
         });
     }
 

@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The rules tests reach the library's internal classes.
+[assembly: InternalsVisibleTo("TelvoNix.Tests")]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -31,6 +32,11 @@ namespace TelvoNix.Tests
 
         public ControllerFixture()
         {
+            // The discovery goes to the stand-in: the settings of the transports point it there.
+            var settings = (ApplicationSettingsBase)Type.GetType("Siemens.SelvoLor.Services.Transports.Properties.Settings, Siemens")
+                .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            settings["SrvGroupAddr"] = "127.0.0.2";
+            settings["CliGroupAddr"] = string.Empty;
             // The same object ExampleAPICalls made through ApiFactory.CreateApi().
             Api = (IApi)typeof(ExampleAPICalls).GetField("api", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Calls);
             Calls.InitializeIpComm("127.0.0.1");
@@ -60,7 +66,7 @@ namespace TelvoNix.Tests
             controller.BeginOutputReadLine();
             Assert.True(ready.Wait(30000), "stand-in controller did not start");
 
-            Assert.True(Calls.FindAnyDevice(out _, out _, out Ip, out Instance));
+            Assert.True(Calls.FindAnyDevice(out _, out _, out Ip, out Instance), "lines: " + string.Join("|", Lines));
             Calls.DefineConnectedDevice(Ip, Instance);
             WriteBeforeLogin = Calls.WritePresentValue_AVAL(158, 1f);
             WrongPasswordLogin = Calls.Login("Administrator", "wrong");
@@ -120,7 +126,7 @@ namespace TelvoNix.Tests
             Assert.Equal(100f, f.Calls.ReadMAXValue_AVAL(285));
             Assert.Equal(4ul, f.Calls.ReadMAXValue_MVAL(168));
             Assert.Equal(15ul, f.Calls.ReadModoAUTO(168));
-            Assert.False(f.Api.TryReadProperty(f.Instance, f.Ip, BACnet_ObjectType.EnumChoice.AnalogValue, 999, BACnet_PropertyIdentifier.EnumChoice.PresentValue, out float? _));
+            Assert.Equal(-999f, f.Calls.ReadPresentValue_AVAL(999));
         }
 
         [Fact]
@@ -198,7 +204,7 @@ namespace TelvoNix.Tests
         {
             var file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[3000]);
-            Assert.True(f.Api.LoadFile(f.Ip, f.Instance, file, "Application"));
+            Assert.True(f.Api.LoadFile(f.Ip, f.Instance, file, "Application"), string.Join("|", f.Lines));
             Assert.True(f.Saw("file Application 3000"));
             Assert.True(f.Api.UpdateSoftware(f.Ip, f.Instance, file));
         }
@@ -209,7 +215,7 @@ namespace TelvoNix.Tests
             Assert.True(f.Api.CreateRestorePoint(f.Ip, f.Instance));
             f.Api.SynchronizeUtcTime(f.Ip);
             Assert.True(f.Api.RestartDevice(f.Ip, f.Instance));
-            Assert.True(f.Api.ChangeNetworkSettings(f.Ip, f.Instance, new Siemens.SelvoLor.Mobile.API.DeviceManagement.NetworkSettings { DeviceName = "AHU", DeviceInstance = (int)f.Instance }, "Administrator", ControllerFixture.Password));
+            Assert.True(f.Api.ChangeNetworkSettings(f.Ip, f.Instance, new Siemens.SelvoLor.Mobile.API.DeviceManagement.NetworkSettings { DeviceName = "AHU", DeviceInstance = (int)f.Instance }, "Administrator", ControllerFixture.Password), string.Join("|", f.Lines));
             Assert.True(f.Saw("configure"));
             lock (f.Lines)
             {

@@ -73,12 +73,22 @@ namespace TelvoNix.Tests
             Login = Calls.Login("Administrator", Password);
         }
 
-        public bool Saw(string line)
+        /// <summary>
+        /// Whether the stand-in reported a line starting so (within 3 s: some requests are one way).
+        /// </summary>
+        public bool Saw(string start)
         {
-            lock (Lines)
+            for (int i = 0; i < 30; i++, Thread.Sleep(100))
             {
-                return Lines.Contains(line);
+                lock (Lines)
+                {
+                    if (Lines.Any(l => l != null && l.StartsWith(start)))
+                    {
+                        return true;
+                    }
+                }
             }
+            return false;
         }
 
         public void Dispose()
@@ -207,6 +217,9 @@ namespace TelvoNix.Tests
             Assert.True(f.Api.LoadFile(f.Ip, f.Instance, file, "Application"), string.Join("|", f.Lines));
             Assert.True(f.Saw("file Application 3000"));
             Assert.True(f.Api.UpdateSoftware(f.Ip, f.Instance, file));
+            bool ran = false;
+            f.Api.ExecuteInLoadContext(f.Ip, f.Instance, handle => ran = true);
+            Assert.True(ran);
         }
 
         [Fact]
@@ -217,10 +230,8 @@ namespace TelvoNix.Tests
             Assert.True(f.Api.RestartDevice(f.Ip, f.Instance));
             Assert.True(f.Api.ChangeNetworkSettings(f.Ip, f.Instance, new Siemens.SelvoLor.Mobile.API.DeviceManagement.NetworkSettings { DeviceName = "AHU", DeviceInstance = (int)f.Instance }, "Administrator", ControllerFixture.Password), string.Join("|", f.Lines));
             Assert.True(f.Saw("configure"));
-            lock (f.Lines)
-            {
-                Assert.Contains(f.Lines, l => l != null && l.StartsWith("time "));
-            }
+            Assert.True(f.Saw("time "));
+            Assert.True(f.Saw("reinitialize Coldstart"));
         }
     }
 }

@@ -15,6 +15,24 @@ internal sealed class IdentificationAdapter
     public IdentificationAdapter(IdentificationServiceData data)
     {
         this.data = data;
+        displayAddress = DefaultDisplayAddress();
+    }
+
+    /// <summary>
+    /// The address shown for the device: its LAN IP address, else the host part of its node
+    /// address.
+    /// </summary>
+    private string DefaultDisplayAddress()
+    {
+        string lanAddress = data.GetLanItf()?.GetIpAddr();
+        if (!string.IsNullOrEmpty(lanAddress))
+        {
+            return lanAddress;
+        }
+
+        string node = GetNodeAddress();
+        int delimiter = node.IndexOf(':');
+        return delimiter >= 0 ? node.Substring(0, delimiter) : node;
     }
 
     /// <summary>

@@ -621,7 +621,7 @@ internal class RetryingServiceClient : IDisposable
         {
             try
             {
-                return BaService.bt_BaGetPropertyIndexedString(objectAddress, objectId, propertyType, index);
+                return BaService.ReadPropertyStringArray(objectAddress, objectId, propertyType, index);
             }
             catch (BaException)
             {
@@ -658,7 +658,7 @@ internal class RetryingServiceClient : IDisposable
         {
             try
             {
-                return BaService.bt_BaGetPropertyString_V(objectAddress, objectId, propertyType);
+                return BaService.ReadPropertyStringList(objectAddress, objectId, propertyType);
             }
             catch (BaException)
             {
@@ -698,7 +698,7 @@ internal class RetryingServiceClient : IDisposable
         {
             try
             {
-                return BaService.bt_BaGetPropertyIndexedDouble(objectAddress, objectId, propertyType, index);
+                return BaService.ReadPropertyRealArray(objectAddress, objectId, propertyType, index);
             }
             catch (BaException)
             {
@@ -738,7 +738,7 @@ internal class RetryingServiceClient : IDisposable
         {
             try
             {
-                return BaService.bt_BaGetPropertyIndexedInt(objectAddress, objectId, propertyType, index);
+                return BaService.ReadPropertyIntArray(objectAddress, objectId, propertyType, index);
             }
             catch (BaException)
             {
@@ -775,7 +775,7 @@ internal class RetryingServiceClient : IDisposable
         {
             try
             {
-                return BaService.bt_BaGetPropertyObject_Id_V(objAddress, objId, prpType);
+                return BaService.ReadObjectList(objAddress, objId, prpType);
             }
             catch (BaException)
             {
@@ -962,7 +962,7 @@ internal class RetryingServiceClient : IDisposable
         {
             try
             {
-                return BaService.bt_BaGetPropertyImage(objectAddress, objectId, propertyType);
+                return BaService.ReadPropertyString(objectAddress, objectId, propertyType);
             }
             catch (BaException)
             {

@@ -567,7 +567,7 @@ internal sealed class FirmwareUpdateSession : IAuthenticatedSession, IDeviceSess
 			configureParam.Timeout = ConnectionTimeouts.ShortTimeoutMs;
 			configureParam.LoadContextType = (int)operation;
 			configureParam.ChoiceDependency = 0;
-			configureParam.ResetDefault(resetDefault ? 1 : 0);
+			configureParam.ResetDefault = resetDefault ? 1 : 0;
 			ConfigureAppResult result = card.ConfigureApp(configureParam);
 
 			if (result == null || result.ResultCode != ResultOk || result.ContextHdl <= 0)

@@ -1,0 +1,73 @@
+using System.Linq;
+using BACnetDataModel;
+using Siemens.BT.DICP;
+using Xunit;
+
+/// <summary>
+/// Rules of the device-access library the jobs rest on: the device address of a discovered
+/// device, the zlib framing of compressed messages and the weekly schedule's day order.
+/// </summary>
+public class SiemensRulesTests
+{
+    private static NetworkEndpoint Discovered(string deviceAddress, string serial, string model)
+    {
+        var data = new IdentificationServiceData();
+        var baDev = new BaDevData();
+        baDev.SetDeviceAddr(deviceAddress);
+        baDev.SetDeviceInst(2098177);
+        data.SetBaDev(baDev);
+        var ident = new DevIdent();
+        ident.SerNr = serial;
+        ident.ModelNam = model;
+        data.SetDevIdent(ident);
+        return new NetworkEndpoint(new IdentificationAdapter(data));
+    }
+
+    [Fact]
+    public void DiscoveredDeviceKeepsItsAddressPortAndIdentity()
+    {
+        NetworkEndpoint endpoint = Discovered("127.0.0.2:47809", "S123", "POS3.57");
+
+        Assert.Equal("47809", endpoint.ExtractPort());
+        Assert.Equal("127.0.0.2:47809", endpoint.GetFullAddress());
+        Assert.Equal(2098177, endpoint.GetProtocolId());
+        Assert.Equal("S123", endpoint.GetIpAddress());
+        Assert.Equal("POS3.57", endpoint.GetDomainName());
+
+        // A changed address replaces host and port; an address without port keeps the old port.
+        endpoint.SetAddressAndPort("127.0.0.3:47810");
+        Assert.Equal("127.0.0.3:47810", endpoint.GetFullAddress());
+        endpoint.SetAddressAndPort("127.0.0.4");
+        Assert.Equal("127.0.0.4:47810", endpoint.GetFullAddress());
+    }
+
+    [Fact]
+    public void ZlibFramingHasHeaderAndAdler32Trailer()
+    {
+        byte[] text = System.Text.Encoding.ASCII.GetBytes("Wikipedia");
+
+        byte[] packed = DeflateHelper.Compress(text);
+
+        Assert.Equal(8, packed[0] & 0x0F);
+        Assert.Equal(0, ((packed[0] << 8) | packed[1]) % 31);
+        Assert.Equal(new byte[] { 0x11, 0xE6, 0x03, 0x98 }, packed.Skip(packed.Length - 4).ToArray());
+        Assert.Equal(text, DeflateHelper.Decompress(packed));
+
+        // A stream from another zlib implementation reads back as well.
+        byte[] foreign = { 120, 156, 11, 207, 204, 206, 44, 72, 77, 201, 76, 4, 0, 17, 230, 3, 152 };
+        Assert.Equal(text, DeflateHelper.Decompress(foreign));
+    }
+
+    [Fact]
+    public void WeeklyScheduleDaysRunFromMondayToSunday()
+    {
+        var bacnet = new BACnet_ScheduleWeeklySchedule();
+        bacnet.RemoveAllElements();
+
+        var days = WeeklyScheduleAdapter<float?>.Create(bacnet).ToList();
+
+        Assert.Equal(7, days.Count);
+        Assert.Equal(System.DayOfWeek.Monday, days[0].DayOfWeek);
+        Assert.Equal(System.DayOfWeek.Sunday, days[6].DayOfWeek);
+    }
+}

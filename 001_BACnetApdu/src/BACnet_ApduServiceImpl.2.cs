@@ -760,6 +760,11 @@ namespace BACnetApdu
                     return;
                 }
             }
+            else
+            {
+                // GetAlarmSummary's request is the empty SEQUENCE, carried as no service data.
+                serviceAsn1.SetValue(new Dictionary<string, ObjectASN1>());
+            }
 
             // A request that decodes but fails validation is only logged. No reply is queued here.
             if (!serviceAsn1.IsValid())

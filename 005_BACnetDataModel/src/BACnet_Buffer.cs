@@ -812,7 +812,8 @@ namespace BACnetDataModel
                 bool present = !AtEndOfContent() && (tags[i] != null
                     ? PeekTag(0).Context && PeekTag(0).Number == tags[i].Value
                     : Matches(types[i], PeekTag(0)));
-                if (present)
+                // A mandatory untagged SEQUENCE OF may hold no element.
+                if (present || (!optionals[i] && tags[i] == null && field is SequenceOf))
                 {
                     DecodeValue(field, tags[i]);
                 }

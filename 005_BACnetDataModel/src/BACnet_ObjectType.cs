@@ -361,7 +361,7 @@ namespace BACnetDataModel
             {
                 base.SetValue(aObject);
                 // With no stored value the check uses 0, which always passes.
-                uint v = (uint)(HasValue ? GetValue() : 0);
+                uint v = (uint)(HasValue ? GetValue() : 0u);
                 
                 // The object type code is a 10-bit field, so 1023 is the largest valid code; 1024
                 // throws here even though the base call has already stored it.

@@ -281,7 +281,14 @@ namespace TelvoNix.Tests
         public void GetEnrollmentSummaryIsAnswered() => Ack(new GetEnrollmentSummary(BACnet_GetEnrollmentSummaryRequestAcknowledgmentFilter.EnumChoice.All).SendSync(fx.Peer));
 
         [Fact]
-        public void GetEventInformationIsAnswered() => Ack(new GetEventInformation(Zone).SendSync(fx.Peer));
+        public void GetAlarmSummaryIsAnsweredWithAnEmptyList() => Ack(new GetAlarmSummary().SendSync(fx.Peer));
+
+        [Fact]
+        public void GetEventInformationIsAnsweredWithOrWithoutTheLastObject()
+        {
+            Ack(new GetEventInformation(Zone).SendSync(fx.Peer));
+            Ack(new GetEventInformation().SendSync(fx.Peer));
+        }
 
         [Fact]
         public void AtomicReadFileReturnsTheData() => Ack(new AtomicReadFile(1, true, 0, 3).SendSync(fx.Peer));

@@ -385,6 +385,16 @@ namespace TelvoNix.Tests
                 Assert.Equal("WriteBdt False", next());
                 Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new ReadBdtRequest(fx.Peer), ref none));
                 Assert.Equal("ReadBdt True 1", next());
+                // A table with the BBMD's own entry is written, and its FDT read (no foreign device).
+                var self = new BdtEntry { Address = fx.Peer, SubnetMask = "255.0.0.0" };
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WriteBdtRequest(new List<BdtEntry> { self, entry }, fx.Peer), ref none));
+                Assert.Equal("WriteBdt True", next());
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new ReadBdtRequest(fx.Peer), ref none));
+                Assert.Equal("ReadBdt True 2", next());
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WriteBdtRequest(new List<BdtEntry> { self }, fx.Peer), ref none));
+                Assert.Equal("WriteBdt True", next());
+                Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new ReadFdtRequest(fx.Peer), ref none));
+                Assert.Equal("ReadFdt True 0", next());
                 // Deleting an entry the table does not hold is refused.
                 Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new DeleteForeignDeviceEntry(new Address("127.0.0.9", BACnetPeerFixture.Port), fx.Peer), ref none));
                 Assert.Equal("DeleteFd False", next());

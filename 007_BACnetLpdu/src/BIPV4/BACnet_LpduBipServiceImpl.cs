@@ -137,6 +137,7 @@ namespace BACnetLpdu.BIPV4
         /** The BVLC-result message only exits on the BACnet/IP service */
         case BACnet_BvlcFunction.BvlcBvlcResult:
           BACnet_BvlcResultCode resultCode = (BACnet_BvlcResultCode)(UInt16)buffer.ShiftUnsgndIntgr(2);
+          this.transactionQueue.Remove(persistentLpdu);
           switch (resultCode)
           {
             case BACnet_BvlcResultCode.Success:
@@ -146,7 +147,14 @@ namespace BACnetLpdu.BIPV4
               }
               if (PortStatus == PortStatus.Connected)
               {
-                this.DoExecuteDeleteForeignDeviceEntryAck(resultCode);
+                // The result answers the request that is pending (Write-BDT, Delete-FDT-Entry),
+                // else the foreign device's own delete.
+                if (persistentLpdu is BACnet_LpduBipDataWriteBroadcastDistributionTableImpl pendingWrite)
+                  pendingWrite.executeWriteBroadcastDistributionTableAck(resultCode);
+                else if (persistentLpdu is BACnet_LpduBipDataDeleteForeignDeviceTableEntryImpl pendingDelete)
+                  pendingDelete.executeDeleteForeignDeviceTableEntryAck(resultCode);
+                else
+                  this.DoExecuteDeleteForeignDeviceEntryAck(resultCode);
               }
               break;
 
@@ -336,7 +344,7 @@ namespace BACnetLpdu.BIPV4
           {
             BACnet_LpduBipDataReadForeignDeviceTableImpl lpdu = persistentLpdu as BACnet_LpduBipDataReadForeignDeviceTableImpl;
 
-            if (buffer.GetLength() > 0)
+            // An empty table (no foreign device registered) is an answer too.
             {
               var readFdtResultCode = BACnet_BvlcResultCode.Success;
               var receivedFdtEntries = new BACnetFdtEntry[buffer.GetLength() / 10]; //fixed length of 10
@@ -2005,6 +2013,7 @@ namespace BACnetLpdu.BIPV4
           lpdu.executeWriteBroadcastDistributionTableAck +=
             new ExecuteWriteBroadcastDistributionTableAck(
               this.DoExecuteWriteBroadcastDistributionTableAck);
+          this.transactionQueue.Add(lpdu);
           try
           {
             status = this.DataRequest(lpdu);
@@ -2192,6 +2201,7 @@ namespace BACnetLpdu.BIPV4
           var lpdu = new BACnet_LpduBipDataDeleteForeignDeviceTableEntryImpl(this, input.DestinationAddress.MacAddress, input.FdtEntryAddress.MacAddress);
           lpdu.executeDeleteForeignDeviceTableEntryAck +=
             new ExecuteDeleteForeignDeviceTableEntryAck(this.DoExecuteDeleteForeignDeviceTableEntryAck);
+          this.transactionQueue.Add(lpdu);
           try
           {
             result = this.DataRequest(lpdu);

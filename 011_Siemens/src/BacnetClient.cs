@@ -877,7 +877,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
             return CheckOpResult<TValue>( default(TValue),
                                        result.ResultFlags,
                                        string.Format( CultureInfo.CurrentCulture,
-                                                      "stack error reading property {0} with arrayindex {1} from object {2} object type {3}. error = {4} ",
+                                                      "stack error reading property {0} from object {2} object type {1}. error = {3} ",
                                                       propertyId, objectType, objectInstance, result.Exception.Message ),
                                        null );
         }
@@ -886,7 +886,7 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
             return CheckOpResult<TValue>( default( TValue ),
                                        result.ResultFlags,
                                        string.Format( CultureInfo.CurrentCulture,
-                                      "invalid response reading property {0} with arrayindex {1} from object {2} object type {3}. result error info {4} ",
+                                      "invalid response reading property {0} from object {2} object type {1}. result error info {3} ",
                                        propertyId, objectType, objectInstance, result.ResultFlags ),
                                        null )
                                        ;

@@ -118,8 +118,8 @@ namespace Siemens.SelvoLor.Mobile.API.Win
           //local address the socket is bound to.
           System.Net.IPAddress multicastAddress = (this.endPoint as System.Net.IPEndPoint)?.Address;
           //set the specific multicast group.
-          if ((!string.IsNullOrEmpty(StringTable.bnp(1032909474))) &&
-              (!IPAddress.TryParse(StringTable.bnp(1032909474), out this.specificMulticastGroup)))
+          if ((!string.IsNullOrEmpty(TransportSettings.ClientGroupAddress)) &&
+              (!IPAddress.TryParse(TransportSettings.ClientGroupAddress, out this.specificMulticastGroup)))
           {
             throw new System.InvalidOperationException();
           }

@@ -25,6 +25,12 @@ namespace BACnetAPIs
         /// message is sent.
         /// </summary>
         public uint? InvokeId { get; set; }
+
+        /// <summary>
+        /// Whether the raw response is kept (as for ReadPropertyMultiple); a write acknowledgment
+        /// carries no values, so nothing depends on it.
+        /// </summary>
+        public bool GetRawResponse { get; set; }
         /// <summary>
         /// Gets or sets the list of objects and their properties to be 
         /// written.

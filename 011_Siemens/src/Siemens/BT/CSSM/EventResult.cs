@@ -1,70 +1,49 @@
 using System;
-using System.Collections.Generic;
-using System.Text;
-using Thrift;
-using Thrift.Collections;
-using Thrift.Protocol;
-using Thrift.Transport;
 
 namespace Siemens.BT.CSSM
 {
+  #if !SILVERLIGHT
   [Serializable]
-  internal sealed class EventResult : TBase
+  #endif
+  internal sealed class EventResult : Thrift.Protocol.TBase
   {
-    private int _resultCode;
 
-    public Isset __isset;
-    [Serializable]
-    public struct Isset
-    {
-      public bool resultCode;
-    }
-
-    public EventResult()
-    {
-    }
-
-    public int GetResultCode()
+    public Result GetResultCode()
     {
       return _resultCode;
     }
 
-    public void SetResultCode(int value)
+    public void SetResultCode(Result value)
     {
       __isset.resultCode = true;
-      _resultCode = value;
+      this._resultCode = value;
     }
 
-    public void Read(TProtocol iprot)
+    public void Read (Thrift.Protocol.TProtocol iprot)
     {
       iprot.IncrementRecursionDepth();
       try
       {
-        TField field;
+        Thrift.Protocol.TField field;
         iprot.ReadStructBegin();
         while (true)
         {
           field = iprot.ReadFieldBegin();
-          if (field.Type == TType.Stop)
-          {
+          if (field.Type == Thrift.Protocol.TType.Stop) { 
             break;
           }
           switch (field.ID)
           {
             case 1:
-              if (field.Type == TType.I32)
-              {
-                int _v1;
-                _v1 = iprot.ReadI32();
-                SetResultCode(_v1);
-              }
-              else
-              {
-                TProtocolUtil.Skip(iprot, field.Type);
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                SetResultCode(new Result());
+                GetResultCode().Read(iprot);
+              } else { 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
               }
               break;
-            default:
-              TProtocolUtil.Skip(iprot, field.Type);
+            default: 
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
               break;
           }
           iprot.ReadFieldEnd();
@@ -77,21 +56,19 @@ namespace Siemens.BT.CSSM
       }
     }
 
-    public void Write(TProtocol oprot)
-    {
+    public void Write(Thrift.Protocol.TProtocol oprot) {
       oprot.IncrementRecursionDepth();
       try
       {
-        TStruct struc = new TStruct("EventResult");
+        Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("Event_result");
         oprot.WriteStructBegin(struc);
-        TField field = new TField();
-        if (__isset.resultCode)
-        {
-          field.Name = "resultCode";
-          field.Type = TType.I32;
+        Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+        if (GetResultCode() != null && __isset.resultCode) {
+          field.Name = "ResultCode";
+          field.Type = Thrift.Protocol.TType.Struct;
           field.ID = 1;
           oprot.WriteFieldBegin(field);
-          oprot.WriteI32(GetResultCode());
+          GetResultCode().Write(oprot);
           oprot.WriteFieldEnd();
         }
         oprot.WriteFieldStop();
@@ -103,19 +80,31 @@ namespace Siemens.BT.CSSM
       }
     }
 
-    public override string ToString()
-    {
-      StringBuilder __sb = new StringBuilder("EventResult(");
+    public override string ToString() {
+      System.Text.StringBuilder sb = new System.Text.StringBuilder("Event_result(");
       bool __first = true;
-      if (__isset.resultCode)
-      {
-        if (!__first) { __sb.Append(", "); }
+      if (GetResultCode() != null && __isset.resultCode) {
+        if(!__first) { sb.Append(", "); }
         __first = false;
-        __sb.Append("resultCode: ");
-        __sb.Append(GetResultCode());
+        sb.Append("ResultCode: ");
+        sb.Append(GetResultCode()== null ? "<null>" : GetResultCode().ToString());
       }
-      __sb.Append(")");
-      return __sb.ToString();
+      sb.Append(")");
+      return sb.ToString();
     }
+
+    #region Userdaten
+    public Isset __isset;
+    #if !SILVERLIGHT
+    [Serializable]
+    #endif
+    public struct Isset {
+      public bool resultCode;
+    }
+    #endregion Userdaten
+
+    private Result _resultCode;
+
   }
+
 }

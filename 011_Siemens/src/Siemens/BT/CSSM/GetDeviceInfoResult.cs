@@ -1,39 +1,49 @@
 using System;
-using System.Collections.Generic;
-using System.Text;
-using Thrift;
-using Thrift.Collections;
-using Thrift.Protocol;
-using Thrift.Transport;
 
 namespace Siemens.BT.CSSM
 {
+  #if !SILVERLIGHT
   [Serializable]
-  internal sealed class GetDeviceInfoResult : TBase
+  #endif
+  internal sealed class GetDeviceInfoResult : Thrift.Protocol.TBase
   {
 
-    public GetDeviceInfoResult()
+    public Result GetResultCode()
     {
+      return _resultCode;
     }
 
-    public void Read(TProtocol iprot)
+    public void SetResultCode(Result value)
+    {
+      __isset.resultCode = true;
+      this._resultCode = value;
+    }
+
+    public void Read (Thrift.Protocol.TProtocol iprot)
     {
       iprot.IncrementRecursionDepth();
       try
       {
-        TField field;
+        Thrift.Protocol.TField field;
         iprot.ReadStructBegin();
         while (true)
         {
           field = iprot.ReadFieldBegin();
-          if (field.Type == TType.Stop)
-          {
+          if (field.Type == Thrift.Protocol.TType.Stop) { 
             break;
           }
           switch (field.ID)
           {
-            default:
-              TProtocolUtil.Skip(iprot, field.Type);
+            case 1:
+              if (field.Type == Thrift.Protocol.TType.Struct) {
+                SetResultCode(new Result());
+                GetResultCode().Read(iprot);
+              } else { 
+                Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default: 
+              Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
               break;
           }
           iprot.ReadFieldEnd();
@@ -46,13 +56,21 @@ namespace Siemens.BT.CSSM
       }
     }
 
-    public void Write(TProtocol oprot)
-    {
+    public void Write(Thrift.Protocol.TProtocol oprot) {
       oprot.IncrementRecursionDepth();
       try
       {
-        TStruct struc = new TStruct("GetDeviceInfoResult");
+        Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("GetDeviceInfo_result");
         oprot.WriteStructBegin(struc);
+        Thrift.Protocol.TField field = new Thrift.Protocol.TField();
+        if (GetResultCode() != null && __isset.resultCode) {
+          field.Name = "ResultCode";
+          field.Type = Thrift.Protocol.TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          GetResultCode().Write(oprot);
+          oprot.WriteFieldEnd();
+        }
         oprot.WriteFieldStop();
         oprot.WriteStructEnd();
       }
@@ -62,12 +80,31 @@ namespace Siemens.BT.CSSM
       }
     }
 
-    public override string ToString()
-    {
-      StringBuilder __sb = new StringBuilder("GetDeviceInfoResult(");
+    public override string ToString() {
+      System.Text.StringBuilder sb = new System.Text.StringBuilder("GetDeviceInfo_result(");
       bool __first = true;
-      __sb.Append(")");
-      return __sb.ToString();
+      if (GetResultCode() != null && __isset.resultCode) {
+        if(!__first) { sb.Append(", "); }
+        __first = false;
+        sb.Append("ResultCode: ");
+        sb.Append(GetResultCode()== null ? "<null>" : GetResultCode().ToString());
+      }
+      sb.Append(")");
+      return sb.ToString();
     }
+
+    #region Userdaten
+    public Isset __isset;
+    #if !SILVERLIGHT
+    [Serializable]
+    #endif
+    public struct Isset {
+      public bool resultCode;
+    }
+    #endregion Userdaten
+
+    private Result _resultCode;
+
   }
+
 }

@@ -15,6 +15,7 @@ namespace Siemens.BT.H1CF
     private int _loadContextType;
     private int _timeout;
     private int _choiceDependency;
+    private int _resetDefault;
 
     public Isset __isset;
     [Serializable]
@@ -24,6 +25,7 @@ namespace Siemens.BT.H1CF
       public bool loadContextType;
       public bool timeout;
       public bool choiceDependency;
+      public bool resetDefault;
     }
 
     public ConfigureAppData()
@@ -79,6 +81,19 @@ namespace Siemens.BT.H1CF
       {
         __isset.choiceDependency = true;
         _choiceDependency = value;
+      }
+    }
+
+    public int ResetDefault
+    {
+      get
+      {
+        return _resetDefault;
+      }
+      set
+      {
+        __isset.resetDefault = true;
+        _resetDefault = value;
       }
     }
 
@@ -146,6 +161,16 @@ namespace Siemens.BT.H1CF
                 TProtocolUtil.Skip(iprot, field.Type);
               }
               break;
+            case 5:
+              if (field.Type == TType.I32)
+              {
+                ResetDefault = iprot.ReadI32();
+              }
+              else
+              {
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
             default:
               TProtocolUtil.Skip(iprot, field.Type);
               break;
@@ -202,6 +227,15 @@ namespace Siemens.BT.H1CF
           field.ID = 4;
           oprot.WriteFieldBegin(field);
           oprot.WriteI32(ChoiceDependency);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.resetDefault)
+        {
+          field.Name = "resetDefault";
+          field.Type = TType.I32;
+          field.ID = 5;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(ResetDefault);
           oprot.WriteFieldEnd();
         }
         oprot.WriteFieldStop();

@@ -14,6 +14,11 @@ using Xunit;
 
 namespace TelvoNix.Tests
 {
+    [CollectionDefinition("Controller stand-in", DisableParallelization = true)]
+    public class ControllerCollection
+    {
+    }
+
     /// <summary>
     /// One client (the BACnet stack is one per process) and the stand-in controller in its own
     /// process. Before the stand-in starts, a search finds nothing; before the log-in, a write and
@@ -23,14 +28,31 @@ namespace TelvoNix.Tests
     {
         public const string Password = "YOUR_PASSWORD";
         public readonly ExampleAPICalls Calls = new ExampleAPICalls();
-        public readonly IApi Api;
+        public IApi Api { get; private set; }
         public readonly List<string> Lines = new List<string>();
-        public readonly bool FoundBeforeStart, WriteBeforeLogin, WrongPasswordLogin, Login;
-        public readonly string Ip;
-        public readonly uint Instance;
-        private readonly Process controller;
+        public bool FoundBeforeStart { get; private set; }
+        public bool WriteBeforeLogin { get; private set; }
+        public bool WrongPasswordLogin { get; private set; }
+        public bool Login { get; private set; }
+        public string Ip { get; private set; }
+        public uint Instance { get; private set; }
+        private Process controller;
 
         public ControllerFixture()
+        {
+            try
+            {
+                Start();
+            }
+            catch
+            {
+                // The stack and the stand-in are left to no other test.
+                Dispose();
+                throw;
+            }
+        }
+
+        private void Start()
         {
             // The discovery goes to the stand-in: the settings of the transports point it there.
             var settings = (ApplicationSettingsBase)Type.GetType("Siemens.SelvoLor.Services.Transports.Properties.Settings, Siemens")
@@ -66,8 +88,10 @@ namespace TelvoNix.Tests
             controller.BeginOutputReadLine();
             Assert.True(ready.Wait(30000), "stand-in controller did not start");
 
-            Assert.True(Calls.FindAnyDevice(out _, out _, out Ip, out Instance), "lines: " + string.Join("|", Lines));
-            Calls.DefineConnectedDevice(Ip, Instance);
+            Assert.True(Calls.FindAnyDevice(out _, out _, out string ip, out uint instance), "stand-in: " + string.Join("|", Lines));
+            Ip = ip;
+            Instance = instance;
+            Calls.DefineConnectedDevice(ip, instance);
             WriteBeforeLogin = Calls.WritePresentValue_AVAL(158, 1f);
             WrongPasswordLogin = Calls.Login("Administrator", "wrong");
             Login = Calls.Login("Administrator", Password);
@@ -94,14 +118,18 @@ namespace TelvoNix.Tests
         public void Dispose()
         {
             Calls.Dispose();
-            controller.StandardInput.Close();
-            if (!controller.WaitForExit(10000))
+            if (controller != null)
             {
-                controller.Kill();
+                controller.StandardInput.Close();
+                if (!controller.WaitForExit(10000))
+                {
+                    controller.Kill();
+                }
             }
         }
     }
 
+    [Collection("Controller stand-in")]
     public class DeviceApiTests : IClassFixture<ControllerFixture>
     {
         private readonly ControllerFixture f;

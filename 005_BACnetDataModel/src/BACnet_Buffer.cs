@@ -771,7 +771,20 @@ namespace BACnetDataModel
             }
             else if (aObject is BACnet_Any any)
             {
-                DecodeAny(any, aOuter || aTag != null);
+                int at = start;
+                try
+                {
+                    DecodeAny(any, aOuter || aTag != null);
+                }
+                catch (CodecException) when (aTag != null && aTag < TAG_EXTENDED && end > at && data[end - 1] == (byte)((aTag << 4) | 0x0F))
+                {
+                    // Content that is no tagged BACnet value (the raw bytes a vendor's private
+                    // transfer carries) runs up to the closing tag that ends the frame.
+                    start = at;
+                    var content = NewBuffer();
+                    content.PushByteArray(ShiftByteArray(end - 1 - at));
+                    any.SetValue(content);
+                }
             }
             else if (aObject is Choice choice)
             {

@@ -380,7 +380,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     /// <param name="blockNumber">Number of block -> is only provided in case of loading file in older format</param>
     /// <param name="progressHandler">The specified progress value is reported.</param>
     /// <returns>true if succeeded</returns>
-    public bool LoadFile(string connectionString, uint providerId, string binaryType, string filePath, int blockNumber = -1 , IProgress<int> progressHandler = null)
+    public bool LoadFile(string connectionString, uint providerId, string filePath, string binaryType, int blockNumber = -1 , IProgress<int> progressHandler = null)
     {
         return ExecuteInsideTryCatchWithReturn(() =>
         {

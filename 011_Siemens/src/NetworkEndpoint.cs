@@ -156,8 +156,9 @@ internal class NetworkEndpoint
     /// </summary>
     public ushort GetPort()
     {
-        // Throws if the text is not a number or is above 65535, for example "70000".
-        return ushort.Parse(GetPortText(), CultureInfo.InvariantCulture);
+        // The default text is a hidden string; a text that is no number (or above 65535) gives 0.
+        ushort port;
+        return ushort.TryParse(GetPortText(), NumberStyles.None, CultureInfo.InvariantCulture, out port) ? port : (ushort)0;
     }
 
     /// <summary>

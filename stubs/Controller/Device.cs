@@ -342,7 +342,7 @@ namespace Controller
         /// </summary>
         private static byte[] Bytes(IDataTypeObject parameters)
         {
-            var octets = parameters as BACnet_OctetString;
+            var octets = parameters as BACnet_OctetString ?? (parameters as BACnet_Any)?.GetObjectValue() as BACnet_Buffer;
             if (octets == null)
             {
                 octets = new BACnet_OctetString();

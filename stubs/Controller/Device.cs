@@ -89,10 +89,14 @@ namespace Controller
             {
                 Add(new MultiStateValue(), BACnet_ObjectType.EnumChoice.MultiStateValue, n,
                     (BACnet_PropertyIdentifier.EnumChoice.PresentValue, 1u),
-                    (BACnet_PropertyIdentifier.EnumChoice.NumberOfStates, 4u));
-                // 5093: the automatic-mode value (15 = AUTO).
-                proprietary[Key(19, n, 5093)] = new BACnet_Unsigned(15u).GetAnyValue();
+                    (BACnet_PropertyIdentifier.EnumChoice.NumberOfStates, 4u),
+                    (BACnet_PropertyIdentifier.EnumChoice.PriorityArray, new BACnet_PriorityArray()));
             }
+            // The time program commands the ventilation mode (MV 168) at priority 15: AUTO while
+            // no higher priority holds it.
+            var mode = Key(19, 168, 85);
+            commands[mode] = new BACnet_Any[17];
+            commands[mode][0] = commands[mode][15] = new BACnet_Unsigned(1u).GetAnyValue();
             Add(new PositiveIntegerValue(), BACnet_ObjectType.EnumChoice.PositiveIntegerValue, 314,
                 (BACnet_PropertyIdentifier.EnumChoice.PresentValue, 50u),
                 (BACnet_PropertyIdentifier.EnumChoice.MinPresValue, 0u),
@@ -181,6 +185,20 @@ namespace Controller
         private BACnet_Any Read(BACnet_ObjectIdentifier o, BACnet_PropertyIdentifier p, uint? index)
         {
             BACnet_Any value;
+            if (p.GetUInt32Value() == 5093)
+            {
+                // 5093 (present priority): the priority whose command holds the present value
+                // (16: none, the relinquish default).
+                lock (commands)
+                {
+                    BACnet_Any[] slots;
+                    if (commands.TryGetValue(Key(o.GetBACnetObjectType().GetUInt32Value().Value, o.GetObjectInstance().Value, 85), out slots))
+                    {
+                        int held = Array.FindIndex(slots, 1, v => v != null);
+                        return new BACnet_Unsigned((uint)(held > 0 ? held : 16)).GetAnyValue();
+                    }
+                }
+            }
             lock (proprietary)
             {
                 if (proprietary.TryGetValue(Key(o, p), out value))

@@ -230,9 +230,21 @@ namespace TelvoNix.Tests
             Assert.Contains("21", outside);
             Assert.True(f.Saw("write 5/266/85", mark));
             Assert.True(f.Saw("write 19/168/85 @13", mark));
+            // The mode written at priority 13 holds over the time program (15): AUTO shows off;
+            // AUTO releases priority 13, and the next poll shows it on.
+            bool autoAfterMode = true, autoAfterRelease = false;
             mark = f.Mark();
-            f.Ui(() => Click(Forms.FormMonitor, "PictureBoxAUTO_Click"));
-            Assert.True(f.Saw("write 19/168/85", mark) || f.Saw("relinquish 19/168", mark));
+            f.Ui(() =>
+            {
+                Forms.FormMonitor.MonitorComandi();
+                autoAfterMode = Forms.FormMonitor.StatusButtonAUTO;
+                Click(Forms.FormMonitor, "PictureBoxAUTO_Click");
+                Forms.FormMonitor.MonitorComandi();
+                autoAfterRelease = Forms.FormMonitor.StatusButtonAUTO;
+            });
+            Assert.True(f.Saw("write 19/168/85 @13", mark));
+            Assert.False(autoAfterMode);
+            Assert.True(autoAfterRelease);
         }
 
         [Fact]
@@ -352,6 +364,44 @@ namespace TelvoNix.Tests
             {
                 f.Ui(() =>
                 {
+                    var login = Forms.FormCambioUser;
+                    login.Show();
+                    login.ComboBoxUtenti.SelectedItem = "User";
+                    Click(login, "ButtonAccedi_Click");
+                });
+            }
+        }
+
+        [Fact]
+        public void ConfigurazioneSendsTheAdvancedConfigurationInConfigurationMode()
+        {
+            int mark = f.Mark();
+            string esito = null;
+            f.Ui(() =>
+            {
+                var login = Forms.FormCambioUser;
+                login.Show();
+                login.ComboBoxUtenti.SelectedItem = "Service";
+                login.TextBoxPassword.Text = "1234";
+                Click(login, "ButtonAccedi_Click");
+                Click(Forms.FormMain, "ButtonConfigurazione_Click");
+                Click(Forms.FormConfigurazione, "ButtonCaricaAvanzata_Click");
+                esito = Forms.FormConfigurazione.LabelEsito.Text;
+            });
+            try
+            {
+                Assert.True(f.Saw("status 2", mark));
+                Assert.True(f.Saw("write 29/352/4956", mark));
+                Assert.True(f.Saw("write 29/122/4956", mark));
+                Assert.True(f.Saw("status 0", mark));
+                Assert.Equal("Putting device in operational mode...", esito);
+            }
+            finally
+            {
+                // The wait dialog has closed by now (a page does not close under it).
+                f.Ui(() =>
+                {
+                    Forms.FormConfigurazione.Close();
                     var login = Forms.FormCambioUser;
                     login.Show();
                     login.ComboBoxUtenti.SelectedItem = "User";

@@ -398,7 +398,11 @@ namespace TelvoNix.Tests
             }
             finally
             {
-                // The wait dialog has closed by now (a page does not close under it).
+                // A page does not close under the wait dialog: wait for it to close first.
+                for (int i = 0; i < 50 && Application.OpenForms.Cast<Form>().Any(w => w.Name == "FormAttesa"); i++)
+                {
+                    Thread.Sleep(100);
+                }
                 f.Ui(() =>
                 {
                     Forms.FormConfigurazione.Close();

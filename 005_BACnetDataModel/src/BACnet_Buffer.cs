@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace BACnetDataModel
 {
@@ -22,11 +21,6 @@ namespace BACnetDataModel
         private const byte LVT_OPENING = 6;
         private const byte LVT_CLOSING = 7;
         private const byte TAG_EXTENDED = 0x0F;
-
-        private static readonly MethodInfo SequenceSlot = typeof(Sequence).GetMethod("InternalGetIndexValue",
-            BindingFlags.Instance | BindingFlags.NonPublic);
-        private static readonly MethodInfo ChoiceSelect = typeof(Choice).GetMethod("InternalGetSetIndexValue",
-            BindingFlags.Instance | BindingFlags.NonPublic);
 
         private byte[] data;
         private int start;
@@ -851,7 +845,7 @@ namespace BACnetDataModel
                     : Matches(types[i], tag);
                 if (!match)
                     continue;
-                var alternative = (ObjectASN1)ChoiceSelect.Invoke(aChoice, new object[] { (int?)i, true });
+                var alternative = aChoice.InternalGetSetIndexValue(i, true);
                 DecodeValue(alternative, tags[i]);
                 return;
             }
@@ -1031,7 +1025,7 @@ namespace BACnetDataModel
 
         private static ObjectASN1 GetSlot(Sequence aSequence, int aIndex)
         {
-            return (ObjectASN1)SequenceSlot.Invoke(aSequence, new object[] { (int?)aIndex });
+            return aSequence.InternalGetIndexValue(aIndex);
         }
 
         #endregion

@@ -36,7 +36,7 @@ namespace BACnetDataModel
         /// value either way. When aSet is false, a different index is never applied and yields
         /// null. Selecting the index already active keeps the existing value and fires no event.
         /// </summary>
-        protected ObjectASN1 InternalGetSetIndexValue(int? aIndex, bool aSet)
+        protected internal ObjectASN1 InternalGetSetIndexValue(int? aIndex, bool aSet)
         {
             if (InternalIndex != aIndex)
             {

@@ -488,7 +488,7 @@ namespace BACnetDataModel
         /// <summary>Retrieve internal value and Ensure internal structure</summary>
         /// <param name="aIndex">Index reference or Null</param>
         /// <returns>Sequence internal value. Null if Index is Null or outside the Sequence</returns>
-        protected virtual ObjectASN1 InternalGetIndexValue(int? aIndex)
+        protected internal virtual ObjectASN1 InternalGetIndexValue(int? aIndex)
         {
             if (aIndex == null) return null;
 

@@ -283,7 +283,7 @@ namespace BACnetAPIs
         /// <returns>FenreTecStatus</returns>
         public FenreTecStatus SendRawPacket(RawPacket rawPacket)
         {
-            // A null packet sends nothing and reports FENRETEC_STATUS_FAIL instead of throwing.
+            // A null packet sends nothing and reports OperationUnsuccessful instead of throwing.
             FenreTecStatus result = FenreTecStatus.OperationUnsuccessful;
             if (null != rawPacket)
             {
@@ -305,7 +305,7 @@ namespace BACnetAPIs
         /// <returns>status</returns>
         public FenreTecStatus ExecuteIoControlRequest(object incomingData, ref object outgoingData)
         {
-            // An object that matches none of the known request types keeps IOCTL_TYPE_NONE and is
+            // An object that matches none of the known request types keeps DefaultEmptyService and is
             // still passed on to the device.
             var requestType = FenreTecIoCtlReqType.DefaultEmptyService;
             /*this .Net WrapperClass allows the user to specify incoming Data as a object,

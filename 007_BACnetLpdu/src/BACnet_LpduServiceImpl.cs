@@ -266,7 +266,7 @@ namespace BACnetLpdu
         private FenreTecStatus SetRawPacketPortId(object inData, ref BACnet_Unsigned8 portIdNum)
         {
             var tryCast = inData as RawPacket;
-            // A payload of the wrong type for this request is reported as INVALID_NUMBER_OF_BYTES.
+            // A payload of the wrong type for this request is reported as InvalidParameter.
             // The same happens in the other Set...PortId methods.
             if (tryCast == null)
                 return FenreTecStatus.InvalidParameter;

@@ -4872,10 +4872,8 @@ namespace TelvoNix
 
 
 			functionReturnValue = false;
-			// These are BACnet reads, made only over BACnet. The first of 475, 476 and 477 that
-			// answers is stored in ObjectFncPost010.
-			if (ModuloGenerale.ConnectionType != 3)
-				return functionReturnValue;
+			// These are BACnet reads, run whatever the connection type. The first of 475, 476 and
+			// 477 that answers is stored in ObjectFncPost010.
 			MultiplyObj[0] = 475;
 			MultiplyObj[1] = 476;
 			MultiplyObj[2] = 477;
@@ -4902,14 +4900,12 @@ namespace TelvoNix
 			MultiplyObj[0] = 56;
 			MultiplyObj[1] = 57;
 			MultiplyObj[2] = 58;
-			if (ModuloGenerale.ConnectionType != 3)
-				return functionReturnValue;
 			for (int x = 0; x <= 2; x++)
 			{
 				ObjService = MultiplyObj[x];
 				functionReturnValue = (bool)ModuloGenerale.apiExampleCalls.ReadPresentValue_BVALOUT(ObjService, out tmpBOOL).Value;
-				// These are BACnet reads, made only over BACnet. The first object whose error flag
-				// is clear is stored in ObjectFncPostOnOFF.
+				// These are BACnet reads, run whatever the connection type. The first object whose
+				// error flag is clear is stored in ObjectFncPostOnOFF.
 				if (!(tmpBOOL))
 				{
 					ObjectFncPostOnOFF = ObjService;

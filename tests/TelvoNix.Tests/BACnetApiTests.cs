@@ -291,7 +291,12 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
-        public void AtomicReadFileReturnsTheData() => Ack(new AtomicReadFile(1, true, 0, 3).SendSync(fx.Peer));
+        public void AtomicReadFileReturnsTheData()
+        {
+            var result = new AtomicReadFile(1, true, 0, 3).SendSync(fx.Peer);
+            Ack(result);
+            Assert.Equal(new byte[] { 1, 2, 3 }, result.Ack.GetBACnetAccessMethod().GetBACnetStreamAccess().GetBACnetFileData().GetByteArrayValue());
+        }
 
         [Fact]
         public void AtomicWriteFileIsAcknowledged() => Ack(new AtomicWriteFile(1, 0, new byte[] { 1, 2, 3 }).SendSync(fx.Peer));

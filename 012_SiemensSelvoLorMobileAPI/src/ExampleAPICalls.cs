@@ -756,9 +756,9 @@ namespace Siemens.SelvoLor.Mobile.API
         {
             try
             {
-                string value;
-                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
-                return value;
+                uint value;
+                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.AnalogValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
+                return value.ToString();
             }
             catch (Exception)
             {
@@ -832,9 +832,9 @@ namespace Siemens.SelvoLor.Mobile.API
         {
             try
             {
-                string value;
-                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
-                return value;
+                uint value;
+                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.MultiStateValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
+                return value.ToString();
             }
             catch (Exception)
             {
@@ -953,9 +953,9 @@ namespace Siemens.SelvoLor.Mobile.API
         {
             try
             {
-                string value;
-                api.TryReadProperty<string>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
-                return value;
+                uint value;
+                api.TryReadProperty<uint>(deviceInstanceNr, deviceIpAddress, BACnet_ObjectType.EnumChoice.PositiveIntegerValue, objectInstanceNr, BACnet_PropertyIdentifier.EnumChoice.Units, out value);
+                return value.ToString();
             }
             catch (Exception)
             {

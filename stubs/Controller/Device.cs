@@ -67,7 +67,9 @@ namespace Controller
                     (BACnet_PropertyIdentifier.EnumChoice.PresentValue, n == 43 || n == 49 ? 0f : 20f),
                     (BACnet_PropertyIdentifier.EnumChoice.MinPresValue, 0f),
                     (BACnet_PropertyIdentifier.EnumChoice.MaxPresValue, 100f),
-                    (BACnet_PropertyIdentifier.EnumChoice.Units, 95u));
+                    (BACnet_PropertyIdentifier.EnumChoice.Units, 95u),
+                    (BACnet_PropertyIdentifier.EnumChoice.Description, string.Empty),
+                    (BACnet_PropertyIdentifier.EnumChoice.OutOfService, false));
             }
             foreach (uint n in new uint[] { 51, 52, 53, 54, 67, 72 })
             {

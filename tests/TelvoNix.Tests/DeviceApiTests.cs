@@ -168,6 +168,13 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void UnitsAreReadAsTheirEnumeratedNumber()
+        {
+            Assert.Equal("95", f.Calls.ReadUDMValue_AVAL(285));
+            Assert.Equal("98", f.Calls.ReadUDMValue_PINTVAL(314));
+        }
+
+        [Fact]
         public void ReadPropertyMultipleAndRawGiveTheValues()
         {
             var request = new List<ReadPropertyMultipleRequest>

@@ -4,6 +4,8 @@ using System.Linq;
 using Siemens.SelvoLor.Basics.Basics.AbtSettings;
 using Siemens.SelvoLor.Basics.Basics.BACnet;
 using Siemens.SelvoLor.Basics.Basics.Helper;
+using Siemens.SelvoLor.Basics.Basics.TypeConverters;
+using Siemens.SelvoLor.Basics.Security;
 using Siemens.SelvoLor.Basics.UnitConversion;
 using Siemens.SelvoLor.SDUDefinitions.BADefs;
 using Xunit;
@@ -99,6 +101,31 @@ namespace TelvoNix.Tests
 
             // A type code the enum lacks reads as AnyOrDummyValue.
             Assert.Equal(EBACnetObjectType.AnyOrDummyValue, new ObjectIdentifier(1000u << 22).ObjectType);
+        }
+
+        [Fact]
+        public void GloballyUniqueObjectIdentifierType()
+        {
+            Assert.Equal(EBACnetObjectType.AnalogValue, new GloballyUniqueObjectIdentifier(Guid.Empty, EBACnetObjectType.AnalogValue, 285u).ObjectType);
+        }
+
+        [Fact]
+        public void Asn1EncoderTakesTheShortestLength()
+        {
+            // Signed values at the top of each length.
+            Assert.Equal("31-7F", BitConverter.ToString(ASN1Encoder.EncodeSigned(127)));
+            Assert.Equal("32-7F-FF", BitConverter.ToString(ASN1Encoder.EncodeSigned(32767)));
+            Assert.Equal("33-7F-FF-FF", BitConverter.ToString(ASN1Encoder.EncodeSigned(8388607)));
+            // 253 characters and the character set octet are 254 octets: 0xFE, then a two-octet length.
+            Assert.Equal("75-FE-00-FE-00", BitConverter.ToString(ASN1Encoder.EncodeCharString(new string('a', 253)), 0, 5));
+        }
+
+        [Fact]
+        public void ResourceTextsReachTheirCallers()
+        {
+            Assert.False(SecurityHelper.ValidatePassword("abc", out var message));
+            Assert.Contains("password", message);
+            Assert.Equal(new WeekNDayData(Month.March, WeekOfMonth.Second, DayOfWeekNDay.Friday), "March, Second, Friday".ParseWeekNDayData());
         }
 
         [Fact]

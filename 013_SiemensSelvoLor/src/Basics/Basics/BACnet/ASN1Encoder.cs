@@ -57,16 +57,16 @@ namespace Siemens.SelvoLor.Basics.Basics.BACnet
         {
             int i;
             byte enc = 0x30;
-            if (i32 >= -128 && i32 < 127)
+            if (i32 >= -128 && i32 <= 127)
             {
                 i = 1;
             }
 
-            else if (i32 >= -32768 && i32 < 32767)
+            else if (i32 >= -32768 && i32 <= 32767)
             {
                 i = 2;
             }
-            else if (i32 >= -8388608 && i32 < 8388607)
+            else if (i32 >= -8388608 && i32 <= 8388607)
             {
                 i = 3;
             }
@@ -182,7 +182,7 @@ namespace Siemens.SelvoLor.Basics.Basics.BACnet
                 wtmp[0] = 0x70;
                 wtmp[0] += (byte)(length + 1);
             }
-            else if (length <= 253)
+            else if (length <= 252)
             {
                 idx = 2;
                 wtmp = new byte[length + 3];

@@ -106,9 +106,9 @@ namespace Siemens.SelvoLor.Basics.Basics.BACnet
         // The top 10 bits hold the type and the low 22 the number; for example, 0x00C00005 gives
         // type 3 and number 5.
         uint objType = (this.objectIdentifier & 0xFFC00000u) >> 22;
-        // The cast to int must match the enum's underlying type, or Enum.IsDefined throws instead
+        // The value must have the enum's underlying type (uint), or Enum.IsDefined throws instead
         // of returning false.
-        if (!Enum.IsDefined(typeof(EBACnetObjectType), (int)objType))
+        if (!Enum.IsDefined(typeof(EBACnetObjectType), objType))
         {
           // Every undefined type maps to this one value, while Object still keeps the original
           // bits.

@@ -118,6 +118,8 @@ namespace TelvoNix.Tests
             Assert.Equal("33-7F-FF-FF", BitConverter.ToString(ASN1Encoder.EncodeSigned(8388607)));
             // 253 characters and the character set octet are 254 octets: 0xFE, then a two-octet length.
             Assert.Equal("75-FE-00-FE-00", BitConverter.ToString(ASN1Encoder.EncodeCharString(new string('a', 253)), 0, 5));
+            // 65535 characters and the character set octet need the four-octet length.
+            Assert.Equal("75-FF-00-01-00-00", BitConverter.ToString(ASN1Encoder.EncodeCharString(new string('a', 65535)), 0, 6));
         }
 
         [Fact]

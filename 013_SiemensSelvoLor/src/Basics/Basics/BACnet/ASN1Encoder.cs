@@ -189,7 +189,7 @@ namespace Siemens.SelvoLor.Basics.Basics.BACnet
                 wtmp[0] = 0x75;
                 wtmp[1] = (byte)(length + 1);
             }
-            else if (length <= 0xFFFF)
+            else if (length <= 0xFFFE)
             {
                 idx = 4;
                 wtmp = new byte[length + 5];

@@ -284,11 +284,11 @@ namespace BACnetAPIs
                     listOfResultsElement.SetBACnetPropertyIdentifier(eachProperty.PropertyIdentifier);
                     listOfResultsElement.SetBACnetPropertyArrayIndex(eachProperty.PropertyArrayIndex);
 
-                    // A property whose value is a BACnet_Error is encoded as an access error
+                    // A property with an ErrorInReadingProperty is encoded as an access error
                     // instead of a value, mirroring how decoding stores errors.
-                    if (eachProperty.PropertyValue is BACnet_Error)
+                    if (eachProperty.ErrorInReadingProperty != null)
                     {
-                        listOfResultsElement.GetBACnetReadResult().SetBACnetPropertyAccessError(eachProperty.PropertyValue);
+                        listOfResultsElement.GetBACnetReadResult().SetBACnetPropertyAccessError(eachProperty.ErrorInReadingProperty);
                     }
                     else
                     {

@@ -190,6 +190,28 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void ReadPropertyMultipleReturnsTheGoodValuesAndTheUnknownPropertysError()
+        {
+            var request = new ReadPropertyMultiple(new List<ObjectList>
+            {
+                new ObjectList(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, new List<PropertyList>
+                {
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.ObjectName, null),
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.HighLimit, null),
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.Location, null)
+                })
+            });
+            var result = request.SendSync(fx.Peer);
+
+            Assert.Equal(ResponseType.Ack, result.ResponseType);
+            var values = result.Ack.Single().AllPropertyList;
+            Assert.Equal(3, values.Count);
+            Assert.Equal("BACnetApi", values[0].PropertyValue.ToString());
+            Assert.Equal(BACnet_ErrorCode.EnumChoice.UnknownProperty, values[1].ErrorInReadingProperty.GetBACnetErrorCode().GetEnumValue());
+            Assert.IsType<BACnet_CharacterString>(values[2].PropertyValue);
+        }
+
+        [Fact]
         public void WritePropertyMultipleChangesEachValue()
         {
             var request = new WritePropertyMultiple(new List<ObjectList>

@@ -30,6 +30,7 @@ namespace BACnetAPIs
 
             var ackData = new BACnet_ReadPropertyAck();
             ackData.SetBACnetPropertyIdentifier(httpRequest.PropertyIdentifier);
+            ackData.SetBACnetPropertyArrayIndex(httpRequest.PropertyArrayIndex);
             ackData.SetBACnetPropertyValue(propertyValue);
             ackData.SetBACnetObjectIdentifier(httpRequest.ObjectIdentifier);
 

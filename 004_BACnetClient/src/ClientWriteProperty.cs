@@ -134,14 +134,14 @@ namespace BACnet.Client
 
                 if (thisObject != null)
                 {
-                    // The index counts from one and the array from zero, so index 3 picks element
-                    // 2.
+                    // The index counts from one, as the array does, so index 3 picks the third
+                    // element.
                     var arrayIndex = propArrayIndex - 1;
                     // If the index is past the end, the whole array is sent unchanged; the index
                     // is still written below.
                     if (arrayIndex < thisObject.GetLength())
                     {
-                        propValue = thisObject.GetIndexValue(propArrayIndex - 1);
+                        propValue = thisObject.GetIndexValue(propArrayIndex);
                     }
                 }
 

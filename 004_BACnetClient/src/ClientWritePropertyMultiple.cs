@@ -57,12 +57,12 @@ namespace BACnet.Client
 					if (aPropertyArrayIndex != null)
 					{
 						ArrayOf listOfValue = aPropValue as ArrayOf;
-						// Array indices are one-based, so index 3 picks element 2 of an ArrayOf
+						// Array indices are one-based, so index 3 picks the third element of an ArrayOf
 						// value and only that element is written. Index 0 wraps around in unsigned
 						// arithmetic and fails the bound check, so the whole value is kept.
 						if (listOfValue != null && ((aPropertyArrayIndex - (uint) 1) < listOfValue.GetLength()))
 						{
-							aPropValue = listOfValue.GetIndexValue(aPropertyArrayIndex - (uint) 1);
+							aPropValue = listOfValue.GetIndexValue(aPropertyArrayIndex);
 						}
 						propertyValue.SetBACnetPropertyArrayIndex(aPropertyArrayIndex);
 					}
@@ -93,7 +93,7 @@ namespace BACnet.Client
 						ArrayOf listOfValue = aPropValue as ArrayOf;
 						if (listOfValue != null && ((aPropertyArrayIndex - (uint) 1) < listOfValue.GetLength()))
 						{
-							aPropValue = listOfValue.GetIndexValue(aPropertyArrayIndex - (uint) 1);
+							aPropValue = listOfValue.GetIndexValue(aPropertyArrayIndex);
 						}
 						propertyValue.SetBACnetPropertyArrayIndex(aPropertyArrayIndex);
 					}

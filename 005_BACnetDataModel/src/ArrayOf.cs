@@ -171,7 +171,7 @@ namespace BACnetDataModel
     /// <summary>
     /// Get element on given index from ArrayOf object. Null index is ignored, and object itself returned.
     /// </summary>
-    /// <param name="aIndex">Index to be read. 1 is first index!</param>
+    /// <param name="aIndex">Index to be read. 1 is first index, 0 gives the number of elements!</param>
     /// <returns>Indexed value, or null if not existing</returns>
     public override ObjectASN1 GetIndexValue(uint? aIndex)
     {
@@ -179,7 +179,9 @@ namespace BACnetDataModel
       {
         if (InternalValue == null)
           return null;
-        return base.GetIndexValue(aIndex);
+        if (aIndex == 0)
+          return new BACnet_Unsigned((uint)InternalValue.Count);
+        return base.GetIndexValue(aIndex - 1);
       }
     }
 

@@ -90,7 +90,7 @@ internal sealed class WeeklyScheduleAdapter<T> : IWeeklySchedule<T>
         // 初始化周调度数组
         for (uint i = 0u; i < length; i++)
         {
-            var dailySchedule = WeeklySchedule<T>.Create(weeklySchedule.GetBACnetElement(i), i);
+            var dailySchedule = WeeklySchedule<T>.Create(weeklySchedule.GetBACnetElement(i + 1), i);
             list.Add(dailySchedule);
         }
 

@@ -157,6 +157,17 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void ReadPropertyWithAnArrayIndexReturnsTheCountOrThatElement()
+        {
+            var list = ((ArrayOf)Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectList).Ack).GetArrayValue();
+            var count = new ReadProperty(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectList, 0).SendSync(fx.Peer);
+            Assert.Equal((uint)list.Length, ((BACnet_Unsigned)count.Ack).GetUInt32Value());
+            var first = new ReadProperty(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectList, 1).SendSync(fx.Peer);
+            Assert.Equal(ResponseType.Ack, first.ResponseType);
+            Assert.Contains(list[0].ToString(), first.Ack.ToString());
+        }
+
+        [Fact]
         public void WritePropertyChangesTheValueOrIsDenied()
         {
             var result = new WriteProperty(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance,

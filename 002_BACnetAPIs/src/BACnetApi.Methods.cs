@@ -331,6 +331,10 @@ namespace BACnetAPIs
             {
                 requestType = FenreTecIoCtlReqType.RawPacketTransmit;
             }
+            else if (incomingData is WhoIsRouterToNetwork)
+            {
+                requestType = FenreTecIoCtlReqType.SendWhoIsRouterToNetwork;
+            }
             //internally call the another variant of execute ioctl request API.
             return ExecuteIoControlRequest(requestType, incomingData, ref outgoingData);
         }

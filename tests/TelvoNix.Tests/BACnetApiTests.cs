@@ -454,5 +454,12 @@ namespace TelvoNix.Tests
                 () => Assert.Equal(FenreTecStatus.Ok, fx.Api.SendRawPacket(new RawPacket(new byte[] { 0x81, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x08 }, fx.Peer))));
             Assert.Equal(BACnetPeerFixture.PeerInstance, iam.DeviceInstance);
         }
+
+        [Fact]
+        public void WhoIsRouterToNetworkIsSentThroughTheObjectIoCtlOverload()
+        {
+            object none = null;
+            Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WhoIsRouterToNetwork(fx.Config.DlConf[0].Port.GetByteValue().Value, null), ref none));
+        }
     }
 }

@@ -157,6 +157,17 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void ReadPropertyWithAnArrayIndexReturnsTheCountOrThatElement()
+        {
+            var list = ((ArrayOf)Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectList).Ack).GetArrayValue();
+            var count = new ReadProperty(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectList, 0).SendSync(fx.Peer);
+            Assert.Equal((uint)list.Length, ((BACnet_Unsigned)count.Ack).GetUInt32Value());
+            var first = new ReadProperty(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectList, 1).SendSync(fx.Peer);
+            Assert.Equal(ResponseType.Ack, first.ResponseType);
+            Assert.Contains(list[0].ToString(), first.Ack.ToString());
+        }
+
+        [Fact]
         public void WritePropertyChangesTheValueOrIsDenied()
         {
             var result = new WriteProperty(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance,
@@ -187,6 +198,28 @@ namespace TelvoNix.Tests
             var values = result.Ack.Single().AllPropertyList;
             Assert.Equal("BACnetApi", values[0].PropertyValue.ToString());
             Assert.Equal(BACnetPeerFixture.PeerInstance, ((BACnet_ObjectIdentifier)values[1].PropertyValue).GetObjectInstance());
+        }
+
+        [Fact]
+        public void ReadPropertyMultipleReturnsTheGoodValuesAndTheUnknownPropertysError()
+        {
+            var request = new ReadPropertyMultiple(new List<ObjectList>
+            {
+                new ObjectList(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, new List<PropertyList>
+                {
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.ObjectName, null),
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.HighLimit, null),
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.Location, null)
+                })
+            });
+            var result = request.SendSync(fx.Peer);
+
+            Assert.Equal(ResponseType.Ack, result.ResponseType);
+            var values = result.Ack.Single().AllPropertyList;
+            Assert.Equal(3, values.Count);
+            Assert.Equal("BACnetApi", values[0].PropertyValue.ToString());
+            Assert.Equal(BACnet_ErrorCode.EnumChoice.UnknownProperty, values[1].ErrorInReadingProperty.GetBACnetErrorCode().GetEnumValue());
+            Assert.IsType<BACnet_CharacterString>(values[2].PropertyValue);
         }
 
         [Fact]
@@ -420,6 +453,13 @@ namespace TelvoNix.Tests
             var iam = Wait<Iam>(h => fx.Api.IamEvent += new BACnetApi.IamDeviceHandler(h),
                 () => Assert.Equal(FenreTecStatus.Ok, fx.Api.SendRawPacket(new RawPacket(new byte[] { 0x81, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x08 }, fx.Peer))));
             Assert.Equal(BACnetPeerFixture.PeerInstance, iam.DeviceInstance);
+        }
+
+        [Fact]
+        public void WhoIsRouterToNetworkIsSentThroughTheObjectIoCtlOverload()
+        {
+            object none = null;
+            Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WhoIsRouterToNetwork(fx.Config.DlConf[0].Port.GetByteValue().Value, null), ref none));
         }
     }
 }

@@ -2806,7 +2806,8 @@ namespace BACnet.Server
             public override void PushElements(ObjectASN1[] aElements, bool aInitialize)
             {
                 // Every element is checked before any of them is applied. One foreign or invalid
-                // element rejects the whole batch and leaves the list unchanged.
+                // element rejects the whole batch and leaves the list unchanged. A cancellation
+                // has no issue-confirmed-notifications or lifetime, so it is not checked.
                 foreach (ObjectASN1 lValue in aElements)
                 {
                     BACnet_LocalCovSubscription lSubscription = lValue as BACnet_LocalCovSubscription;
@@ -2815,7 +2816,7 @@ namespace BACnet.Server
                         throw new InvalidCastException();
                     }
 
-                    if (!lSubscription.IsValid())
+                    if (!lSubscription.IsValid() && (lSubscription.GetBACnetIssueConfirmedNotifications().GetBooleanValue() != null))
                     {
                         throw new ArgumentException();
                     }
@@ -2828,7 +2829,7 @@ namespace BACnet.Server
                     // A subscription without an issue-confirmed-notifications value is treated as
                     // a cancellation. It removes the matching entry if there is one and is
                     // otherwise ignored, without being added.
-                    if ((lValue != null) && (lValue.GetBACnetIssueConfirmedNotifications() == null))
+                    if ((lValue != null) && (lValue.GetBACnetIssueConfirmedNotifications().GetBooleanValue() == null))
                     {
                         // cancel subscribe
                         if (lIndex < 0)

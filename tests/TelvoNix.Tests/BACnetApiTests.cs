@@ -253,6 +253,20 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void SubscribeCovPropertyCancellationIsAcknowledgedAndRemovesTheSubscription()
+        {
+            var location = new BACnet_PropertyReference { PropertyIdentifier = new BACnet_PropertyIdentifier(BACnet_PropertyIdentifier.EnumChoice.Location) };
+            Func<ReadPropertyResult> active = () => Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ActiveCovSubscriptions);
+            Ack(new SubscribeCovProperty(6, PeerDevice, location, false, 60, null).SendSync(fx.Peer));
+            Assert.Contains("ProcessIdentifier: 6}", active().Ack.ToString());
+            // Neither issue-confirmed-notifications nor lifetime: a cancellation.
+            Ack(new SubscribeCovProperty(6, PeerDevice, location).SendSync(fx.Peer));
+            var left = active();
+            Ack(left);
+            Assert.DoesNotContain("ProcessIdentifier: 6}", left.Ack.ToString());
+        }
+
+        [Fact]
         public void SubscribeCovIsAcknowledged() => Ack(new SubscribeCov(3, Zone, false, 60).SendSync(fx.Peer));
 
         [Fact]
@@ -366,6 +380,28 @@ namespace TelvoNix.Tests
 
             Assert.Equal(1, iams);
             Assert.Contains("new-device", changes);
+        }
+
+        [Fact]
+        public void RefusedConfigurationLeavesTheStackWorkingWithTheOldOne()
+        {
+            var foreign = new Bipv4DlConf(fx.Config.DlConf[0].LocalAddress, new ForeignDeviceConf(fx.Peer, 90, 3, 3000));
+            Assert.Throws<ValueOutOfRange>(() => BACnetApi.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { foreign }, fx.Config.ApduConf)));
+            Ack(Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectName));
+        }
+
+        [Fact]
+        public void VirtualPortWithANetworkNumberIsConfigured()
+        {
+            try
+            {
+                BACnetApi.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { new VirtualDlConf(5) }, fx.Config.ApduConf));
+                Assert.Equal(BACnetDataModel.Stack.Lpdu.DnetStatus.Configured, BACnetApi.GetConfiguration().DlConf.Single().DnetStatus);
+            }
+            finally
+            {
+                BACnetApi.SetConfiguration(fx.Config);
+            }
         }
 
         [Fact]

@@ -1690,6 +1690,12 @@ namespace BACnetLpdu.BIPV4
         return;
       }
 
+      // Refused foreign-device values throw before the running port is stopped, so it goes on
+      // with its old configuration.
+      if (bipDlConfig.IsFd)
+      {
+        this.ValidateForeignDeviceParam(bipDlConfig.ForeignDevice);
+      }
 
       this.Stop();
 
@@ -1749,7 +1755,6 @@ namespace BACnetLpdu.BIPV4
      */
     private void SetForeignDeviceParams(ForeignDeviceConf fdConf)
     {
-      this.ValidateForeignDeviceParam(fdConf);
       BACnet_Address ipv4AddressOfBbmd = CommonResources.GetBacnetAddress(fdConf.BbmdIpAddress);
       if (ipv4AddressOfBbmd == null)
       {

@@ -307,10 +307,10 @@ namespace BACnetLpdu.Virtual
 				return;
 			}
 
-			// A network number of 0 marks the link invalid; any other number starts as
-			// unreachable. The status is written into the caller's object before it is cloned, so
+			// A network number of 0 leaves the link unconfigured; any other number makes it
+			// configured. The status is written into the caller's object before it is cloned, so
 			// the caller sees it too.
-			virtualData.DnetStatus = virtualData.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.Unconfigured : DnetStatus.Unconfigured;
+			virtualData.DnetStatus = virtualData.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.Unconfigured : DnetStatus.Configured;
 			// A clone is stored so later changes to the caller's object do not reach the stored
 			// configuration.
 			VirtualLocalDlConf = (VirtualDlConf) virtualData.Clone();

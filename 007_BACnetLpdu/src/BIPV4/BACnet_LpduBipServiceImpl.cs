@@ -1690,19 +1690,19 @@ namespace BACnetLpdu.BIPV4
         return;
       }
 
-      // Refused foreign-device values throw before the running port is stopped, so it goes on
-      // with its old configuration.
+      // Refused values throw before the running port is stopped, so it goes on with its old
+      // configuration.
       if (bipDlConfig.IsFd)
       {
         this.ValidateForeignDeviceParam(bipDlConfig.ForeignDevice);
       }
 
-      this.Stop();
-
       if (bipDlConfig.IsBbmd && bipDlConfig.IsFd)
       {
         throw new InvalidParameter("Invalid DL configuration for BIPv4");
       }
+
+      this.Stop();
 
       if (this.bdt != null)
       {

@@ -1141,10 +1141,10 @@ namespace BACnet.Server
 
             BACnetEventState lBacnetEventState = lBacnetAcknowledgeAlarmRequest.GetBACnetEventStateAcknowledged();
             ArrayOf lBACnetEventTimeStamps = lIntrinsicReporting.GetBacnetEventTimeStamps();
-            // The acknowledged event state is used as an index into the object's event timestamps.
-            // A state with no timestamp stored is rejected before any transition is marked
-            // acknowledged.
-            BACnet_TimeStamp lBACnetTimeStamp = lBACnetEventTimeStamps.GetIndexValue(lBacnetEventState.GetUInt32Value()) as BACnet_TimeStamp;
+            // The acknowledged event state selects the object's event timestamp (the array counts
+            // from one). A state with no timestamp stored is rejected before any transition is
+            // marked acknowledged.
+            BACnet_TimeStamp lBACnetTimeStamp = lBACnetEventTimeStamps.GetIndexValue(lBacnetEventState.GetUInt32Value() + 1) as BACnet_TimeStamp;
             if (lBACnetTimeStamp == null)
             {
                 throw new Exception("Timestamp mismatch");

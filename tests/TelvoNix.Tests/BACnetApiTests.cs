@@ -421,15 +421,21 @@ namespace TelvoNix.Tests
             var foreign = new Bipv4DlConf(fx.Config.DlConf[0].LocalAddress, new ForeignDeviceConf(fx.Peer, 90, 3, 3000));
             Assert.Throws<ValueOutOfRange>(() => BACnetApi.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { foreign }, fx.Config.ApduConf)));
             Ack(Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectName));
+            var bbmd = new Bipv4DlConf(fx.Config.DlConf[0].LocalAddress, new BbmdConf(new List<BdtEntry>(), true, 70000));
+            Assert.Throws<ValueOutOfRange>(() => BACnetApi.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { bbmd }, fx.Config.ApduConf)));
+            Ack(Read(Device, BACnetPeerFixture.PeerInstance, BACnet_PropertyIdentifier.EnumChoice.ObjectName));
         }
 
         [Fact]
-        public void VirtualPortWithANetworkNumberIsConfigured()
+        public void VirtualAndBclPortsWithANetworkNumberAreConfigured()
         {
             try
             {
-                BACnetApi.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { new VirtualDlConf(5) }, fx.Config.ApduConf));
-                Assert.Equal(BACnetDataModel.Stack.Lpdu.DnetStatus.Configured, BACnetApi.GetConfiguration().DlConf.Single().DnetStatus);
+                foreach (var link in new BACnet_DataLink[] { new VirtualDlConf(5), new BCLDlConf(new Address("127.0.0.1", 47851), new Address("127.0.0.1", 47852), 1, 4) })
+                {
+                    BACnetApi.SetConfiguration(new StackConfiguration(new List<BACnet_DataLink> { link }, fx.Config.ApduConf));
+                    Assert.Equal(BACnetDataModel.Stack.Lpdu.DnetStatus.Configured, BACnetApi.GetConfiguration().DlConf.Single().DnetStatus);
+                }
             }
             finally
             {
@@ -496,6 +502,36 @@ namespace TelvoNix.Tests
         {
             object none = null;
             Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WhoIsRouterToNetwork(fx.Config.DlConf[0].Port.GetByteValue().Value, null), ref none));
+        }
+
+        /// <summary>An incoming request as the APDU layer hands it on; only its PDU is read.</summary>
+        private sealed class Incoming : BACnetDataModel.Stack.Apdu.ApduIncomingData
+        {
+            public Incoming() : base(AsnType) { }
+            public override BACnet_Pdu GetApduResponse() => null;
+            public override BACnetDataModel.Stack.Apdu.IApplicationLayerService GetApduService() => null;
+            public override BACnet_Address GetLocalAddress() => null;
+            public override BACnet_Address GetPeerAddress() => null;
+            public override object GetTag() => null;
+            public override BACnetDataModel.Stack.Apdu.ApduOutgoingData NewBACnetConfirmedRequestPdu(BACnet_ConfirmedServiceChoice.EnumChoice aServiceChoice) => null;
+            public override BACnetDataModel.Stack.Apdu.ApduOutgoingData NewBACnetUnconfirmedRequestPdu(BACnet_UnconfirmedServiceChoice.EnumChoice aServiceChoice) => null;
+            public override void SetTag(object aObject) { }
+        }
+
+        [Fact]
+        public void AcknowledgingNormalChecksItsTimestampAndMarksItsTransition()
+        {
+            var device = new BACnet.Server.BACnet_LocalDevice(7, "ack");
+            var zone = new BACnet.Server.BACnet_LocalAccessZone(device, 1, "zone");
+            device.AddAbstractObject(zone);
+            zone.GetBACnetAckedTransitions().SetAllValues(false);
+            var request = new Incoming();
+            var ack = request.SetBACnetConfirmedRequestPdu().GetBACnetServiceRequest().SetBACnetAcknowledgeAlarm();
+            ack.SetBACnetEventObjectIdentifier(zone.GetBACnetObjectIdentifier());
+            ack.SetBACnetEventStateAcknowledged(new BACnetEventState(BACnetEventState.EnumChoice.Normal));
+
+            ((IAcknowledgeAlarmItf)device).AcknowledgeAlarm(request);
+            Assert.Equal(new[] { true, false, false }, zone.GetBACnetAckedTransitions().GetBooleanArrayValue());
         }
     }
 }

@@ -519,10 +519,10 @@ namespace BACnetLpdu.BCL
             // the new configuration is enabled.
             this.Stop();
 
-            // Network number 0 means no DNET, so the status is DNET_DISCONNECTED. Otherwise the
-            // driver is flagged as reconfigured.
+            // A network number of 0 leaves the link unconfigured; any other number makes it
+            // configured.
             dl.DnetStatus = dl.LocalAddress.BACnetNetworkNumber.Equals(0) ? DnetStatus.Unconfigured :
-                DnetStatus.Unconfigured;
+                DnetStatus.Configured;
             this.driverLpdu?.SetConfiguration(dl);
             // The comparison uses the string form, so a MAC of 00 must render exactly as '00'H to
             // enable dynamic addressing.

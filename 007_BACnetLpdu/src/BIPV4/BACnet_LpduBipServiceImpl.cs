@@ -1627,11 +1627,6 @@ namespace BACnetLpdu.BIPV4
         bbmd.BdtEntries = new List<BdtEntry>();
       }
 
-      if (bbmd.MaxFdtEntries > 65535)
-      {
-        throw new ValueOutOfRange("Max FDT Entries");
-      }
-
       this.MaxFdtEntries = bbmd.MaxFdtEntries;
       this.bdt = new BACnet_BdtTable();
 
@@ -1700,6 +1695,11 @@ namespace BACnetLpdu.BIPV4
       if (bipDlConfig.IsBbmd && bipDlConfig.IsFd)
       {
         throw new InvalidParameter("Invalid DL configuration for BIPv4");
+      }
+
+      if (bipDlConfig.IsBbmd && bipDlConfig.Bbmd?.MaxFdtEntries > 65535)
+      {
+        throw new ValueOutOfRange("Max FDT Entries");
       }
 
       this.Stop();

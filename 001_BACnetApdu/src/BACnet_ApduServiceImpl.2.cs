@@ -30,7 +30,7 @@ namespace BACnetApdu
         private readonly ConcurrentQueue<object> appRecvQueue = new ConcurrentQueue<object>();
         /// <summary>
         /// The count is capped at 3, and a Release past the cap throws. The producer below releases
-        /// only when it finds the queue empty and the count at zero, which keeps the count low.
+        /// only when it finds the count at zero, which keeps the count low.
         /// </summary>
         private readonly SemaphoreSlim appRecvQueueLock = new SemaphoreSlim(0, 3);
 
@@ -817,10 +817,6 @@ namespace BACnetApdu
 
         private void ApduPutToAppReceiveQueue(ApduAppReceiveData apduAppReceiveMsg)
         {
-            // The size is taken before the enqueue. A non-empty queue means the worker has not
-            // finished draining, so it will see the new item without another release.
-            int qSize = appRecvQueue.Count;
-
             appRecvQueue.Enqueue(apduAppReceiveMsg);
 
             // A release is already pending, so the worker will wake and drain anyway.
@@ -829,7 +825,7 @@ namespace BACnetApdu
                 return;
             }
 
-            if (qSize == 0)
+            if (appRecvQueueLock.CurrentCount == 0)
             {
                 appRecvQueueLock.Release();
             }

@@ -297,6 +297,7 @@ namespace BACnetApdu
             {
                 Logger.WriteAsErrorLog(string.Format(CultureInfo.InvariantCulture, "ASDU is invalid. Invoke Id: {0}, Status: {1}, ASDU: {2}", xConfirmedRequestPdu.InvokeId, xStatus, xServiceRequest));
                 IndicateRequestStatus(apduOutgoingData, xStatus);
+                return;
             }
             ApduPutToTxQueue(new BACnet_ApduServiceImpl.ApduLowData(BACnet_Pdu.EnumChoice.ConfirmedRequestPdu, apduOutgoingData));
         }

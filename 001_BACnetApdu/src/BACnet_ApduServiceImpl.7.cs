@@ -127,8 +127,8 @@ namespace BACnetApdu
                 return;
             }
             byte lServiceAckChoiceValue = (byte)lServiceAckChoice.Value;
-            // The buffer is sized 5 for a segmented ACK, but only three octets are pushed: type
-            // and flags, invoke id and service-ack choice.
+            // The buffer is sized 3 for type and flags, invoke id and service-ack choice, or 5 when
+            // segmented, adding the sequence number and proposed window size.
             BACnet_Buffer lBuffer = BACnet_Buffer.NewBuffer(lSegmentedValue ? 5 : 3);
             // First octet layout: PDU type in bits 7-4, segmented in 0x08, more-follows in 0x04.
             // For example, type 3, segmented with more to follow, gives 0x30|0x08|0x04 = 0x3C.
@@ -141,8 +141,9 @@ namespace BACnetApdu
             {
                 b0 |= 0x04;
             }
-            lBuffer.PushByteArray(new byte[]
-                {b0, lInvokeIdValue, lServiceAckChoiceValue});
+            lBuffer.PushByteArray(lSegmentedValue
+                ? new byte[] {b0, lInvokeIdValue, lNumberOfSequence.Value, lPropositionWindowNumber.Value, lServiceAckChoiceValue}
+                : new byte[] {b0, lInvokeIdValue, lServiceAckChoiceValue});
             // Unshift puts the header in front of the payload, so this must run after the service
             // data is encoded.
             aIncomingApdu.GetBuffer().UnshiftOctetString(lBuffer);
@@ -521,7 +522,7 @@ namespace BACnetApdu
             }
             // The abort reuses the invoke id of the incoming confirmed request so the peer can
             // match it.
-            AbortRequestServer(aIncomingApdu, aAbortReason, (byte?)((BACnet_Unsigned)lBACnetPdu.GetBACnetConfirmedRequestPdu().GetBACnetInvokeId()));
+            AbortRequestServer(aIncomingApdu, aAbortReason, (byte?)((BACnet_Unsigned)((BACnet_ApduIncomingDataImpl)aIncomingApdu).GetBACnetConfirmedRequestPdu().GetBACnetInvokeId()));
         }
 
         void IApplicationLayerService.Start()

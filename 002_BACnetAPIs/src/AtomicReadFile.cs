@@ -188,14 +188,12 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is subscribed before the send, so a response that arrives at once
-                // still finds it. The response handler clears the whole event after one reply, so
-                // each call to SendAsync serves only one response.
-                AtomicReadFileResponseEvent += callbackHandler;
+                // The callback is bound to this request alone, so each call to SendAsync gets
+                // only its own response.
 
                 // Returns without waiting. The result comes later through
-                // AtomicReadFileResponseHandler on whatever thread the stack uses.
-                request.AsynchronousSend(AtomicReadFileResponseHandler);
+                // DeliverAtomicReadFileResult on whatever thread the stack uses.
+                request.AsynchronousSend(aOutgoingRequest => DeliverAtomicReadFileResult(aOutgoingRequest, callbackHandler));
                 // InvokeId is set only after the send, so it stays at its old value (null on a
                 // fresh instance) if the stack made no confirmed request PDU.
                 if (request.Request != null)
@@ -373,6 +371,34 @@ namespace BACnetAPIs
             }
         }
       
+        /// <summary>
+        /// Builds the result for one request and hands it to that request's callback.
+        /// </summary>
+        /// <param name="aOutgoingRequest">OutgoingRequest for result data</param>
+        /// <param name="callbackHandler">Callback of the request</param>
+        private void DeliverAtomicReadFileResult(ApduOutgoingData aOutgoingRequest,
+                                                 AtomicReadFileResultHandler callbackHandler)
+        {
+            try
+            {
+                if (aOutgoingRequest == null || callbackHandler == null) return;
+
+                BACnet_Pdu resultReceived = aOutgoingRequest.GetApduConfirm();
+                callbackHandler(new AtomicReadFileResult(resultReceived,
+                                                         BACnet_ConfirmedServiceChoice.EnumChoice.
+                                                             AtomicReadFile)
+                    {
+                        PeerAddress = resultReceived.SourceAddress,
+                        SourceAddress = resultReceived.SourceAddress,
+                        DestinationAddress = resultReceived.DestinationAddress
+                    });
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteLog(ex);
+            }
+        }
+
         /// <summary>
         /// Creates AtomicReadFile.
         /// </summary>

@@ -212,12 +212,12 @@ namespace BACnetAPIs
                 }
 
                 // The handler is subscribed before the send, so an immediate response still finds
-                // it. It is cleared after the first response.
+                // it. It is removed when its own response arrives.
                 AtomicWriteFileResponseEvent += callbackHandler;
 
                 // Returns at once. The response is delivered later through
                 // AtomicWriteFileResponseHandler on the stack's thread.
-                request.AsynchronousSend(AtomicWriteFileResponseHandler);
+                request.AsynchronousSend(outgoing => AtomicWriteFileResponseHandler(outgoing, callbackHandler));
 
                 // InvokeId is set only when the stack created a confirmed request, and only after
                 // the send.
@@ -349,6 +349,17 @@ namespace BACnetAPIs
         private void AtomicWriteFileResponseHandler(ApduOutgoingData
                                                        aOutgoingRequest)
         {
+            AtomicWriteFileResponseHandler(aOutgoingRequest, this.AtomicWriteFileResponseEvent);
+        }
+
+        /// <summary>
+        /// Atomics the write file response handler for one request's callback.
+        /// </summary>
+        /// <param name="aOutgoingRequest">OutgoingRequest for result data</param>
+        /// <param name="callbackHandler">Callback of the request that produced this response</param>
+        private void AtomicWriteFileResponseHandler(ApduOutgoingData aOutgoingRequest,
+                                                    AtomicWriteFileResultHandler callbackHandler)
+        {
             try
             {
                 // A null outgoing request is ignored, and the subscribed callback stays in place.
@@ -366,9 +377,8 @@ namespace BACnetAPIs
                             SourceAddress = resultReceived.SourceAddress,
                             DestinationAddress = resultReceived.DestinationAddress
                         };
-                // Copies the event to a local before the null check, so a clear on another thread
-                // cannot cause a NullReferenceException.
-                AtomicWriteFileResultHandler atomicWriteFileResultHandler = this.AtomicWriteFileResponseEvent;
+                // Only the callback passed for this request receives the result.
+                AtomicWriteFileResultHandler atomicWriteFileResultHandler = callbackHandler;
                 if (atomicWriteFileResultHandler != null)
                 {
                     atomicWriteFileResultHandler(whoIsResult);
@@ -384,9 +394,8 @@ namespace BACnetAPIs
             {
                 if (aOutgoingRequest != null)
                 {
-                    // Drops all subscribers after one response, so overlapping async sends on one
-                    // instance lose all but the first callback.
-                    AtomicWriteFileResponseEvent = null;
+                    // Removes only this request's callback, so other pending sends keep theirs.
+                    AtomicWriteFileResponseEvent -= callbackHandler;
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace BACnetAPIs
         public delegate void ConfirmedPvtTransferResultHandler(ConfirmedPrivateTransferResult result);
 
         /// <summary>
-        /// Holds the callbacks added by SendAsync. The response handler and SendSync both set it to
+        /// Holds result callbacks. The response handler and SendSync both set it to
         /// null, so each callback is invoked at most once for one reply.
         /// </summary>
         private event ConfirmedPvtTransferResultHandler CnfirmedPvtTransferResponseEvent;
@@ -124,12 +124,9 @@ namespace BACnetAPIs
                 // ServiceParameters is cast with "as". A value that is not an ObjectASN1 reaches
                 // SetParameters as null instead of raising an error here.
                 aConfirmedPvtTransfer.SetParameters(ServiceNumber, ServiceParameters as ObjectASN1, VendorId);
-                // The callback must be attached before AsynchronousSend. Otherwise a reply that
-                // arrives quickly could find no subscriber. Because the event is shared, a second
-                // SendAsync on the same instance before the first reply arrives adds a second
-                // callback, and the first reply invokes both and then clears them.
-                CnfirmedPvtTransferResponseEvent += callbackHandler;
-                aConfirmedPvtTransfer.AsynchronousSend(ConfirmedPvtTransferResponseHandler);
+                // Each send carries its own callback, so a reply is delivered only to the
+                // callback of the SendAsync call that produced the request.
+                aConfirmedPvtTransfer.AsynchronousSend(aOutgoingRequest => ConfirmedPvtTransferResponseHandler(aOutgoingRequest, callbackHandler));
                 if (aConfirmedPvtTransfer.Request != null)
                 {
                     // InvokeId is read from the encoded request after sending, so callers can
@@ -299,7 +296,36 @@ namespace BACnetAPIs
         }
 
         /// <summary>
-        /// Completion callback passed to AsynchronousSend. It turns the confirmed APDU into a
+        /// Completion callback for one SendAsync call. It turns the confirmed APDU into a result
+        /// and invokes only the callback given to that call.
+        /// </summary>
+        private void ConfirmedPvtTransferResponseHandler(ApduOutgoingData aOutgoingRequest, ConfirmedPvtTransferResultHandler callbackHandler)
+        {
+            try
+            {
+                if (aOutgoingRequest == null)
+                {
+                    return;
+                }
+                BACnet_Pdu aResponse = aOutgoingRequest.GetApduConfirm();
+                ConfirmedPrivateTransferResult result = new ConfirmedPrivateTransferResult(aResponse, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedPrivateTransfer)
+                {
+                    ServiceNumber = ServiceNumber,
+                    VendorId = VendorId,
+                    PeerAddress = aResponse.SourceAddress,
+                    SourceAddress = aResponse.SourceAddress,
+                    DestinationAddress = aResponse.DestinationAddress
+                };
+                callbackHandler?.Invoke(result);
+            }
+            catch (Exception ex)
+            {
+                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Completion callback for a confirmed APDU. It turns the confirmed APDU into a
         /// result and raises the event once. Exceptions are logged and not rethrown, because no
         /// caller is waiting on this call stack.
         /// </summary>

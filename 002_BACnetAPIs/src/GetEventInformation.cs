@@ -147,6 +147,16 @@ namespace BACnetAPIs
         /// <param name="aOutgoingRequest"></param>
         private void GetEventInformationHandler(ApduOutgoingData aOutgoingRequest)
         {
+            GetEventInformationHandler(aOutgoingRequest, GetEventInformationResponseEvent);
+        }
+
+        /// <summary>
+        /// Parses the response and delivers it to the given callback of the request it belongs to.
+        /// </summary>
+        /// <param name="aOutgoingRequest"></param>
+        /// <param name="aCallback"></param>
+        private void GetEventInformationHandler(ApduOutgoingData aOutgoingRequest, GetEventInformationResultHandler aCallback)
+        {
             // This runs on the stack's callback path, so exceptions are logged and swallowed
             // rather than thrown back into the stack.
             try
@@ -179,7 +189,7 @@ namespace BACnetAPIs
 
                     // The delegate is copied to a local before the null check, so a concurrent
                     // unsubscribe cannot null it between the check and the call.
-                    GetEventInformationResultHandler getEventHandler = GetEventInformationResponseEvent;
+                    GetEventInformationResultHandler getEventHandler = aCallback;
                     if (getEventHandler != null)
                     {
                         getEventHandler(response);
@@ -195,8 +205,7 @@ namespace BACnetAPIs
                 if (aOutgoingRequest != null)
                 {
                     // All subscribers are cleared once a reply arrives, so a handler fires at most
-                    // once; an overlapping second SendAsync on this instance loses its handler
-                    // here.
+                    // once.
                     GetEventInformationResponseEvent = null;
                 }
             }
@@ -230,12 +239,11 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // The handler is subscribed only after creation succeeds, so a failed create
-                // leaves no stale subscriber behind.
-                GetEventInformationResponseEvent += callbackHandler;
+                // The handler is bound to this request only, so overlapping sends each get
+                // their own reply.
                 // GetEventInformationHandler is passed instead of the user callback so that
                 // parsing happens before the user sees the result.
-                reqCntlr.AsynchronousSend(GetEventInformationHandler);
+                reqCntlr.AsynchronousSend((ApduOutgoingData aOutgoingRequest) => GetEventInformationHandler(aOutgoingRequest, callbackHandler));
 
                 //fetching the current unique invoke id used for sending request
                 if (reqCntlr.Request != null)

@@ -20,6 +20,8 @@ namespace BACnetAPIs
 
         private event ReadPropertyMultipleResultHandler ReadPropertyMultipleResponseEvent;
 
+        private readonly object responseLock = new object();
+
         /// <summary>
         /// Builds a single-object request that sets only the instance number; the object type and
         /// properties stay at ObjectList's defaults.
@@ -71,10 +73,16 @@ namespace BACnetAPIs
                 }
 
                 // The handler is added only after the request is built, so a validation failure or
-                // CantSend leaves no callback attached. Subscribers are cleared after the first
-                // response.
-                ReadPropertyMultipleResponseEvent += callbackHandler;
-                apdu.AsynchronousSend(ReadPropertyMultipleResponseHandler);
+                // CantSend leaves no callback attached. Each response reaches only the handler
+                // of its own request.
+                apdu.AsynchronousSend(outgoing =>
+                {
+                    lock (responseLock)
+                    {
+                        ReadPropertyMultipleResponseEvent = callbackHandler;
+                        ReadPropertyMultipleResponseHandler(outgoing);
+                    }
+                });
                 if (apdu.Request != null)
                 {
                     InvokeId = Helper.ExtractInvokeId(apdu.Request.GetBACnetConfirmedRequestPdu());

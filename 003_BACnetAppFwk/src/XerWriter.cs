@@ -103,8 +103,8 @@ namespace BACnetAppFwk
 
     private const string INSTANCE = "instance";
     /// <summary>
-    /// Writes several objects as children of one prefixed root. Each object is written with a null
-    /// name, so it lands inside whatever element that object opens.
+    /// Writes several objects as children of one prefixed root. Each object is written under its
+    /// ASN.1 type's simple name, so it lands inside the element that object opens.
     /// </summary>
     public void WriteXer(ObjectASN1[] objectsASN1, string aLocalName, string aSchemaLocation)
     {
@@ -115,7 +115,7 @@ namespace BACnetAppFwk
         WriteAttributeString("noNamespaceSchemaLocation", null, aSchemaLocation);
       }
       // ReSharper disable once UnusedVariable
-      foreach (var _ in objectsASN1.Where(objectAsn1 => WriteXer(objectAsn1, null)))
+      foreach (var _ in objectsASN1.Where(objectAsn1 => WriteXer(objectAsn1, objectAsn1.GetTypeASN1().GetSimpleNameASN1())))
       {
         WriteEndElement();
       }
@@ -291,9 +291,11 @@ namespace BACnetAppFwk
 
     private bool WriteXerAny(BACnet_Any aObjectASN1, string aLocalName)
     {
-      // Writes no XML. It still returns true when a name is given, and the caller will then close
-      // an element this method never opened.
-      return aObjectASN1 != null && !String.IsNullOrEmpty(aLocalName);
+      // Writes only an empty element when a name is given, which the caller then closes. The
+      // value itself is not written.
+      if (aObjectASN1 == null || String.IsNullOrEmpty(aLocalName)) return false;
+      WriteStartElement(aLocalName);
+      return true;
     }
 
     private bool WriteXerBacnetObjectIdentifier(BACnet_ObjectIdentifier aObjectASN1, string aLocalName)

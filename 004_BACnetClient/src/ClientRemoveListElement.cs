@@ -184,7 +184,7 @@ namespace BACnet.Client
             }
 
             // The delegate gets the remote device and the caller's args as an object array, with
-            // null as the second argument, so it cannot tell ack from nak by its arguments.
+            // null as the second argument; a nak adds aError to the array.
             this.removeListElementAckDelegate(
                 new object[] { this.remoteDevice, this.args },
                 null);
@@ -208,10 +208,10 @@ namespace BACnet.Client
                 return base.DataConfirmNak(aOutgoingRequest, aError);
             }
 
-            // The same delegate with the same arguments runs on a nak as on an ack, and aError is
-            // not passed to it.
+            // The same delegate runs on a nak as on an ack, with aError added to the object array so
+            // the failure can be told apart.
             this.removeListElementAckDelegate(
-                new object[] { this.remoteDevice, this.args },
+                new object[] { this.remoteDevice, this.args, aError },
                 null);
             return true;
         }

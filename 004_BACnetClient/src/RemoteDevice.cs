@@ -140,7 +140,8 @@ namespace BACnet.Client
 			if (!abstractDict.ContainsKey(aBacnetObjectIdentifier.ToString()))
 			{
 				abstractObject = CreateRemoteObject(aBacnetObjectIdentifier);
-				AddAbstractObject(abstractObject);
+				if (abstractObject != null)
+					AddAbstractObject(abstractObject);
 
 				return abstractObject;
 			}

@@ -268,7 +268,8 @@ namespace BACnetDataModel
               InternalValue.Add(lObject);
               try
               {
-                InternalValue[lNumOfElements].SetValue(aValue);
+                if (lNumOfElements == lCount - 1)
+                  InternalValue[lNumOfElements].SetValue(aValue);
               }
               catch (BACnet_ErrorException ex)
               {

@@ -687,8 +687,8 @@ namespace BACnetDataModel
         }
         var from = result.Groups[2].ToString();
         // Group 4 is the upper bound of "SIZE (from..to)". When the range is absent it is empty,
-        // and int.Parse("") throws for CharacterString. OCTET STRING reads only the lower bound as
-        // a fixed size.
+        // and CharacterString then uses the lower bound as a fixed size. OCTET STRING reads only
+        // the lower bound as a fixed size.
         var to = result.Groups[4].ToString();
         if (typeASN1.Equals(CHAR_STR_S))
         {
@@ -700,7 +700,7 @@ namespace BACnetDataModel
             throw new Exception();
           }
           aType.SetMinLength(int.Parse(from));
-          aType.SetMaxLength(int.Parse(to));
+          aType.SetMaxLength(int.Parse(string.IsNullOrEmpty(to) ? from : to));
 
           return aType;
         }

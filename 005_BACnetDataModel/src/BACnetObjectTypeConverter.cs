@@ -125,7 +125,7 @@ namespace BACnetDataModel
         {
             if (context == null)
             {
-                return base.ConvertFrom(value.ToString());
+                return base.ConvertFrom(context, culture, value.ToString());
             }
             if ((value is string) && (context.PropertyDescriptor != null))
             {

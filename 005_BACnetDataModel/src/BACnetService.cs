@@ -63,14 +63,14 @@ namespace BACnetDataModel
                             break;
 
                         case TagType.Opening:
-                            // Same layout as above, but the low bits carry the opening-tag marker
-                            // instead of a length.
-                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | (byte)((byte)Lvt.OpenigTag & 0x07)));
+                            // Same layout as above, but bit 3 (context class) is set and the low
+                            // bits carry the opening-tag marker instead of a length.
+                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | 0x08 | (byte)((byte)Lvt.OpenigTag & 0x07)));
                             break;
 
                         case TagType.Closing:
-                            // Same layout, with the closing-tag marker in the low bits.
-                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | (byte)((byte)Lvt.ClosingTag & 0x07)));
+                            // Same layout, with bit 3 (context class) set and the closing-tag marker in the low bits.
+                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | 0x08 | (byte)((byte)Lvt.ClosingTag & 0x07)));
                             break;
                     }
                 }

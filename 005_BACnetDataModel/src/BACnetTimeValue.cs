@@ -84,8 +84,6 @@ namespace BACnetDataModel
         /// </summary>
         private static readonly object ObjectToLock = new object();
 
-        private byte[] internalValue;
-
         public BACnetTimeValue()
             : this(AsnType)
         {
@@ -145,12 +143,7 @@ namespace BACnetDataModel
             {
                 lock (ObjectToLock)
                 {
-                    if (internalValue == null)
-                    {
-                        return;
-                    }
-                    internalValue = null;
-                    FireEvent();
+                    base.SetValue(null);
                 }
                 return;
             }

@@ -34,6 +34,7 @@ namespace BACnetDataModel {
         public BACnet_Any()
             : base(AsnType)
         {
+            type = BACnetAnyType;
         }
 
         /// <summary>
@@ -43,6 +44,7 @@ namespace BACnetDataModel {
         public BACnet_Any(Object val)
             :base(AsnType)
         {
+            type = BACnetAnyType;
             SetValue(val);
         }
 

@@ -362,9 +362,10 @@ namespace BACnetDataModel
             {
                 bool[] newBits = (bool[])aObject;
                 bool[] oldBits = internalValue;
-                // An event fires when the old value was undefined, when any bit differs, or when
-                // the new array has a bit past the old length.
-                var isValueChanged = oldBits == null;
+                // An event fires when the old value was undefined, when any bit differs, when
+                // the new array has a bit past the old length, or when a true old bit lies past
+                // the new length.
+                var isValueChanged = oldBits == null || oldBits.Skip(newBits.Length).Any(b => b);
                 // The caller's array is copied, so later changes to it do not reach this value.
                 internalValue = new bool[newBits.Length];
                 for (int i = 0; i < newBits.Length; i++)

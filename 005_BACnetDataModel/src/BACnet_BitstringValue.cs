@@ -46,6 +46,7 @@ namespace BACnetDataModel
                 AddField("out-of-service", 81, BACnet_Boolean.AsnType, true);
                 AddField("priority-array", 87, BACnet_PriorityArray.AsnType, true);
                 AddField("relinquish-default", 104, BACnet_BitstringValueRelinquishDefault.AsnType, true);
+                AddField("cov-increment", 22, BACnet_BitstringValueCovIncrement.AsnType, true);
                 AddField("time-delay", 113, BACnet_Unsigned.AsnType, true);
                 AddField("notification-class", 17, BACnet_Unsigned.AsnType, true);
                 AddField("alarm-values", 7, BACnet_BitstringValueAlarmValues.AsnType, true);

@@ -193,8 +193,10 @@ namespace BACnetDataModel
                     // Text of the form "[BACnet_Date] value" is split at the first ']' into the
                     // type name and the value text, so "[BACnet_Date] 2024-1-1" gives type
                     // "BACnet_Date" and value " 2024-1-1". Text with no ']' leaves args with a
-                    // single element, and args[1] then throws.
+                    // single element and changes nothing.
                     string[] args = ((string)aObject).Split(']');
+                    if (args.Length < 2)
+                        return;
                     string type = args[0].Replace('[', ' ').Trim();
                     string value = args[1];
 

@@ -89,6 +89,7 @@ namespace BACnetDataModel
 				lock (ObjectToLock)
 				{
 					internalValue = null;
+					SetBACnetDaySchedule(new ObjectASN1[0]);
 					FireEvent();
 				}
 			}
@@ -130,8 +131,8 @@ namespace BACnetDataModel
 		}
 
 		/// <summary>
-		/// Only trailing closing braces are trimmed; the recursive result is discarded, so a single
-		/// pass of TrimEnd does the work.
+		/// Only trailing closing braces are trimmed, one per pass, until they no longer outnumber
+		/// the opening braces.
 		/// </summary>
 		private string RemoveExtraBraces(string inputVal)
 		{
@@ -150,10 +151,9 @@ namespace BACnetDataModel
 				}
 			}
 
-			if (ccount > ocount)
+			if (ccount > ocount && newStr.EndsWith("}"))
 			{
-				newStr = newStr.TrimEnd('}');
-				RemoveExtraBraces(newStr);
+				newStr = RemoveExtraBraces(newStr.Substring(0, newStr.Length - 1));
 			}
 
 			return newStr;

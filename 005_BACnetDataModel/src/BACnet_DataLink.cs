@@ -31,14 +31,14 @@ namespace BACnetDataModel
                    compareValue.IsConcealed.Equals(IsConcealed);
         }
         /// <summary>
-        /// Status feeds into the hash but not into Equals, so two objects that are equal yet differ
-        /// in Status get different hashes.
+        /// Status and DlName feed into neither the hash nor Equals, so two objects that are equal
+        /// get the same hash.
         /// </summary>
         public override int GetHashCode()
         {
             var hashCode = 0;
             hashCode = (hashCode * 397) ^ Port.GetHashCode();
-            hashCode = (hashCode * 397) ^ Status.GetHashCode();
+            hashCode = (hashCode * 397) ^ IsConcealed.GetHashCode();
             hashCode = (hashCode * 397) ^ LocalAddress.GetHashCode();
             hashCode = (hashCode * 397) ^ ProtocolType.GetHashCode();
             hashCode = (hashCode * 397) ^ IsEnabled.GetHashCode();

@@ -153,8 +153,8 @@ namespace BACnetDataModel
 						}
 						else
 						{
-							// Otherwise either part may be the unset marker; fewer than three
-							// parts makes the indexing below throw.
+							// Otherwise either part may be the unset marker, the end one as the
+							// last part; fewer than three parts throws unless both are unset.
 							if (dateRangeString[0].Trim().Equals("ÏÑVÃLÎÐ VÅLÜË"))
 							{
 								StartDate.SetValue(null);
@@ -165,7 +165,7 @@ namespace BACnetDataModel
 								StartDate.SetValue(start);
 							}
 
-							if (dateRangeString[1].Trim().Equals("ÏÑVÃLÎÐ VÅLÜË"))
+							if (dateRangeString[dateRangeString.Length - 1].Trim().Equals("ÏÑVÃLÎÐ VÅLÜË"))
 							{
 								EndDate.SetValue(null);
 							}

@@ -291,7 +291,21 @@ namespace BACnetDataModel
 
         object IConvertible.ToType(Type conversionType, IFormatProvider provider)
         {
-            return Convert.ChangeType(this, conversionType, provider);
+            if (conversionType != null && conversionType.IsInstanceOfType(this))
+            {
+                return this;
+            }
+            uint? value = this.GetUInt32Value();
+            if (!value.HasValue)
+            {
+                throw new NullReferenceException("This ASN.1 Object is Undefined");
+            }
+            Type targetType = conversionType == null ? null : (Nullable.GetUnderlyingType(conversionType) ?? conversionType);
+            if (targetType != null && targetType.IsEnum)
+            {
+                return Enum.ToObject(targetType, value.Value);
+            }
+            return Convert.ChangeType(value.Value, targetType, provider);
         }
 
         UInt16 IConvertible.ToUInt16(IFormatProvider provider)

@@ -185,7 +185,7 @@ namespace BACnetDataModel
 		{
 			return new BACnet_ErrorException(
 				BACnet_ErrorClass.EnumChoice.Property, 
-				BACnet_ErrorCode.EnumChoice.DatatypeNotSupported, 
+				BACnet_ErrorCode.EnumChoice.InconsistentSelectionCriterion, 
 				aMessageText);
 		}
 

@@ -227,9 +227,11 @@ namespace BACnetDataModel
 
       object ICloneable.Clone()
       {
-         // This goes through the object constructor. The copy therefore takes its value via
-         // SetValue and its limits from the shared AsnType.
-         return new BACnet_Integer(this);
+         // A member-wise copy keeps the runtime type, the value and this instance's limits. The
+         // copy belongs to no parent.
+         var lClone = (BACnet_Integer)MemberwiseClone();
+         lClone.SetParent(null);
+         return lClone;
       }
       #endregion
 
@@ -399,7 +401,18 @@ namespace BACnetDataModel
 
       object IConvertible.ToType(Type conversionType, IFormatProvider provider)
       {
-         return Convert.ChangeType(this, conversionType, provider);
+         if (conversionType.IsInstanceOfType(this))
+         {
+            return this;
+         }
+
+         var lInt64 = GetInt64Value();
+         if (!lInt64.HasValue)
+         {
+            throw new NullReferenceException("This ASN.1 Object is Undefined");
+         }
+
+         return Convert.ChangeType(lInt64.Value, conversionType, provider);
       }
 
       ushort IConvertible.ToUInt16(IFormatProvider provider)

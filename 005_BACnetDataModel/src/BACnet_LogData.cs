@@ -144,7 +144,7 @@ namespace BACnetDataModel
             {
                 // Fields are registered in a different order from the enum numbers; each field is
                 // keyed by its tag, not by its position in this list.
-                AddField("LogStatuss", (uint) EnumChoice.LogStatus, BACnet_LogStatus.AsnType);
+                AddField("LogStatus", (uint) EnumChoice.LogStatus, BACnet_LogStatus.AsnType);
                 AddField("LogData", (uint) EnumChoice.LogData, BACnet_LogDataBACnetLogData.AsnType);
                 AddField("TimeChange", (uint) EnumChoice.TimeChange, BACnet_Real.AsnType);
             }

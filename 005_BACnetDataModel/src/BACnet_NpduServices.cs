@@ -10,9 +10,10 @@ namespace BACnetDataModel
         ICouldBeRouterToNetwork = 2,
         RejectMessageToNetwork = 3,
         RouterBusyToNetwork = 4,
-        InitializeRoutingTable = 5,
-        InitializeRoutingTableAck = 6,
-        EstablishConnectionToNetwork = 7,
-        DisconnectConnectionToNetwork = 8,
+        RouterAvailableToNetwork = 5,
+        InitializeRoutingTable = 6,
+        InitializeRoutingTableAck = 7,
+        EstablishConnectionToNetwork = 8,
+        DisconnectConnectionToNetwork = 9,
     }
 }

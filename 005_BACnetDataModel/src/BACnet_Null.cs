@@ -240,6 +240,16 @@ namespace BACnetDataModel
 
         object IConvertible.ToType(Type conversionType, IFormatProvider provider)
         {
+            if (conversionType.IsInstanceOfType(this))
+            {
+                return this;
+            }
+
+            if (conversionType.IsEnum || Type.GetTypeCode(conversionType) == TypeCode.Object)
+            {
+                throw new InvalidCastException("This ASN.1 Object cannot be converted to " + conversionType);
+            }
+
             return Convert.ChangeType(this, conversionType, provider);
         }
 

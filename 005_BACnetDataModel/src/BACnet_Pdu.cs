@@ -346,11 +346,11 @@ namespace BACnetDataModel {
 			SetBACnetAbortPdu(aComplexAckPdu, aServer, BACnet_AbortReason.AsnType.GetIndex(aAbortReason));
 		}
 		/// <summary>
-		/// Reads the abort alternative with GetBACnetAbortPdu instead of selecting it, unlike the
+		/// Selects the abort alternative with SetBACnetAbortPdu, like the
 		/// request overload above.
 		/// </summary>
 		protected void SetBACnetAbortPdu(BACnet_ComplexAckPdu aComplexAckPdu, bool aServer, uint? aAbortReason) {
-			var xAbortPdu = GetBACnetAbortPdu();
+			var xAbortPdu = SetBACnetAbortPdu();
 			xAbortPdu.SetBACnetPduType(GetChoiceTag());
 			xAbortPdu.SetBACnetServer(aServer);
 			xAbortPdu.SetBACnetOriginalInvokeId(aComplexAckPdu.GetBACnetInvokeId());

@@ -213,7 +213,7 @@ namespace BACnetDataModel
 
         object IConvertible.ToType(Type conversionType, IFormatProvider provider)
         {
-            return Convert.ChangeType(this, conversionType, provider);
+            return Convert.ChangeType(GetSingleValue(), conversionType, provider);
         }
 
         ushort IConvertible.ToUInt16(IFormatProvider provider)

@@ -35,6 +35,7 @@ namespace BACnetDataModel
 		        AddValue("startrestore", (uint)EnumChoice.Startrestore);
 		        AddValue("endrestore", (uint)EnumChoice.Endrestore);
 		        AddValue("abortrestore", (uint)EnumChoice.Abortrestore);
+		        AddValue("activatechanges", (uint)EnumChoice.Activatechanges);
 	        }
 
 	        override public ObjectASN1 NewObjectASN1()

@@ -50,6 +50,7 @@ namespace BACnetDataModel
                 else
                 {
                     System.Collections.Generic.List<string> stringElement = GetStringElements(lString);
+                    InternalValue = new System.Collections.Generic.List<ObjectASN1>();
                     foreach (string element in stringElement)
                     {
                         BACnet_SpecialEvent exceptionScheduleElement = new BACnet_SpecialEvent();

@@ -93,6 +93,7 @@ namespace BACnetDataModel
                     int j = 0;
                     while (j < valuesLength)
                     {
+                        int lStart = j;
                         // Only "{" is removed here, so the key of the first piece compares
                         // cleanly; the later pieces also have "}" removed.
                         string input1 = strInputValues[j].Replace("{", string.Empty).Trim();
@@ -148,6 +149,12 @@ namespace BACnetDataModel
                         {
                             // A missing device identifier is stored as null.
                             deviceIdentifier.SetValue(null);
+                        }
+                        if (j == lStart)
+                        {
+                            // A piece with no recognised key is skipped.
+                            j++;
+                            continue;
                         }
                         BACnet_DeviceObjectPropertyReference deviceObjectProperty = new BACnet_DeviceObjectPropertyReference();
                         deviceObjectProperty.SetBACnetObjectIdentifier(objectIdentifier);

@@ -110,14 +110,14 @@ namespace BACnetDataModel
                 // The lock is a static object, so it is shared by every instance.
                 lock (ObjectToLock)
                 {
-                    // When the private byte field is already null, the list is emptied and the
-                    // method returns with no event.
-                    if (internalValue == null)
+                    // When the list is already null, it is rebuilt with defaults and the method
+                    // returns with no event.
+                    if (InternalValue == null)
                     {
-                        InternalValue = new System.Collections.Generic.List<ObjectASN1>();
+                        RemoveAllElements();
                         return;
                     }
-                    internalValue = null;
+                    RemoveAllElements();
                     FireEvent();
                 }
             }

@@ -152,6 +152,7 @@ namespace BACnetDataModel {
                 int iFieldsCount = tsFields.Length;
 
                 BACnet_SpecialEventPeriod tSpecialEventPeriod = new BACnet_SpecialEventPeriod();
+                SetBACnetListOfTimeValues(new ObjectASN1[0]);
                 for(int iCount = 0; iCount < iFieldsCount; iCount++) {
                     // Each piece is split on ": " into a name and a value. The name is compared
                     // without regard to case.
@@ -164,9 +165,9 @@ namespace BACnetDataModel {
                             }
                             break;
                         case "LISTOFTIMEVALUES":
-                            // Each LISTOFTIMEVALUES piece appends to the list that is already
-                            // there, so repeated calls add to earlier entries rather than
-                            // replacing them.
+                            // Each LISTOFTIMEVALUES piece appends to the list, which is emptied
+                            // at the start of each call, so repeated calls replace earlier
+                            // entries.
                             if(!tSpecialEventPeriodParams[1].Equals(string.Empty)) {
                                 BACnetTimeValue tTimeValue = new BACnetTimeValue();
                                 tTimeValue.SetValue(tSpecialEventPeriodParams[1]);

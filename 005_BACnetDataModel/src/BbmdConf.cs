@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace BACnetDataModel
 {
@@ -72,7 +73,7 @@ namespace BACnetDataModel
                   // Multiplying can overflow int; unchecked makes it wrap instead of throwing.
                   unchecked
                   {
-                        var hashCode = BdtEntries != null ? BdtEntries.GetHashCode() : 0;
+                        var hashCode = BdtEntries != null ? BdtEntries.Count : 0;
                         hashCode = (hashCode * 397) ^ IsFdtPresent.GetHashCode();
                         hashCode = (hashCode * 397) ^ MaxFdtEntries.GetHashCode();
                         return hashCode;
@@ -81,7 +82,9 @@ namespace BACnetDataModel
 
             private bool Equals(BbmdConf other)
             {
-                  return IsFdtPresent == other.IsFdtPresent && MaxFdtEntries == other.MaxFdtEntries;
+                  return (BdtEntries == null ? other.BdtEntries == null : other.BdtEntries != null && BdtEntries.Select(e => new { e.Address, e.SubnetMask, e.PeerBbmdAddress })
+                                 .SequenceEqual(other.BdtEntries.Select(e => new { e.Address, e.SubnetMask, e.PeerBbmdAddress })))
+                         && IsFdtPresent == other.IsFdtPresent && MaxFdtEntries == other.MaxFdtEntries;
             }
       }
 }

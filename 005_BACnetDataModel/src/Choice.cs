@@ -243,45 +243,63 @@ namespace BACnetDataModel
         {
             // Entering batch mode: the nested FireEvent calls only set EventFired to true.
             EventFired = false;
-            ObjectASN1 lObject = SetIndexValue(aLabel);
-            // Throws if the label is unknown, because SetIndexValue then returns null.
-            lObject.SetValue(aValue);
-            if (EventFired.HasValue && EventFired.Value)
+            try
             {
-                // Batch mode is cleared before firing, so this call reaches the base and is not
-                // swallowed by the override.
-                EventFired = null;
-                FireEvent();
+                ObjectASN1 lObject = SetIndexValue(aLabel);
+                // Throws if the label is unknown, because SetIndexValue then returns null.
+                lObject.SetValue(aValue);
+                if (EventFired.HasValue && EventFired.Value)
+                {
+                    // Batch mode is cleared before firing, so this call reaches the base and is not
+                    // swallowed by the override.
+                    EventFired = null;
+                    FireEvent();
+                }
             }
-            EventFired = null;
+            finally
+            {
+                EventFired = null;
+            }
         }
 
 
         public void SetIndexValue(uint aTag, object aValue)
         {
             EventFired = false;
-            ObjectASN1 lObject = SetIndexValue(aTag);
-            lObject.SetValue(aValue);
-            if (EventFired.HasValue && EventFired.Value)
+            try
+            {
+                ObjectASN1 lObject = SetIndexValue(aTag);
+                lObject.SetValue(aValue);
+                if (EventFired.HasValue && EventFired.Value)
+                {
+                    EventFired = null;
+                    FireEvent();
+                }
+            }
+            finally
             {
                 EventFired = null;
-                FireEvent();
             }
-            EventFired = null;
         }
 
         // Internal use... do not use this for CHOICE members
         public void SetIndexValue(int aIndex, object aValue)
         {
             EventFired = false;
-            ObjectASN1 lObject = InternalGetSetIndexValue(aIndex, true);
-            lObject.SetValue(aValue);
-            if (EventFired.HasValue && EventFired.Value)
+            try
+            {
+                ObjectASN1 lObject = InternalGetSetIndexValue(aIndex, true);
+                lObject.SetValue(aValue);
+                if (EventFired.HasValue && EventFired.Value)
+                {
+                    EventFired = null;
+                    FireEvent();
+                }
+            }
+            finally
             {
                 EventFired = null;
-                FireEvent();
             }
-            EventFired = null;
         }
 
 

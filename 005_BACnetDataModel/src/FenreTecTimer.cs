@@ -38,9 +38,9 @@ namespace BACnetDataModel
                 int count = TimerPool.Count;
                 for (int i = count; i > 0; i--)
                 {
-                    // Only null entries are removed, so nodes that are still pending stay in the
+                    // Every entry is removed, from the tail, so no pending node stays in the
                     // pool.
-                    TimerPool.Remove(null);
+                    TimerPool.RemoveAt(i - 1);
                 }
             }
         }

@@ -335,8 +335,9 @@ namespace BACnetDataModel
         /// <returns>True if obj is equal. False otherwise.</returns>
         public override bool Equals(object obj)
         {
-            // Compares the type object against obj itself rather than against obj's type.
-            return GetTypeASN1().Equals(obj);
+            // Compares the type object against obj's type.
+            ObjectASN1 other = obj as ObjectASN1;
+            return other != null && GetTypeASN1().Equals(other.GetTypeASN1());
         }
 
         /// <summary>

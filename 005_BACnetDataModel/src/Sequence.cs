@@ -215,8 +215,8 @@ namespace BACnetDataModel
             {
                 ObjectASN1 tValue = internalValue[pi];
                 // An invalid optional field is left out, so it counts as absent. An invalid
-                // mandatory field is still included.
-                if (!tValue.IsValid() && tOptionals[pi]) continue;
+                // mandatory field is still included. An empty slot is left out.
+                if (tValue == null || (!tValue.IsValid() && tOptionals[pi])) continue;
 
                 rDico.Add(tLabels[pi], tValue);
             }
@@ -241,7 +241,7 @@ namespace BACnetDataModel
             var optionals = GetOptionals();
             // The sequence is valid when every mandatory field is valid. Invalid optional fields
             // are ignored.
-            return !internalValue.Where((t, i) => !t.IsValid() && !optionals[i]).Any();
+            return !internalValue.Where((t, i) => (t == null || !t.IsValid()) && !optionals[i]).Any();
         }
 
         public virtual void SetIndexValue(uint aTag, object aValue)
@@ -322,7 +322,7 @@ namespace BACnetDataModel
                         // Labels missing from the dictionary set the field to null, so the
                         // dictionary replaces the whole sequence rather than merging into it.
                         // Fields are matched by position in the label list.
-                        internalValue[i].SetValue(tDico.ContainsKey(labels[i])
+                        internalValue[i].SetValue(labels[i] != null && tDico.ContainsKey(labels[i])
                             ? tDico[labels[i]]
                             : null);
                     }
@@ -382,6 +382,9 @@ namespace BACnetDataModel
                         // Each labelled entry in the JSON must have a "type" member that names a
                         // class in BACnetDataModel, with no namespace, as written by the public
                         // type field. The class needs a parameterless constructor for Activator.
+                        // An entry missing from the JSON is skipped.
+                        object tEntry = tSequenceObjects[labels[iSequence]];
+                        if (tEntry == null) continue;
                         string tTypeName = "BACnetDataModel." + tSequenceObjects[labels[iSequence]].type;
                         dynamic tTypeName2 = Type.GetType(tTypeName);
                         dynamic tSequenceValue = (ObjectASN1)Activator.CreateInstance(tTypeName2);
@@ -514,6 +517,7 @@ namespace BACnetDataModel
                 return true;
 
             // Set Value
+            ClearValue(false);
             internalValue[aIndex] = aValue;
 
             // A null value is stored, which leaves an empty slot, but it gets no parent.

@@ -215,7 +215,7 @@ namespace BACnetDataModel
 			{
 				throw new Exception();
 			}
-			if (aIndex.Value < this.InternalValue.Count)
+			if (this.InternalValue != null && aIndex.Value < this.InternalValue.Count)
 				return this.InternalValue[(int)aIndex.Value];
 			else
 				return null;

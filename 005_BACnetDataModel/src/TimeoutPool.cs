@@ -91,6 +91,8 @@ namespace BACnetDataModel
 	    {
 		    // Removes and disposes the entries one by one; enumerating a ConcurrentDictionary
 		    // while removing from it does not throw.
+		    if (timerQueue == null)
+			    return;
 		    foreach (var keyValuePair in timerQueue.Where(keyValuePair => timerQueue != null))
 		    {
 			    TimeoutStruct toutStruct;
@@ -147,6 +149,8 @@ namespace BACnetDataModel
 	    public bool RemoveTimeout(object apduData)
         {
 	        bool ret = false;
+	        if (timerQueue == null)
+		        return false;
 	        // A null apduData matches nothing, so the default pair with a null key is returned.
 	        var elt = timerQueue.FirstOrDefault(kvp => apduData != null && kvp.Value.parameter == apduData);
 			if (elt.Key != null)

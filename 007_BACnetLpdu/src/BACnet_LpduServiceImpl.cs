@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using BACnetAppFwk;
 using BACnetDataModel;
 using BACnetDataModel.Stack.Lpdu;
@@ -22,6 +23,8 @@ namespace BACnetLpdu
 
         private readonly ConcurrentQueue<ILpduDataItf> ReceiveQueue =
             new ConcurrentQueue<ILpduDataItf>();
+
+        private int PendingReceiveCount;
 
         public BACnet_LpduServiceImpl(ILpduClientItf aLpduclient)
         {
@@ -123,11 +126,10 @@ namespace BACnetLpdu
                 return;
             // The upper layer is signalled only when the queue was empty beforehand. While the
             // queue is non-empty, one earlier signal covers it, and ProcessReceive's return value
-            // tells the caller to keep draining. The count is read before the enqueue, so two
-            // threads arriving together can both see 0 and both signal.
-            var wasEmpty = ReceiveQueue.Count;
+            // tells the caller to keep draining. The pending count is raised after the enqueue and
+            // lowered after each dequeue, so a frame arriving as the queue empties still signals.
             ReceiveQueue.Enqueue(aIncomingLpdu);
-            if (wasEmpty == 0)
+            if (Interlocked.Increment(ref PendingReceiveCount) == 1)
                 IndicateReceptionRequest();
         }
 
@@ -159,7 +161,8 @@ namespace BACnetLpdu
             while (ReceiveQueue.Count > 0)
             {
                 ILpduDataItf removed;
-                ReceiveQueue.TryDequeue(out removed);
+                if (ReceiveQueue.TryDequeue(out removed))
+                    Interlocked.Decrement(ref PendingReceiveCount);
             }
         }
 
@@ -190,8 +193,12 @@ namespace BACnetLpdu
             try
             {
                 ILpduDataItf dataReceived;
-                if (ReceiveQueue.TryDequeue(out dataReceived) && dataReceived != null)
-                    ClientNpdu.DataIndication(dataReceived);
+                if (ReceiveQueue.TryDequeue(out dataReceived))
+                {
+                    Interlocked.Decrement(ref PendingReceiveCount);
+                    if (dataReceived != null)
+                        ClientNpdu.DataIndication(dataReceived);
+                }
             }
             catch (Exception ex)
             {

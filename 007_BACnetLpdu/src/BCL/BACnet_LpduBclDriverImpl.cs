@@ -119,6 +119,8 @@ namespace BACnetLpdu.BCL
                 /* set the buffer to LPDU */
                 lpduData.GetBuffer().PushByteArray(baOutputData);
 
+                lpduClient.DataIndication(lpduData);
+
             }
             else
             {
@@ -417,7 +419,7 @@ namespace BACnetLpdu.BCL
 
                         //Perform a copy of LPDU data from  data local buffer to LPDU allocated buffer.
                         var lpduClientLocal = lpduClient;
-                        if (lpduClientLocal != null)
+                        if (lpduClientLocal != null && lpduBuffer.GetLength() >= 4)
                         {
                             // The first two octets are handed to NewIncomingLpdu along with the
                             // whole buffer.
@@ -483,7 +485,10 @@ namespace BACnetLpdu.BCL
                     //This is the case where we triggered the Disconnect so don't raise
                     // an event as the caller should be already be aware that we are
                     // closing down
-                    lpduClient.DisconnectConfirm(this);
+                    if (lpduClient != null)
+                    {
+                        lpduClient.DisconnectConfirm(this);
+                    }
                 }
                 else
                 {

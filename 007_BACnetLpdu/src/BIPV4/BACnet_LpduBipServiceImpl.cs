@@ -514,7 +514,7 @@ namespace BACnetLpdu.BIPV4
     public void TimeoutFdt(object aElementFdt)
     {
       var element = aElementFdt as BACnet_FdtElement;
-      this.bdt.Fdt.EntriesFdt.Remove(element);
+      this.bdt?.Fdt?.EntriesFdt.Remove(element);
     }
     public void FdRetryTimeout(object aServiceLpdu)
     {
@@ -1087,7 +1087,7 @@ namespace BACnetLpdu.BIPV4
 
     private bool IsAddressPresentInFdt(BACnet_OctetString address)
     {
-      if (this.Bipv4LocalDlConf.Bbmd.IsFdtPresent)
+      if (this.Bipv4LocalDlConf.Bbmd.IsFdtPresent && this.bdt != null && this.bdt.Fdt != null)
       {
         foreach (var fdtEntry in this.bdt.Fdt.EntriesFdt)
         {

@@ -12,8 +12,8 @@ namespace BACnetLpdu.Virtual
 	internal sealed class BACnet_LpduVirtualServiceImpl : IDataLayerVirtualService, IDataLayerService, ILpduVirtualDriverClientItf
 	{
 		private readonly ILpduClientItf clientLpdu;
-		private readonly int tagsIndex;
-		private readonly int tagsLength;
+		private readonly int tagsIndex = 0;
+		private readonly int tagsLength = 1;
 		private IDataLayerService driverLpdu;
 
 		#region Accessors

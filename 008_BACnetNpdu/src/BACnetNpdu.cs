@@ -267,7 +267,7 @@ namespace BACnetNpdu
 
             if (aPeerAddress.IsGlobalBroadcast())
             {
-                return localService?.NewOutgoingNpdu(aPeerAddress);
+                return localService?.NewOutgoingNpdu(aSourceAddress, aPeerAddress);
             }
 
             ushort? indexedNetworkNumber = networkNumber.GetUInt16Value();
@@ -278,7 +278,7 @@ namespace BACnetNpdu
                 localService = localServiceNpdu;
             }
 
-            return localService?.NewOutgoingNpdu(aPeerAddress);
+            return localService?.NewOutgoingNpdu(aSourceAddress, aPeerAddress);
         }
 
         BACnet_Address INetworkLayerService.GetLocalAddress()

@@ -645,6 +645,10 @@ namespace BACnetNpdu
                     }             
                     WhoIsRouterToNetwork whoIsRouter = (WhoIsRouterToNetwork) inData;                    
                     BACnet_DataLink dlConf = GetDlConfigurationData(new BACnet_Unsigned8 (whoIsRouter.PortId));                    
+                    if (dlConf == null)
+                    {
+                        return FenreTecStatus.InvalidPortId;
+                    }
                     BACnet_Address aLocalAddress = CommonResources.GetBacnetAddress(dlConf.LocalAddress);
                     INpduDataItf xnpduData = NewOutgoingNpdu(aLocalAddress);
                     // A DNET without a value is passed as null, which asks routers about all

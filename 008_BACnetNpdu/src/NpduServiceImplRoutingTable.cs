@@ -120,7 +120,7 @@ namespace BACnetNpdu
             {
                 var dnetData = GetDnetNpduData(dnet);
 
-                if (!dnetData.PortId.Equals(portId))
+                if (dnetData == null || !dnetData.PortId.Equals(portId))
                 {
                     continue;
                 }
@@ -241,7 +241,7 @@ namespace BACnetNpdu
                 var dnetData = GetDnetNpduData(dnet);
                 // The list holds learned networks whose port differs from portId, plus the
                 // networks of the other non-concealed local ports.
-                if (!dnetData.PortId.Equals(portId))
+                if (dnetData != null && !dnetData.PortId.Equals(portId))
                 {
                     returnList.Add(dnet);
                 }
@@ -339,6 +339,10 @@ namespace BACnetNpdu
                     foreach (var dnet in dnetList)
                     {
                         var dnetData = GetDnetNpduData(dnet);
+                        if (dnetData == null)
+                        {
+                            continue;
+                        }
 
                         var nVal = new RoutingTableEntry(
                             dnetData.PortId.GetByteValue().Value,
@@ -409,6 +413,10 @@ namespace BACnetNpdu
                         if (rState == RouterState.RouterBusy)
                         {
                             var dnetData = GetDnetNpduData(dnet);
+                            if (dnetData == null)
+                            {
+                                continue;
+                            }
                             var nVal = new RoutingTableEntry(
                                 dnetData.PortId.GetByteValue().Value,
                                 dnet.GetUInt16Value().Value,

@@ -423,7 +423,7 @@ namespace BACnet.Server
 
             // No, so look for the object in the remote device
             AbstractDevice lRemoteDevice = this.GetRemoteDevice(lReferencedDeviceIdentifier);
-            return lRemoteDevice.GetAbstractObject(aDeviceObjectReference.GetBACnetObjectIdentifier());
+            return lRemoteDevice != null ? lRemoteDevice.GetAbstractObject(aDeviceObjectReference.GetBACnetObjectIdentifier()) : null;
         }
 
         /// <summary>
@@ -767,7 +767,7 @@ namespace BACnet.Server
         /// </summary>
         public void InitVtSession()
         {
-            lock (this.vtSessions)
+            lock (this)
             {
                 // 256 slots cover every byte-sized session identifier, 0..255. The array is
                 // assigned only here, so this must run before sessions are allocated, looked up or
@@ -2865,7 +2865,10 @@ namespace BACnet.Server
                                 // The old request is detached from the device before it is
                                 // replaced. While attached, it was parented to the device so that
                                 // XML serialisation would not loop.
-                                lApduResquest.SetParent(null);
+                                if (lApduResquest != null)
+                                {
+                                    lApduResquest.SetParent(null);
+                                }
                                 lSubscription.SetOriginalRequest(lValue.GetOriginalRequest());
                             }
 

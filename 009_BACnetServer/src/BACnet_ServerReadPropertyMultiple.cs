@@ -76,6 +76,7 @@ namespace BACnet.Server
 
             for (int i = 0; i < aListOfPropertyReferences.Length; i++)
             {
+                PropertyIdentifierAll = null;
                 BACnet_PropertyReference PropertyReference = (BACnet_PropertyReference)aListOfPropertyReferences[i];
                 BACnet_PropertyIdentifier PropertyIdentifier = PropertyReference.GetBACnetPropertyIdentifier();
                 BACnet_Unsigned PropertyArrayIndex = PropertyReference.GetBACnetPropertyArrayIndex();
@@ -172,8 +173,7 @@ namespace BACnet.Server
 
 
                 // Entered for an explicit property-list request or once PropertyIdentifierAll is
-                // set; the latter stays set for later references of this object too, since it is
-                // declared outside the loop.
+                // set; the latter is cleared again at the start of each reference.
                 if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PropertyList || ((PropertyIdentifierAll != null) ? true : false))
                 {
                     /* fill in list result element */
@@ -226,7 +226,9 @@ namespace BACnet.Server
                     }
                     ResultElementList.Add(ListOfResultsElement02);
                 }
-                else
+                else if (PropertyIdentifier.GetEnumValue() != BACnet_PropertyIdentifier.EnumChoice.All
+                    && PropertyIdentifier.GetEnumValue() != BACnet_PropertyIdentifier.EnumChoice.Required
+                    && PropertyIdentifier.GetEnumValue() != BACnet_PropertyIdentifier.EnumChoice.Optional)
                 {
 
                     /* fill in list result element */

@@ -194,12 +194,14 @@ namespace TelvoNix
                         if (Strings.InStr(IpAddress, ".", CompareMethod.Binary) != 0)
                         {
                             j += 1;
-                            splitIpAddress_arr[j - 1] = Strings.Mid(IpAddress, 1, Strings.InStr(IpAddress, ".", CompareMethod.Binary) - 1);
+                            if (j <= splitIpAddress_arr.Length)
+                                splitIpAddress_arr[j - 1] = Strings.Mid(IpAddress, 1, Strings.InStr(IpAddress, ".", CompareMethod.Binary) - 1);
                             IpAddress = Strings.Mid(IpAddress, Strings.InStr(IpAddress, ".", CompareMethod.Binary) + 1);
                         }
                     }
 
-                    splitIpAddress_arr[j] = IpAddress;
+                    if (j < splitIpAddress_arr.Length)
+                        splitIpAddress_arr[j] = IpAddress;
                     // Needs exactly three dots, no empty part and each part's Val at most 254, so
                     // 255 is refused. The plain | operators evaluate every test.
                     if (!(j == 3) | splitIpAddress_arr[0] == "" | splitIpAddress_arr[1] == ""

@@ -182,23 +182,43 @@ namespace TelvoNix
 
             ADODB.Recordset xRs = new ADODB.Recordset();
             string xsql = "";
-            // Tag holds the IDLingua copied from the selected row. The save button is only shown
-            // after a selection, so Tag is not the 0 that a reload sets.
-            xsql = "SELECT * FROM TabellaLingua WHERE IDLingua=" + Conversions.ToString(Conversions.ToLong(LabelTxtITA.Tag));
-            xRs.Open(xsql, ModuloGenerale.DBConnection, ADODB.CursorTypeEnum.adOpenDynamic, ADODB.LockTypeEnum.adLockOptimistic, -1);
-            // BOF and EOF together mean no row has this ID; nothing is written, but the list is
-            // still reloaded.
-            if (!((xRs.BOF & xRs.EOF)))
+            try
             {
-                // Only Lingua2 to Lingua5 are written. The Italian text in Lingua1 is shown in a
-                // label and never edited here.
-                xRs.Fields["Lingua2"].Value = TextBoxENG.Text;
-                xRs.Fields["Lingua3"].Value = TextBoxGER.Text;
-                xRs.Fields["Lingua4"].Value = TextBoxFRA.Text;
-                xRs.Fields["Lingua5"].Value = TextBoxSPA.Text;
-                xRs.Update(Type.Missing, Type.Missing);
+                // Tag holds the IDLingua copied from the selected row. The save button is only shown
+                // after a selection, so Tag is not the 0 that a reload sets.
+                xsql = "SELECT * FROM TabellaLingua WHERE IDLingua=" + Conversions.ToString(Conversions.ToLong(LabelTxtITA.Tag));
+                xRs.Open(xsql, ModuloGenerale.DBConnection, ADODB.CursorTypeEnum.adOpenDynamic, ADODB.LockTypeEnum.adLockOptimistic, -1);
+                // BOF and EOF together mean no row has this ID; nothing is written, but the list is
+                // still reloaded.
+                if (!((xRs.BOF & xRs.EOF)))
+                {
+                    // Only Lingua2 to Lingua5 are written. The Italian text in Lingua1 is shown in a
+                    // label and never edited here.
+                    xRs.Fields["Lingua2"].Value = TextBoxENG.Text;
+                    xRs.Fields["Lingua3"].Value = TextBoxGER.Text;
+                    xRs.Fields["Lingua4"].Value = TextBoxFRA.Text;
+                    xRs.Fields["Lingua5"].Value = TextBoxSPA.Text;
+                    xRs.Update(Type.Missing, Type.Missing);
+                }
             }
-            xRs.Close();
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception err = ex;
+                if (xRs.State == (int)ADODB.ObjectStateEnum.adStateOpen && xRs.EditMode != ADODB.EditModeEnum.adEditNone)
+                {
+                    xRs.CancelUpdate();
+                }
+                Interaction.MsgBox(err.Message, MsgBoxStyle.OkOnly, null);
+                ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                if (xRs.State == (int)ADODB.ObjectStateEnum.adStateOpen)
+                {
+                    xRs.Close();
+                }
+            }
             // Reloading clears the editors, resets Tag to 0 and hides the save button, so the user
             // must select a row again before the next save.
             CaricaListaDBLingua();

@@ -30,6 +30,18 @@ namespace ADODB
         adLockBatchOptimistic = 4
     }
 
+    public enum ObjectStateEnum
+    {
+        adStateClosed = 0,
+        adStateOpen = 1
+    }
+
+    public enum EditModeEnum
+    {
+        adEditNone = 0,
+        adEditInProgress = 1
+    }
+
     public class Connection
     {
         private const char Separator = ';';
@@ -90,8 +102,8 @@ namespace ADODB
 
         public object Value
         {
-            get { return owner.CurrentRow()[column]; }
-            set { owner.CurrentRow()[column] = Convert.ToString(value); }
+            get { return owner.Pending.TryGetValue(column, out string edited) ? edited : owner.CurrentRow()[column]; }
+            set { owner.CurrentRow(); owner.Pending[column] = Convert.ToString(value); }
         }
     }
 
@@ -118,6 +130,7 @@ namespace ADODB
         internal Connection Connection;
         private List<string[]> rows;
         private int position;
+        internal readonly Dictionary<int, string> Pending = new Dictionary<int, string>();
 
         public Recordset()
         {
@@ -125,6 +138,16 @@ namespace ADODB
         }
 
         public Fields Fields { get; }
+
+        public int State
+        {
+            get { return (int)(rows == null ? ObjectStateEnum.adStateClosed : ObjectStateEnum.adStateOpen); }
+        }
+
+        public EditModeEnum EditMode
+        {
+            get { return Pending.Count == 0 ? EditModeEnum.adEditNone : EditModeEnum.adEditInProgress; }
+        }
 
         public bool BOF
         {
@@ -163,12 +186,22 @@ namespace ADODB
 
         public void Update(object Fields = null, object Values = null)
         {
-            CurrentRow();
+            string[] row = CurrentRow();
+            foreach (KeyValuePair<int, string> edit in Pending)
+                row[edit.Key] = edit.Value;
+            Pending.Clear();
             Connection.Save();
+        }
+
+        public void CancelUpdate()
+        {
+            Pending.Clear();
         }
 
         public void Close()
         {
+            if (EditMode != EditModeEnum.adEditNone)
+                throw new InvalidOperationException("Close during an edit; call Update or CancelUpdate first");
             rows = null;
         }
 

@@ -1017,7 +1017,7 @@ namespace TelvoNix
 					LabelAlarmA.Visible = false;
 				}
 				// Zero here hides the alarm code and clears its description.
-				if (tmpFloat != 0f)
+				if (tmpFloat != -999f && tmpFloat != 0f)
 				{
 					LabelAlarmA.Text = ModuloGenerale.ReadDBString(56) + " " + alarmXStr;
 					LabelAlarmA.Visible = true;
@@ -1073,7 +1073,7 @@ namespace TelvoNix
 					LabelAlarmB.Text = "Err.";
 					LabelAlarmB.Visible = false;
 				}
-				if (tmpFloat != 0f)
+				if (tmpFloat != -999f && tmpFloat != 0f)
 				{
 					LabelAlarmB.Text = ModuloGenerale.ReadDBString(57) + " " + alarmXStr;
 					LabelAlarmB.Visible = true;

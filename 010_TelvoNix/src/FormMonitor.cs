@@ -2831,7 +2831,12 @@ namespace TelvoNix
 					}
 					else
 					{
-						Str_Viewer = ArrayValoriOutPut[9] + ArrayValoriOutPut[10] + ArrayValoriOutPut[11] + ArrayValoriOutPut[12] + ArrayValoriOutPut[13] + ArrayValoriOutPut[14];
+						EsadecimaleTempo[0] = ArrayValoriOutPut[9] + ArrayValoriOutPut[10] + ArrayValoriOutPut[11] + ArrayValoriOutPut[12];
+						EsadecimaleTempo[1] = ArrayValoriOutPut[13] + ArrayValoriOutPut[14] + ArrayValoriOutPut[15] + ArrayValoriOutPut[16];
+						EsadecimaleTempo[2] = ArrayValoriOutPut[17] + ArrayValoriOutPut[18] + ArrayValoriOutPut[19] + ArrayValoriOutPut[20];
+						TempoFunzionamento[0] = ModuloGenerale.HextoFloatIEEE(EsadecimaleTempo[0]);
+						TempoFunzionamento[1] = ModuloGenerale.HextoFloatIEEE(EsadecimaleTempo[1]);
+						TempoFunzionamento[2] = ModuloGenerale.HextoFloatIEEE(EsadecimaleTempo[2]);
 					}
 					LabelWorkHours_1595.Text = Conversion.Str(TempoFunzionamento[0] + TempoFunzionamento[1] + TempoFunzionamento[2]) + " h";
 				}
@@ -3814,7 +3819,7 @@ namespace TelvoNix
 				else
 				{
 					LabelEfficiency.Text = Strings.Format(EffVal, "#0.#") + " %";
-					ProgressBar1.Value = checked((int)System.Math.Round(EffVal));
+					ProgressBar1.Value = checked((int)System.Math.Round(System.Math.Min(System.Math.Max(EffVal, (float)ProgressBar1.Minimum), (float)ProgressBar1.Maximum)));
 					functionReturnValue = true;
 				}
 			}

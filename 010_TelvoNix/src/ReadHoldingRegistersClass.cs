@@ -68,7 +68,7 @@ namespace TelvoNix
 				}
 				else
 				{
-					array[2] = (byte)Math.Round((double)startAddress / 256.0);
+					array[2] = (byte)(startAddress / 256);
 					array[3] = (byte)((double)startAddress % 256.0);
 				}
 				array[4] = (byte)Math.Round((double)numberOfPoints / 256.0);

@@ -65,7 +65,7 @@ namespace TelvoNix
 				try
 				{
 					NetworkStream networkStream = new NetworkStream(MyProject.Forms.FormMain.mSocket);
-					byte[] array = new byte[256];
+					byte[] array = new byte[260];
 					if (networkStream.CanRead)
 					{
 						_ = MyProject.Forms.FormMain.mSocket.Receive(array, array.Length, SocketFlags.None);
@@ -120,7 +120,7 @@ namespace TelvoNix
 					6,
 					slaveAddress,
 					functionCode,
-					(byte)Math.Round((double)startAddress / 256.0),
+					(byte)(startAddress / 256),
 					(byte)((double)startAddress % 256.0),
 					(byte)Math.Round((double)numberOfPoint / 256.0),
 					(byte)((double)numberOfPoint % 256.0)

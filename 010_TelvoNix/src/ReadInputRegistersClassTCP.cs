@@ -53,12 +53,12 @@ namespace TelvoNix
 
 		/// <summary>
 		/// Receive blocks until data arrives or the socket's receive timeout expires, and fills at
-		/// most 256 bytes; the rest stay zero.
+		/// most 260 bytes; the rest stay zero.
 		/// </summary>
 		private byte[] Read()
 		{
 			NetworkStream networkStream = new NetworkStream(MyProject.Forms.FormMain.mSocket);
-			byte[] array = new byte[256];
+			byte[] array = new byte[260];
 			if (networkStream.CanRead)
 			{
 				_ = MyProject.Forms.FormMain.mSocket.Receive(array, array.Length, SocketFlags.None);
@@ -110,7 +110,7 @@ namespace TelvoNix
 				}
 				else
 				{
-					array[8] = (byte)Math.Round((double)startAddress / 256.0);
+					array[8] = (byte)(startAddress / 256);
 					array[9] = (byte)((double)startAddress % 256.0);
 				}
 				array[10] = (byte)Math.Round((double)numberOfPoint / 256.0);

@@ -137,7 +137,7 @@ namespace TelvoNix
 				}
 				else
 				{
-					array[2] = (byte)Math.Round((double)startAddress / 256.0);
+					array[2] = (byte)Math.Floor((double)startAddress / 256.0);
 					array[3] = (byte)((double)startAddress % 256.0);
 				}
 				array[4] = (byte)Math.Round((double)numberOfPoint / 256.0);

@@ -59,7 +59,7 @@ namespace TelvoNix
 				array[5] = (byte)(7 + num);
 				array[6] = slaveAddress;
 				array[7] = functionCode;
-				array[8] = (byte)Math.Round((double)startAddress / 256.0);
+				array[8] = (byte)(startAddress / 256);
 				array[9] = (byte)((double)startAddress % 256.0);
 				// Register quantity is half the data byte count.
 				ushort num2 = (ushort)Math.Round((double)num / 2.0);

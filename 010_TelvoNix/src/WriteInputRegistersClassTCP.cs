@@ -63,7 +63,7 @@ namespace TelvoNix
 				}
 				else
 				{
-					array[8] = (byte)Math.Round((double)startAddress / 256.0);
+					array[8] = (byte)Math.Floor((double)startAddress / 256.0);
 					array[9] = (byte)((double)startAddress % 256.0);
 				}
 				// High byte, then low byte: 1000 gives 03 E8.

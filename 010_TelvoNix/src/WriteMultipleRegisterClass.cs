@@ -67,7 +67,7 @@ namespace TelvoNix
 				array[1] = functionCode;
 				if (!ValoreNegativo)
 				{
-					array[2] = (byte)Math.Round((double)startAddress / 256.0);
+					array[2] = (byte)Math.Floor((double)startAddress / 256.0);
 					array[3] = (byte)((double)startAddress % 256.0);
 				}
 				else

@@ -67,7 +67,7 @@ namespace TelvoNix
 				}
 				else
 				{
-					array[2] = (byte)Math.Round((double)startAddress / 256.0);
+					array[2] = (byte)Math.Floor((double)startAddress / 256.0);
 					array[3] = (byte)((double)startAddress % 256.0);
 				}
 				// High byte, then low byte: 1000 gives 03 E8.

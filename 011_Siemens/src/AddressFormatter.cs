@@ -21,7 +21,7 @@ internal static class AddressFormatter
 
         // An 'h' suffix or separator is stripped before parsing; any other non-hex text makes
         // Convert throw FormatException, and values over 32 bits throw OverflowException.
-        return FormatAddress(System.Convert.ToUInt32(hexBacUnitNumber.Replace("h", string.Empty).Replace("H", string.Empty), 16));
+        return FormatAddress(System.Convert.ToUInt32(hexBacUnitNumber.Replace("h", string.Empty).Replace("H", string.Empty).Replace("-", string.Empty), 16));
     }
 
     /// <summary>

@@ -41,7 +41,7 @@ internal static class BacnetDateTimeExtensions
                  {
                      DateTime dateTime = new DateTime((int)l_BACnet_Date.Year.Value, (int)l_BACnet_Date.Month.Value,
                          (int)l_BACnet_Date.Day.Value, (int)l_BACnet_Time.Hours.Value, (int)l_BACnet_Time.Minutes.Value,
-                         (int)l_BACnet_Time.Seconds.Value, (int)l_BACnet_Time.Hundreds.Value);
+                         (int)l_BACnet_Time.Seconds.Value, (int)l_BACnet_Time.Hundreds.Value * 10);
                      return dateTime;
                  }
                  catch

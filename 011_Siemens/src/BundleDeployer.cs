@@ -561,7 +561,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
                     successful = ((IDeviceSession)this.GetBundleProcessor()).WriteProperties(this.deviceAddress, sessionInfo.Entries);
                     if (successful)
                     {
-                        ((IDeviceSession)this.GetBundleProcessor()).WriteProperties(this.deviceAddress, sessionInfo.Alternatives);
+                        successful = ((IDeviceSession)this.GetBundleProcessor()).WriteProperties(this.deviceAddress, sessionInfo.Alternatives);
                         if (successful)
                         {
                             successful = this.RunStateMachine(sessionInfo, credentials, options, DeploymentStep.WriteFile, ref ctx, semaphoreHandledByCaller, contextIsExternal, contextOpened);

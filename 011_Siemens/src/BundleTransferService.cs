@@ -1523,9 +1523,10 @@ internal sealed class BundleTransferService : IDeviceController, IDisposable
     public bool IsDeviceReachable(ConnectionConfig conParms, SecureString username, SecureString password, LogCallback statusSink, string parentProgressMessage, int fileId)
     {
         var retVal = false;
-        // Any value but 0 counts as reachable, including the uint.MaxValue returned when the
+        // Any value but 0 counts as reachable, except the uint.MaxValue returned when the
         // connection fails.
-        if (ReadSequenceCount(conParms, username, password, statusSink, parentProgressMessage, fileId) != 0u)
+        var sequenceCount = ReadSequenceCount(conParms, username, password, statusSink, parentProgressMessage, fileId);
+        if (sequenceCount != 0u && sequenceCount != uint.MaxValue)
         {
             retVal = true;
         }

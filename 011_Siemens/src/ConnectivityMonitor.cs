@@ -102,19 +102,20 @@ internal sealed class ConnectivityMonitor : NetworkSessionBase, IMaskBuilder
     }
 
     /// <summary>
-    /// Start removes the connectivity handler and Stop adds it back, so changes are handled only
-    /// while the monitor is stopped or has never been started.
+    /// Start adds the connectivity handler once and Stop removes it, so changes are handled
+    /// while the monitor is running or has never been started.
     /// </summary>
     public override void Start()
     {
         base.Start();
         CrossConnectivity.Current.ConnectivityChanged -= OnConnectivityChanged;
+        CrossConnectivity.Current.ConnectivityChanged += OnConnectivityChanged;
     }
 
     public override void Stop()
     {
         base.Stop();
-        CrossConnectivity.Current.ConnectivityChanged += OnConnectivityChanged;
+        CrossConnectivity.Current.ConnectivityChanged -= OnConnectivityChanged;
     }
 
     private void Initialize()

@@ -140,6 +140,8 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         // Init BACnet MSTP (Serial) infrastructure.
         ExecuteInsideTryCatchWithReturn(() =>
         {
+            _configuration = new ObjectRegistry();
+
             _icpService = new DicpConnection(new Siemens.SelvoLor.Basics.Basics.Net.NetworkInformation(true, Siemens.SelvoLor.Basics.Basics.Net.ConnectionMode.MSTP, portName, string.Empty, string.Empty, 0u, 0u), this);
             var initResult = _icpService.Open();
 

@@ -432,6 +432,8 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
         {
             manager.Close();
         }
+
+        dicpClient = null;
     }
 
     /// <summary>
@@ -588,8 +590,8 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
     /// </returns>
     private int InitConnect(ConnectionConfig config, LogCallback callback)
     {
-        // Only one connection is kept per client; ReleaseSession and ResetDevice do not clear
-        // dicpClient.
+        // Only one connection is kept per client; ReleaseSession does not clear dicpClient, but
+        // ResetDevice does.
         if (dicpClient != null)
         {
             return -2;

@@ -143,8 +143,8 @@ internal sealed class DeviceSession3 : IDeviceDataService, IDisposable
                 try
                 {
                     // Unlike the read methods there is no null check on client, and a null
-                    // present-priority index throws InvalidOperationException, which is not caught
-                    // here.
+                    // present-priority index throws InvalidOperationException, which counts as a
+                    // failed write.
                     client.WritePropertyBytes(targetDeviceInstance, (int)argument.GetSlot(), argument.GetSequence(), argument.GetPayload(), (int)argument.GetPresentPriorityIndex().Value);
                 }
                 catch (ConnectionException)
@@ -152,6 +152,10 @@ internal sealed class DeviceSession3 : IDeviceDataService, IDisposable
                     allWritten = false;
                 }
                 catch (ProtocolResultException)
+                {
+                    allWritten = false;
+                }
+                catch (InvalidOperationException)
                 {
                     allWritten = false;
                 }

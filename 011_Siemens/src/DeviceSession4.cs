@@ -238,7 +238,7 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
         }
 
         // Update alarm info
-        context.Report3(95, ResourceStrings2.GetEntry27(), null);
+        context?.Report3(95, ResourceStrings2.GetEntry27(), null);
 
         ServiceLocator.GetScheduler().Trace("DoFwUpdate() executeFWReset.delay", Array.Empty<object>());
         // Fixed blocking wait of 60 s (60000 ms) for the device to restart before its status is

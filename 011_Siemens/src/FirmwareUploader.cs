@@ -107,6 +107,7 @@ internal sealed class FirmwareUploader : IDeviceOperations, IDisposable
 			}
 			else
 			{
+				privateTransport.SetPort(528);
 				return OpResult.GetFailed(TransferStatus.FileOpen);
 			}
 			// Reached only when writing fails; the port is restored and Unknown returned, and the

@@ -21,14 +21,14 @@ internal sealed class FrameCodec
     }
 
     /// <summary>
-    /// The decoder state is static, so all instances share it, and it carries over between Decode
+    /// The decoder state belongs to each instance, and it carries over between Decode
     /// calls.
     /// </summary>
-    private static FrameState state;
+    private FrameState state;
 
-    private static uint position;
+    private uint position;
 
-    private static uint remaining;
+    private uint remaining;
 
     public FrameCodec()
     {
@@ -136,7 +136,7 @@ internal sealed class FrameCodec
         return crc == 61624;
     }
 
-    private static void Feed(byte value
+    private void Feed(byte value
         , ref byte[] buffer)
     {
         switch (state)
@@ -174,6 +174,7 @@ internal sealed class FrameCodec
                 remaining = (uint) (buffer[3] << 8) | buffer[4];
                 if (remaining > 1500u)
                 {
+                    Array.Clear(buffer, 0, buffer.Length);
                     state = FrameState.WaitPreamble;
                     return;
                 }
@@ -183,9 +184,10 @@ internal sealed class FrameCodec
                 buffer[(int) position++] = value;
                 if (IsHeaderValid(buffer))
                 {
-                    state = FrameState.Data;
+                    state = remaining == 0u ? FrameState.DataCrcLow : FrameState.Data;
                     return;
                 }
+                Array.Clear(buffer, 0, buffer.Length);
                 state = FrameState.WaitPreamble;
                 return;
             case FrameState.Data:
@@ -215,6 +217,7 @@ internal sealed class FrameCodec
                     state = FrameState.WaitPreamble;
                     return;
                 }
+                Array.Clear(buffer, 0, buffer.Length);
                 state = FrameState.WaitPreamble;
                 return;
             default:

@@ -58,6 +58,7 @@ sealed class H1DebugSession : IDisposable
     /// </summary>
     public void Disconnect()
     {
+        IsConnected = false;
         if (transport != null)
         {
             transport.Release();

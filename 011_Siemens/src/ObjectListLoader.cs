@@ -188,6 +188,8 @@ internal sealed class ObjectListLoader : IDisposable, IDataSubscription
     foreach (uint objectId in (IEnumerable<uint>) newObjectIds)
     {
       BundleItem identifier = this.client.ReadPropertyValue(deviceInstance, (int) objectId, 75);
+      if (identifier == null)
+        continue;
       DateTime? date = this.GetObjectDate(objectId, dateList);
       // A missing or unparsable date becomes an empty timestamp, never null.
       string timestamp = date.HasValue ? date.GetValueOrDefault().ToString((IFormatProvider) CultureInfo.CurrentCulture) : (string) null;

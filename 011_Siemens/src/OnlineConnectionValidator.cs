@@ -217,7 +217,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
             }
         }
 
-        if (Guid.Empty != deviceInfo.OnlineDeviceGuid && Guid.Empty != deviceInfo.OnlineDeviceGuid && deviceInfo.OnlineDeviceGuid != deviceInfo.OnlineDeviceGuid)
+        if (Guid.Empty != deviceInfo.OnlineDeviceGuid && Guid.Empty != deviceInfo.OfflineDeviceGuid && deviceInfo.OnlineDeviceGuid != deviceInfo.OfflineDeviceGuid)
         {
             return ConfigureStatus.DEVICEIDENTITYMISSMATCH;
         }

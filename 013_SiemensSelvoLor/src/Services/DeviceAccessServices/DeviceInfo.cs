@@ -12,6 +12,7 @@ namespace Siemens.SelvoLor.Services.DeviceAccessServices
         public bool DHCPEnable { get; set; }
         public IPAddress OffLineIPAddress { get; set; }
         public uint OfflineInstance { get; set; }
+        public Guid OfflineDeviceGuid { get; set; }
         public byte OfflineMSTPMACAddress { get; set; }
         public int OfflineNetworkNumber { get; set; }
         public string OfflineSerial { get; set; }

@@ -2,6 +2,7 @@ using Siemens.SelvoLor.Basics.Infrastructure;
 using Siemens.SelvoLor.Basics.XML.XSD;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -89,8 +90,8 @@ internal static class SchemaValidationHelper
                 {
                     return;
                 }
-                string messages = result.Feedbacks.Select(feedback => feedback.Message).Distinct().Aggregate(string.Empty, (text, message) => text);
-                string.Format(CultureInfo.CurrentCulture, StringTable.Get(1032906653), name, Environment.NewLine, messages);
+                string messages = result.Feedbacks.Select(feedback => feedback.Message).Distinct().Aggregate(string.Empty, (text, message) => text + message + Environment.NewLine);
+                Trace.TraceWarning(string.Format(CultureInfo.CurrentCulture, StringTable.Get(1032906653), name, Environment.NewLine, messages));
             }
         }
         catch (Exception)

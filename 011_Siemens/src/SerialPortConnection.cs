@@ -81,6 +81,8 @@ internal sealed class SerialPortConnection : ConnectionBase, IDisposable
             do
             {
                 // Read all data available from the connected port, if data is lost, then it means that it hasn't been read in time
+                if (k == buffer.Length)
+                    Array.Resize(ref buffer, buffer.Length * 2);
                 buffer[k++] = (byte)Rs232Port.ReadByte();
 
             }

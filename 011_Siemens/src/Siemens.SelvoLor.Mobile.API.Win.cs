@@ -291,7 +291,7 @@ internal struct RevisionKey : IEquatable<RevisionKey>
     }
     public override int GetHashCode()
     {
-        return ((this.iMajor * 397) ^ this.iMinor).GetValueOrDefault();
+        return this.iMajor;
     }
 }
 

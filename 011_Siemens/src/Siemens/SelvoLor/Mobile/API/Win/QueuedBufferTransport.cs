@@ -65,6 +65,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
         {
             // Must run before any Flush; with no client, Flush returns without sending.
             client = ServiceHost2.GetInstance().GetClient();
+            writeBuffer = writeBuffer ?? new System.IO.MemoryStream();
             client.SubscribeAlarms(OnDataReceived);
         }
 
@@ -210,6 +211,11 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                     {
                         writeBuffer.Close();
                         writeBuffer = null;
+                    }
+
+                    if (client != null)
+                    {
+                        client.UnsubscribeAlarms(OnDataReceived);
                     }
 
                     client = null;

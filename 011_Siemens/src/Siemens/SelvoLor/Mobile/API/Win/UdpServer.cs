@@ -403,8 +403,15 @@ namespace Siemens.SelvoLor.Mobile.API.Win
           this.udpClient.Client.SetSocketOption(System.Net.Sockets.SocketOptionLevel.Socket,
             System.Net.Sockets.SocketOptionName.ReuseAddress, true);
 
-          // Joins the group a second time through the client after the socket option above.
-          this.udpClient.JoinMulticastGroup(multicastAddress);
+          // Joins the group a second time through the client after the socket option above; when the
+          // default interface is the bound one, the group is already joined there.
+          try
+          {
+            this.udpClient.JoinMulticastGroup(multicastAddress);
+          }
+          catch (System.Net.Sockets.SocketException ex) when (ex.SocketErrorCode == System.Net.Sockets.SocketError.AddressAlreadyInUse)
+          {
+          }
         }
       }
     } // void UDPReuseServerJoinMulticastGroup()

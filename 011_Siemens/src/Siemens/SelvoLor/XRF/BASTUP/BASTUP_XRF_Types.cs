@@ -64,6 +64,7 @@ namespace Siemens.SelvoLor.XRF.BASTUP
             }
         }
 
+        [XmlElement("NodeConfig")]
         public NDCContentType Item
         {
             get

@@ -272,6 +272,8 @@ internal sealed class ThriftInvocationHandler : IVersionedService
      Trace.WriteLine(string.Format(CultureInfo.InvariantCulture, "Proxy call of '{0}' with content type {1}", method, requestTMessage.Type.ToString()));
 
      requestContexts.SetReference<Context>(inContext);
+     ResponseContext noResponseContext = new ResponseContext();
+     responseContexts.SetReference<ResponseContext>(noResponseContext);
      if (localProcessor.Process(protocolIn, protocolOut))
      {
       invokeResult.ResultCode = ResultHelper.CreateResult(
@@ -280,6 +282,10 @@ internal sealed class ThriftInvocationHandler : IVersionedService
       // Read only after Process returns true, so the bytes hold a complete reply.
       invokeResult.OutParameterValues = ThriftSerializer.ToBytes(responseMemoryStream, invokeResult.ContentType);
       responseContext = responseContexts.GetReference<ResponseContext>();
+      if (ReferenceEquals(responseContext, noResponseContext))
+      {
+       responseContext = null;
+      }
      }
      else
      {

@@ -345,7 +345,7 @@ internal sealed class UdpTransport : Thrift.Transport.TTransport
     }
 
     /// <summary>
-    /// Frees only the streams; the socket is released by Close.
+    /// Frees the streams and closes the socket.
     /// </summary>
     protected override void Dispose(Boolean disposing)
     {
@@ -363,6 +363,12 @@ internal sealed class UdpTransport : Thrift.Transport.TTransport
                 {
                     outputStream_.Dispose();
                     outputStream_ = null;
+                }
+
+                if (udpClient != null)
+                {
+                    udpClient.Close();
+                    udpClient = null;
                 }
             }
         }

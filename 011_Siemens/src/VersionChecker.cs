@@ -59,7 +59,7 @@ internal sealed class VersionChecker
 
         // A single run such as "3" cannot be parsed by Version.TryParse, so the method returns
         // false. A trailing separator, as in "2.", also makes parsing fail.
-        Regex firstVer = new Regex("([0-9]+(\\.|-|_)?)", RegexOptions.CultureInvariant);
+        Regex firstVer = new Regex("[0-9]+(\\.[0-9]+){0,3}", RegexOptions.CultureInvariant);
         String deviceString = firstVer.Match(initial).Value;
         String runNumString = (firstVer.Match(expected)).Value;
 
@@ -68,12 +68,12 @@ internal sealed class VersionChecker
         {
             if (match)
             {
-                if (device.Major >= runNum.Major && device.Minor >= runNum.Minor)
+                if (device.Major > runNum.Major || (device.Major == runNum.Major && device.Minor >= runNum.Minor))
                     isMatch = true;
             }
             else
             {
-                if (device.Major >= runNum.Major && device.Minor >= runNum.Minor && device.Build >= runNum.Build)
+                if (device.Major > runNum.Major || (device.Major == runNum.Major && (device.Minor > runNum.Minor || (device.Minor == runNum.Minor && device.Build >= runNum.Build))))
                     isMatch = true;
             }
         }

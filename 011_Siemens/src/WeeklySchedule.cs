@@ -138,12 +138,12 @@ internal sealed class WeeklySchedule<T> : IDailySchedule<T>, IEnumerable<IDaySch
 
     public IEnumerator<IDaySchedule<T>> GetEnumerator()
     {
-        // Enumerates the entries as loaded, not the ones added or removed since.
-        return loadedSchedules.GetEnumerator();
+        // Enumerates the current entries, reflecting any added or removed since loading.
+        return schedules.GetEnumerator();
     }
 
     IEnumerator IEnumerable.GetEnumerator()
     {
-        return loadedSchedules.GetEnumerator();
+        return schedules.GetEnumerator();
     }
 }

@@ -23,9 +23,8 @@ namespace Siemens.SelvoLor.Basics.Basics.Helper
                 return false;
             }
 
-            // The pattern is not anchored, so "a*" matches any name containing "a" anywhere, not
-            // only names starting with it.
-            string pattern = ConvertToRegex(wildcard);
+            // The pattern is anchored, so "a*" matches only names starting with "a".
+            string pattern = "^" + ConvertToRegex(wildcard) + "$";
             bool matchFound = Regex.IsMatch(filename, pattern, RegexOptions.IgnoreCase);
             return matchFound;
         }

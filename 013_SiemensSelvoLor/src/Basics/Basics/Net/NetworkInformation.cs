@@ -84,9 +84,11 @@ namespace Siemens.SelvoLor.Basics.Basics.Net
             IpAddress = ipAddress;
             SubnetMask = subnetMask;
             MSTPNetworkNumber = mstpNetworkNumber;
-            // BACnetPort always takes mstpBacnetPort, so it is 0 when that argument is omitted,
-            // not DefaultBACnetIPPort.
-            BACnetPort = mstpBacnetPort;
+            // BACnetPort keeps DefaultBACnetIPPort when mstpBacnetPort is omitted or 0.
+            if (mstpBacnetPort != 0)
+            {
+                BACnetPort = mstpBacnetPort;
+            }
         }
 
         /// <summary>

@@ -821,14 +821,14 @@ namespace Siemens.SelvoLor.Basics.Basics.TypeConverters
                 case var value when (byte) dayOfMonthValue == 0 || value == Month.OddMonths || value == Month.EvenMonths:
                     return false;
                 // Any wildcard or special day, or an unspecified year, prevents building a
-                // concrete DateTime. The default branch still trusts that the day exists in the
-                // month; for example, year 2023, February, day 30 passes and makes the DateTime
-                // constructor throw.
+                // concrete DateTime. A day that does not exist in the month, for example year
+                // 2023, February, day 30, is rejected as well.
                 case var value when dayOfMonthValue == DayOfMonth.Unspecified ||
                                          dayOfMonthValue == DayOfMonth.LastDayOfMonth ||
                                          dayOfMonthValue == DayOfMonth.OddDaysOfMonth ||
                                          dayOfMonthValue == DayOfMonth.EvenDaysOfMonth ||
-                                         yearValue == DateData.UnspecifiedYear:
+                                         yearValue == DateData.UnspecifiedYear ||
+                                         (int)dayOfMonthValue > DateTime.DaysInMonth(yearValue, (int)value):
                     return false;
                 default:
                     return true;

@@ -131,6 +131,13 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void DateWithADayPastTheMonthsEndParsesWithoutAWeekday()
+        {
+            Assert.Equal(DayOfWeekNDay.Friday, "2023-3-3".ParseDateData().DayOfWeek);
+            Assert.Equal(DayOfWeekNDay.Unspecified, "2023-2-30".ParseDateData().DayOfWeek);
+        }
+
+        [Fact]
         public void UnitConversionFileLoadsAndConverts()
         {
             var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

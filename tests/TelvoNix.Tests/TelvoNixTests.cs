@@ -248,6 +248,31 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void MonitorShowsAnEfficiencyAboveTheBarsRangeAndFinishesThePoll()
+        {
+            int bar = 0;
+            string hours = null;
+            try
+            {
+                f.Ui(() =>
+                {
+                    Click(Forms.FormMain, "ButtonMonitor_Click");
+                    Assert.True(ModuloGenerale.apiExampleCalls.WritePresentValue_AVAL(357, 100.6f));
+                    Forms.FormMonitor.LabelVitaFiltri.Text = "";
+                    Forms.FormMonitor.MonitorValue();
+                    bar = Forms.FormMonitor.ProgressBar1.Value;
+                    hours = Forms.FormMonitor.LabelVitaFiltri.Text;
+                });
+            }
+            finally
+            {
+                f.Ui(() => ModuloGenerale.apiExampleCalls.WritePresentValue_AVAL(357, 20f));
+            }
+            Assert.Equal(100, bar);
+            Assert.Contains("20", hours);
+        }
+
+        [Fact]
         public void ParametriListsByLevelRefusesAValueOutsideTheLimitsAndSavesOne()
         {
             int mark = f.Mark();

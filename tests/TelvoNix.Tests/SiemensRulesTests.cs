@@ -1,11 +1,13 @@
 using System.Linq;
 using BACnetDataModel;
 using Siemens.BT.DICP;
+using Siemens.SelvoLor.Mobile.API.WeeklyScheduler;
 using Xunit;
 
 /// <summary>
 /// Rules of the device-access library the jobs rest on: the device address of a discovered
-/// device, the zlib framing of compressed messages and the weekly schedule's day order.
+/// device, the zlib framing of compressed messages, the serial framing, the version check and the
+/// weekly schedule's day order and entries.
 /// </summary>
 public class SiemensRulesTests
 {
@@ -69,5 +71,36 @@ public class SiemensRulesTests
         Assert.Equal(7, days.Count);
         Assert.Equal(System.DayOfWeek.Monday, days[0].DayOfWeek);
         Assert.Equal(System.DayOfWeek.Sunday, days[6].DayOfWeek);
+    }
+
+    [Fact]
+    public void DayScheduleListsTheEntriesAddedSinceLoading()
+    {
+        var bacnet = new BACnet_ScheduleWeeklySchedule();
+        bacnet.RemoveAllElements();
+        var monday = WeeklyScheduleAdapter<float?>.Create(bacnet).First();
+
+        monday.AddDaySchedule(DayScheduleFactory<float?>.CreateDaySchedule(new Time(8, 0, 0, 0), 21f));
+
+        Assert.Single(monday);
+    }
+
+    [Fact]
+    public void FrameCodecDecodesAfterAnEmptyFrameAndDropsABadChecksum()
+    {
+        var codec = new FrameCodec();
+        Assert.Empty(codec.Decode(codec.Encode(new byte[0])));
+        Assert.Equal(new byte[] { 1, 2, 3 }, codec.Decode(codec.Encode(new byte[] { 1, 2, 3 })));
+
+        byte[] frame = codec.Encode(new byte[] { 1, 2, 3 });
+        frame[7] ^= 1;
+        Assert.Empty(codec.Decode(frame));
+    }
+
+    [Fact]
+    public void VersionCheckComparesMajorBeforeMinor()
+    {
+        Assert.True(VersionChecker.IsVersionAtLeast("3.1.0", "2.5", true));
+        Assert.False(VersionChecker.IsVersionAtLeast("2.4", "2.5", true));
     }
 }

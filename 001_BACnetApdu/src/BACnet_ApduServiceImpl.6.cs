@@ -709,9 +709,8 @@ namespace BACnetApdu
                     "ASDU is invalid. Invoke Id: {0}, Status: {1}, ASDU: {2}",
                     string.Empty,
                     status, lValue));
-                // An encoding failure is reported, but the request is still queued for transmit
-                // afterwards.
                 IndicateRequestStatus(lOutgoingApdu, status);
+                return;
             }
             ApduPutToTxQueue(new ApduLowData(BACnet_Pdu.EnumChoice.UnconfirmedRequestPdu, lOutgoingApdu));
         }

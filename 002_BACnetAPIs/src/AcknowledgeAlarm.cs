@@ -20,11 +20,6 @@ namespace BACnetAPIs
         public delegate void AcknowledgeAlarmResponseHandler(AcknowledgeAlarmResult response);
 
 
-        /// <summary>
-        /// Private event, so only SendAsync can add a handler; it is cleared after each response,
-        /// so a callback fires for one reply only.
-        /// </summary>
-        private event AcknowledgeAlarmResponseHandler AckAlarmResponseEvent;
 
         /// <summary>
         /// Constructor for AcknowledgeAlarm
@@ -201,10 +196,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler must be attached before sending, or a fast reply could reach
-                // AcknowledgeAlarmResultHandler while the event is still empty and be lost.
-                AckAlarmResponseEvent += callbackHandler;
-                request.AsynchronousSend(AcknowledgeAlarmResultHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                request.AsynchronousSend(aOutgoingRequest => AcknowledgeAlarmResultHandler(aOutgoingRequest, callbackHandler));
 
                 if (request.Request != null)
                 {
@@ -272,15 +266,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(e);
                 throw;
             }
-            finally
-            {
-                if (request != null)
-                {
-                    // Clears any callback left by an earlier SendAsync on this instance, so a late
-                    // reply to that send finds no handler.
-                    AckAlarmResponseEvent = null;
-                }
-            }
         }
 
         /// <summary>
@@ -344,12 +329,11 @@ namespace BACnetAPIs
         /// Send back the response
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
-        private void AcknowledgeAlarmResultHandler(ApduOutgoingData aOutgoingRequest)
+        private void AcknowledgeAlarmResultHandler(ApduOutgoingData aOutgoingRequest, AcknowledgeAlarmResponseHandler callbackHandler)
         {
             try
             {
-                // A null outgoing request gives no response, so no handler is called and the event
-                // stays attached.
+                // A null outgoing request gives no response, so no handler is called.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -366,9 +350,7 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                // Copies the event into a local so it cannot become null between the check and the
-                // call.
-                AcknowledgeAlarmResponseHandler handler = AckAlarmResponseEvent;
+                AcknowledgeAlarmResponseHandler handler = callbackHandler;
 
                 if (handler != null)
                 {
@@ -380,15 +362,6 @@ namespace BACnetAPIs
                 // Exceptions, including those from the user's callback, are only logged because
                 // this runs on the stack's response path.
                 Logger.WriteLog(e);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Detaches the callback after one reply, so the next SendAsync starts with no
-                    // handlers left over.
-                    AckAlarmResponseEvent = null;
-                }
             }
         }
 

@@ -17,11 +17,10 @@ namespace BACnetAPIs
     public class AddListElement : IRequest, IServiceParameters
     {
         /// <summary>
-        /// Callback type for asynchronous replies. One request object keeps at most one pending
-        /// handler set, which is cleared once a reply arrives.
+        /// Callback type for asynchronous replies. Each SendAsync call gets the reply to its own
+        /// request.
         /// </summary>
         public delegate void AddListElementResultHandler(AddListElementResponse response);
-        private event AddListElementResultHandler AddListElementResponseEvent;
 
         #region Constructors
 
@@ -116,11 +115,9 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // The handler is added only after the request is built, so an invalid request
-                // never leaves a stale subscription.
-                AddListElementResponseEvent += callbackHandler;
-                
-                AddListElement.AsynchronousSend(AddListElementResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                AddListElement.AsynchronousSend(aOutgoingRequest => AddListElementResponseHandler(aOutgoingRequest, callbackHandler));
                 if (AddListElement.Request != null)
                 {
                     InvokeId = Helper.ExtractInvokeId(AddListElement.Request.GetBACnetConfirmedRequestPdu());
@@ -174,15 +171,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
             }
-            finally
-            {
-                // Clears any handler left by an earlier SendAsync on this object, but only if a
-                // request was actually created.
-                if (AddListElement != null)
-                {
-                    AddListElementResponseEvent = null;
-                }
-            }
         }
 
         /// <summary>
@@ -221,7 +209,7 @@ namespace BACnetAPIs
         /// Completion callback from the stack. Exceptions, including those thrown by user handlers,
         /// are logged and swallowed, because nothing above this method can catch them.
         /// </summary>
-        private void AddListElementResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void AddListElementResponseHandler(ApduOutgoingData aOutgoingRequest, AddListElementResultHandler callbackHandler)
         {
             try
             {
@@ -240,9 +228,7 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                // A local copy is taken so the handler cannot be cleared between the null check
-                // and the call.
-                AddListElementResultHandler eventHandler = AddListElementResponseEvent;
+                AddListElementResultHandler eventHandler = callbackHandler;
 
                 if (eventHandler != null)
                 {
@@ -253,15 +239,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                // A null completion leaves the handler subscribed; any real reply unsubscribes all
-                // handlers at once.
-                if (aOutgoingRequest != null)
-                {
-                    AddListElementResponseEvent = null;
-                }
             }
         }
 

@@ -20,11 +20,6 @@ namespace BACnetAPIs
         /// <param name="result"></param>
         public delegate void ConfirmedCovNotificationResultHandler(ConfirmedCovNotificationResult result);
 
-        /// <summary>
-        /// A private event with one handler for each send; it is cleared after the response or
-        /// after SendSync.
-        /// </summary>
-        private event ConfirmedCovNotificationResultHandler ConfirmedCovNotificationResultEvent;
 
         /// <summary>
         /// Initiating Device Id is always corresponds to device. Hence the value cannot be different
@@ -163,9 +158,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is added before the send so a fast reply still finds it.
-                ConfirmedCovNotificationResultEvent += callbackHandler;
-                request.AsynchronousSend(ConfirmedCovNotificationResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                request.AsynchronousSend(aOutgoingRequest => ConfirmedCovNotificationResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (request.Request != null)
                 {
@@ -227,13 +222,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(e);
                 throw;
             }
-            finally
-            {
-                if (request != null)
-                {
-                    ConfirmedCovNotificationResultEvent = null;
-                }
-            }
         }
 
         /// <summary>
@@ -277,11 +265,11 @@ namespace BACnetAPIs
         /// This ConfirmedCovNotificationResponseHandler is used to broadcast the received response
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
-        private void ConfirmedCovNotificationResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void ConfirmedCovNotificationResponseHandler(ApduOutgoingData aOutgoingRequest, ConfirmedCovNotificationResultHandler callbackHandler)
         {
             try
             {
-                // A null request fires no callback and leaves the handler attached.
+                // A null request fires no callback.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -299,9 +287,7 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                // Taking a local copy avoids a race with the event being cleared between the check
-                // and the call.
-                ConfirmedCovNotificationResultHandler handler = ConfirmedCovNotificationResultEvent;
+                ConfirmedCovNotificationResultHandler handler = callbackHandler;
 
                 if (handler != null)
                 {
@@ -312,14 +298,6 @@ namespace BACnetAPIs
             {
                 // Callback exceptions are only logged and never reach the sending code.
                 Logger.WriteLog(e);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Clearing the event after one reply makes each SendAsync a one-shot callback.
-                    ConfirmedCovNotificationResultEvent = null;
-                }
             }
         }
 

@@ -20,10 +20,6 @@ namespace BACnetAPIs
         /// <param name="result"></param>
         public delegate void ConfirmedEventNotificationResultHandler(ConfirmedEventNotificationResult result);
 
-        /// <summary>
-        /// Event for getting response
-        /// </summary>
-        private event ConfirmedEventNotificationResultHandler ConfirmedEventNotificationResultEvent;
 
         /// <summary>
         /// Constructor
@@ -177,12 +173,9 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // The handler is subscribed before the send starts, so a reply that comes back
-                // before AsynchronousSend returns still finds it. The event is multicast:
-                // subscribing twice before a reply means both handlers run, and then both are
-                // cleared.
-                ConfirmedEventNotificationResultEvent += callbackHandler;
-                reqData.AsynchronousSend(ConfirmedEventNotificationResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                reqData.AsynchronousSend(aOutgoingRequest => ConfirmedEventNotificationResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (reqData.Request != null)
                 {
@@ -238,17 +231,6 @@ namespace BACnetAPIs
 
                 throw;
             }
-            finally
-            {
-                // This also drops any handler still waiting from an earlier SendAsync on this
-                // instance, so that callback will never run. Sync and async sends on one instance
-                // should not overlap.
-                if (reqData != null)
-                {
-                    // Release lock for next request
-                    ConfirmedEventNotificationResultEvent = null;
-                }
-            }
         }
 
 
@@ -294,12 +276,11 @@ namespace BACnetAPIs
         /// Confirmed handler
         /// </summary>
         /// <param name="aOutgoingRequest">apdu received</param>
-        private void ConfirmedEventNotificationResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void ConfirmedEventNotificationResponseHandler(ApduOutgoingData aOutgoingRequest, ConfirmedEventNotificationResultHandler callbackHandler)
         {
             try
             {
-                // With no outgoing request there is nothing to report, and the finally block
-                // leaves the subscribed handlers in place.
+                // With no outgoing request there is nothing to report.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -312,9 +293,7 @@ namespace BACnetAPIs
                     DestinationAddress = receivedData.DestinationAddress
                 };
 
-                // The delegate is copied before the null check, so clearing the event in finally
-                // or on another thread cannot null it between the check and the call.
-                ConfirmedEventNotificationResultHandler tmpEvent = ConfirmedEventNotificationResultEvent;
+                ConfirmedEventNotificationResultHandler tmpEvent = callbackHandler;
                 if (tmpEvent != null)
                     tmpEvent(sResult);
             }
@@ -323,13 +302,6 @@ namespace BACnetAPIs
                 // Exceptions from building the result or from the user's callback are logged and
                 // swallowed, because nothing on this callback path could catch them.
                 Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    ConfirmedEventNotificationResultEvent = null; // Release lock for next request    
-                }
             }
         }
 

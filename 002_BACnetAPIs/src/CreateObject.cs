@@ -50,10 +50,6 @@ namespace BACnetAPIs
         /// </summary>
         public ApduConf ApduConfiguration { get; set; }
 
-        /// <summary>
-        /// Response event
-        /// </summary>
-        private event CreateObjectResultHandler CreateObjectResponseEvent;
 
         /// <summary>
         /// Delegate which handles the create object result
@@ -165,13 +161,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is added before sending so that a fast reply cannot arrive before
-                // anyone is subscribed.
-                this.CreateObjectResponseEvent += callbackHandler;
-
-                // The response handler clears the whole event after one reply, so each
-                // subscription serves one request only.
-                service.AsynchronousSend(this.CreateObjectResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                service.AsynchronousSend(aOutgoingRequest => CreateObjectResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (service.Request != null)
                 {
@@ -235,15 +227,6 @@ namespace BACnetAPIs
             {
                 BACnetLogger.Logger.WriteLog(exception);
                 throw;
-            }
-            finally
-            {
-                if (service != null)
-                {
-                    // Any handler left over from an earlier SendAsync on this instance is dropped
-                    // once a synchronous send has been built.
-                    this.CreateObjectResponseEvent = null;
-                }
             }
         }
 
@@ -332,11 +315,11 @@ namespace BACnetAPIs
         /// Response handler
         /// </summary>
         /// <param name="aOutgoingRequest">An outgoing request</param>
-        private void CreateObjectResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void CreateObjectResponseHandler(ApduOutgoingData aOutgoingRequest, CreateObjectResultHandler callbackHandler)
         {
             try
             {
-                // A null request is ignored without invoking or clearing the callback.
+                // A null request is ignored without invoking the callback.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -351,9 +334,7 @@ namespace BACnetAPIs
                     DestinationAddress = resultReceived.DestinationAddress
                 };
 
-                // The delegate is copied to a local so a concurrent clear cannot null it between
-                // the check and the call.
-                CreateObjectResultHandler h = CreateObjectResponseEvent;
+                CreateObjectResultHandler h = callbackHandler;
                 if (h != null)
                 {
                     h(result);
@@ -364,15 +345,6 @@ namespace BACnetAPIs
                 // Exceptions, including those thrown by the caller's callback, are logged and
                 // swallowed because this runs on the stack's thread.
                 BACnetLogger.Logger.WriteLog(exception);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // The subscription is cleared even when the callback throws, so one handler
-                    // never sees two replies.
-                    this.CreateObjectResponseEvent = null;
-                }
             }
         }
 

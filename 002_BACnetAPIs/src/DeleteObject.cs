@@ -44,10 +44,6 @@ namespace BACnetAPIs
         /// </summary>
         public ApduConf ApduConfiguration { get; set; }
 
-        /// <summary>
-        /// Response event
-        /// </summary>
-        private event DeleteObjectResultHandler DeleteObjectResponseEvent;
 
         /// <summary>
         /// Delegate which handles the delete object result
@@ -104,10 +100,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is added before sending so that an early reply still reaches it.
-                this.DeleteObjectResponseEvent += callbackHandler;
-
-                service.AsynchronousSend(this.DeleteObjectResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                service.AsynchronousSend(aOutgoingRequest => DeleteObjectResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (service.Request != null)
                 {
@@ -166,14 +161,6 @@ namespace BACnetAPIs
             {
                 BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info, exception);
                 throw;
-            }
-            finally
-            {
-                if (service != null)
-                {
-                    // Clears any handler left from an earlier asynchronous send on this instance.
-                    this.DeleteObjectResponseEvent = null;
-                }
             }
         }
 
@@ -257,7 +244,7 @@ namespace BACnetAPIs
         /// Response handler
         /// </summary>
         /// <param name="aOutgoingRequest">An outgoing request</param>
-        private void DeleteObjectResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void DeleteObjectResponseHandler(ApduOutgoingData aOutgoingRequest, DeleteObjectResultHandler callbackHandler)
         {
             try
             {
@@ -275,8 +262,7 @@ namespace BACnetAPIs
                     DestinationAddress = resultReceived.DestinationAddress
                 };
 
-                // The delegate is copied to a local so a concurrent clear cannot null it mid-call.
-                DeleteObjectResultHandler h = this.DeleteObjectResponseEvent;
+                DeleteObjectResultHandler h = callbackHandler;
                 if (h != null)
                 {
                     h(result);
@@ -287,14 +273,6 @@ namespace BACnetAPIs
                 // Callback exceptions are logged and swallowed instead of reaching the stack's
                 // thread.
                 BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Info, exception);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // One reply per subscription; later replies find no handler.
-                    this.DeleteObjectResponseEvent = null;
-                }
             }
         }
 

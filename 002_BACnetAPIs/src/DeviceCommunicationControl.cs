@@ -24,11 +24,6 @@ namespace BACnetAPIs
         /// </summary>
         public delegate void DeviceCommunicationControlResultHandler(DeviceCommunicationControlResult result);
 
-        /// <summary>
-        /// Holds the callbacks added by SendAsync. It is set to null after each handled reply and
-        /// in SendSync, so each callback is invoked at most once.
-        /// </summary>
-        private event DeviceCommunicationControlResultHandler DeviceCommunicationControlResponseEvent;
 
         /// <summary>
         /// Initializes a new instance of the DeviceCommunicationControl class.
@@ -136,11 +131,9 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // Subscribe before sending, so a fast reply still finds the callback. A second
-                // SendAsync on this instance before the reply arrives shares the same event, and
-                // both callbacks fire on the first reply.
-                DeviceCommunicationControlResponseEvent += callbackHandler;
-                aDeviceCommunicationControl.AsynchronousSend(DeviceCommunicationControlResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                aDeviceCommunicationControl.AsynchronousSend(aOutgoingRequest => DeviceCommunicationControlResponseHandler(aOutgoingRequest, callbackHandler));
                 if (aDeviceCommunicationControl.Request != null)
                 {
                     // Stores the invoke ID of the request just sent, so callers can match it to
@@ -200,15 +193,6 @@ namespace BACnetAPIs
             {
                 BACnetLogger.Logger.WriteLog(ex);
                 throw;
-            }
-            finally
-            {
-                if (aDeviceCommunicationControl != null)
-                {
-                    // Drops callbacks left over from an earlier SendAsync on this instance once a
-                    // client request exists, though SendSync itself never subscribes.
-                    DeviceCommunicationControlResponseEvent = null;
-                }
             }
         }
 
@@ -298,11 +282,11 @@ namespace BACnetAPIs
             return aDeviceCommunicationControl;
         }
 
-        private void DeviceCommunicationControlResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void DeviceCommunicationControlResponseHandler(ApduOutgoingData aOutgoingRequest, DeviceCommunicationControlResultHandler callbackHandler)
         {
             try
             {
-                // A null request produces no callback and leaves the subscribers in place.
+                // A null request produces no callback.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -316,20 +300,11 @@ namespace BACnetAPIs
                 };
                 // Exceptions from the callback are caught and logged below. They do not propagate
                 // to the stack thread.
-                DeviceCommunicationControlResponseEvent?.Invoke(result);
+                callbackHandler?.Invoke(result);
             }
             catch (Exception ex)
             {
                 BACnetLogger.Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Clears the subscribers even when decoding or the callback failed, so they
-                    // never receive a later reply.
-                    DeviceCommunicationControlResponseEvent = null;
-                }
             }
         }
 

@@ -24,10 +24,6 @@ namespace BACnetAPIs
         #endregion
 
         #region Private Events
-        /// <summary>
-        /// Response received event
-        /// </summary>
-        private event GetAlarmSummaryResultHandler GetAlarmSummaryResponseEvent;
         #endregion
 
         #region IServiceParameters members
@@ -90,14 +86,9 @@ namespace BACnetAPIs
                 if (req == null)
                     throw new CantSend();
 
-                // The handler is attached before the send, so a response that arrives at once
-                // still finds the subscriber. Calling SendAsync again before an answer adds a
-                // second handler, and both get the next result.
-                GetAlarmSummaryResponseEvent += callbackHandler;
-
-                // After the response is handled, GetAlarmSummaryResponseHandler clears every
-                // subscriber. Each subscription therefore serves exactly one response.
-                req.AsynchronousSend(GetAlarmSummaryResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                req.AsynchronousSend(aOutgoingRequest => GetAlarmSummaryResponseHandler(aOutgoingRequest, callbackHandler));
                 // InvokeId is filled only when the stack has built the outgoing PDU. Otherwise it
                 // keeps whatever value it had before.
                 if (req.Request != null)
@@ -132,8 +123,6 @@ namespace BACnetAPIs
         /// <exception cref="BACnetApiExceptionHandler">Unhandled exception</exception>
         public GetAlarmSummaryResult SendSync(Address sourceAddress, Address destinationAddress)
         {
-            // This is declared outside the try so the finally block can see whether a request was
-            // ever created.
             ClientGetAlarmSummary req = null;
             try
             {
@@ -153,14 +142,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(ex);
                 throw;
-            }
-            finally
-            {
-                // Subscribers are cleared only when a request object was created. Because the
-                // event is shared, this also drops callbacks that a pending SendAsync on the same
-                // instance registered.
-                if (req != null)
-                    GetAlarmSummaryResponseEvent = null;
             }
         }
 
@@ -244,19 +225,18 @@ namespace BACnetAPIs
         /// Process response received
         /// </summary>
         /// <param name="aOutgoingRequest">Request Object</param>
-        private void GetAlarmSummaryResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void GetAlarmSummaryResponseHandler(ApduOutgoingData aOutgoingRequest, GetAlarmSummaryResultHandler callbackHandler)
         {
             try
             {
-                // A null callback argument is ignored, and the registered handlers stay attached
-                // for the next response.
+                // A null callback argument is ignored.
                 if (aOutgoingRequest == null)
                     return;
 
                 var response0 = aOutgoingRequest.GetApduConfirm();
                 var response = new GetAlarmSummaryResult(response0, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary) { PeerAddress = response0.SourceAddress, SourceAddress = response0.SourceAddress, DestinationAddress = response0.DestinationAddress };
                 //Invoke it
-                var delegateRef = GetAlarmSummaryResponseEvent;
+                var delegateRef = callbackHandler;
                 if (delegateRef != null) delegateRef(response);
             }
             catch (Exception ex)
@@ -264,11 +244,6 @@ namespace BACnetAPIs
                 // Exceptions are logged and swallowed because this runs on the stack's callback
                 // path, and there is no caller left to rethrow them to.
                 Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                    GetAlarmSummaryResponseEvent = null;
             }
         }
 

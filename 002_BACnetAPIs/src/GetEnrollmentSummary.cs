@@ -20,10 +20,6 @@ namespace BACnetAPIs
         /// <param name="result"></param>
         public delegate void GetEnrollmentSummaryResultHandler(GetEnrollmentSummaryResult result);
 
-        /// <summary>
-        /// Event for getting response
-        /// </summary>
-        private event GetEnrollmentSummaryResultHandler GetEnrollmentSummaryResultEvent;
 
         /// <summary>
         ///Acknowledgement of the event notification
@@ -118,8 +114,7 @@ namespace BACnetAPIs
         }
 
         /// <summary>
-        /// Same flow as the confirmed-event-notification send. The handler is subscribed before the
-        /// send, and a successful reply clears every subscriber.
+        /// Same flow as the confirmed-event-notification send.
         /// </summary>
         public void SendAsync(Address sourceAddress, Address destinationAddress, GetEnrollmentSummaryResultHandler callbackHandler)
         {
@@ -130,10 +125,9 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // Handlers left from earlier sends on this instance are still subscribed and will
-                // also receive this reply.
-                GetEnrollmentSummaryResultEvent += callbackHandler;
-                reqData.AsynchronousSend(GetEnrollmentSummaryResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                reqData.AsynchronousSend(aOutgoingRequest => GetEnrollmentSummaryResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (reqData.Request != null)
                 {
@@ -192,16 +186,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(ex);
 
                 throw;
-            }
-            finally
-            {
-                // Clears every subscriber, including the handler of any SendAsync on this instance
-                // still waiting, so that callback never fires.
-                if (reqData != null)
-                {
-                    // Release lock for next request
-                    GetEnrollmentSummaryResultEvent = null;
-                }
             }
         }
 
@@ -276,12 +260,11 @@ namespace BACnetAPIs
         /// Confirmed handler
         /// </summary>
         /// <param name="aOutgoingRequest">apdu received</param>
-        private void GetEnrollmentSummaryResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void GetEnrollmentSummaryResponseHandler(ApduOutgoingData aOutgoingRequest, GetEnrollmentSummaryResultHandler callbackHandler)
         {
             try
             {
-                // With no outgoing request there is nothing to report, and the finally block
-                // leaves the subscribed handlers in place.
+                // With no outgoing request there is nothing to report.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -294,9 +277,7 @@ namespace BACnetAPIs
                     DestinationAddress = receivedData.DestinationAddress
                 };
 
-                // The delegate is copied first, so clearing the event elsewhere cannot null it
-                // between the check and the call.
-                GetEnrollmentSummaryResultHandler tmpEvent = GetEnrollmentSummaryResultEvent;
+                GetEnrollmentSummaryResultHandler tmpEvent = callbackHandler;
                 if (tmpEvent != null)
                     tmpEvent(sResult);
             }
@@ -305,13 +286,6 @@ namespace BACnetAPIs
                 // Exceptions from decoding the reply or from the callback are logged and
                 // swallowed, because no caller is on this path.
                 Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    GetEnrollmentSummaryResultEvent = null; // Release lock for next request    
-                }
             }
         }
 

@@ -64,11 +64,6 @@ namespace BACnetAPIs
         public ApduConf ApduConfiguration { get; set; }
 
         #region "Events"
-        /// <summary>
-        /// This event is invoked when the request is resolved with result and all the application request 
-        /// parsing is done.
-        /// </summary>
-        private event LifeSafetyOperationResponseHandler LifeSafetyOpResponseEvent; 
         #endregion
         
         #region "Constructors"
@@ -158,12 +153,11 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // The handler is attached only after creation succeeds; the response handler below
-                // removes it on the first reply.
-                LifeSafetyOpResponseEvent += callbackHandler;
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
                 // The private handler is registered so the reply is parsed into a
                 // LifeSafetyOperationResponse before the user callback runs.
-                reqCntlr.AsynchronousSend(LifeSafetyOpResponseHandler);
+                reqCntlr.AsynchronousSend(aOutgoingRequest => LifeSafetyOpResponseHandler(aOutgoingRequest, callbackHandler));
 
                 //fetching the current unique invoke id used for sending request
                 if (reqCntlr.Request != null)
@@ -222,14 +216,6 @@ namespace BACnetAPIs
             {
                 BACnetLogger.Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
-            }
-            finally
-            {
-                if (reqCntlr != null)
-                {
-                    // Clears any handler left from an earlier SendAsync on this instance.
-                    LifeSafetyOpResponseEvent = null;
-                }
             }
         }
 
@@ -345,7 +331,7 @@ namespace BACnetAPIs
         /// user application will not have access to this, rather BACnet Services raises an event
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
-        private void LifeSafetyOpResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void LifeSafetyOpResponseHandler(ApduOutgoingData aOutgoingRequest, LifeSafetyOperationResponseHandler callbackHandler)
         {
             // Errors from parsing or from the user callback are logged and swallowed, so none of
             // them propagate into the stack's callback.
@@ -362,9 +348,7 @@ namespace BACnetAPIs
                         DestinationAddress = apduDetails.DestinationAddress
                     };
 
-                    // The delegate is copied to a local to avoid a race with a concurrent
-                    // unsubscribe between the check and the call.
-                    LifeSafetyOperationResponseHandler lifeSafetyOpHandler = LifeSafetyOpResponseEvent;
+                    LifeSafetyOperationResponseHandler lifeSafetyOpHandler = callbackHandler;
                     if (lifeSafetyOpHandler != null)
                     {
                         lifeSafetyOpHandler(response);
@@ -374,15 +358,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Subscribers are dropped after one reply, so each callback fires at most once
-                    // per request.
-                    LifeSafetyOpResponseEvent = null;
-                }
             }
         }
 

@@ -16,7 +16,6 @@ namespace BACnetAPIs
     {
         public delegate void ReadPropertyResultHandler(ReadPropertyResult result);
 
-        private event ReadPropertyResultHandler ReadPropertyResponseEvent;
 
         public ReadProperty(uint objectType, uint objectInstance, uint propertyId, uint? propertyArrayIndex)
         {
@@ -74,11 +73,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is attached only after the APDU is built, so a send rejected by
-                // validation or CantSend leaves no callback behind. Subscribers are cleared once
-                // the first response is handled, so each handler fires at most once.
-                ReadPropertyResponseEvent += callbackHandler;
-                apdu.AsynchronousSend(ReadPropertyResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                apdu.AsynchronousSend(aOutgoingRequest => ReadPropertyResponseHandler(aOutgoingRequest, callbackHandler));
                 if (apdu.Request != null)
                 {
                     // InvokeId is set only after the send has started and only when a request PDU
@@ -130,16 +127,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
-            }
-            finally
-            {
-                // Clearing here also drops handlers attached by a SendAsync that has not yet
-                // answered on this same instance; mixing sync and async sends on one object
-                // cancels pending callbacks.
-                if (apdu != null)
-                {
-                    ReadPropertyResponseEvent = null;
-                }
             }
         }
 
@@ -214,12 +201,10 @@ namespace BACnetAPIs
             return response;
         }
 
-        private void ReadPropertyResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void ReadPropertyResponseHandler(ApduOutgoingData aOutgoingRequest, ReadPropertyResultHandler callbackHandler)
         {
             try
             {
-                // A null request leaves the subscribers attached because the finally block also
-                // checks for null.
                 if (aOutgoingRequest == null)
                 {
                     return;
@@ -239,7 +224,7 @@ namespace BACnetAPIs
                     PropertyDataType = Helper.GetDataTypeFullName(ObjectIdentifier.ObjectType, PropertyIdentifier)
                 };
 
-                var findEvent = ReadPropertyResponseEvent;
+                var findEvent = callbackHandler;
                 if (findEvent != null)
                 {
                     findEvent(readPropertyResponse);
@@ -251,13 +236,6 @@ namespace BACnetAPIs
                 // logged, because this runs on the stack's callback path where no caller can catch
                 // them.
                 Logger.WriteLog(Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    ReadPropertyResponseEvent = null;
-                }
             }
         }
     }

@@ -33,7 +33,6 @@ namespace BACnetAPIs
         #endregion read parameters
 
         public delegate void ReadRangeResultHandler(ReadRangeResult result);
-        private event ReadRangeResultHandler ReadRangeResponseEvent;
 
         public ReadRange(BACnet_ObjectIdentifier objectIdentifier, BACnet_PropertyIdentifier propertyIdentifier, uint? propertyArrayIndex)
         {
@@ -99,7 +98,7 @@ namespace BACnetAPIs
             return response;
         }
 
-        private void ReadRangeHandler(ApduOutgoingData aOutgoingRequest)
+        private void ReadRangeHandler(ApduOutgoingData aOutgoingRequest, ReadRangeResultHandler callbackHandler)
         {
             try
             {
@@ -124,24 +123,13 @@ namespace BACnetAPIs
                     DestinationAddress = responsePdu.DestinationAddress
                 };
 
-                // Copied to a local so a concurrent clear of the event cannot null it between the
-                // check and the call.
-                ReadRangeResultHandler eventHandler = ReadRangeResponseEvent;
+                ReadRangeResultHandler eventHandler = callbackHandler;
 
                 eventHandler?.Invoke(result);
             }
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Handlers are dropped after the first response, so each SendAsync callback
-                    // fires at most once and a reused instance does not call old handlers.
-                    ReadRangeResponseEvent = null;
-                }
             }
         }
 
@@ -161,10 +149,9 @@ namespace BACnetAPIs
                     throw new CantSend();       // Cant send the request
                 }
 
-                // Handlers accumulate on this instance; a second SendAsync before the first reply
-                // completes also fires the first caller's handler.
-                ReadRangeResponseEvent += callbackHandler;
-                readRequest.AsynchronousSend(ReadRangeHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                readRequest.AsynchronousSend(aOutgoingRequest => ReadRangeHandler(aOutgoingRequest, callbackHandler));
 
                 if (readRequest.Request != null)
                 {
@@ -221,15 +208,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(Logger.LogType.Error, ex);
 
                 throw;
-            }
-            finally
-            {
-                if (readRequest != null)
-                {
-                    // Also clears handlers registered by a pending SendAsync on this same
-                    // instance.
-                    ReadRangeResponseEvent = null;
-                }
             }
         }
 

@@ -13,11 +13,6 @@ namespace BACnetAPIs
     public class ReinitializeDevice : IRequest, IServiceParameters
     {
         public delegate void ReinitDeviceResultHandler(ReinitializeDeviceResult result);
-        /// <summary>
-        /// Callbacks added by SendAsync accumulate here until a response arrives; the handler then
-        /// clears them all, so each callback fires for at most one reply.
-        /// </summary>
-        private event ReinitDeviceResultHandler ReinitDeviceResponseEvent;
 
         public ReinitializeDevice(BACnet_ReinitializedStateOfDevice.EnumChoice stateOfDevice,
         string password)
@@ -108,10 +103,10 @@ namespace BACnetAPIs
                 if (request == null)
                     throw new CantSend();
 
-                //Register the callback handler
-                ReinitDeviceResponseEvent += callbackHandler;
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
                 //Send the request
-                request.AsynchronousSend(ReinitDeviceResponseHandler);
+                request.AsynchronousSend(aOutgoingRequest => ReinitDeviceResponseHandler(aOutgoingRequest, callbackHandler));
                 // InvokeId is only updated when the stack produced an outgoing PDU; otherwise it
                 // keeps the value from the previous send.
                 if (request.Request != null)
@@ -287,7 +282,7 @@ namespace BACnetAPIs
         }
 
         //Callback handler for reinit device request
-        private void ReinitDeviceResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void ReinitDeviceResponseHandler(ApduOutgoingData aOutgoingRequest, ReinitDeviceResultHandler callbackHandler)
         {
             try
             {
@@ -304,9 +299,7 @@ namespace BACnetAPIs
                     DestinationAddress = response.DestinationAddress
                 };
 
-                // The delegate is copied to a local so it cannot become null between the check and
-                // the call.
-                ReinitDeviceResultHandler handler = ReinitDeviceResponseEvent;
+                ReinitDeviceResultHandler handler = callbackHandler;
 
                 if (handler != null)
                     handler(result);
@@ -316,13 +309,6 @@ namespace BACnetAPIs
                 // Exceptions, including those thrown by user callbacks, are logged and not
                 // rethrown, since this runs on the stack's callback path.
                 Logger.WriteLog(Logger.LogType.Error, err);
-            }
-            finally
-            {
-                // Clearing all subscribers after a real reply prevents a callback from firing
-                // again on a later send.
-                if (aOutgoingRequest != null)
-                    ReinitDeviceResponseEvent = null;
             }
         }
 

@@ -137,10 +137,10 @@ namespace BACnetAPIs
                 if (request == null)
                     throw new CantSend();
 
-                //Register the callback handler
-                RemoveListElementResponseEvent += callbackHandler;
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
                 //Send the request
-                request.AsynchronousSend(RemoveListElementResponseHandler);
+                request.AsynchronousSend(aOutgoingRequest => RemoveListElementResponseHandler(aOutgoingRequest, callbackHandler));
                 // InvokeId changes only when an outgoing PDU exists.
                 if (request.Request != null)
                     InvokeId = Helper.ExtractInvokeId(request.Request.GetBACnetConfirmedRequestPdu());
@@ -198,13 +198,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Error, err);
                 throw;
-            }
-            finally
-            {
-                // Any callbacks from an earlier SendAsync are dropped whenever a request object
-                // was created, even if sending then failed.
-                if (request != null)
-                    RemoveListElementResponseEvent = null;
             }
         }
 
@@ -315,7 +308,7 @@ namespace BACnetAPIs
         #region Callback handler
 
         //Callback handler for remove Remove List Element
-        private void RemoveListElementResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void RemoveListElementResponseHandler(ApduOutgoingData aOutgoingRequest, RemoveListElementResultHandler callbackHandler)
         {
             try
             {
@@ -336,9 +329,7 @@ namespace BACnetAPIs
                     DestinationAddress = response.DestinationAddress
                 };
 
-                // Copying to a local guards against the event being cleared between the check and
-                // the call.
-                RemoveListElementResultHandler handler = RemoveListElementResponseEvent;
+                RemoveListElementResultHandler handler = callbackHandler;
 
                 if (handler != null)
                     handler(reponse);
@@ -349,20 +340,12 @@ namespace BACnetAPIs
                 // stack's callback path.
                 Logger.WriteLog(Logger.LogType.Error, err);
             }
-            finally
-            {
-                // All subscribers are cleared after a real reply, so each SendAsync callback runs
-                // at most once.
-                if (aOutgoingRequest != null)
-                    RemoveListElementResponseEvent = null;
-            }
         }
 
         #endregion
 
         #region events
 
-        private event RemoveListElementResultHandler RemoveListElementResponseEvent;
         public delegate void RemoveListElementResultHandler(RemoveListElementResponse response);
 
         #endregion

@@ -171,13 +171,10 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is added before sending so a quick reply cannot arrive with no
-                // subscriber. The event is cleared after the first reply, so each handler fires at
-                // most once.
-                SubscribeCovResponseEvent += callbackHandler;
-
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
                 //Send the Request
-                srvCall.AsynchronousSend(SubscribeCovResponseHandler);
+                srvCall.AsynchronousSend(aOutgoingRequest => SubscribeCovResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (srvCall.Request != null)
                 {
@@ -211,8 +208,6 @@ namespace BACnetAPIs
         /// <returns>SubscribeCov response</returns>
         public SubscribeCovResult SendSync(Address sourceAddress, Address destinationAddress)
         {
-            // Declared outside the try so the finally block can tell whether a request was ever
-            // created.
             API.ClientSubscribeCov srvCall = null;
             try
             {
@@ -245,16 +240,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
-            }
-            finally
-            {
-                //To handle the scenario where the SendAsync is using multiple devices to send the request.
-                if (srvCall != null)
-                {
-                    // Clearing the event here also drops handlers added by any earlier SendAsync
-                    // calls still waiting on this same instance.
-                    SubscribeCovResponseEvent = null;
-                }
             }
         }
 
@@ -367,7 +352,7 @@ namespace BACnetAPIs
         /// Runs when the asynchronous reply arrives. Exceptions are logged and not rethrown, so a
         /// failing handler or decode never reaches the stack's callback.
         /// </summary>
-        private void SubscribeCovResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void SubscribeCovResponseHandler(ApduOutgoingData aOutgoingRequest, SubscribeCovResultHandler callbackHandler)
         {
             try
             {
@@ -389,26 +374,13 @@ namespace BACnetAPIs
                     DestinationAddress = pdu.DestinationAddress
                 };
 
-                SubscribeCovResponseEvent?.Invoke(covResult);
+                callbackHandler?.Invoke(covResult);
             }
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
             }
-            finally
-            {
-                // Handlers are released only after a real reply. A null callback leaves them
-                // attached.
-                if (aOutgoingRequest != null)
-                {
-                    SubscribeCovResponseEvent = null;
-                }
-            }
         }
 
-        /// <summary>
-        /// Event for triggering the response for SubscribeCov
-        /// </summary>
-        private event SubscribeCovResultHandler SubscribeCovResponseEvent;
     }
 }

@@ -109,11 +109,6 @@ namespace BACnetAPIs
 
         public delegate void SubscribeCovPropertyResultHandler(SubscribeCovPropertyResult result);
 
-        /// <summary>
-        /// Event that is raised when SubscribeCovProperty 
-        /// service response is received from remote device.
-        /// </summary>
-        private event SubscribeCovPropertyResultHandler SubscribeCovPropertyResponseEvent;
 
         /// <summary>
         /// Sends SubscribeCovProperty request to remote device asynchronously.
@@ -151,11 +146,9 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // Subscribing before the send ensures a response arriving straight away still
-                // finds the handler; the response handler clears all subscribers after one
-                // response.
-                SubscribeCovPropertyResponseEvent += callbackHandler;
-                req.AsynchronousSend(SubscribeCovPropertyResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                req.AsynchronousSend(aOutgoingRequest => SubscribeCovPropertyResponseHandler(aOutgoingRequest, callbackHandler));
                 if (req.Request != null)
                 {
                     // Read after the send so the invoke ID assigned by the stack is already
@@ -187,8 +180,6 @@ namespace BACnetAPIs
             Address sourceAddress,
             Address destinationAddress)
         {
-            // Declared outside the try so the finally block can tell whether a request was
-            // actually built.
             ClientSubscribeCovProperty req = null;
             try
             {
@@ -222,15 +213,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
-            }
-            finally
-            {
-                // Clears any handler left by an earlier SendAsync on this instance; it is skipped
-                // when request creation itself failed.
-                if (req != null)
-                {
-                    SubscribeCovPropertyResponseEvent = null;
-                }
             }
         }
 
@@ -361,7 +343,7 @@ namespace BACnetAPIs
         /// the sender
         /// </summary>
         /// <param name="aOutgoingRequest">Outgoing request</param>
-        private void SubscribeCovPropertyResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void SubscribeCovPropertyResponseHandler(ApduOutgoingData aOutgoingRequest, SubscribeCovPropertyResultHandler callbackHandler)
         {
             try
             {
@@ -384,9 +366,7 @@ namespace BACnetAPIs
                         SourceAddress = gpdu.SourceAddress,
                         DestinationAddress = gpdu.DestinationAddress
                     };
-                    // Copies the event to a local first so it cannot become null between the check
-                    // and the invoke.
-                    SubscribeCovPropertyResultHandler handler1 = SubscribeCovPropertyResponseEvent;
+                    SubscribeCovPropertyResultHandler handler1 = callbackHandler;
                     if (handler1 != null)
                         handler1(result);
                 }
@@ -394,13 +374,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    SubscribeCovPropertyResponseEvent = null;
-                }
             }
         }
 

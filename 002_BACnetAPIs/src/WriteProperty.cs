@@ -20,10 +20,6 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="result"></param>
         public delegate void WritePropertyResultHandler(WritePropertyResult result);
-        /// <summary>
-        /// Write property response event handler
-        /// </summary>
-        private event WritePropertyResultHandler WritePropertyResponseEvent;
         #endregion
 
         #region Constructor
@@ -167,9 +163,8 @@ namespace BACnetAPIs
         }
 
         /// <summary>
-        /// The callback is attached to an instance event that the response handler clears after its
-        /// first call. Reusing one instance for overlapping async sends means the first response
-        /// fires every callback added so far, and the later responses find no handler.
+        /// The callback is bound to the request it was passed with, so overlapping async sends on one
+        /// instance each get their own response.
         /// </summary>
         public void SendAsync(Address sourceAddress, Address destinationAddress, WritePropertyResultHandler callbackHandler)
         {
@@ -181,10 +176,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is subscribed only after the request was built, so a CantSend or a
-                // validation failure leaves no callback registered.
-                WritePropertyResponseEvent += callbackHandler;
-                newRequest.AsynchronousSend(WritePropertyResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                newRequest.AsynchronousSend(aOutgoingRequest => WritePropertyResponseHandler(aOutgoingRequest, callbackHandler));
 
                 // InvokeId is read after AsynchronousSend, because the confirmed request PDU
                 // carries an invoke ID only once it has been sent.
@@ -241,15 +235,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
-            }
-            finally
-            {
-                // Clears any async callbacks left on this instance whenever a request object was
-                // created, even if sending failed.
-                if (newRequest != null)
-                {
-                    WritePropertyResponseEvent = null;
-                }
             }
         }
 
@@ -365,7 +350,7 @@ namespace BACnetAPIs
         /// Callback handler for async write property request
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
-        private void WritePropertyResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void WritePropertyResponseHandler(ApduOutgoingData aOutgoingRequest, WritePropertyResultHandler callbackHandler)
         {
             try
             {
@@ -386,9 +371,7 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                // Copies the event to a local before invoking it, so a concurrent clear in a
-                // finally block cannot null it between the check and the call.
-                WritePropertyResultHandler handler = WritePropertyResponseEvent;
+                WritePropertyResultHandler handler = callbackHandler;
                 if (handler != null)
                 {
                     handler(responsePdu);    
@@ -397,15 +380,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Info, ex);
-            }
-            finally
-            {
-                // Callbacks are one-shot. After any non-null response the event is emptied, so a
-                // later SendAsync must supply its handler again.
-                if (aOutgoingRequest != null)
-                {
-                    WritePropertyResponseEvent = null;
-                }
             }
         }
         #endregion

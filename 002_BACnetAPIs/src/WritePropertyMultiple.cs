@@ -13,7 +13,7 @@ namespace BACnetAPIs
 {
     /// <summary>
     /// Writes several properties across one or more objects in a single WRITE_PROPERTY_MULTIPLE
-    /// request. The async, sync and task modes follow the same one-shot callback rules as
+    /// request. The async, sync and task modes follow the same callback rules as
     /// WriteProperty.
     /// </summary>
     public class WritePropertyMultiple : IRequest, IServiceParameters
@@ -50,7 +50,6 @@ namespace BACnetAPIs
         /// Accepts the ApduConfiguration
         /// </summary>
         public ApduConf ApduConfiguration { get; set; }
-        private event WritePropertyMultipleResultHandler WritePropertyMultipleResponseEvent;
         #region Constructor
         /// <summary>
         /// Constructor of WritePropertyMultiple service
@@ -81,10 +80,9 @@ namespace BACnetAPIs
                 {
                     throw new CantSend();
                 }
-                // Subscribed only after a successful build, so failed validation leaves no
-                // callback registered. Overlapping sends on one instance share this event.
-                WritePropertyMultipleResponseEvent += callbackHandler;
-                newRequest.AsynchronousSend(WritePropertyMultipleResponseHandler);
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                newRequest.AsynchronousSend(aOutgoingRequest => WritePropertyMultipleResponseHandler(aOutgoingRequest, callbackHandler));
 
                 if (newRequest.Request != null)
                 {
@@ -135,13 +133,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Info, ex);
                 throw;
-            }
-            finally
-            {
-                if (newRequest != null)
-                {
-                    WritePropertyMultipleResponseEvent = null;
-                }
             }
         }
 
@@ -286,7 +277,7 @@ namespace BACnetAPIs
         /// Callback function for the data received asynchronously
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
-        private void WritePropertyMultipleResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void WritePropertyMultipleResponseHandler(ApduOutgoingData aOutgoingRequest, WritePropertyMultipleResultHandler callbackHandler)
         {
             try
             {
@@ -302,9 +293,7 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                // Local copy so a concurrent clear cannot race between the check and the
-                // invocation.
-                WritePropertyMultipleResultHandler handler = WritePropertyMultipleResponseEvent;
+                WritePropertyMultipleResultHandler handler = callbackHandler;
                 if (handler != null)
                 {
                     handler(responsePdu);
@@ -313,15 +302,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 Logger.WriteLog(Logger.LogType.Info, ex);
-            }
-            finally
-            {
-                // The event is cleared after any non-null response, whether or not building the
-                // result succeeded.
-                if (aOutgoingRequest != null)
-                {
-                    WritePropertyMultipleResponseEvent = null;
-                }
             }
         }
         #endregion

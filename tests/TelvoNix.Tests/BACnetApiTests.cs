@@ -223,6 +223,26 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void OneReadPropertyMultipleSentTwiceAsynchronouslyGivesEachCallbackItsOwnReply()
+        {
+            var request = new ReadPropertyMultiple(new List<ObjectList>
+            {
+                new ObjectList(BACnet_ObjectType.EnumChoice.Device, BACnetPeerFixture.PeerInstance, new List<PropertyList>
+                {
+                    new PropertyList(BACnet_PropertyIdentifier.EnumChoice.ObjectName, null)
+                })
+            });
+            var results = new ReadPropertyMultipleResult[2];
+            var done = new CountdownEvent(2);
+            request.SendAsync(fx.Peer, r => { results[0] = r; done.Signal(); });
+            request.SendAsync(new Address("127.0.0.3", BACnetPeerFixture.Port), r => { results[1] = r; done.Signal(); });
+            done.Wait(10000);
+
+            Assert.Equal(ResponseType.Ack, results[0].ResponseType);
+            Assert.Equal(ResponseType.Abort, results[1].ResponseType);
+        }
+
+        [Fact]
         public void WritePropertyMultipleChangesEachValue()
         {
             var request = new WritePropertyMultiple(new List<ObjectList>

@@ -363,7 +363,10 @@ namespace BACnetDataModel
         /// <inheritdoc />
         object IConvertible.ToType(Type conversionType, IFormatProvider provider)
         {
-            return Convert.ChangeType(this, conversionType, provider);
+            if (conversionType.IsInstanceOfType(this)) { return this; }
+            var auxValue = GetUInt64Value();
+            if (!auxValue.HasValue) { throw new NullReferenceException("This ASN.1 Object is Undefined"); }
+            return Convert.ChangeType(auxValue.Value, conversionType, provider);
         }
 
         /// <inheritdoc />

@@ -289,7 +289,16 @@ namespace BACnetDataModel
 
         object IConvertible.ToType(Type conversionType, IFormatProvider provider)
         {
-            return Convert.ChangeType(this, conversionType, provider);
+            if (conversionType.IsInstanceOfType(this))
+            {
+                return this;
+            }
+            double? value = GetDoubleValue();
+            if (!value.HasValue)
+            {
+                throw new System.NullReferenceException("This ASN.1 Object is Undefined");
+            }
+            return Convert.ChangeType(value.Value, conversionType, provider);
         }
 
         UInt16 IConvertible.ToUInt16(IFormatProvider provider)

@@ -338,9 +338,18 @@ namespace BACnetDataModel
 
         object IConvertible.ToType(Type conversionType, IFormatProvider provider)
         {
-            // For target types that have an IConvertible method, ChangeType calls back into the
-            // methods above, so the same undefined check applies.
-            return Convert.ChangeType(this, conversionType, provider);
+            // The value itself is converted, so a target type without an IConvertible method
+            // does not lead back here.
+            if (conversionType.IsInstanceOfType(this))
+            {
+                return this;
+            }
+            bool? val = GetBooleanValue();
+            if (!val.HasValue)
+            {
+                throw new NullReferenceException("This ASN.1 Object is Undefined");
+            }
+            return Convert.ChangeType(val.Value, conversionType, provider);
         }
 
         ushort IConvertible.ToUInt16(IFormatProvider provider)

@@ -129,6 +129,9 @@ namespace TelvoNix.Tests
             var buffer = BACnet_Buffer.NewBuffer();
             Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(schedule));
             Assert.Equal(Hex(Schedule), buffer.GetByteArray());
+
+            schedule.SetValue(null);
+            Assert.Empty(schedule.GetBACnetDaySchedule().GetArrayValue());
         }
 
         [Fact]

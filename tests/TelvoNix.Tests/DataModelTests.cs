@@ -56,5 +56,17 @@ namespace TelvoNix.Tests
             Assert.Single(original.DlConf);
             Assert.IsType<Bipv4DlConf>(original.DlConf[0]);
         }
+
+        [Fact]
+        public void ArrayWrittenPastItsEndGetsTheValueAtThatIndexOnly()
+        {
+            var texts = new BACnet_CommandActionText();
+            texts.SetIndexValue(3u, "open");
+
+            Assert.Equal(3u, texts.GetLength());
+            Assert.False(texts.GetIndexValue(1u).IsValid());
+            Assert.False(texts.GetIndexValue(2u).IsValid());
+            Assert.Equal("open", ((BACnet_CharacterString)texts.GetIndexValue(3u)).GetStringValue());
+        }
     }
 }

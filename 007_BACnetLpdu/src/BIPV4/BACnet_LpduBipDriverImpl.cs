@@ -103,7 +103,7 @@ namespace BACnetLpdu.BIPV4
             if (aOutgoingLpdu.IsLoopback())
             {
                 // Loopback frames never reach the socket. Their bytes are copied into a new
-                // outgoing LPDU from the client service.
+                // outgoing LPDU from the client service, which is handed back to the client.
                 var loopbacklpdu = lpduClientService.NewOutgoingLpdu(aOutgoingLpdu.GetPeerMacAddress());
                 if (loopbacklpdu == null)
                 {
@@ -111,6 +111,7 @@ namespace BACnetLpdu.BIPV4
                     return FenreTecStatus.OperationUnsuccessful;
                 }
                 loopbacklpdu.GetBuffer().PushByteArray(bytes);
+                lpduClient.DataIndication(loopbacklpdu);
             }
             else
             {
@@ -489,7 +490,10 @@ namespace BACnetLpdu.BIPV4
                 // to the client as a local disconnect.
                 if (disconnectReason.HasValue)
                 {
-                    lpduClient.DisconnectConfirm(this);
+                    if (lpduClient != null)
+                    {
+                        lpduClient.DisconnectConfirm(this);
+                    }
                 }
                 else
                 {

@@ -522,6 +522,7 @@ namespace TelvoNix.Tests
         {
             object none = null;
             Assert.Equal(FenreTecStatus.Ok, fx.Api.ExecuteIoControlRequest(new WhoIsRouterToNetwork(fx.Config.DlConf[0].Port.GetByteValue().Value, null), ref none));
+            Assert.Equal(FenreTecStatus.InvalidPortId, fx.Api.ExecuteIoControlRequest(new WhoIsRouterToNetwork(9, null), ref none));
         }
 
         /// <summary>An incoming request as the APDU layer hands it on; only its PDU is read.</summary>
@@ -552,6 +553,19 @@ namespace TelvoNix.Tests
 
             ((IAcknowledgeAlarmItf)device).AcknowledgeAlarm(request);
             Assert.Equal(new[] { true, false, false }, zone.GetBACnetAckedTransitions().GetBooleanArrayValue());
+        }
+
+        [Fact]
+        public void ReadPropertyMultipleOfRequiredAndAllIsFollowedByTheNextPropertysValue()
+        {
+            var device = new BACnet.Server.BACnet_LocalDevice(7, "rpm");
+            var references = new[] { BACnet_PropertyIdentifier.EnumChoice.Required, BACnet_PropertyIdentifier.EnumChoice.All, BACnet_PropertyIdentifier.EnumChoice.ObjectName }
+                .Select(p => { var r = new BACnet_PropertyReference(); r.SetBACnetPropertyIdentifier(new BACnet_PropertyIdentifier(p)); return (ObjectASN1)r; }).ToArray();
+
+            var results = BACnet.Server.BACnet_ServerReadPropertyMultiple.GetObjectPropertyValues(null, device, references)
+                .Cast<BACnet_ReadAccessResultListOfResultsElement>().Select(e => e.GetBACnetPropertyIdentifier().GetEnumValue()).ToList();
+            Assert.DoesNotContain(BACnet_PropertyIdentifier.EnumChoice.Required, results);
+            Assert.Equal(BACnet_PropertyIdentifier.EnumChoice.ObjectName, results.Last());
         }
     }
 }

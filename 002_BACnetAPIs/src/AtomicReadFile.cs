@@ -28,16 +28,6 @@ namespace BACnetAPIs
 
         #endregion
 
-        #region events
-
-        /// <summary>
-        /// Occurs when atomic read file response event.
-        /// </summary>
-        private event AtomicReadFileResultHandler
-            AtomicReadFileResponseEvent;
-
-        #endregion
-
         #region properties
 
         /// <summary>
@@ -266,15 +256,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(sendSyncException);
                 throw;
             }
-            finally
-            {
-                if (request != null)
-                {
-                    // Clears any callback left over from an earlier SendAsync on this instance, so
-                    // mixing sync and async sends on one object drops that pending callback.
-                    AtomicReadFileResponseEvent = null;
-                }
-            }
         }
 
         /// <summary>
@@ -322,55 +303,6 @@ namespace BACnetAPIs
 
         #region private methods
 
-        /// <summary>
-        /// Atomics the read file response handler.
-        /// </summary>
-        /// <param name="aOutgoingRequest">OutgoingRequest for result data</param>
-        private void AtomicReadFileResponseHandler(ApduOutgoingData
-                                                       aOutgoingRequest)
-        {
-            try
-            {
-                // A null outgoing request is ignored: no callback runs and the event stays
-                // subscribed.
-                if (aOutgoingRequest == null) return;
-
-                BACnet_Pdu resultReceived = aOutgoingRequest.GetApduConfirm();
-                AtomicReadFileResult whoIsResult
-                    = new AtomicReadFileResult(resultReceived,
-                                               BACnet_ConfirmedServiceChoice.EnumChoice.
-                                                   AtomicReadFile)
-                            {
-                                PeerAddress = resultReceived.SourceAddress,
-                                SourceAddress = resultReceived.SourceAddress,
-                                DestinationAddress = resultReceived.DestinationAddress
-                            };
-                // Copies the event to a local first, so a clear on another thread between the null
-                // check and the call cannot cause a NullReferenceException.
-                AtomicReadFileResultHandler atomicReadFileResultHandler = this.AtomicReadFileResponseEvent;
-                if (atomicReadFileResultHandler != null)
-                {
-                    atomicReadFileResultHandler(whoIsResult);
-                }
-            }
-            catch (Exception ex)
-            {
-                // Errors from building the result or from the caller's callback are only logged,
-                // because they would otherwise be thrown on the stack's thread with nobody to
-                // catch them.
-                Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Removes every subscriber after one response. A second SendAsync still in
-                    // flight on the same instance will then find no handler.
-                    AtomicReadFileResponseEvent = null;
-                }
-            }
-        }
-      
         /// <summary>
         /// Builds the result for one request and hands it to that request's callback.
         /// </summary>

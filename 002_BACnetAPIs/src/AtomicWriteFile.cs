@@ -28,16 +28,6 @@ namespace BACnetAPIs
 
         #endregion
 
-        #region events
-
-        /// <summary>
-        /// Occurs when atomic write file response event.
-        /// </summary>
-        private event AtomicWriteFileResultHandler
-            AtomicWriteFileResponseEvent;
-
-        #endregion
-
         #region constructor
         /// <summary>
         /// Initializes a new instance of the <see cref="BACnetAPIs.AtomicWriteFile"/> class.
@@ -211,9 +201,8 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is subscribed before the send, so an immediate response still finds
-                // it. It is removed when its own response arrives.
-                AtomicWriteFileResponseEvent += callbackHandler;
+                // The callback is bound to this request alone, so each call to SendAsync gets
+                // only its own response.
 
                 // Returns at once. The response is delivered later through
                 // AtomicWriteFileResponseHandler on the stack's thread.
@@ -287,15 +276,6 @@ namespace BACnetAPIs
                 Logger.WriteLog(sendSyncException);
                 throw;
             }
-            finally
-            {
-                if (request != null)
-                {
-                    // Clears any callback still pending from an earlier SendAsync on this
-                    // instance, so it will never be called.
-                    AtomicWriteFileResponseEvent = null;
-                }
-            }
         }
 
         /// <summary>
@@ -343,16 +323,6 @@ namespace BACnetAPIs
         #region private methods
 
         /// <summary>
-        /// Atomics the write file response handler.
-        /// </summary>
-        /// <param name="aOutgoingRequest">OutgoingRequest for result data</param>
-        private void AtomicWriteFileResponseHandler(ApduOutgoingData
-                                                       aOutgoingRequest)
-        {
-            AtomicWriteFileResponseHandler(aOutgoingRequest, this.AtomicWriteFileResponseEvent);
-        }
-
-        /// <summary>
         /// Atomics the write file response handler for one request's callback.
         /// </summary>
         /// <param name="aOutgoingRequest">OutgoingRequest for result data</param>
@@ -362,7 +332,7 @@ namespace BACnetAPIs
         {
             try
             {
-                // A null outgoing request is ignored, and the subscribed callback stays in place.
+                // A null outgoing request is ignored.
                 if (aOutgoingRequest == null) return;
 
                 BACnet_Pdu resultReceived = aOutgoingRequest.GetApduConfirm();
@@ -389,14 +359,6 @@ namespace BACnetAPIs
                 // Failures, including ones thrown by the caller's callback, are only logged so
                 // they do not escape onto the stack's thread.
                 Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Removes only this request's callback, so other pending sends keep theirs.
-                    AtomicWriteFileResponseEvent -= callbackHandler;
-                }
             }
         }
 

@@ -20,12 +20,6 @@ namespace BACnetAPIs
         public delegate void ConfirmedPvtTransferResultHandler(ConfirmedPrivateTransferResult result);
 
         /// <summary>
-        /// Holds result callbacks. The response handler and SendSync both set it to
-        /// null, so each callback is invoked at most once for one reply.
-        /// </summary>
-        private event ConfirmedPvtTransferResultHandler CnfirmedPvtTransferResponseEvent;
-
-        /// <summary>
         /// Initializes a new instance of the ConfirmedPrivateTransfer class.
         /// </summary>
         public ConfirmedPrivateTransfer(uint vendorId, uint serviceNumber, IDataTypeObject serviceParameters)
@@ -196,16 +190,6 @@ namespace BACnetAPIs
                 BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ex);
                 throw;
             }
-            finally
-            {
-                if (aConfirmedPvtTransfer != null)
-                {
-                    // Clears any callback left over from an earlier SendAsync on the same instance
-                    // once a client request exists, even though SendSync itself never subscribes
-                    // one.
-                    CnfirmedPvtTransferResponseEvent = null;
-                }
-            }
         }
 
         /// <summary>
@@ -297,7 +281,8 @@ namespace BACnetAPIs
 
         /// <summary>
         /// Completion callback for one SendAsync call. It turns the confirmed APDU into a result
-        /// and invokes only the callback given to that call.
+        /// and invokes only the callback given to that call. Exceptions are logged and not
+        /// rethrown, because no caller is waiting on this call stack.
         /// </summary>
         private void ConfirmedPvtTransferResponseHandler(ApduOutgoingData aOutgoingRequest, ConfirmedPvtTransferResultHandler callbackHandler)
         {
@@ -321,47 +306,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ex);
-            }
-        }
-
-        /// <summary>
-        /// Completion callback for a confirmed APDU. It turns the confirmed APDU into a
-        /// result and raises the event once. Exceptions are logged and not rethrown, because no
-        /// caller is waiting on this call stack.
-        /// </summary>
-        private void ConfirmedPvtTransferResponseHandler(ApduOutgoingData aOutgoingRequest)
-        {
-            try
-            {
-                // A null outgoing request produces no callback and leaves the subscribers in
-                // place.
-                if (aOutgoingRequest == null)
-                {
-                    return;
-                }
-                BACnet_Pdu aResponse = aOutgoingRequest.GetApduConfirm();
-                ConfirmedPrivateTransferResult result = new ConfirmedPrivateTransferResult(aResponse, BACnet_ConfirmedServiceChoice.EnumChoice.ConfirmedPrivateTransfer)
-                {
-                    ServiceNumber = ServiceNumber,
-                    VendorId = VendorId,
-                    PeerAddress = aResponse.SourceAddress,
-                    SourceAddress = aResponse.SourceAddress,
-                    DestinationAddress = aResponse.DestinationAddress
-                };
-                CnfirmedPvtTransferResponseEvent?.Invoke(result);
-            }
-            catch (Exception ex)
-            {
-                BACnetLogger.Logger.WriteLog(BACnetLogger.Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // Clears the subscribers even when decoding or the callback failed, so
-                    // callbacks from one send are never invoked for a later reply.
-                    CnfirmedPvtTransferResponseEvent = null;
-                }
             }
         }
     }

@@ -50,13 +50,6 @@ namespace BACnetAPIs
         /// no.of Apdu Retries per request from application level
         /// </summary>
         public ApduConf ApduConfiguration { get; set; }
-        #region "Events"
-        /// <summary>
-        /// This event is invoked when the request is resolved with result and all the application request 
-        /// parsing is done.
-        /// </summary>
-        private event GetEventInformationResultHandler GetEventInformationResponseEvent; 
-        #endregion
         
         #region "Constructors"
         /// <summary>
@@ -141,16 +134,6 @@ namespace BACnetAPIs
         }
         
         /// <summary>
-        /// Invoked, after the parsing of response request is completed in this function.
-        /// user application will not have access to this, rather BACnet Services raises an event
-        /// </summary>
-        /// <param name="aOutgoingRequest"></param>
-        private void GetEventInformationHandler(ApduOutgoingData aOutgoingRequest)
-        {
-            GetEventInformationHandler(aOutgoingRequest, GetEventInformationResponseEvent);
-        }
-
-        /// <summary>
         /// Parses the response and delivers it to the given callback of the request it belongs to.
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
@@ -199,15 +182,6 @@ namespace BACnetAPIs
             catch (Exception ex)
             {
                 Logger.WriteLog(ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    // All subscribers are cleared once a reply arrives, so a handler fires at most
-                    // once.
-                    GetEventInformationResponseEvent = null;
-                }
             }
         }
 
@@ -315,15 +289,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(ex);
                 throw;
-            }
-            finally
-            {
-                // This clears any handler left by an earlier SendAsync on the same instance,
-                // whenever a request was created here.
-                if (reqCntlr != null)
-                {
-                    GetEventInformationResponseEvent = null;
-                }
             }
         }
 

@@ -18,10 +18,6 @@ namespace BACnetAPIs
     {
         public delegate void ReadPropertyMultipleResultHandler(ReadPropertyMultipleResult result);
 
-        private event ReadPropertyMultipleResultHandler ReadPropertyMultipleResponseEvent;
-
-        private readonly object responseLock = new object();
-
         /// <summary>
         /// Builds a single-object request that sets only the instance number; the object type and
         /// properties stay at ObjectList's defaults.
@@ -72,17 +68,9 @@ namespace BACnetAPIs
                     throw new CantSend();
                 }
 
-                // The handler is added only after the request is built, so a validation failure or
-                // CantSend leaves no callback attached. Each response reaches only the handler
-                // of its own request.
-                apdu.AsynchronousSend(outgoing =>
-                {
-                    lock (responseLock)
-                    {
-                        ReadPropertyMultipleResponseEvent = callbackHandler;
-                        ReadPropertyMultipleResponseHandler(outgoing);
-                    }
-                });
+                // The callback is bound to this request alone, so each SendAsync gets only its
+                // own reply.
+                apdu.AsynchronousSend(aOutgoingRequest => ReadPropertyMultipleResponseHandler(aOutgoingRequest, callbackHandler));
                 if (apdu.Request != null)
                 {
                     InvokeId = Helper.ExtractInvokeId(apdu.Request.GetBACnetConfirmedRequestPdu());
@@ -129,15 +117,6 @@ namespace BACnetAPIs
             {
                 Logger.WriteLog(Logger.LogType.Error, ex);
                 throw;
-            }
-            finally
-            {
-                if (apdu != null)
-                {
-                    // Clearing here also removes handlers of a pending SendAsync on this same
-                    // instance.
-                    ReadPropertyMultipleResponseEvent = null;
-                }
             }
         }
 
@@ -249,7 +228,7 @@ namespace BACnetAPIs
             return reqParams;
         }
 
-        private void ReadPropertyMultipleResponseHandler(ApduOutgoingData aOutgoingRequest)
+        private void ReadPropertyMultipleResponseHandler(ApduOutgoingData aOutgoingRequest, ReadPropertyMultipleResultHandler callbackHandler)
         {
             try
             {
@@ -273,7 +252,7 @@ namespace BACnetAPIs
                 // result carries the requested objects.
                 readPropMultipleResponse.GetResponseData(apduConfirm, GetRawResponse);
 
-                var findEvent = ReadPropertyMultipleResponseEvent;
+                var findEvent = callbackHandler;
                 if (findEvent != null)
                 {
                     findEvent(readPropMultipleResponse);
@@ -284,13 +263,6 @@ namespace BACnetAPIs
                 // Exceptions in decoding or in the caller's handler are only logged, because there
                 // is no caller on this callback path to receive them.
                 Logger.WriteLog(Logger.LogType.Error, ex);
-            }
-            finally
-            {
-                if (aOutgoingRequest != null)
-                {
-                    ReadPropertyMultipleResponseEvent = null;
-                }
             }
         }
 

@@ -137,8 +137,8 @@ namespace BACnetAPIs
         /// Parses the response and delivers it to the given callback of the request it belongs to.
         /// </summary>
         /// <param name="aOutgoingRequest"></param>
-        /// <param name="aCallback"></param>
-        private void GetEventInformationHandler(ApduOutgoingData aOutgoingRequest, GetEventInformationResultHandler aCallback)
+        /// <param name="callbackHandler"></param>
+        private void GetEventInformationHandler(ApduOutgoingData aOutgoingRequest, GetEventInformationResultHandler callbackHandler)
         {
             // This runs on the stack's callback path, so exceptions are logged and swallowed
             // rather than thrown back into the stack.
@@ -172,7 +172,7 @@ namespace BACnetAPIs
 
                     // The delegate is copied to a local before the null check, so a concurrent
                     // unsubscribe cannot null it between the check and the call.
-                    GetEventInformationResultHandler getEventHandler = aCallback;
+                    GetEventInformationResultHandler getEventHandler = callbackHandler;
                     if (getEventHandler != null)
                     {
                         getEventHandler(response);

@@ -350,11 +350,9 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                AcknowledgeAlarmResponseHandler handler = callbackHandler;
-
-                if (handler != null)
+                if (callbackHandler != null)
                 {
-                    handler(resp);
+                    callbackHandler(resp);
                 }
             }
             catch (Exception e)

@@ -228,11 +228,9 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                AddListElementResultHandler eventHandler = callbackHandler;
-
-                if (eventHandler != null)
+                if (callbackHandler != null)
                 {
-                    eventHandler(responseAddListElement);
+                    callbackHandler(responseAddListElement);
                 }
 
             }

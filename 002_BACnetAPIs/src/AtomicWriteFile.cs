@@ -348,10 +348,9 @@ namespace BACnetAPIs
                             DestinationAddress = resultReceived.DestinationAddress
                         };
                 // Only the callback passed for this request receives the result.
-                AtomicWriteFileResultHandler atomicWriteFileResultHandler = callbackHandler;
-                if (atomicWriteFileResultHandler != null)
+                if (callbackHandler != null)
                 {
-                    atomicWriteFileResultHandler(whoIsResult);
+                    callbackHandler(whoIsResult);
                 }
             }
             catch (Exception ex)

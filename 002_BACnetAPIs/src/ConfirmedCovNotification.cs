@@ -287,11 +287,9 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                ConfirmedCovNotificationResultHandler handler = callbackHandler;
-
-                if (handler != null)
+                if (callbackHandler != null)
                 {
-                    handler(resp);
+                    callbackHandler(resp);
                 }
             }
             catch (Exception e)

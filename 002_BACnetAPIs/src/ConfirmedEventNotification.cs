@@ -293,9 +293,8 @@ namespace BACnetAPIs
                     DestinationAddress = receivedData.DestinationAddress
                 };
 
-                ConfirmedEventNotificationResultHandler tmpEvent = callbackHandler;
-                if (tmpEvent != null)
-                    tmpEvent(sResult);
+                if (callbackHandler != null)
+                    callbackHandler(sResult);
             }
             catch (Exception ex)
             {

@@ -334,10 +334,9 @@ namespace BACnetAPIs
                     DestinationAddress = resultReceived.DestinationAddress
                 };
 
-                CreateObjectResultHandler h = callbackHandler;
-                if (h != null)
+                if (callbackHandler != null)
                 {
-                    h(result);
+                    callbackHandler(result);
                 }
             }
             catch (Exception exception)

@@ -262,10 +262,9 @@ namespace BACnetAPIs
                     DestinationAddress = resultReceived.DestinationAddress
                 };
 
-                DeleteObjectResultHandler h = callbackHandler;
-                if (h != null)
+                if (callbackHandler != null)
                 {
-                    h(result);
+                    callbackHandler(result);
                 }
             }
             catch (Exception exception)

@@ -236,8 +236,7 @@ namespace BACnetAPIs
                 var response0 = aOutgoingRequest.GetApduConfirm();
                 var response = new GetAlarmSummaryResult(response0, BACnet_ConfirmedServiceChoice.EnumChoice.GetAlarmSummary) { PeerAddress = response0.SourceAddress, SourceAddress = response0.SourceAddress, DestinationAddress = response0.DestinationAddress };
                 //Invoke it
-                var delegateRef = callbackHandler;
-                if (delegateRef != null) delegateRef(response);
+                if (callbackHandler != null) callbackHandler(response);
             }
             catch (Exception ex)
             {

@@ -277,9 +277,8 @@ namespace BACnetAPIs
                     DestinationAddress = receivedData.DestinationAddress
                 };
 
-                GetEnrollmentSummaryResultHandler tmpEvent = callbackHandler;
-                if (tmpEvent != null)
-                    tmpEvent(sResult);
+                if (callbackHandler != null)
+                    callbackHandler(sResult);
             }
             catch (Exception ex)
             {

@@ -170,12 +170,9 @@ namespace BACnetAPIs
                         }
                     }
 
-                    // The delegate is copied to a local before the null check, so a concurrent
-                    // unsubscribe cannot null it between the check and the call.
-                    GetEventInformationResultHandler getEventHandler = callbackHandler;
-                    if (getEventHandler != null)
+                    if (callbackHandler != null)
                     {
-                        getEventHandler(response);
+                        callbackHandler(response);
                     }
                 }
             }

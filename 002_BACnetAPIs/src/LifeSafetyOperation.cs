@@ -348,10 +348,9 @@ namespace BACnetAPIs
                         DestinationAddress = apduDetails.DestinationAddress
                     };
 
-                    LifeSafetyOperationResponseHandler lifeSafetyOpHandler = callbackHandler;
-                    if (lifeSafetyOpHandler != null)
+                    if (callbackHandler != null)
                     {
-                        lifeSafetyOpHandler(response);
+                        callbackHandler(response);
                     }
                 }
             }

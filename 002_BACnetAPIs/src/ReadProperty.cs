@@ -224,10 +224,9 @@ namespace BACnetAPIs
                     PropertyDataType = Helper.GetDataTypeFullName(ObjectIdentifier.ObjectType, PropertyIdentifier)
                 };
 
-                var findEvent = callbackHandler;
-                if (findEvent != null)
+                if (callbackHandler != null)
                 {
-                    findEvent(readPropertyResponse);
+                    callbackHandler(readPropertyResponse);
                 }
             }
             catch (Exception ex)

@@ -252,10 +252,9 @@ namespace BACnetAPIs
                 // result carries the requested objects.
                 readPropMultipleResponse.GetResponseData(apduConfirm, GetRawResponse);
 
-                var findEvent = callbackHandler;
-                if (findEvent != null)
+                if (callbackHandler != null)
                 {
-                    findEvent(readPropMultipleResponse);
+                    callbackHandler(readPropMultipleResponse);
                 }
             }
             catch (Exception ex)

@@ -123,9 +123,7 @@ namespace BACnetAPIs
                     DestinationAddress = responsePdu.DestinationAddress
                 };
 
-                ReadRangeResultHandler eventHandler = callbackHandler;
-
-                eventHandler?.Invoke(result);
+                callbackHandler?.Invoke(result);
             }
             catch (Exception ex)
             {

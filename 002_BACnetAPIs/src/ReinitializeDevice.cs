@@ -299,10 +299,8 @@ namespace BACnetAPIs
                     DestinationAddress = response.DestinationAddress
                 };
 
-                ReinitDeviceResultHandler handler = callbackHandler;
-
-                if (handler != null)
-                    handler(result);
+                if (callbackHandler != null)
+                    callbackHandler(result);
             }
             catch (Exception err)
             {

@@ -329,10 +329,8 @@ namespace BACnetAPIs
                     DestinationAddress = response.DestinationAddress
                 };
 
-                RemoveListElementResultHandler handler = callbackHandler;
-
-                if (handler != null)
-                    handler(reponse);
+                if (callbackHandler != null)
+                    callbackHandler(reponse);
             }
             catch (Exception err)
             {

@@ -366,9 +366,8 @@ namespace BACnetAPIs
                         SourceAddress = gpdu.SourceAddress,
                         DestinationAddress = gpdu.DestinationAddress
                     };
-                    SubscribeCovPropertyResultHandler handler1 = callbackHandler;
-                    if (handler1 != null)
-                        handler1(result);
+                    if (callbackHandler != null)
+                        callbackHandler(result);
                 }
             }
             catch (Exception ex)

@@ -371,10 +371,9 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                WritePropertyResultHandler handler = callbackHandler;
-                if (handler != null)
+                if (callbackHandler != null)
                 {
-                    handler(responsePdu);    
+                    callbackHandler(responsePdu);    
                 }                
             }
             catch (Exception ex)

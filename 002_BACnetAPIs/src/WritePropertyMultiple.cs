@@ -293,10 +293,9 @@ namespace BACnetAPIs
                     DestinationAddress = result.DestinationAddress
                 };
 
-                WritePropertyMultipleResultHandler handler = callbackHandler;
-                if (handler != null)
+                if (callbackHandler != null)
                 {
-                    handler(responsePdu);
+                    callbackHandler(responsePdu);
                 }
             }
             catch (Exception ex)

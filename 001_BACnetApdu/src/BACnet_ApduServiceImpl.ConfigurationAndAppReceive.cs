@@ -611,11 +611,11 @@ namespace BACnetApdu
             {
                 FenreTecStatus serviceError;
 
-                // For choice 14 the pending buffer is handed on undecoded in RawPacketPdu, so its
-                // length is not limited by the per-APDU decoder.
+                // For ReadPropertyMultiple (choice 14) the pending buffer is handed on undecoded in
+                // RawPacketPdu, so its length is not limited by the per-APDU decoder.
                 if (servAckChoice == 14)
                 {
-                    // for ReadRange with growing backlogs, by-pass decoder, a segmentetd Read-Range for the log can exceed 1476 Bytes
+                    // a segmented ReadPropertyMultiple ack can exceed 1476 Bytes; ReadRange (choice 26) acks are not by-passed and go through the decoder below
 
                     confirmPdu.RawPacketPdu = new RawPacketPdu()
                     {

@@ -613,7 +613,7 @@ namespace BACnetApdu
 
                 // For ReadPropertyMultiple (choice 14) the pending buffer is handed on undecoded in
                 // RawPacketPdu, so its length is not limited by the per-APDU decoder.
-                if (servAckChoice == 14)
+                if (servAckChoice == (uint)BACnet_ConfirmedServiceChoice.EnumChoice.ReadPropertyMultiple)
                 {
                     // a segmented ReadPropertyMultiple ack can exceed 1476 Bytes; ReadRange (choice 26) acks are not by-passed and go through the decoder below
 

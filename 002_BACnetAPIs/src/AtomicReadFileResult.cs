@@ -60,14 +60,14 @@ namespace BACnetAPIs
             // Rejects a request of the wrong service or class before any ack data is built.
             ValidateServiceRequest(requestReceived);
             AtomicReadFile serviceRequest = requestReceived as AtomicReadFile;
-            BACnet_AtomicReadFileAck whois = new BACnet_AtomicReadFileAck();
+            BACnet_AtomicReadFileAck atomicReadFileAck = new BACnet_AtomicReadFileAck();
             // The ack value is copied into a new ack object and not kept by reference.
-            whois.SetValue(ackValue);
+            atomicReadFileAck.SetValue(ackValue);
 
-            BACnet_ConfirmedRequestPdu whoIsPdu = new BACnet_ConfirmedRequestPdu();
+            BACnet_ConfirmedRequestPdu confirmedRequestPdu = new BACnet_ConfirmedRequestPdu();
             // Places the ack in the base ResponsePdu, so an ack built for an incoming request is
             // sent as a complex ack. The Ack property stays null.
-            ResponsePdu.SetBACnetComplexAckPdu(whoIsPdu).SetBACnetAtomicReadFile(whois);
+            ResponsePdu.SetBACnetComplexAckPdu(confirmedRequestPdu).SetBACnetAtomicReadFile(atomicReadFileAck);
         }
 
         /// <summary>

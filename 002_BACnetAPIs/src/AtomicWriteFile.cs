@@ -338,7 +338,7 @@ namespace BACnetAPIs
                 BACnet_Pdu resultReceived = aOutgoingRequest.GetApduConfirm();
                 // GetApduConfirm is called twice. The addresses come from the first result and the
                 // parsed data from the second.
-                AtomicWriteFileResult whoIsResult
+                AtomicWriteFileResult atomicWriteFileResult
                     = new AtomicWriteFileResult(aOutgoingRequest.GetApduConfirm(),
                                              BACnet_ConfirmedServiceChoice.EnumChoice
                                                  .AtomicWriteFile)
@@ -350,7 +350,7 @@ namespace BACnetAPIs
                 // Only the callback passed for this request receives the result.
                 if (callbackHandler != null)
                 {
-                    callbackHandler(whoIsResult);
+                    callbackHandler(atomicWriteFileResult);
                 }
             }
             catch (Exception ex)

@@ -49,12 +49,12 @@ namespace BACnetAPIs
         {
             // Fails fast on a request of the wrong service or class before any ack data is built.
             ValidateServiceRequest(requestReceived);
-            BACnet_AtomicWriteFileAck whois = new BACnet_AtomicWriteFileAck();
-            whois.SetValue(ackValue);
+            BACnet_AtomicWriteFileAck atomicWriteFileAck = new BACnet_AtomicWriteFileAck();
+            atomicWriteFileAck.SetValue(ackValue);
 
-            BACnet_ConfirmedRequestPdu whoIsPdu = new BACnet_ConfirmedRequestPdu();
+            BACnet_ConfirmedRequestPdu confirmedRequestPdu = new BACnet_ConfirmedRequestPdu();
             // The ack is stored in the base ResponsePdu for sending. The Ack property stays null.
-            ResponsePdu.SetBACnetComplexAckPdu(whoIsPdu).SetBACnetAtomicWriteFile(whois);
+            ResponsePdu.SetBACnetComplexAckPdu(confirmedRequestPdu).SetBACnetAtomicWriteFile(atomicWriteFileAck);
         }
 
         /// <summary>

@@ -40,14 +40,14 @@ namespace BACnetAPIs
             // pairs with the original confirmed request.
             complexAck.SetBACnetInvokeId(InvokeId);
             complexAck.SetBACnetServiceAckChoice(ServiceChoice);
-            BACnet_ConfirmedPrivateTransferAck confirmedCovSubscription = new BACnet_ConfirmedPrivateTransferAck();
-            confirmedCovSubscription.SetBACnetServiceNumber(request.ServiceNumber);
-            confirmedCovSubscription.SetBACnetVendorId(request.VendorId);
-            confirmedCovSubscription.SetBACnetResultBlock(resultBlock);
-            BACnet_ConfirmedRequestPdu crPdu = new BACnet_ConfirmedRequestPdu();
+            BACnet_ConfirmedPrivateTransferAck privateTransferAck = new BACnet_ConfirmedPrivateTransferAck();
+            privateTransferAck.SetBACnetServiceNumber(request.ServiceNumber);
+            privateTransferAck.SetBACnetVendorId(request.VendorId);
+            privateTransferAck.SetBACnetResultBlock(resultBlock);
+            BACnet_ConfirmedRequestPdu confirmedRequestPdu = new BACnet_ConfirmedRequestPdu();
             // Attaches the private-transfer ack to ResponsePdu, which the base class creates for
             // ResponseType.Ack.
-            ResponsePdu.SetBACnetComplexAckPdu(crPdu).SetBACnetConfirmedPrivateTransfer(confirmedCovSubscription);
+            ResponsePdu.SetBACnetComplexAckPdu(confirmedRequestPdu).SetBACnetConfirmedPrivateTransfer(privateTransferAck);
         }
 
         /// <summary>

@@ -174,7 +174,7 @@ namespace BACnet.Server
 
                 // Entered for an explicit property-list request or once PropertyIdentifierAll is
                 // set; the latter is cleared again at the start of each reference.
-                if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PropertyList || ((PropertyIdentifierAll != null) ? true : false))
+                if (PropertyIdentifier.GetEnumValue() == BACnet_PropertyIdentifier.EnumChoice.PropertyList || PropertyIdentifierAll != null)
                 {
                     /* fill in list result element */
                     BACnet_ReadAccessResultListOfResultsElement ListOfResultsElement02 = new BACnet_ReadAccessResultListOfResultsElement();

@@ -428,14 +428,6 @@ namespace BACnetLpdu.BCL
                             var lpduData = lpduClientLocal.NewIncomingLpdu(peerMacAddress, bvlcLength, bvlcFunction, lpduBuffer);
                             try
                             {
-                                // Datagrams shorter than 4 octets are not indicated to the client.
-                                if (lpduBuffer.GetLength() < 4)
-                                {
-                                    //Theres an issue of receiving inprobable information. 
-                                    //So we will terminate this.
-                                    return;
-                                }
-
                                 // Only active when the configured MAC's first octet was 0. The
                                 // octet at offset 1 becomes the one-octet local address unless it
                                 // is 0xff or already equal to it. Example: configured 0x00,

@@ -372,7 +372,7 @@ namespace BACnetNpdu
             nlpdu.SetNetworkMessageType(aIncomingNpdu.GetNetworkMessageType());
             // The remaining payload is copied into the new NPDU. The incoming buffer itself is not
             // reused across ports.
-            nlpdu.GetBuffer().PushOctetString((BACnet_OctetString)aIncomingNpdu.GetBuffer());
+            nlpdu.GetBuffer().PushOctetString(aIncomingNpdu.GetBuffer());
 
             //Re-send the incoming message through the given local service
             aServiceNpdu.DataRequest(nlpdu);

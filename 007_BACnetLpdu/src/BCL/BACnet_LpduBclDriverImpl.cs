@@ -101,7 +101,7 @@ namespace BACnetLpdu.BCL
             }
 
             //Get the outbound data 
-            Byte[] baOutputData = ((BACnet_OctetString)aOutgoingLpdu.GetBuffer()).GetByteArrayValue();
+            Byte[] baOutputData = aOutgoingLpdu.GetBuffer().GetByteArrayValue();
 
             //If this message is loop back, bypass the real interface
             if (aOutgoingLpdu.IsLoopback())

@@ -96,9 +96,7 @@ namespace BACnetLpdu.BIPV4
                 Logger.WriteLog(Logger.LogType.Critical, "The LPDU Data has invalid instance");
                 return FenreTecStatus.OperationUnsuccessful;
             }
-            var buffer = 
-                (BACnet_OctetString) aOutgoingLpdu.GetBuffer();
-            var bytes = buffer.GetByteArrayValue();
+            var bytes = aOutgoingLpdu.GetBuffer().GetByteArrayValue();
 
             if (aOutgoingLpdu.IsLoopback())
             {

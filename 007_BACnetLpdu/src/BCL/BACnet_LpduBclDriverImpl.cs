@@ -418,14 +418,13 @@ namespace BACnetLpdu.BCL
                         BACnet_OctetString peerMacAddress = IpEndPointToMacAddress(remoteIpEndPoint);
 
                         //Perform a copy of LPDU data from  data local buffer to LPDU allocated buffer.
-                        var lpduClientLocal = lpduClient;
-                        if (lpduClientLocal != null && lpduBuffer.GetLength() >= 4)
+                        if (lpduClient != null && lpduBuffer.GetLength() >= 4)
                         {
                             // The first two octets are handed to NewIncomingLpdu along with the
                             // whole buffer.
                             var bvlcFunction = lpduBuffer.GetByte(0);
                             var bvlcLength = lpduBuffer.GetByte(1);
-                            var lpduData = lpduClientLocal.NewIncomingLpdu(peerMacAddress, bvlcLength, bvlcFunction, lpduBuffer);
+                            var lpduData = lpduClient.NewIncomingLpdu(peerMacAddress, bvlcLength, bvlcFunction, lpduBuffer);
                             try
                             {
                                 // Only active when the configured MAC's first octet was 0. The
@@ -442,7 +441,7 @@ namespace BACnetLpdu.BCL
                                 }
 
                                 //Receive from lower layer ,BVLC-Result
-                                lpduClientLocal.DataIndication(lpduData);
+                                lpduClient.DataIndication(lpduData);
                             }
                             catch (Exception ex)
                             {

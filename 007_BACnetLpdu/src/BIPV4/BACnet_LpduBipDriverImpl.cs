@@ -309,8 +309,7 @@ namespace BACnetLpdu.BIPV4
                         }
                     }
                 }
-                var lpduClient2 = lpduClient;
-                if (lpduClient2 != null)
+                if (lpduClient != null)
                 {
                     lpduClient.ConnectConfirm(this, true);
                 }
@@ -438,16 +437,15 @@ namespace BACnetLpdu.BIPV4
                         bydbuffer.PushByteArray(bytes);
                         var peerAddress = IpEndPointToMacAddress(anyendPoint);
 
-                        var lpduClientInterface = lpduClient;
-                        if (lpduClientInterface != null)
+                        if (lpduClient != null)
                         {
-                            var lpdu = lpduClientInterface.NewIncomingLpdu(peerAddress, false, bydbuffer);
+                            var lpdu = lpduClient.NewIncomingLpdu(peerAddress, false, bydbuffer);
                             try
                             {
                                 // Drop own messages
                                 if (!(lpdu.GetLocalAddress()).Equals(lpdu.GetPeerMacAddress()))
                                 {
-                                    lpduClientInterface.DataIndication(lpdu);
+                                    lpduClient.DataIndication(lpdu);
                                 }
                             }
                             catch (Exception e)

@@ -37,7 +37,7 @@ namespace BACnet.Server
          // With no subscriber the request is not decoded at all, yet true is still returned.
          if (ServerUnconfirmedPrivateTransferEvent != null)
          {
-            BACnet_UnconfirmedRequestPdu request = (BACnet_UnconfirmedRequestPdu)((BACnet_Pdu)aIncomingRequest).GetBACnetUnconfirmedRequestPdu();
+            BACnet_UnconfirmedRequestPdu request = aIncomingRequest.GetBACnetUnconfirmedRequestPdu();
             BACnet_UnconfirmedPrivateTransferRequest upv = request.GetBACnetServiceRequest().GetBACnetUnconfirmedPrivateTransfer();
             ServerUnconfirmedPrivateTransferEvent(upv, aIncomingRequest.GetPeerAddress(),
                                          aIncomingRequest.GetLocalAddress());

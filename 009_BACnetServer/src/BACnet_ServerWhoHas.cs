@@ -24,7 +24,7 @@ namespace BACnet.Server
          // Decoding happens only when someone listens; the method returns true either way.
          if (ServerWhoHasEvent != null)
          {
-            BACnet_UnconfirmedRequestPdu request = (BACnet_UnconfirmedRequestPdu)((BACnet_Pdu)aIncomingRequest).GetBACnetUnconfirmedRequestPdu();
+            BACnet_UnconfirmedRequestPdu request = aIncomingRequest.GetBACnetUnconfirmedRequestPdu();
             BACnet_WhoHasRequest whoHas = request.GetBACnetServiceRequest().GetBACnetWhoHas();
             ServerWhoHasEvent(whoHas, aIncomingRequest.GetPeerAddress(),
                                          aIncomingRequest.GetLocalAddress());

@@ -23,7 +23,7 @@ namespace BACnet.Server
       {
          if (ServerWhoIsEvent != null)
          {
-            BACnet_UnconfirmedRequestPdu request = (BACnet_UnconfirmedRequestPdu)((BACnet_Pdu)aIncomingRequest).GetBACnetUnconfirmedRequestPdu();
+            BACnet_UnconfirmedRequestPdu request = aIncomingRequest.GetBACnetUnconfirmedRequestPdu();
             BACnet_WhoIsRequest whoIs = request.GetBACnetServiceRequest().GetBACnetWhoIs();
             // The limits come back as nullable values; a null limit is passed on as null, leaving
             // the handler to treat that case as it chooses.

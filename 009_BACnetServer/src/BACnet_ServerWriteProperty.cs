@@ -49,7 +49,7 @@ namespace BACnet.Server
       {
          if (ServerWritePropertyRequestEvent != null)
          {
-            BACnet_ConfirmedRequestPdu request = (BACnet_ConfirmedRequestPdu)((BACnet_Pdu)aIncomingRequest).GetBACnetConfirmedRequestPdu();
+            BACnet_ConfirmedRequestPdu request = aIncomingRequest.GetBACnetConfirmedRequestPdu();
             var wp_req = request.GetBACnetServiceRequest().GetBACnetWriteProperty();
             // A missing invoke id is passed as null instead of zero, so handlers can tell the two
             // apart.

@@ -23,7 +23,7 @@ namespace BACnet.Server
         {
             if (ServerWritePropertyMultipleReqestEvent != null)
             {
-                BACnet_ConfirmedRequestPdu request = (BACnet_ConfirmedRequestPdu)((BACnet_Pdu)aIncomingRequest).GetBACnetConfirmedRequestPdu();
+                BACnet_ConfirmedRequestPdu request = aIncomingRequest.GetBACnetConfirmedRequestPdu();
                 var wp_req = request.GetBACnetServiceRequest().GetBACnetWritePropertyMultiple();
                 // A missing invoke id becomes null, not zero.
                 var invokeId = request.GetBACnetInvokeId().Value.HasValue ?

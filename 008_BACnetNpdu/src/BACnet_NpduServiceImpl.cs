@@ -650,11 +650,11 @@ namespace BACnetNpdu
                         return FenreTecStatus.InvalidPortId;
                     }
                     BACnet_Address aLocalAddress = CommonResources.GetBacnetAddress(dlConf.LocalAddress);
-                    INpduDataItf xnpduData = NewOutgoingNpdu(aLocalAddress);
+                    INpduDataItf outgoingNpdu = NewOutgoingNpdu(aLocalAddress);
                     // A DNET without a value is passed as null, which asks routers about all
                     // networks.
                     BACnet_Unsigned16 dnet = whoIsRouter.Dnet.HasValue ? new BACnet_Unsigned16(whoIsRouter.Dnet) : null;                    
-                    SendWhoIsRouterToNetwork(new BACnet_Unsigned8(whoIsRouter.PortId),xnpduData,dnet,null);
+                    SendWhoIsRouterToNetwork(new BACnet_Unsigned8(whoIsRouter.PortId),outgoingNpdu,dnet,null);
                     return FenreTecStatus.Ok;
 
                 // Requests that the network layer does not handle are passed through to the data

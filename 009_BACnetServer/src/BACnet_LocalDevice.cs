@@ -2861,13 +2861,13 @@ namespace BACnet.Server
                                 lSubscription.SetBACnetTimeRemaining(lValue.GetBACnetTimeRemaining());
                                 lSubscription.SetBACnetCovIncrement(lValue.GetBACnetCovIncrement());
 
-                                ApduIncomingData lApduResquest = lSubscription.GetOriginalRequest();
+                                ApduIncomingData lApduRequest = lSubscription.GetOriginalRequest();
                                 // The old request is detached from the device before it is
                                 // replaced. While attached, it was parented to the device so that
                                 // XML serialisation would not loop.
-                                if (lApduResquest != null)
+                                if (lApduRequest != null)
                                 {
-                                    lApduResquest.SetParent(null);
+                                    lApduRequest.SetParent(null);
                                 }
                                 lSubscription.SetOriginalRequest(lValue.GetOriginalRequest());
                             }

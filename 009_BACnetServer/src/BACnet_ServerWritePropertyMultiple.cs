@@ -24,12 +24,12 @@ namespace BACnet.Server
             if (ServerWritePropertyMultipleReqestEvent != null)
             {
                 BACnet_ConfirmedRequestPdu request = aIncomingRequest.GetBACnetConfirmedRequestPdu();
-                var wp_req = request.GetBACnetServiceRequest().GetBACnetWritePropertyMultiple();
+                var wpm_req = request.GetBACnetServiceRequest().GetBACnetWritePropertyMultiple();
                 // A missing invoke id becomes null, not zero.
                 var invokeId = request.GetBACnetInvokeId().Value.HasValue ?
                     (uint)request.GetBACnetInvokeId().Value.Value :
                     (uint?)null;
-                ServerWritePropertyMultipleReqestEvent(wp_req, aIncomingRequest.GetPeerAddress(), aIncomingRequest.GetLocalAddress(), invokeId);
+                ServerWritePropertyMultipleReqestEvent(wpm_req, aIncomingRequest.GetPeerAddress(), aIncomingRequest.GetLocalAddress(), invokeId);
             }
             // True is returned even with no subscriber attached.
             return true; // ok

@@ -556,15 +556,15 @@ namespace BACnetLpdu.BIPV4
             {
                 return null;
             }
-            var aDefaultPort = 47808;
+            var port = 47808;
             var index = aPeerAddress.IndexOf(':');
             if (index >= 0)
             {
-                aDefaultPort = Int32.Parse(aPeerAddress.Substring(index + 1));
+                port = Int32.Parse(aPeerAddress.Substring(index + 1));
                 aPeerAddress = aPeerAddress.Substring(0, index);
             }
             var ipAdress = IPAddress.Parse(aPeerAddress);
-            var addressIpEndPoint = new IPEndPoint(ipAdress, aDefaultPort);
+            var addressIpEndPoint = new IPEndPoint(ipAdress, port);
             return addressIpEndPoint;
         }
 

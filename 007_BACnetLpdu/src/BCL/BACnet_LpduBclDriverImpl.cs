@@ -460,7 +460,7 @@ namespace BACnetLpdu.BCL
                 if (se != null)
                 {
                     // UDP connection reset on ICMP port unreachable
-                    if (se.ErrorCode == 10054)
+                    if (se.ErrorCode == (int)SocketError.ConnectionReset)
                     {
                         Receive();
                         return;

@@ -473,7 +473,7 @@ namespace BACnetLpdu.BIPV4
             {
                 // 10054 is the Winsock connection-reset code. On a UDP socket it does not end the
                 // receive loop. The same socket is re-armed so it keeps receiving.
-                if (e is SocketException && (e as SocketException).ErrorCode == 10054)
+                if (e is SocketException && (e as SocketException).ErrorCode == (int)SocketError.ConnectionReset)
                 {
                     /* Remote end closed our connection, this exception can be ignored*/
                     var socket = result.AsyncState as UdpClient;
@@ -586,7 +586,7 @@ namespace BACnetLpdu.BIPV4
             catch (Exception e)
             {
                 // After a connection reset the whole arm step is retried.
-                if (e is SocketException && (e as SocketException).ErrorCode == 10054)
+                if (e is SocketException && (e as SocketException).ErrorCode == (int)SocketError.ConnectionReset)
                 {
                     Receive();
                     return;
@@ -606,7 +606,7 @@ namespace BACnetLpdu.BIPV4
             }
             catch (Exception e)
             {
-                if (e is SocketException && (e as SocketException).ErrorCode == 10054)
+                if (e is SocketException && (e as SocketException).ErrorCode == (int)SocketError.ConnectionReset)
                 {
                     /* Remote end closed our connection, this exception can be ignored*/
                     ReceiveFromSocket(socket);

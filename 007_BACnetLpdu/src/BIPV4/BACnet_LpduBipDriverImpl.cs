@@ -556,7 +556,7 @@ namespace BACnetLpdu.BIPV4
             {
                 return null;
             }
-            var port = 47808;
+            var port = (int)CommonResources.DEF_UDP_PORT;
             var index = aPeerAddress.IndexOf(':');
             if (index >= 0)
             {

@@ -12,7 +12,6 @@ internal sealed class WeeklySchedule<T> : IDailySchedule<T>, IEnumerable<IDaySch
 {
     private BACnet_DailySchedule dailySchedule;
     private List<IDaySchedule<T>> schedules;
-    private List<IDaySchedule<T>> loadedSchedules;
     private System.DayOfWeek dayOfWeek;
 
     /// <summary>
@@ -65,13 +64,10 @@ internal sealed class WeeklySchedule<T> : IDailySchedule<T>, IEnumerable<IDaySch
 
     private void LoadDaySchedule(BACnet_DailyScheduleDaySchedule daySchedule)
     {
-        // Both lists start with the same entries; loadedSchedules is never changed afterwards.
-        loadedSchedules = new List<IDaySchedule<T>>(16);
         schedules = new List<IDaySchedule<T>>(16);
         for (uint index = 0u; index < daySchedule.GetLength(); index++)
         {
             DayScheduleEntry<T> entry = new DayScheduleEntry<T>(daySchedule.GetBACnetElement(index));
-            loadedSchedules.Add(entry);
             schedules.Add(entry);
         }
     }

@@ -543,7 +543,7 @@ internal sealed class OnlineConnectionValidator : IValidateOnline
         {
             PingOptions pingOption = new PingOptions();
 
-            IsInUse = pingSender.Send(ipAddress, timeout, buffer, pingOption).Status != IPStatus.Success ? false : true;
+            IsInUse = pingSender.Send(ipAddress, timeout, buffer, pingOption).Status == IPStatus.Success;
         }
 
         return IsInUse;

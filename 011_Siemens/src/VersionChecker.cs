@@ -35,7 +35,7 @@ internal sealed class VersionChecker
     {
        if (_doNotUse != -1)
        {
-           return _doNotUse == 1 ? true : false;
+           return _doNotUse == 1;
        }
         _doNotUse = 1;            
     return true;

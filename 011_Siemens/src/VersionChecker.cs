@@ -25,7 +25,7 @@ internal sealed class VersionChecker
     /// -1 means not yet evaluated. After the first call it is 1, so IsSupported always returns
     /// true.
     /// </summary>
-    private static int _doNotUse = -1;
+    private static int _supportState = -1;
     #region Methods
 
     /// <summary>
@@ -33,11 +33,11 @@ internal sealed class VersionChecker
     /// </summary>
     public static bool IsSupported()
     {
-       if (_doNotUse != -1)
+       if (_supportState != -1)
        {
-           return _doNotUse == 1;
+           return _supportState == 1;
        }
-        _doNotUse = 1;            
+        _supportState = 1;            
     return true;
 
     }

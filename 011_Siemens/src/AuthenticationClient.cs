@@ -61,7 +61,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         }
         catch (global::Thrift.TException exception)
         {
-            ServiceLocator.GetScheduler()?.LogError(FormattableString.Invariant($"[InitializeBasic]:{exception.Message}"), false);
+            ServiceLocator.GetLogWriter()?.LogError(FormattableString.Invariant($"[InitializeBasic]:{exception.Message}"), false);
         }
 
         // The basic session gets an empty protocol name and an empty token; the token is supplied
@@ -110,7 +110,7 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         }
         catch (global::Thrift.TException exception)
         {
-            ServiceLocator.GetScheduler()?.LogError(FormattableString.Invariant($"[Initialize]:{exception.Message}"), false);
+            ServiceLocator.GetLogWriter()?.LogError(FormattableString.Invariant($"[Initialize]:{exception.Message}"), false);
         }
 
         // Unlike the basic channel, the token is given at creation, together with the protocol

@@ -50,7 +50,7 @@ internal sealed class AuthorizationSession : IAuthorizationCheck, IDisposable
         }
         catch (TException ex)
         {
-            ServiceLocator.GetScheduler()?.Trace(string.Format("{0}", FormattableString.Invariant($"{nameof(Initialize)}: {ex.Message}")), false, Array.Empty<object>());
+            ServiceLocator.GetLogWriter()?.Trace(string.Format("{0}", FormattableString.Invariant($"{nameof(Initialize)}: {ex.Message}")), false, Array.Empty<object>());
         }
 
         _basClient = RequestFactory.Create(connectionSettings.GetHandler(), string.Empty, SDUQuality, string.Empty);

@@ -901,11 +901,11 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
     {
         if ( exception != null )
         {
-            ServiceLocator.GetScheduler().SetErrorStatus( errorMessage, exception, false );
+            ServiceLocator.GetLogWriter().SetErrorStatus( errorMessage, exception, false );
         }
         else
         {
-            ServiceLocator.GetScheduler().SetErrorStatus( errorMessage, false );
+            ServiceLocator.GetLogWriter().SetErrorStatus( errorMessage, false );
         }
 
         return OpResult.GetFailed<TValue, TransferStatus>( result, code, new ServiceException( errorMessage, exception ) );
@@ -915,11 +915,11 @@ internal sealed partial class BacnetClient : IBacnetExtendedClient, IBacnetClien
     {
         if ( exception != null )
         {
-            ServiceLocator.GetScheduler().SetErrorStatus( errorMessage, exception, false );
+            ServiceLocator.GetLogWriter().SetErrorStatus( errorMessage, exception, false );
         }
         else
         {
-            ServiceLocator.GetScheduler().SetErrorStatus( errorMessage, false );
+            ServiceLocator.GetLogWriter().SetErrorStatus( errorMessage, false );
         }
 
         return OpResult.GetFailed<TransferStatus>( code, new ServiceException( errorMessage, exception ) );

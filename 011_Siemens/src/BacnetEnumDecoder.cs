@@ -27,7 +27,7 @@ internal sealed class BacnetEnumDecoder
         }
         catch (Exception ex)
         {
-            ServiceLocator.GetScheduler().LogException(StringTable.GetString(1032906841), ex, false);
+            ServiceLocator.GetLogWriter().LogException(StringTable.GetString(1032906841), ex, false);
         }
         return result;
     }

@@ -181,7 +181,7 @@ internal static class BacnetReadExtensions
         {
             // Failures are only logged, so the caller cannot tell a failed read from an empty
             // object list.
-            ServiceLocator.GetScheduler().Log(StringTable.Get(1032909430) + result.ResultFlags.ToString(), false);
+            ServiceLocator.GetLogWriter().Log(StringTable.Get(1032909430) + result.ResultFlags.ToString(), false);
         }
 
         return objectList;

@@ -42,12 +42,12 @@ internal static class ConfigServiceExtensions
                     return BacnetReadExtensions.WaitForDeviceStatus(client, EBACnetDeviceStatus.DownloadRequired, deviceInstance, address, isCancelled, 3, null);
                 }
                 FormattableString formattable = FormattableStringFactory.Create(StringTable.Get(1032910514), StringTable.Get(1032909168));
-                ServiceLocator.GetScheduler()?.LogWarning(FormattableString.Invariant(formattable), false);
+                ServiceLocator.GetLogWriter()?.LogWarning(FormattableString.Invariant(formattable), false);
             }
         }
         catch (TTransportException exception)
         {
-            ServiceLocator.GetScheduler()?.LogException(StringTable.Get(1032909164), exception, false);
+            ServiceLocator.GetLogWriter()?.LogException(StringTable.Get(1032909164), exception, false);
         }
         // A null handler, a non-zero result code and a transport error all end here as a failed
         // Unknown status; other exceptions propagate.
@@ -73,11 +73,11 @@ internal static class ConfigServiceExtensions
                 return BacnetReadExtensions.WaitForDeviceStatus(client, EBACnetDeviceStatus.Operational, deviceInstance, address, isCancelled, 3, null);
             }
             FormattableString formattable = FormattableStringFactory.Create(StringTable.Get(1032909117), StringTable.Get(1032909306));
-            ServiceLocator.GetScheduler()?.LogWarning(FormattableString.Invariant(formattable), false);
+            ServiceLocator.GetLogWriter()?.LogWarning(FormattableString.Invariant(formattable), false);
         }
         catch (TTransportException exception)
         {
-            ServiceLocator.GetScheduler()?.LogException(StringTable.Get(1032909201), exception, false);
+            ServiceLocator.GetLogWriter()?.LogException(StringTable.Get(1032909201), exception, false);
         }
         return OpResult.GetFailed(TransferStatus.Unknown, string.Empty);
     }

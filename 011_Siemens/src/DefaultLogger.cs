@@ -44,7 +44,7 @@ internal class DefaultLogger : IErrorLogger
     /// <param name="exception">The exception to log</param>
     public void LogException(Exception exception)
     {
-        ServiceLocator.GetScheduler().SendMobileInfo(ErrorMessages.TRPT_TPORT_ERR_BACNET_REQ_FAILED, exception, false);
+        ServiceLocator.GetLogWriter().SendMobileInfo(ErrorMessages.TRPT_TPORT_ERR_BACNET_REQ_FAILED, exception, false);
     }
 
     /// <summary>
@@ -54,7 +54,7 @@ internal class DefaultLogger : IErrorLogger
     /// <param name="context">Error context</param>
     public void LogExceptionWithContext(Exception exception, ErrorContext context)
     {
-        ServiceLocator.GetScheduler().SendMobileInfo(ErrorMessages.TRPT_TPORT_ERR_BACNET_REQ_FAILED, exception, false);
+        ServiceLocator.GetLogWriter().SendMobileInfo(ErrorMessages.TRPT_TPORT_ERR_BACNET_REQ_FAILED, exception, false);
     }
 
 
@@ -64,7 +64,7 @@ internal class DefaultLogger : IErrorLogger
     /// <param name="error">The string contains error detail to log.</param>
     public void LogMessage(String error)
     {
-        ServiceLocator.GetScheduler().SendMobileMessage(ErrorMessages.TRPT_TPORT_ERR_BACNET_REQ_FAILED + error, false);
+        ServiceLocator.GetLogWriter().SendMobileMessage(ErrorMessages.TRPT_TPORT_ERR_BACNET_REQ_FAILED + error, false);
     }
     #endregion
 

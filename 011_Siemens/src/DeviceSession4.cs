@@ -233,14 +233,14 @@ internal sealed class DeviceSession4 : IDeviceOperations, IDisposable
         }
         catch (TTransportException ex)
         {
-            ServiceLocator.GetScheduler().Trace(FormattableString.Invariant($"DoFwUpdate() executeFWReset respond delegate: {ex.Message}!"), false, Array.Empty<object>());
+            ServiceLocator.GetLogWriter().Trace(FormattableString.Invariant($"DoFwUpdate() executeFWReset respond delegate: {ex.Message}!"), false, Array.Empty<object>());
             return new OpResult<TransferStatus>(false, TransferStatus.FWRestartCommand, string.Empty);
         }
 
         // Update alarm info
         context?.Report3(95, ResourceStrings2.GetEntry27(), null);
 
-        ServiceLocator.GetScheduler().Trace("DoFwUpdate() executeFWReset.delay", Array.Empty<object>());
+        ServiceLocator.GetLogWriter().Trace("DoFwUpdate() executeFWReset.delay", Array.Empty<object>());
         // Fixed blocking wait of 60 s (60000 ms) for the device to restart before its status is
         // polled.
         Thread.Sleep((int)TimeSpan.FromSeconds(60).TotalMilliseconds);

@@ -195,11 +195,11 @@ internal sealed class FirmwareUploader : IDeviceOperations, IDisposable
 		}
 		catch (TTransportException ex)
 		{
-			ServiceLocator.GetScheduler().PrintLog(string.Format(CultureInfo.InvariantCulture, StringTable.bnp(1032908927), ex.Message), false);
+			ServiceLocator.GetLogWriter().PrintLog(string.Format(CultureInfo.InvariantCulture, StringTable.bnp(1032908927), ex.Message), false);
 			return new OpResult<TransferStatus>(false, TransferStatus.FWRestartCommand, string.Empty);
 		}
 		status?.Report3(95, ResourceStrings2.GetEntry27(), null);
-		ServiceLocator.GetScheduler().PrintLog(StringTable.bnp(1032908905));
+		ServiceLocator.GetLogWriter().PrintLog(StringTable.bnp(1032908905));
 		// Blocks the calling thread for 60 s while the device restarts, before polling its status
 		// up to 3 times.
 		Thread.Sleep(60000);

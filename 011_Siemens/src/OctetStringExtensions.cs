@@ -21,7 +21,7 @@ internal static class OctetStringExtensions
     }
     catch (Exception ex)
     {
-      ServiceLocator.GetScheduler().LogException(StringTable.GetString(1032906858) + (object) dataObject, ex, false);
+      ServiceLocator.GetLogWriter().LogException(StringTable.GetString(1032906858) + (object) dataObject, ex, false);
     }
     return numArray;
   }

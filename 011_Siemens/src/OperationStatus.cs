@@ -274,7 +274,7 @@ internal sealed class OperationStatus
     double elapsedTime = Math.Round(ts.TotalSeconds, 2, MidpointRounding.AwayFromZero);
     if (elapsedTime > 0)
     {
-     ServiceLocator.GetScheduler().LogInfo(FormattableString.Invariant($"ElapsedTime:{elapsedTime}/Succeeded:{progressText}"));
+     ServiceLocator.GetLogWriter().LogInfo(FormattableString.Invariant($"ElapsedTime:{elapsedTime}/Succeeded:{progressText}"));
     }
    }
   }

@@ -34,7 +34,7 @@ internal sealed partial class RestartDeviceClient : IDisposable
         }
         catch (Exception ex)
         {
-            var logger = ServiceLocator.GetScheduler();
+            var logger = ServiceLocator.GetLogWriter();
             if (logger != null)
                 logger.LogError("RestartServer", ex, false);
         }
@@ -69,7 +69,7 @@ internal sealed partial class RestartDeviceClient : IDisposable
         }
         catch (Exception ex)
         {
-            var logger = ServiceLocator.GetScheduler();
+            var logger = ServiceLocator.GetLogWriter();
             if (logger != null)
                 logger.LogError("RestartServer", ex, false);
 

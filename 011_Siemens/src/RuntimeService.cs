@@ -101,7 +101,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
             {
                 var opResult = OpResult.GetFailed<OperationCode>(OperationCode.UnspecifiedError, CommonResources.UnspecifiedError);
 
-                ServiceLocator.GetScheduler().Error(CommonResources.UnspecifiedError, ex, false);
+                ServiceLocator.GetLogWriter().Error(CommonResources.UnspecifiedError, ex, false);
 
                 return opResult;
             }
@@ -188,7 +188,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
         }
         catch (Exception ex)
         {
-            ServiceLocator.GetScheduler().Error(CommonResources.UnspecifiedError, ex, false);
+            ServiceLocator.GetLogWriter().Error(CommonResources.UnspecifiedError, ex, false);
         }
 
         return OpResult.GetFailed<OperationCode>(OperationCode.UnspecifiedError, CommonResources.UnspecifiedError);
@@ -202,7 +202,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
         }
         catch (Exception ex)
         {
-            ServiceLocator.GetScheduler().Error(CommonResources.UnspecifiedError, ex, false);
+            ServiceLocator.GetLogWriter().Error(CommonResources.UnspecifiedError, ex, false);
         }
 
         return OpResult.GetFailed<OperationCode>(OperationCode.UnspecifiedError, CommonResources.UnspecifiedError);
@@ -317,7 +317,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
         }
         else
         {
-            ServiceLocator.GetScheduler().Info(FormattableString.Invariant(FormattableStringFactory.Create("Device in state {0} ignored with Devid {1}",
+            ServiceLocator.GetLogWriter().Info(FormattableString.Invariant(FormattableStringFactory.Create("Device in state {0} ignored with Devid {1}",
                 endpoint.GetConfiguredHost(),
                 endpoint.GetDomainName())));
         }
@@ -352,7 +352,7 @@ internal sealed class DicpDeviceSession : IDicpEventSubscriber, IIdentificationS
                 string address = string.Format(CommonResources.AddressPortFormat, macAddress, port);
                 if (address != endpoint.GetFullAddress())
                 {
-                    ServiceLocator.GetScheduler().Error(CommonResources.AddressChangedPrefix + endpoint.GetFullAddress() + CommonResources.AddressChangedInfix + address + CommonResources.AddressChangedSuffix, false);
+                    ServiceLocator.GetLogWriter().Error(CommonResources.AddressChangedPrefix + endpoint.GetFullAddress() + CommonResources.AddressChangedInfix + address + CommonResources.AddressChangedSuffix, false);
                     endpoint.SetAddressAndPort(address);
                 }
             }

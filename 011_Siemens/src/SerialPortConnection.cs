@@ -180,7 +180,7 @@ internal sealed class SerialPortConnection : ConnectionBase, IDisposable
         {
             // Failures are logged with the failing method name appended and never rethrown; every
             // caller of SafeAction depends on this.
-            ServiceLocator.GetScheduler().LogException(StringTable.bnp(1032910093) + action?.Method?.Name, ex, false);
+            ServiceLocator.GetLogWriter().LogException(StringTable.bnp(1032910093) + action?.Method?.Name, ex, false);
         }
     }
 

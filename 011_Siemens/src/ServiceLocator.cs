@@ -47,7 +47,7 @@ internal sealed class ServiceLocator : IStatusSink
     /// <summary>
     /// A log writer always exists by default, so the log calls elsewhere do not need a null check.
     /// </summary>
-    private static ILogWriter scheduler = new DefaultLogWriter();
+    private static ILogWriter logWriter = new DefaultLogWriter();
 
     /// <summary>
     /// The Instance.
@@ -85,23 +85,23 @@ internal sealed class ServiceLocator : IStatusSink
     /// Gets the log writer.
     /// </summary>
     /// <returns>The <see cref="ILogWriter"/>.</returns>
-    public static ILogWriter GetScheduler()
+    public static ILogWriter GetLogWriter()
     {
-        return scheduler;
+        return logWriter;
     }
 
-    private static void SetScheduler(ILogWriter writer)
+    private static void SetLogWriter(ILogWriter writer)
     {
-        scheduler = writer;
+        logWriter = writer;
     }
 
     /// <summary>
     /// Replaces the log writer.
     /// </summary>
     /// <param name="writer">The writer<see cref="ILogWriter"/>.</param>
-    public static void UpdateScheduler(ILogWriter writer)
+    public static void UpdateLogWriter(ILogWriter writer)
     {
-        SetScheduler(writer);
+        SetLogWriter(writer);
     }
 
     /// <summary>

@@ -615,17 +615,17 @@ internal static class FileServiceExtensions
             // exception.
             if (result == null || result.GetResultCode() != 0)
             {
-                ServiceLocator.GetScheduler().LogMessage("Opening the BLFS context failed.", false, Array.Empty<object>());
+                ServiceLocator.GetLogWriter().LogMessage("Opening the BLFS context failed.", false, Array.Empty<object>());
                 result = null;
             }
             else
             {
-                ServiceLocator.GetScheduler().LogMessage("Opening the BLFS context was successful.", Array.Empty<object>());
+                ServiceLocator.GetLogWriter().LogMessage("Opening the BLFS context was successful.", Array.Empty<object>());
             }
         }
         catch (Exception ex)
         {
-            ServiceLocator.GetScheduler().LogMessage(ex.Message, false, Array.Empty<object>());
+            ServiceLocator.GetLogWriter().LogMessage(ex.Message, false, Array.Empty<object>());
             result = null;
         }
         return result;
@@ -639,7 +639,7 @@ internal static class FileServiceExtensions
         {
             FWriteData fWriteData = new FWriteData();
             fWriteData.FileHandle = interfaceId;
-            ServiceLocator.GetScheduler().LogMessage("Write a bundle to the controller's file system.", Array.Empty<object>());
+            ServiceLocator.GetLogWriter().LogMessage("Write a bundle to the controller's file system.", Array.Empty<object>());
             DateTime now = DateTime.Now;
             FileStream fileStream = File.OpenRead(fullFileName);
             try
@@ -709,7 +709,7 @@ internal static class FileServiceExtensions
         }
         catch (IOException ex)
         {
-            ServiceLocator.GetScheduler().LogMessage(ex.Message, false, Array.Empty<object>());
+            ServiceLocator.GetLogWriter().LogMessage(ex.Message, false, Array.Empty<object>());
             opFailure = new OpResult<TransferStatus>(false, TransferStatus.FileWrite, string.Empty);
         }
         return opFailure;
@@ -746,12 +746,12 @@ internal static class FileServiceExtensions
             // Code 3 still being set here means every attempt timed out.
             if (fWriteResult.ResultCode == 3)
             {
-                ServiceLocator.GetScheduler().LogMessage("Timeout Error writing.", false, Array.Empty<object>());
+                ServiceLocator.GetLogWriter().LogMessage("Timeout Error writing.", false, Array.Empty<object>());
                 result = false;
             }
             else
             {
-                ServiceLocator.GetScheduler().LogMessage("Error writing.", false, Array.Empty<object>());
+                ServiceLocator.GetLogWriter().LogMessage("Error writing.", false, Array.Empty<object>());
                 result = false;
             }
         }
@@ -777,7 +777,7 @@ internal static class FileServiceExtensions
             catch (TException ex)
             {
                 fCloseResult.SetResultCode(-1);
-                ServiceLocator.GetScheduler().LogMessage(ex.Message, false, Array.Empty<object>());
+                ServiceLocator.GetLogWriter().LogMessage(ex.Message, false, Array.Empty<object>());
             }
         }
         return fCloseResult;

@@ -250,7 +250,7 @@ internal sealed class UdpTransport : Thrift.Transport.TTransport
             // test that we have the data we are going to write
             if (bytesToSend == null)
             {
-                ServiceLocator.GetScheduler()?.LogMessage(StringTable.GetString(1032911114), false, Array.Empty<object>());
+                ServiceLocator.GetLogWriter()?.LogMessage(StringTable.GetString(1032911114), false, Array.Empty<object>());
                 throw new TTransportException(TTransportException.ExceptionType.Unknown, StringTable.GetString(1032911166));
             }
 
@@ -266,7 +266,7 @@ internal sealed class UdpTransport : Thrift.Transport.TTransport
                     System.Globalization.CultureInfo.CurrentCulture,
                     "{0} is not usable for destination address of connectionless sends", 
                     destEndPoint);
-                ServiceLocator.GetScheduler()?.LogMessage(message, false, Array.Empty<object>());
+                ServiceLocator.GetLogWriter()?.LogMessage(message, false, Array.Empty<object>());
                 throw new TTransportException(TTransportException.ExceptionType.Unknown, message);
             }
            
@@ -274,12 +274,12 @@ internal sealed class UdpTransport : Thrift.Transport.TTransport
         }
         catch (SocketException se)
         {
-            ServiceLocator.GetScheduler()?.LogMessage(FormattableString.Invariant($"{StringTable.GetString(1032910945)}{se.Message}"), false, Array.Empty<object>());
+            ServiceLocator.GetLogWriter()?.LogMessage(FormattableString.Invariant($"{StringTable.GetString(1032910945)}{se.Message}"), false, Array.Empty<object>());
             throw new TTransportException(TTransportException.ExceptionType.Unknown, se.ErrorCode.ToString());
         }
         catch (System.IO.IOException ex)
         {
-            ServiceLocator.GetScheduler()?.LogMessage(FormattableString.Invariant($"{StringTable.GetString(1032910871)}{ex.Message}"), false, Array.Empty<object>());
+            ServiceLocator.GetLogWriter()?.LogMessage(FormattableString.Invariant($"{StringTable.GetString(1032910871)}{ex.Message}"), false, Array.Empty<object>());
             throw new TTransportException(TTransportException.ExceptionType.Unknown, ex.ToString());
         }
         return bytesSent;

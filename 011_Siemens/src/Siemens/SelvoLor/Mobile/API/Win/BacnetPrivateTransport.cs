@@ -110,7 +110,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                 this.writeBuffer.Seek(0, SeekOrigin.Begin);
                 if (this.writeBuffer.Read(data, 0, length) <= 0)
                 {
-                    ServiceLocator.GetScheduler().LogError("Discovery: Error while writing: No data written", false);
+                    ServiceLocator.GetLogWriter().LogError("Discovery: Error while writing: No data written", false);
                     return;
                 }
 
@@ -146,7 +146,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                 {
                     // A failed transfer is logged and not thrown, so the next Read hits end of
                     // file.
-                    ServiceLocator.GetScheduler().LogConditional(
+                    ServiceLocator.GetLogWriter().LogConditional(
                         "Discovery: Error while writing: The transaction was not successful", false);
                 }
             }

@@ -139,7 +139,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                 writeBuffer.Seek(0, SeekOrigin.Begin);
                 if (writeBuffer.Read(data, 0, length) <= 0)
                 {
-                    ServiceLocator.GetScheduler().LogError(StringTable.bnp(1032909726), false);
+                    ServiceLocator.GetLogWriter().LogError(StringTable.bnp(1032909726), false);
                     return;
                 }
 
@@ -152,7 +152,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
             }
             catch (Exception ex)
             {
-                ServiceLocator.GetScheduler().LogException(StringTable.bnp(1032909736), ex, false);
+                ServiceLocator.GetLogWriter().LogException(StringTable.bnp(1032909736), ex, false);
             }
             finally
             {

@@ -365,7 +365,7 @@ namespace Siemens.SelvoLor.Mobile.API.Win
                         var localIpAddress = unicastAddress.Address;
                         this.udpClient.JoinMulticastGroup(multicastAddress, localIpAddress);
 
-                        ServiceLocator.GetScheduler()?.LogInformation(string.Format(CultureInfo.InvariantCulture,
+                        ServiceLocator.GetLogWriter()?.LogInformation(string.Format(CultureInfo.InvariantCulture,
                           "Join Multicast Group-adapterName:{0}-adapterType:{1}-adapterAddress:{2}", name,
                           networkInterface.NetworkInterfaceType, localIpAddress));
 
@@ -380,9 +380,9 @@ namespace Siemens.SelvoLor.Mobile.API.Win
             {
               // A failing interface is logged and skipped when a scheduler is available; without
               // one the error propagates and ends the loop.
-              if (ServiceLocator.GetScheduler() != null)
+              if (ServiceLocator.GetLogWriter() != null)
               {
-                ServiceLocator.GetScheduler()?.LogException(StringTable.bnp(1032912334), ex, false);
+                ServiceLocator.GetLogWriter()?.LogException(StringTable.bnp(1032912334), ex, false);
               }
               else
               {

@@ -385,8 +385,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
         // The IP timeout is used for every load context, since this device type is reached only
         // via IP.
         od.Timeout(ConnectionTimeouts.GetTimeoutForType(ConnectionType.ConnectionTypeIP));
-        OpenLoadContextData param = od;
-        OpenLoadContextResult result = this.OpenLoadContext(param);
+        OpenLoadContextResult result = this.OpenLoadContext(od);
         // The handle is copied out even when the result code reports a failure.
         ctx = result.ContextHdl();
         return result.ResultCode() == 0;
@@ -401,8 +400,7 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
     {
         CloseLoadContextData od = new CloseLoadContextData();
         od.ContextHdl = ctx;
-        CloseLoadContextData param = od;
-        return this.CloseLoadContext(param).ResultCode == 0;
+        return this.CloseLoadContext(od).ResultCode == 0;
     }
 
     private void ThrowIfCanceled()
@@ -933,9 +931,8 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
     private OpResult<int> StartBundleRollback(int ctx)
     {
-        RestorePrevStepData psOd = new RestorePrevStepData();
-        psOd.ContextHdl = ctx;
-        RestorePrevStepData param = psOd;
+        RestorePrevStepData param = new RestorePrevStepData();
+        param.ContextHdl = ctx;
 
         RestorePrevStepResult restorePrevStepResult = this.DownloadHelperRestorePrevStep(param);
         if (restorePrevStepResult != null && restorePrevStepResult.ResultCode == 0)
@@ -949,9 +946,8 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
     private OpResult<RestorePrevStep_Status> PollBundleRollback(int ctx)
     {
-        RestorePrevStepStateData ipsOd = new RestorePrevStepStateData();
-        ipsOd.ContextHdl = ctx;
-        RestorePrevStepStateData param = ipsOd;
+        RestorePrevStepStateData param = new RestorePrevStepStateData();
+        param.ContextHdl = ctx;
 
         RestorePrevStepStateResult reply = this.SendRestorePrevStepState(param);
         if (reply != null && reply.ResultCode == 0)
@@ -968,9 +964,8 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
     private OpResult<int> StartBundlePreparation(int ctx)
     {
-        PrepBundleData psOd = new PrepBundleData();
-        psOd.ContextHdl(ctx);
-        PrepBundleData param = psOd;
+        PrepBundleData param = new PrepBundleData();
+        param.ContextHdl(ctx);
 
         PrepBundleResult prepBundleResult = this.DownloadHelperPrepBundle(param);
         if (prepBundleResult != null && prepBundleResult.ResultCode() == 0)
@@ -983,9 +978,8 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
     private OpResult<PrepBundle_Status> PollBundlePreparation(int ctx)
     {
-        PrepBundleStateData ipsOd = new PrepBundleStateData();
-        ipsOd.ContextHdl(ctx);
-        PrepBundleStateData param = ipsOd;
+        PrepBundleStateData param = new PrepBundleStateData();
+        param.ContextHdl(ctx);
 
         PrepBundleStateResult reply = this.DownloadHelperGetStatePrepBundle(param);
         if (reply != null && reply.ResultCode() == 0)
@@ -1000,9 +994,8 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
     private OpResult<int> StartBundleProcessing(int ctx)
     {
-        ProcessBundleData psOd = new ProcessBundleData();
-        psOd.ContextHdl(ctx);
-        ProcessBundleData param = psOd;
+        ProcessBundleData param = new ProcessBundleData();
+        param.ContextHdl(ctx);
 
         ProcessBundleResult procBundleResult = this.DownloadHelperProcessBundle(param);
         if (procBundleResult != null && procBundleResult.ResultCode() == 0)
@@ -1015,9 +1008,8 @@ internal sealed class BundleDeployer : ILoadContextService, IDisposable
 
     private OpResult<ProcessBundle_Status> PollBundleProcessing(int ctx)
     {
-        ProcessBundleStateData ipsOd = new ProcessBundleStateData();
-        ipsOd.ContextHdl(ctx);
-        ProcessBundleStateData param = ipsOd;
+        ProcessBundleStateData param = new ProcessBundleStateData();
+        param.ContextHdl(ctx);
 
         ProcessBundleStateResult reply = this.DownloadHelperGetStateProcessBundle(param);
         if (reply != null && reply.ResultCode == 0)

@@ -230,11 +230,11 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
         // repeats this step.
         notifier.NotifyMessage(FeatureName);
 
-        var state = new LoginStructData();
-        state.SetPassword(pw);
-        state.SetUsername(userId.SecureStringToString());
+        var loginData = new LoginStructData();
+        loginData.SetPassword(pw);
+        loginData.SetUsername(userId.SecureStringToString());
 
-        var res = authenticationBasicClient.Login(state);
+        var res = authenticationBasicClient.Login(loginData);
 
         // Any state except AUTHSTAT_INVALID counts as success, and the returned token is stored in
         // the notifier for later basic calls.
@@ -261,22 +261,22 @@ internal sealed class AuthenticationClient : ServiceClientBase, System.IDisposab
             return OpResult.GetFailed<AuthenticationBasicResult>(null);
         }
 
-        var result = new ChangePasswordStructData();
+        var changePasswordData = new ChangePasswordStructData();
         // The userId argument is sent as the auth token, not as a user name.
-        result.SetAuthToken(userId);
+        changePasswordData.SetAuthToken(userId);
 
         var oldPw = new AUTHBPwdVal();
         oldPw.SetValue(Convert.ToBase64String(Encoding.UTF8.GetBytes(oldPassword.SecureStringToString()), Base64FormattingOptions.None));
         oldPw.SetType(1);
-        result.SetOldPassword(oldPw);
+        changePasswordData.SetOldPassword(oldPw);
 
         var newPw = new AUTHBPwdVal();
         newPw.SetValue(Convert.ToBase64String(Encoding.UTF8.GetBytes(newPassword.SecureStringToString()), Base64FormattingOptions.None));
         newPw.SetType(1);
-        result.SetNewPassword(newPw);
+        changePasswordData.SetNewPassword(newPw);
 
         notifier.NotifyMessage(FeatureName);
-        var status = authenticationBasicClient.ChangePassword(result);
+        var status = authenticationBasicClient.ChangePassword(changePasswordData);
 
         // Password-change-required and renewed both count as success alongside valid; every other
         // state fails.

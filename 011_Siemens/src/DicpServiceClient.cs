@@ -426,21 +426,21 @@ abstract class DicpServiceClient : IDicpServiceBase
         {
             this.waitHandles.TryAdd(ck, waitHandle);
 
-            UnconfigureServiceData share = new UnconfigureServiceData();
-            share.AuthToken = siteName;
-            share.Origin = ck;
-            share.DevIdent = new DevIdent();
-            share.DevIdent.SerNr = hash;
-            share.DevIdent.ModelNam = hwtype;
-            share.UnconfigureLevel = uniqueId;
+            UnconfigureServiceData unconfigureData = new UnconfigureServiceData();
+            unconfigureData.AuthToken = siteName;
+            unconfigureData.Origin = ck;
+            unconfigureData.DevIdent = new DevIdent();
+            unconfigureData.DevIdent.SerNr = hash;
+            unconfigureData.DevIdent.ModelNam = hwtype;
+            unconfigureData.UnconfigureLevel = uniqueId;
             this.unconfigureKey = ck;
             this.lastResult = DeviceEvent.IDRE_AnyOrDummyValue;
-            if (this.dicpClient.Unconfigure(share, false) == 0)
+            if (this.dicpClient.Unconfigure(unconfigureData, false) == 0)
             {
                 waitHandle.WaitOne(this.firstWaitTimeout);
                 if (this.lastResult == DeviceEvent.IDRE_AnyOrDummyValue)
                 {
-                    if (this.dicpClient.Unconfigure(share, true) == 0)
+                    if (this.dicpClient.Unconfigure(unconfigureData, true) == 0)
                         waitHandle.WaitOne(this.retryWaitTimeout);
                 }
                 result = this.lastResult;

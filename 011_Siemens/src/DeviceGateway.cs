@@ -24,7 +24,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     private int _networkGuid;
     private string _discoverSenderId;
     private bool _isDisposed;
-    private ObjectRegistry _configuration = null;
+    private ObjectRegistry _deviceRegistry = null;
     private EventHandler<DeviceEventArgs> _deviceFound = null;
 
     /// <summary>
@@ -102,7 +102,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         try
         {
-            _configuration = new ObjectRegistry();
+            _deviceRegistry = new ObjectRegistry();
 
             // Init BACnet UDP (IP) infrastructure with data specified in deviceconfiguration.
             _icpService = new DicpConnection(new Siemens.SelvoLor.Basics.Basics.Net.NetworkInformation(true, Siemens.SelvoLor.Basics.Basics.Net.ConnectionMode.Wifi, string.Empty, ipAddress, string.Empty, 0u, 0u), this);
@@ -140,7 +140,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         // Init BACnet MSTP (Serial) infrastructure.
         ExecuteInsideTryCatchWithReturn(() =>
         {
-            _configuration = new ObjectRegistry();
+            _deviceRegistry = new ObjectRegistry();
 
             _icpService = new DicpConnection(new Siemens.SelvoLor.Basics.Basics.Net.NetworkInformation(true, Siemens.SelvoLor.Basics.Basics.Net.ConnectionMode.MSTP, portName, string.Empty, string.Empty, 0u, 0u), this);
             var initResult = _icpService.Open();
@@ -265,7 +265,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
             PasswordContext device = new PasswordContext(new IdentificationAdapter(data));
             // The device is registered before the event fires, so a handler can at once call
             // methods that look it up by provider id.
-            _configuration.Register(device);
+            _deviceRegistry.Register(device);
             _deviceFound?.Invoke(this, new DeviceEventArgs(device.GetConfiguredHost(), device.GetProtocolId(), device.GetDomainName(), device.GetIpAddress(), device.GetFullAddress()));
         }
     }
@@ -285,7 +285,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
             bool loggedIn = _apiClient.Login(connectionString, (int)providerId, username, password).IsSuccessful;
             // The password is kept with the discovered device, as protected devices need it for
             // configuration mode, loading and restart.
-            if (loggedIn && _configuration.TryGet((int)providerId, out PasswordContext device))
+            if (loggedIn && _deviceRegistry.TryGet((int)providerId, out PasswordContext device))
             {
                 device.SetPassword(Siemens.SelvoLor.Basics.ExtensionMethods.ToSecureString(password));
             }
@@ -429,7 +429,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         using (var client = CreateApiClient(providerId, connectionString))
         {
-            if (client != null && _configuration.TryGet((int)providerId, out PasswordContext device))
+            if (client != null && _deviceRegistry.TryGet((int)providerId, out PasswordContext device))
             {
                 // The level is kept in _networkGuid and read again by PrepareForOperation. A
                 // second device prepared in between overwrites it, which is why these calls work
@@ -453,7 +453,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         using (var client = CreateApiClient(providerId, connectionString))
         {
-            if (client != null && _configuration.TryGet((int)providerId, out PasswordContext device))
+            if (client != null && _deviceRegistry.TryGet((int)providerId, out PasswordContext device))
             {
                 // Uses the level stored by PrepareForConfiguration, so that call must come first
                 // for the same device.
@@ -1265,7 +1265,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         {
             bool isSucceeded = false;
             // An unregistered provider id gives false and sends no restart.
-            if (_configuration.TryGet((int)providerId, out PasswordContext device))
+            if (_deviceRegistry.TryGet((int)providerId, out PasswordContext device))
             {
                 if (IsProtectedBacnet(device))
                 {
@@ -1345,7 +1345,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
         return ExecuteInsideTryCatchWithReturn(() =>
         {
             bool isSucceeded = false;
-            if (_configuration.TryGet((int)providerId, out PasswordContext device))
+            if (_deviceRegistry.TryGet((int)providerId, out PasswordContext device))
             {
                 if (IsProtectedBacnet(device))
                 {
@@ -1663,7 +1663,7 @@ internal sealed partial class DeviceGateway : IApi, IDisposable, Siemens.BT.DICP
     {
         IDeviceOperations apiClient = null;
         PasswordContext device;
-        if (_configuration.TryGet((int)providerId, out device))
+        if (_deviceRegistry.TryGet((int)providerId, out device))
         {
             if (IsProtectedBacnet(device))
             {

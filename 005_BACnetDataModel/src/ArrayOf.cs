@@ -291,7 +291,7 @@ namespace BACnetDataModel
             ObjectASN1 lAsObject = aValue as ObjectASN1;
             if (lAsObject != null)
             {
-              lObject = (ObjectASN1)lAsObject;
+              lObject = lAsObject;
               if (lObject.GetParent() != null)
                 lObject = null;
             }

@@ -133,11 +133,11 @@ namespace BACnetDataModel
 				{
 					return arrayValue == objectASN1Array;
 				}
-				if ((int)arrayValue.Length != (int)objectASN1Array.Length)
+				if (arrayValue.Length != objectASN1Array.Length)
 				{
 					return false;
 				}
-				for (int i = 0; i < (int)arrayValue.Length; i++)
+				for (int i = 0; i < arrayValue.Length; i++)
 				{
 					ObjectASN1 objectASN1 = arrayValue[i];
 					ObjectASN1 objectASN11 = objectASN1Array[i];
@@ -205,7 +205,7 @@ namespace BACnetDataModel
 			{
 				return 0;
 			}
-			return (uint)((int)arrayValue.Length);
+			return (uint)arrayValue.Length;
 		}
 
 		public virtual ObjectASN1 GetIndexValue(uint? aIndex)
@@ -270,7 +270,7 @@ namespace BACnetDataModel
 			if (aArray != null)
 			{
 				ObjectASN1[] objectASN1Array = aArray;
-				for (int i = 0; i < (int)objectASN1Array.Length; i++)
+				for (int i = 0; i < objectASN1Array.Length; i++)
 				{
 					ObjectASN1 objectASN1 = objectASN1Array[i];
 					// A failing element is logged and skipped, so the remaining elements are still
@@ -301,7 +301,7 @@ namespace BACnetDataModel
 				this.InternalValue = new System.Collections.Generic.List<ObjectASN1>();
 				flag = true;
 			}
-			for (int i = 0; i < (int)aElements.Length; i++)
+			for (int i = 0; i < aElements.Length; i++)
 			{
 				ObjectASN1 item = aElements[i];
 				// The first null element ends the call. Later elements are not added and no event
@@ -379,7 +379,7 @@ namespace BACnetDataModel
 						// Raw array items are wrapped as elements of the element type first, then
 						// stored through the ObjectASN1[] branch.
 						ObjectASN1[] objectASN1Array1 = new ObjectASN1[arrays.Length];
-						for (int i = 0; i < (int)objectASN1Array1.Length; i++)
+						for (int i = 0; i < objectASN1Array1.Length; i++)
 						{
 							objectASN1Array1[i] = this.NewElement(arrays.GetValue(i));
 						}
@@ -475,7 +475,7 @@ namespace BACnetDataModel
 			}
 			StringBuilder stringBuilder = new StringBuilder();
 			ObjectASN1[] objectASN1Array = arrayValue;
-			for (int i = 0; i < (int)objectASN1Array.Length; i++)
+			for (int i = 0; i < objectASN1Array.Length; i++)
 			{
 				ObjectASN1 objectASN1 = objectASN1Array[i];
 				string str = "ÏÑVÃLÎÐ VÅLÜË";

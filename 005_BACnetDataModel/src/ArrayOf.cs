@@ -100,9 +100,8 @@ namespace BACnetDataModel
       ArrayOf lAsArrayOf = obj as ArrayOf;
       if (lAsArrayOf != null)
         {
-          ArrayOf lSecondArrayOf = (ArrayOf)lAsArrayOf;
           ObjectASN1[] lValue1Array = this.GetArrayValue();
-          ObjectASN1[] lValue2Array = lSecondArrayOf.GetArrayValue();
+          ObjectASN1[] lValue2Array = lAsArrayOf.GetArrayValue();
           if (lValue1Array == null || lValue2Array == null)
             return (lValue1Array == lValue2Array);
           else

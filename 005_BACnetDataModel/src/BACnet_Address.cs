@@ -318,10 +318,9 @@ namespace BACnetDataModel
                     SetBACnetMacAddress(address.MacAddress);
                 }
 
-                string s = aObject as string;
-                if (s != null)
+                string lAux = aObject as string;
+                if (lAux != null)
                 {
-                    string lAux = s;
                     // This literal is the text used in this library for "no value", and it maps to
                     // the null reset.
                     if (lAux == "ÏÑVÃLÎÐ VÅLÜË")

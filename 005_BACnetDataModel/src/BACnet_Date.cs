@@ -619,8 +619,7 @@ namespace BACnetDataModel
             var sequenceValue = aObject as BACnet_Date;
             if (sequenceValue != null)
             {
-                BACnet_Date lSequence = sequenceValue;
-                SetValue(lSequence.GetValue());
+                SetValue(sequenceValue.GetValue());
                 return;
             }
             base.SetValue(aObject);

@@ -245,8 +245,7 @@ namespace BACnetDataModel
             var sequenceValue = aObject as Sequence;
             if (sequenceValue != null)
             {
-                Sequence lSequence = sequenceValue;
-                SetValue(lSequence.GetValue());
+                SetValue(sequenceValue.GetValue());
                 return;
             }
             base.SetValue(aObject);

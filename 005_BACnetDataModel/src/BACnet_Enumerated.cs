@@ -481,8 +481,7 @@ namespace BACnetDataModel
                         BACnet_Enumerated value = aObject as BACnet_Enumerated;
                         if (value != null)
                         {
-                            BACnet_Enumerated other = value;
-                            SetValue(other.GetValue());
+                            SetValue(value.GetValue());
                             return;
                         }
                         else

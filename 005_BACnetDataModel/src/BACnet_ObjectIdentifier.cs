@@ -507,30 +507,29 @@ namespace BACnetDataModel
                 string lAux = aObject as string;
                 if (lAux != null)
                 {
-                    string lAux2 = lAux;
                     // Same "no value" text that ToString returns, so a ToString round trip clears
                     // the value.
-                    if (lAux2 == "ÏÑVÃLÎÐ VÅLÜË")
+                    if (lAux == "ÏÑVÃLÎÐ VÅLÜË")
                     {
                         SetValue(null);
                     }
-                    else if (CommonResources.IsJsonString(lAux2))
+                    else if (CommonResources.IsJsonString(lAux))
                     {
                         //fix empty/invalid json String, if it starts with StringBACnet type information..
-                        if (lAux2.StartsWith("{\"StringType\":\"JSONString\",", StringComparison.Ordinal))
+                        if (lAux.StartsWith("{\"StringType\":\"JSONString\",", StringComparison.Ordinal))
                         {
                             // Removes the type tag so Json.NET sees a plain object.
-                            lAux2 = lAux2.Replace("{\"StringType\":\"JSONString\",", "{");
+                            lAux = lAux.Replace("{\"StringType\":\"JSONString\",", "{");
                         }
 
-                        BACnet_ObjectIdentifier objectIdentifier_value = Newtonsoft.Json.JsonConvert.DeserializeObject<BACnet_ObjectIdentifier>(lAux2);
+                        BACnet_ObjectIdentifier objectIdentifier_value = Newtonsoft.Json.JsonConvert.DeserializeObject<BACnet_ObjectIdentifier>(lAux);
                         SetValue(objectIdentifier_value.GetValue());
                     }
                     else
                     {
                         // Text is either a raw packed number such as "33554437" or "type.instance"
                         // such as "8.5" or a type name followed by the instance.
-                        string[] lArray = lAux2.Split('.');
+                        string[] lArray = lAux.Split('.');
                         if (lArray.Length == 1)
                         {
                             SetValue(UInt32.Parse(lArray[0]));
@@ -547,8 +546,7 @@ namespace BACnetDataModel
                     BACnet_ObjectIdentifier lAux3 = aObject as BACnet_ObjectIdentifier;
                     if (lAux3 != null)
                     {
-                        BACnet_ObjectIdentifier objectIdentifier_value = lAux3;
-                        SetValue(objectIdentifier_value.GetValue());
+                        SetValue(lAux3.GetValue());
                     }
                     else
                         base.SetValue(aObject);

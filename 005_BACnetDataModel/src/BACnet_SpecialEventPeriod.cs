@@ -134,9 +134,8 @@ namespace BACnetDataModel {
                 // even when no known type name follows, in which case it is left unfilled.
                 if(tString.Contains("]")) { //Manual Entry
                     SetBACnetCalendarEntry();
-                    String tManual = tString;
-                    if(tManual.Contains("BACnet_Date") || tManual.Contains("BACnet_DateRange") || tManual.Contains("BACnet_WeekNDay")) {
-                        this.CalendarEntry.SetValue(tManual);
+                    if(tString.Contains("BACnet_Date") || tString.Contains("BACnet_DateRange") || tString.Contains("BACnet_WeekNDay")) {
+                        this.CalendarEntry.SetValue(tString);
                     }
                     return;
                 }

@@ -660,33 +660,31 @@ namespace BACnetDataModel
 
             if (aObject is BACnet_Time time)
             {
-                var valueTime = time;
                 // Goes through GetValue's copy, so the two times never share an array.
-                SetValue(valueTime.GetValue());
+                SetValue(time.GetValue());
                 return;
             }
 
 
-            var stringObj = aObject as string;
-            if (stringObj != null)
+            var valueString = aObject as string;
+            if (valueString != null)
             {
-                var valueArr = stringObj;
                 // The sentinel that ToString produces for an undefined time is read back as a
                 // clear.
-                if (valueArr == "ÏÑVÃLÎÐ VÅLÜË")
+                if (valueString == "ÏÑVÃLÎÐ VÅLÜË")
                 {
                     SetValue(null);
                     return;
                 }
 
-                if (IsJsonString(valueArr))
+                if (IsJsonString(valueString))
                 {
                     // Strips the leading wrapper property so the remaining properties deserialize
                     // directly as a BACnet_Time.
-                    if (valueArr.StartsWith("{\"StringType\":\"JSONString\",", StringComparison.Ordinal))
-                        valueArr = valueArr.Replace("{\"StringType\":\"JSONString\",", "{");
+                    if (valueString.StartsWith("{\"StringType\":\"JSONString\",", StringComparison.Ordinal))
+                        valueString = valueString.Replace("{\"StringType\":\"JSONString\",", "{");
 
-                    var valueJson = JsonConvert.DeserializeObject<BACnet_Time>(valueArr);
+                    var valueJson = JsonConvert.DeserializeObject<BACnet_Time>(valueString);
                     SetValue(valueJson.GetValue());
                     return;
                 }
@@ -697,7 +695,7 @@ namespace BACnetDataModel
                     // is not a number (such as "**"), or is at or past its limit of 24, 60 or 60,
                     // stays 0xFF instead of failing. Example: "12:**:75.5" gives {12, 0xFF, 0xFF,
                     // 5}.
-                    var all = valueArr.Split('.');
+                    var all = valueString.Split('.');
                     var spl = all[0].Split(':');
                     var auxRet = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
                     var auxMax = new byte[] { 24, 60, 60, 100 };

@@ -424,13 +424,12 @@ namespace BACnetDataModel
                 return;
             }
 
-            string stringObj;
+            string valueString;
 
             // Every integer type is funnelled into this ulong branch. Convert.ToUInt64 throws
             // OverflowException for negative values, so -1 fails before the range checks.
-            if (aObject is ulong objectVal)
+            if (aObject is ulong aValue)
             {
-                var aValue = objectVal;
                 lock (ObjectToLock)
                 {
                     // Storing the same number again returns before the range checks and raises no
@@ -452,9 +451,8 @@ namespace BACnetDataModel
             else if (aObject is uint aValue5) { SetValue(Convert.ToUInt64(aValue5)); }
             else if (aObject is ushort aValue6) { SetValue(Convert.ToUInt64(aValue6)); }
             else if (aObject is byte aValue7) { SetValue(Convert.ToUInt64(aValue7)); }
-            else if ((stringObj = aObject as string) != null)
+            else if ((valueString = aObject as string) != null)
             {
-                var valueString = stringObj;
 
                 // The sentinel that ToString produces for an undefined value is read back as a
                 // clear.
@@ -481,9 +479,8 @@ namespace BACnetDataModel
                     SetValue(ulong.Parse(valueString));
                 }
             }
-            else if (aObject is BACnet_Unsigned obj1)
+            else if (aObject is BACnet_Unsigned valueBACnet)
             {
-                var valueBACnet = obj1;
                 // Copies only the number, and this instance's own limits apply to it.
                 SetValue(valueBACnet.GetValue());
             }

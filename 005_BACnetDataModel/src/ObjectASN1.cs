@@ -264,11 +264,10 @@ namespace BACnetDataModel
                 // Round-trips the incoming value through a fresh encode buffer so the generic form
                 // is decoded into this instance's own fields, whatever concrete kind this instance
                 // is.
-                BACnet_Any objectAny2 = objectAny;
                 try
                 {
                     BACnet_Buffer bufPer = BACnet_Buffer.NewBuffer();
-                    bufPer.EncodePer(objectAny2);
+                    bufPer.EncodePer(objectAny);
                     bufPer.DecodePer(this);
                     // Bytes left in the buffer after decoding mean the value held more than this
                     // type consumes, so the input is rejected as the wrong data type.

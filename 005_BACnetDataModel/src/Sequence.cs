@@ -80,9 +80,8 @@ namespace BACnetDataModel
             var tSequence = obj as Sequence;
             if (tSequence != null)
             {
-                Sequence tobj = tSequence;
                 Dictionary<string, ObjectASN1> tValue1 = GetDictionnaryValue();
-                Dictionary<string, ObjectASN1> tValue2 = tobj.GetDictionnaryValue();
+                Dictionary<string, ObjectASN1> tValue2 = tSequence.GetDictionnaryValue();
 
                 // Two sequences that are both uninitialised are equal. An uninitialised sequence
                 // never equals an initialised one.

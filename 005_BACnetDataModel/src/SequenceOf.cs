@@ -124,9 +124,8 @@ namespace BACnetDataModel
 			SequenceOf sequenceOf = obj as SequenceOf;
 			if (sequenceOf != null)
 			{
-				SequenceOf sequenceOf1 = sequenceOf;
 				ObjectASN1[] arrayValue = this.GetArrayValue();
-				ObjectASN1[] objectASN1Array = sequenceOf1.GetArrayValue();
+				ObjectASN1[] objectASN1Array = sequenceOf.GetArrayValue();
 				// Two sequences with no list compare equal, but a missing list never equals an
 				// empty one.
 				if (arrayValue == null || objectASN1Array == null)
@@ -269,10 +268,9 @@ namespace BACnetDataModel
 		{
 			if (aArray != null)
 			{
-				ObjectASN1[] objectASN1Array = aArray;
-				for (int i = 0; i < objectASN1Array.Length; i++)
+				for (int i = 0; i < aArray.Length; i++)
 				{
-					ObjectASN1 objectASN1 = objectASN1Array[i];
+					ObjectASN1 objectASN1 = aArray[i];
 					// A failing element is logged and skipped, so the remaining elements are still
 					// added.
 					try
@@ -412,21 +410,20 @@ namespace BACnetDataModel
 							}
 							else
 							{
-								string str1 = str;
 								// This marker is what ToString returns for a sequence with no
 								// list, so reading it back yields an empty sequence.
-								if (str1 != "ÏÑVÃLÎÐ VÅLÜË")
+								if (str != "ÏÑVÃLÎÐ VÅLÜË")
 								{
-									if (CommonResources.IsJsonString(str1))
+									if (CommonResources.IsJsonString(str))
 									{
 										// The prefix is removed before parsing and then re-added
 										// to each element's JSON, so that the element's own
 										// SetValue receives the same form.
-										if (str1.StartsWith("{\"StringType\":\"JSONString\",", StringComparison.Ordinal))
+										if (str.StartsWith("{\"StringType\":\"JSONString\",", StringComparison.Ordinal))
 										{
-											str1 = str1.Replace("{\"StringType\":\"JSONString\",", "{");
+											str = str.Replace("{\"StringType\":\"JSONString\",", "{");
 										}
-										dynamic obj = JsonConvert.DeserializeObject(str1);
+										dynamic obj = JsonConvert.DeserializeObject(str);
 										dynamic count = (obj.Value != null ? obj.Value.Count : 0);
 										if (count > 0)
 										{
@@ -474,10 +471,9 @@ namespace BACnetDataModel
 				return "ÏÑVÃLÎÐ VÅLÜË";
 			}
 			StringBuilder stringBuilder = new StringBuilder();
-			ObjectASN1[] objectASN1Array = arrayValue;
-			for (int i = 0; i < objectASN1Array.Length; i++)
+			for (int i = 0; i < arrayValue.Length; i++)
 			{
-				ObjectASN1 objectASN1 = objectASN1Array[i];
+				ObjectASN1 objectASN1 = arrayValue[i];
 				string str = "ÏÑVÃLÎÐ VÅLÜË";
 				if (objectASN1 != null)
 				{

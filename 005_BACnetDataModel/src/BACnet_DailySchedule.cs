@@ -75,7 +75,6 @@ namespace BACnetDataModel
 		{
 			InternalGetIndexValue((int)(uint)aIndex).SetValue(aValue);
 		}
-		private byte[] internalValue;
 		/// <summary>
 		/// Routes input by kind: null clears, JSON goes to the base parser, other text is split
 		/// into time values, and lists or single objects fill DaySchedule.
@@ -88,7 +87,6 @@ namespace BACnetDataModel
 				// instance.
 				lock (ObjectToLock)
 				{
-					internalValue = null;
 					SetBACnetDaySchedule(new ObjectASN1[0]);
 					FireEvent();
 				}

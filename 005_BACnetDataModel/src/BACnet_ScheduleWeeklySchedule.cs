@@ -12,7 +12,6 @@ namespace BACnetDataModel
     public class BACnet_ScheduleWeeklySchedule : ArrayOf
     {
         private static readonly object ObjectToLock = new object();
-        private byte[] internalValue;
 
         public new static readonly TypeASN1 AsnType = new TypeASN1("SCHEDULE.weekly-schedule");
         /// <summary>
@@ -160,11 +159,8 @@ namespace BACnetDataModel
             else
             {
                 System.Text.RegularExpressions.MatchCollection result = dailyScheduleRegexPattern.Matches(weeklyScheduleString);
-                if (internalValue == null)
-                {
-                    // The list is reset before filling, whenever the private byte field is null.
-                    InternalValue = new System.Collections.Generic.List<ObjectASN1>();
-                }
+                // The list is reset before filling.
+                InternalValue = new System.Collections.Generic.List<ObjectASN1>();
                 uint i = 1;
                 foreach (System.Text.RegularExpressions.Match childValues in result)
                 {

@@ -65,12 +65,12 @@ namespace BACnetDataModel
                         case TagType.Opening:
                             // Same layout as above, but bit 3 (context class) is set and the low
                             // bits carry the opening-tag marker instead of a length.
-                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | 0x08 | (byte)((byte)Lvt.OpenigTag & 0x07)));
+                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | BACnet_Buffer.CONTEXT_CLASS | (byte)((byte)Lvt.OpenigTag & 0x07)));
                             break;
 
                         case TagType.Closing:
                             // Same layout, with bit 3 (context class) set and the closing-tag marker in the low bits.
-                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | 0x08 | (byte)((byte)Lvt.ClosingTag & 0x07)));
+                            MyBytes.Add((byte)((0xF0 & ((byte)(ClassTag.GetTag() << 4))) | BACnet_Buffer.CONTEXT_CLASS | (byte)((byte)Lvt.ClosingTag & 0x07)));
                             break;
                     }
                 }

@@ -16,7 +16,7 @@ namespace BACnetDataModel
         private const int DEFAULT_CAPACITY = 64;
 
         // Tag octet: bits 7-4 tag number, bit 3 class, bits 2-0 length/value/type (LVT).
-        private const byte CONTEXT_CLASS = 0x08;
+        internal const byte CONTEXT_CLASS = 0x08;
         private const byte LVT_EXTENDED = 5;
         private const byte LVT_OPENING = 6;
         private const byte LVT_CLOSING = 7;

@@ -385,8 +385,8 @@ namespace BACnetDataModel
                         object tEntry = tSequenceObjects[labels[iSequence]];
                         if (tEntry == null) continue;
                         string tTypeName = "BACnetDataModel." + tSequenceObjects[labels[iSequence]].type;
-                        dynamic tTypeName2 = Type.GetType(tTypeName);
-                        dynamic tSequenceValue = (ObjectASN1)Activator.CreateInstance(tTypeName2);
+                        dynamic tSequenceType = Type.GetType(tTypeName);
+                        dynamic tSequenceValue = (ObjectASN1)Activator.CreateInstance(tSequenceType);
 
                         string tJsonString = tSequenceObjects[labels[iSequence]].ToString();
                         // The child's JSON is re-prefixed so that the new child takes the string

@@ -623,24 +623,24 @@ namespace TelvoNix
 				{
 					if (Operators.CompareString(textString, "Developer", false) == 0)
 					{
-						ModuloGenerale.PassLevel = 2;
+						ModuloGenerale.PassLevel = ModuloGenerale.DEVELOP;
 					}
 				}
 				else
 				{
-					ModuloGenerale.PassLevel = 0;
+					ModuloGenerale.PassLevel = ModuloGenerale.OPERATORE;
 				}
 			}
 			else
 			{
-				ModuloGenerale.PassLevel = 1;
+				ModuloGenerale.PassLevel = ModuloGenerale.ADMIN;
 			}
 			Close();
 		}
 
 		private void FormCambioUser_Closing(object sender, CancelEventArgs e)
 		{
-			if (ModuloGenerale.StatusView == 1)
+			if (ModuloGenerale.StatusView == ModuloGenerale.MONITORS)
 			{
 				MyProject.Forms.FormMain.Timer1.Enabled = true;
 				MyProject.Forms.FormMain.TimerComandi.Enabled = true;

@@ -24,7 +24,7 @@ namespace TelvoNix
 
         public void FormComSetting_Load(object sender, EventArgs e)
         {
-            ModuloGenerale.StatusView = 6;
+            ModuloGenerale.StatusView = ModuloGenerale.SET_COMUNICAZIONE;
             Label4.Text = ModuloGenerale.ReadDBString(9);
             Label2.Text = ModuloGenerale.ReadDBString(11);
             Label6.Text = ModuloGenerale.ReadDBString(17);
@@ -66,19 +66,19 @@ namespace TelvoNix
             {
                 case "Service":
                     {
-                        ModuloGenerale.PassLevel = 1;
+                        ModuloGenerale.PassLevel = ModuloGenerale.ADMIN;
                         break;
                     }
 
                 case "User":
                     {
-                        ModuloGenerale.PassLevel = 0;
+                        ModuloGenerale.PassLevel = ModuloGenerale.OPERATORE;
                         break;
                     }
 
                 case "Developer":
                     {
-                        ModuloGenerale.PassLevel = 2;
+                        ModuloGenerale.PassLevel = ModuloGenerale.DEVELOP;
                         break;
                     }
             }
@@ -145,12 +145,12 @@ namespace TelvoNix
             // The connection type comes from which group box is visible, not from the radio
             // buttons: 1 is serial, 2 is IP address and port, 3 is device search.
             if (GroupBox1.Visible)
-                ModuloGenerale.ConnectionType = 1;
+                ModuloGenerale.ConnectionType = ModuloGenerale.SERIALE;
             else if (GroupBox2.Visible)
-                ModuloGenerale.ConnectionType = 2;
+                ModuloGenerale.ConnectionType = ModuloGenerale.TCP_IP;
             else
             {
-                ModuloGenerale.ConnectionType = 3;
+                ModuloGenerale.ConnectionType = ModuloGenerale.BACNETMODE;
                 // An empty LabelDeviceFoundInfo, as set on load, means no search has reported a
                 // device, so BacNet connect stops here.
                 if (LabelDeviceFoundInfo.Text == "")
@@ -160,7 +160,7 @@ namespace TelvoNix
                 }
             }
 
-            if (ModuloGenerale.ConnectionType == 1)
+            if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
             {
                 // A null selection compares equal to "" under these VB rules. With no port chosen
                 // nothing happens and the dialog stays open.
@@ -180,7 +180,7 @@ namespace TelvoNix
                     Close();
                 }
             }
-            else if (ModuloGenerale.ConnectionType == 2)
+            else if (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP)
             {
                 int j;
                 string IpAddress;

@@ -697,7 +697,7 @@ namespace TelvoNix
 			{
 				Application.Exit();
 			}
-			if (ModuloGenerale.ConnectionType == 1 || ModuloGenerale.ConnectionType == 2)
+			if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE || ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP)
 			{
 				ViewAlarmA();
 				ViewAlarmB();
@@ -822,7 +822,7 @@ namespace TelvoNix
 				string outStr = "";
 				bool endianess = true;
 				outBool = false;
-				if (ModuloGenerale.ConnectionType != 1)
+				if (ModuloGenerale.ConnectionType != ModuloGenerale.SERIALE)
 				{
 					return outBool;
 				}
@@ -856,7 +856,7 @@ namespace TelvoNix
 
 		private void ButtonResetFiltri_Click(object sender, EventArgs e)
 		{
-			if (ModuloGenerale.ConnectionType == 1 || ModuloGenerale.ConnectionType == 2)
+			if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE || ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP)
 			{
 				ComandoResetFiltri();
 			}
@@ -1123,7 +1123,7 @@ namespace TelvoNix
 		/// </summary>
 		private void ButtonResetAlarm_Click(object sender, EventArgs e)
 		{
-			if (ModuloGenerale.ConnectionType != 1 && ModuloGenerale.ConnectionType != 2)
+			if (ModuloGenerale.ConnectionType != ModuloGenerale.SERIALE && ModuloGenerale.ConnectionType != ModuloGenerale.TCP_IP)
 			{
 				ResetAllarmi_BACNET();
 			}
@@ -1234,7 +1234,7 @@ namespace TelvoNix
 
 		private void ButtonCalibrazione_Click(object sender, EventArgs e)
 		{
-			if (ModuloGenerale.ConnectionType == 1 || ModuloGenerale.ConnectionType == 2)
+			if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE || ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP)
 			{
 				ComandoCalibrazione();
 			}
@@ -1270,17 +1270,17 @@ namespace TelvoNix
 				{
 					if (Operators.CompareString(text, "Developer", TextCompare: false) == 0)
 					{
-						ModuloGenerale.PassLevel = 2;
+						ModuloGenerale.PassLevel = ModuloGenerale.DEVELOP;
 					}
 				}
 				else
 				{
-					ModuloGenerale.PassLevel = 0;
+					ModuloGenerale.PassLevel = ModuloGenerale.OPERATORE;
 				}
 			}
 			else
 			{
-				ModuloGenerale.PassLevel = 1;
+				ModuloGenerale.PassLevel = ModuloGenerale.ADMIN;
 			}
 		}
 

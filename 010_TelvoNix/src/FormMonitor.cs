@@ -1761,15 +1761,15 @@ namespace TelvoNix
 			switch (TelvoNix.My.MyProject.Forms.FormMain.LabelUserType.Text)
 			{
 				case "Service":
-					ModuloGenerale.PassLevel = 1;
+					ModuloGenerale.PassLevel = ModuloGenerale.ADMIN;
 
 					break;
 				case "User":
-					ModuloGenerale.PassLevel = 0;
+					ModuloGenerale.PassLevel = ModuloGenerale.OPERATORE;
 
 					break;
 				case "Developer":
-					ModuloGenerale.PassLevel = 2;
+					ModuloGenerale.PassLevel = ModuloGenerale.DEVELOP;
 					break;
 			}
 		}
@@ -1785,7 +1785,7 @@ namespace TelvoNix
 
 				// ConnectionType 1 and 2 are the Modbus RTU and TCP paths, and any other value
 				// goes to BACnet. Over Modbus, register 3010 gets 1 to shut down and 0 to run.
-				if ((ModuloGenerale.ConnectionType == 1) | (ModuloGenerale.ConnectionType == 2))
+				if ((ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE) | (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP))
 				{
 					//comunica modbus
 					ComandoShutDown_3010(1);
@@ -1800,7 +1800,7 @@ namespace TelvoNix
 				PictureBoxONOFF.BackgroundImage = TelvoNix.My.Resources.Resource.ButtonOn;
 				StatusButtonON = true;
 
-				if ((ModuloGenerale.ConnectionType == 1) | (ModuloGenerale.ConnectionType == 2))
+				if ((ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE) | (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP))
 				{
 					//comunica modbus
 					ComandoShutDown_3010(0);
@@ -1823,7 +1823,7 @@ namespace TelvoNix
 				PictureBoxAUTO.BackgroundImage = TelvoNix.My.Resources.Resource.ButtonOff;
 				StatusButtonAUTO = false;
 
-				if (!((ModuloGenerale.ConnectionType == 1) | (ModuloGenerale.ConnectionType == 2)))
+				if (!((ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE) | (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP)))
 				{
 					ComandoVentilazioneAUTO_BACNET(false);
 				}
@@ -1833,7 +1833,7 @@ namespace TelvoNix
 				PictureBoxAUTO.BackgroundImage = TelvoNix.My.Resources.Resource.ButtonOn;
 				StatusButtonAUTO = true;
 
-				if (!((ModuloGenerale.ConnectionType == 1) | (ModuloGenerale.ConnectionType == 2)))
+				if (!((ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE) | (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP)))
 				{
 					ComandoVentilazioneAUTO_BACNET(true);
 				}
@@ -1849,7 +1849,7 @@ namespace TelvoNix
 			// SelectedIndex 0 to 3 maps to mode codes 1 to 4 (Protection, Unoccupied, Economy,
 			// Comfort), the same codes the read-back decodes. Any change of SelectedIndex sends a
 			// write, including one made from code.
-			if ((ModuloGenerale.ConnectionType == 1) | (ModuloGenerale.ConnectionType == 2))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE) | (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP))
 			{
 				//comunica modbus
 				ComandoVentilazione_2001(checked(ComboVentilazione_2001.SelectedIndex + 1));
@@ -1892,7 +1892,7 @@ namespace TelvoNix
 			
 			// Humidity, CO2 and post-treatment readings exist only on the BACnet path. The
 			// after-exchanger temperature exists only on Modbus.
-			if ((ModuloGenerale.ConnectionType == 2) | (ModuloGenerale.ConnectionType == 1))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP) | (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE))
 			{
 				ViewAirTempOutSide_501_MODBUS();
 				ViewAirTempSupply_505_MODBUS();
@@ -1942,7 +1942,7 @@ namespace TelvoNix
 		{
 			System.Windows.Forms.Application.DoEvents();
 			
-			if ((ModuloGenerale.ConnectionType == 2) | (ModuloGenerale.ConnectionType == 1))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP) | (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE))
 			{
 				ViewONOFF_3010();
 				ViewVentilazione_2001();
@@ -1968,7 +1968,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 3010, 1, BitChoice, ref Str_Viewer))
@@ -2004,7 +2004,7 @@ namespace TelvoNix
 				{
 					string SchedaOFF = default;
 
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						// Index 4 is the low byte of the single register in an RTU reply, whose
 						// data starts at index 3 after address, function code and byte count. A
@@ -2095,7 +2095,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 2001, 1, BitChoice, ref Str_Viewer))
@@ -2132,7 +2132,7 @@ namespace TelvoNix
 				if (LeggiMB_OK)
 				{
 					string SchedaVentilazione = default;
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						SchedaVentilazione = ArrayValoriOutPut[4];
 					}
@@ -2256,7 +2256,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 3521, 2, BitChoice, ref Str_Viewer))
@@ -2291,7 +2291,7 @@ namespace TelvoNix
 
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						// Two registers give four bytes. They are joined in the order received and
 						// decoded as one IEEE float. In a TCP frame the same bytes start six
@@ -2376,7 +2376,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 3525, 2, BitChoice, ref Str_Viewer))
@@ -2411,7 +2411,7 @@ namespace TelvoNix
 
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -2661,7 +2661,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 1621, 4, BitChoice, ref Str_Viewer))
@@ -2696,7 +2696,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -2782,7 +2782,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 1595, 6, BitChoice, ref Str_Viewer))
@@ -2817,7 +2817,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						// Over RTU, registers 1595 to 1600 hold three floats at bytes 3-6, 7-10
 						// and 11-14, and the label shows their sum. Example: 100.5, 20 and 3 show
@@ -2885,7 +2885,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 1001, 2, BitChoice, ref Str_Viewer))
@@ -2920,7 +2920,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3000,7 +3000,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 1003, 2, BitChoice, ref Str_Viewer))
@@ -3035,7 +3035,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3111,7 +3111,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.WriteRegFC06.WriteSingleRegister(1, 3010, ValoreAssegnato, BitChoice, ref Str_Viewer))
@@ -3177,7 +3177,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.WriteRegFC06.WriteSingleRegister(1, 2001, ValoreAssegnato, BitChoice, ref Str_Viewer))
@@ -3278,7 +3278,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 521, 2, BitChoice, ref Str_Viewer))
@@ -3313,7 +3313,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3356,7 +3356,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 525, 2, BitChoice, ref Str_Viewer))
@@ -3391,7 +3391,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3525,7 +3525,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 1009, 2, BitChoice, ref Str_Viewer))
@@ -3560,7 +3560,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3603,7 +3603,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 1011, 2, BitChoice, ref Str_Viewer))
@@ -3638,7 +3638,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3729,7 +3729,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 1021, 2, BitChoice, ref Str_Viewer))
@@ -3764,7 +3764,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3848,7 +3848,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 501, 2, BitChoice, ref Str_Viewer))
@@ -3883,7 +3883,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -3972,7 +3972,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 505, 2, BitChoice, ref Str_Viewer))
@@ -4007,7 +4007,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -4096,7 +4096,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 509, 2, BitChoice, ref Str_Viewer))
@@ -4131,7 +4131,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -4216,7 +4216,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 513, 2, BitChoice, ref Str_Viewer))
@@ -4251,7 +4251,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -4350,7 +4350,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadSingleIn.ReadInputRegister(1, 541, 2, BitChoice, ref Str_Viewer))
@@ -4385,7 +4385,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -4423,7 +4423,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 3529, 2, BitChoice, ref Str_Viewer))
 						{
@@ -4455,7 +4455,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -4495,7 +4495,7 @@ namespace TelvoNix
 
 				if (ModuloGenerale.PortaAperta)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						//RTU
 						if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 3533, 2, BitChoice, ref Str_Viewer))
@@ -4530,7 +4530,7 @@ namespace TelvoNix
 				
 				if (LeggiMB_OK)
 				{
-					if (ModuloGenerale.ConnectionType == 1)
+					if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 					{
 						Str_Viewer = ArrayValoriOutPut[3] + ArrayValoriOutPut[4] + ArrayValoriOutPut[5] + ArrayValoriOutPut[6];
 					}
@@ -4565,7 +4565,7 @@ namespace TelvoNix
 			if ((ModuloGenerale.SistemaWithResistance))
 			{
 				functionReturnValue = false;
-				if ((ModuloGenerale.ConnectionType == 3))
+				if ((ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE))
 				{
 					uint ObjService = 104;
 					float EffVal = ModuloGenerale.apiExampleCalls.ReadPresentValue_AVAL_OUTPUT(ObjService).Value;
@@ -4590,7 +4590,7 @@ namespace TelvoNix
 
 			if (!(ModuloGenerale.DisabilitaReadSerrandaPercent))
 			{
-				if ((ModuloGenerale.ConnectionType == 3))
+				if ((ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE))
 				{
 					uint ObjService = 132;
 					float EffVal = ModuloGenerale.apiExampleCalls.ReadPresentValue_AVAL_OUTPUT(ObjService).Value;
@@ -4621,7 +4621,7 @@ namespace TelvoNix
 				// Over Modbus the preheater counts as present when registers 3529-3530 can be
 				// read; the value itself is ignored. Over BACnet it is present when object 104
 				// answers. With the Modbus port closed, no preheater is detected.
-				if (!((ModuloGenerale.ConnectionType == 3)))
+				if (!((ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE)))
 				{
 					string Str_Viewer;
 					bool LeggiMB_OK = false;
@@ -4631,7 +4631,7 @@ namespace TelvoNix
 
 					if (ModuloGenerale.PortaAperta)
 					{
-						if (ModuloGenerale.ConnectionType == 1)
+						if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
 						{
 							//RTU
 							if (TelvoNix.My.MyProject.Forms.FormMain.ReadHoldingReg.ReadHoldingRegisters(1, 3529, 2, BitChoice, ref Str_Viewer))
@@ -4701,7 +4701,7 @@ namespace TelvoNix
 		
 		public void VerificaTipoFunzionamento()
 		{
-			if ((ModuloGenerale.ConnectionType == 2) | (ModuloGenerale.ConnectionType == 1))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP) | (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE))
 			{
 				// & and | on bool do not short-circuit, so every read runs and every label gets
 				// fresh text. Both flows readable and both pressures failing gives
@@ -4713,7 +4713,7 @@ namespace TelvoNix
 					//Tipo Funzionamento ad Aria Costante
 					if ((!(ViewAirPressure_521_MODBUS()) & !(ViewAirPressure_525_MODBUS())))
 					{
-						ModuloGenerale.TipoFunzionamento = 1;
+						ModuloGenerale.TipoFunzionamento = ModuloGenerale.PORTATA;
 						LabelTipoFunzionamento.Text = ModuloGenerale.ReadDBString(48);
 						LabelAirPressure1.Visible = false;
 						LabelAirPressure2.Visible = false;
@@ -4724,7 +4724,7 @@ namespace TelvoNix
 				} //Vedo Pressioni
 				else if ((ViewAirPressure_521_MODBUS()) & (ViewAirPressure_525_MODBUS()))
 				{
-					ModuloGenerale.TipoFunzionamento = 2;
+					ModuloGenerale.TipoFunzionamento = ModuloGenerale.PRESSIONE;
 					LabelTipoFunzionamento.Text = ModuloGenerale.ReadDBString(49);
 					LabelAirFlow1.Visible = false;
 					LabelAirFlow2.Visible = false;
@@ -4743,7 +4743,7 @@ namespace TelvoNix
 				{
 					if ((ViewPortate_BACNET()))
 					{
-						ModuloGenerale.TipoFunzionamento = 1;
+						ModuloGenerale.TipoFunzionamento = ModuloGenerale.PORTATA;
 						LabelTipoFunzionamento.Text = ModuloGenerale.ReadDBString(48);
 						LabelAirPressure1.Visible = false;
 						LabelAirPressure2.Visible = false;
@@ -4753,7 +4753,7 @@ namespace TelvoNix
 					}
 					else if ((ViewPressione_BACNET()))
 					{
-						ModuloGenerale.TipoFunzionamento = 2;
+						ModuloGenerale.TipoFunzionamento = ModuloGenerale.PRESSIONE;
 						LabelTipoFunzionamento.Text = ModuloGenerale.ReadDBString(49);
 						LabelAirFlow1.Visible = false;
 						LabelAirFlow2.Visible = false;
@@ -4763,7 +4763,7 @@ namespace TelvoNix
 					}
 					else
 					{
-						ModuloGenerale.TipoFunzionamento = 3;
+						ModuloGenerale.TipoFunzionamento = ModuloGenerale.VELOCITA;
 						LabelTipoFunzionamento.Text = ModuloGenerale.ReadDBString(50);
 						LabelAirFlow1.Visible = false;
 						LabelAirFlow2.Visible = false;
@@ -4796,7 +4796,7 @@ namespace TelvoNix
 
 			// Over BACnet the unit counts as left-handed (SistemaSX) when object 112 answers. Over
 			// Modbus it is always taken as left.
-			if ((ModuloGenerale.ConnectionType == 3))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE))
 			{
 				uint ObjService = 112;
 				float EffVal = ModuloGenerale.apiExampleCalls.ReadPresentValue_AVAL_OUTPUT(ObjService).Value;
@@ -4822,7 +4822,7 @@ namespace TelvoNix
 
 			// Over Modbus the option is always assumed present. ViewCO2_BACNET is called only on
 			// the BACnet path.
-			if ((ModuloGenerale.ConnectionType == 3))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE))
 			{
 				uint ObjService = 67;
 				float EffVal = ModuloGenerale.apiExampleCalls.ReadPresentValue_AVAL_INPUT(ObjService).Value;
@@ -4848,7 +4848,7 @@ namespace TelvoNix
 
 			// Over Modbus the option is always assumed present. ViewUmidità_BACNET is called only
 			// on the BACnet path.
-			if ((ModuloGenerale.ConnectionType == 3))
+			if ((ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE))
 			{
 				uint ObjService = 72;
 				float EffVal = ModuloGenerale.apiExampleCalls.ReadPresentValue_AVAL_INPUT(ObjService).Value;

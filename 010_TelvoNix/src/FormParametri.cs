@@ -1012,7 +1012,7 @@ namespace TelvoNix
             VisualizzazioneModificata = false;
             // ConnectionType 1 or 2 builds the Modbus columns; any other value builds the BACnet
             // ones.
-            if (ModuloGenerale.ConnectionType == 2 | ModuloGenerale.ConnectionType == 1)
+            if (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP | ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
             {
                 var NomeColonna = new ColumnHeader();
                 var NomeColonna2 = new ColumnHeader();
@@ -1093,14 +1093,14 @@ namespace TelvoNix
             string UserType = TelvoNix.My.MyProject.Forms.FormMain.LabelUserType.Text;
             if (Operators.CompareString(UserType, "Service", false) == 0)
             {
-                ModuloGenerale.PassLevel = 1;
+                ModuloGenerale.PassLevel = ModuloGenerale.ADMIN;
             }
             else if (Operators.CompareString(UserType, "User", false) == 0)
             {
-                ModuloGenerale.PassLevel = 0;
+                ModuloGenerale.PassLevel = ModuloGenerale.OPERATORE;
             }
             else if (Operators.CompareString(UserType, "Developer", false) == 0)
-                ModuloGenerale.PassLevel = 2;
+                ModuloGenerale.PassLevel = ModuloGenerale.DEVELOP;
         }
 
         private void ButtonCaricaParametri_Click(object sender, EventArgs e)
@@ -1113,7 +1113,7 @@ namespace TelvoNix
                 // cleared before the thread starts and set only after loading returns.
                 var t1 = new Thread(ShowLoading);
                 t1.Start();
-                if (ModuloGenerale.ConnectionType == 2 | ModuloGenerale.ConnectionType == 1)
+                if (ModuloGenerale.ConnectionType == ModuloGenerale.TCP_IP | ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
                 {
                     CaricaListaParametri();
                 }
@@ -2789,7 +2789,7 @@ namespace TelvoNix
                 ButtonSalva.Visible = true;
                 // Any level above 0 sees the option group on either connection, but only BACnet
                 // saves it.
-                if (ModuloGenerale.PassLevel != 0)
+                if (ModuloGenerale.PassLevel != ModuloGenerale.OPERATORE)
                 {
                     GroupBoxOptionVisualizzazione.Visible = true;
                 }
@@ -2820,7 +2820,7 @@ namespace TelvoNix
                 LabelUDMParSelezionato.Text = ListViewParametri.SelectedItems[0].SubItems[2].Text;
                 LabelUDMMaxVal.Text = ListViewParametri.SelectedItems[0].SubItems[2].Text;
                 LabelUDMMinVal.Text = ListViewParametri.SelectedItems[0].SubItems[2].Text;
-                if (ModuloGenerale.ConnectionType == 3)
+                if (ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE)
                 {
                     string TheType = "";
                     {
@@ -3125,7 +3125,7 @@ namespace TelvoNix
         {
             if (!VerificaValoreInserito())
             {
-                if (ModuloGenerale.ConnectionType == 3)
+                if (ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE)
                 {
                     // BACNET
                     if (!ScriviValueParametriBACNET(LabelAddressPar.Text, Conversions.ToSingle(TextValueParSelezionato.Text)))
@@ -3171,7 +3171,7 @@ namespace TelvoNix
             {
                 // Math.Round rounds half to even, so 12.5 is written as 12 and 13.5 as 14.
                 ValoreInt = (long)Math.Round((double)Conversions.ToSingle(NewValoreRegistro));
-                if (ModuloGenerale.ConnectionType == 1)
+                if (ModuloGenerale.ConnectionType == ModuloGenerale.SERIALE)
                 {
                     {
                         // ConnectionType 1 takes the WriteRegFC16 path with the long value. Any
@@ -3379,7 +3379,7 @@ namespace TelvoNix
             // && binds looser than &, so this is VisualizzazioneModificata && (PassLevel > 0 &
             // ConnectionType == 3). Nothing is written for level 0, on Modbus, or when no option
             // was clicked since the row was selected.
-            if (VisualizzazioneModificata && ModuloGenerale.PassLevel > 0 & ModuloGenerale.ConnectionType == 3)
+            if (VisualizzazioneModificata && ModuloGenerale.PassLevel > 0 & ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE)
             {
                 string LivelloGestione = "0";
                 // All users maps to level 0, service and developer to 1, developer only to 2. With

@@ -659,7 +659,7 @@ public static object Delay(ref long TempoDelay)
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
     public static void LogFunction(string NomeFunzione, long TempoStart)
     {
-        if (PassLevel == 2)
+        if (PassLevel == DEVELOP)
         {
             string strLogPath;
             global::System.IO.StreamWriter LogFile;

@@ -137,8 +137,7 @@ namespace TelvoNix
             {
                 // On a read error, rows loaded before the failure stay in the list.
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
-                Interaction.MsgBox(err.Message, MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
         }
@@ -164,7 +163,6 @@ namespace TelvoNix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -204,12 +202,11 @@ namespace TelvoNix
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception err = ex;
                 if (xRs.State == (int)ADODB.ObjectStateEnum.adStateOpen && xRs.EditMode != ADODB.EditModeEnum.adEditNone)
                 {
                     xRs.CancelUpdate();
                 }
-                Interaction.MsgBox(err.Message, MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
             finally

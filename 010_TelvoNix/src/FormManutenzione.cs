@@ -745,7 +745,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				LabelVitaFiltri.Text = "Err.";
 				ProjectData.ClearProjectError();
 			}
@@ -790,7 +789,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				outBool = true;
 				ProjectData.ClearProjectError();
 			}
@@ -835,7 +833,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				outBool = true;
 				ProjectData.ClearProjectError();
 			}
@@ -924,7 +921,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				LabelAlarmA.Text = "Err.";
 				viewAlarmA = false;
 				LabelAlarmA.Visible = false;
@@ -983,7 +979,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				LabelAlarmB.Text = "Err.";
 				viewAlarmB = false;
 				LabelAlarmB.Visible = false;
@@ -1041,7 +1036,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				LabelAlarmA.Text = "Err.";
 				outBool = false;
 				LabelAlarmA.Visible = false;
@@ -1094,7 +1088,6 @@ namespace TelvoNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				LabelAlarmB.Text = "Err.";
 				outBool = false;
 				LabelAlarmB.Visible = false;

@@ -36,8 +36,7 @@ namespace TelvoNix
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					MessageBox.Show(ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					result2 = false;
 					result = result2;
 					ProjectData.ClearProjectError();
@@ -64,8 +63,7 @@ namespace TelvoNix
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					MessageBox.Show(ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					ProjectData.ClearProjectError();
 				}
 				MyProject.Forms.FormMain.NrSchedaVisualizzata = 1;

@@ -325,7 +325,6 @@ internal static class ModuloGenerale
         catch (global::System.Exception ex)
         {
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-            global::System.Exception err = ex;
             ReadDBString = "???";
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 
@@ -361,8 +360,7 @@ internal static class ModuloGenerale
         catch (global::System.Exception ex)
         {
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-            global::System.Exception err = ex;
-            global::System.Windows.Forms.MessageBox.Show(err.Message);
+            global::System.Windows.Forms.MessageBox.Show(ex.Message);
 
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
         }
@@ -430,7 +428,6 @@ internal static class ModuloGenerale
         catch (global::System.Exception ex)
         {
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-            global::System.Exception err = ex;
             functionReturnValue = 0f;
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
         }

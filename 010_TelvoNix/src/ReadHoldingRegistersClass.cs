@@ -44,8 +44,7 @@ namespace TelvoNix
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					MessageBox.Show(ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					ProjectData.ClearProjectError();
 				}
 				return result;

@@ -18,7 +18,6 @@ namespace TelvoNix
 			bool result;
 			checked
 			{
-				bool result2 = default(bool);
 				if (Operators.CompareString(MyProject.Forms.FormMain.SerialPort1.PortName, "", false) != 0)
 				{
 					MyProject.Forms.FormMain.SerialPort1.PortName = MyProject.Forms.FormMain.PortaSeriale;
@@ -29,16 +28,14 @@ namespace TelvoNix
 				try
 				{
 					MyProject.Forms.FormMain.SerialPort1.Open();
-					result2 = true;
 					ModuloGenerale.PortaAperta = true;
-					result = result2;
+					result = true;
 				}
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
 					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					result2 = false;
-					result = result2;
+					result = false;
 					ProjectData.ClearProjectError();
 				}
 				return result;
@@ -54,7 +51,6 @@ namespace TelvoNix
 			bool result;
 			checked
 			{
-				bool result2 = default(bool);
 				try
 				{
 					MyProject.Forms.FormMain.SerialPort1.Close();
@@ -67,8 +63,7 @@ namespace TelvoNix
 					ProjectData.ClearProjectError();
 				}
 				MyProject.Forms.FormMain.NrSchedaVisualizzata = 1;
-				result2 = true;
-				result = result2;
+				result = true;
 				return result;
 			}
 		}

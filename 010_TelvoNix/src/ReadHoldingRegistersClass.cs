@@ -19,7 +19,6 @@ namespace TelvoNix
 			bool result = false;
 			checked
 			{
-				bool result2 = false;
 				try
 				{
 					byte functionCode = 3;
@@ -38,8 +37,7 @@ namespace TelvoNix
 						byte[] array3 = new byte[array2.Length - 2 + 1];
 						Array.Copy(array2, array3, array3.Length);
 					}
-					result2 = true;
-					result = result2;
+					result = true;
 				}
 				catch (Exception ex)
 				{

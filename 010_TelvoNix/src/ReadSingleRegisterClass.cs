@@ -19,7 +19,7 @@ namespace TelvoNix
 		{
 			checked
 			{
-				bool result2 = false;
+				bool result = false;
 				try
 				{
 					byte functionCode = 4;
@@ -35,7 +35,7 @@ namespace TelvoNix
 							byte[] array2 = new byte[MyProject.Forms.FormMain.SerialPort1.BytesToRead + 1];
 							MyProject.Forms.FormMain.SerialPort1.Read(array2, 0, array2.Length);
 							StringaRead = DisplayValue(array2);
-							result2 = true;
+							result = true;
 						}
 						else
 						{
@@ -51,7 +51,7 @@ namespace TelvoNix
 					MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					ProjectData.ClearProjectError();
 				}
-				return result2;
+				return result;
 			}
 		}
 

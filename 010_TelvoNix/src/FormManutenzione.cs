@@ -1011,7 +1011,7 @@ namespace TelvoNix
 					LabelAlarmA.Text = "Err.";
 					LabelAlarmA.Visible = false;
 				}
-				// Zero here hides the alarm code and clears its description.
+				// -999 or zero here hides the alarm code and clears its description.
 				if (tmpFloat != -999f && tmpFloat != 0f)
 				{
 					LabelAlarmA.Text = ModuloGenerale.ReadDBString(56) + " " + alarmXStr;

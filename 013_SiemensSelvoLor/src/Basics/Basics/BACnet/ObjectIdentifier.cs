@@ -12,9 +12,9 @@ public struct ObjectIdentifier : IEquatable<ObjectIdentifier>
 	public static ObjectIdentifier Empty => new ObjectIdentifier(0u, 0u);
 
 	/// <summary>
-	/// 4194303 is 0x3FFFFF, the largest 22-bit value, and it is used in both halves.
+	/// UndefinedBACnetObjectIdentifier is 0x3FFFFF, the largest 22-bit value, and it is used in both halves.
 	/// </summary>
-	public static ObjectIdentifier Undefined => new ObjectIdentifier(4194303u, 4194303u);
+	public static ObjectIdentifier Undefined => new ObjectIdentifier(SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier, SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier);
 
 	public uint Device => deviceIdentifier;
 
@@ -45,17 +45,17 @@ public struct ObjectIdentifier : IEquatable<ObjectIdentifier>
 	/// </summary>
 	public ulong Value => ((ulong)Device << 32) + Object;
 
-	public bool IsDeviceUndefined => Device == 4194303u;
+	public bool IsDeviceUndefined => Device == SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier;
 
-	public bool IsObjectUndefined => Object == 4194303u;
+	public bool IsObjectUndefined => Object == SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier;
 
 	/// <summary>
 	/// Both halves must match, so Empty does not count as undefined.
 	/// </summary>
-	public bool IsUndefined => Device == 4194303u && Object == 4194303u;
+	public bool IsUndefined => Device == SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier && Object == SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier;
 
 	public ObjectIdentifier(uint objectIdentifier)
-		: this(4194303u, objectIdentifier)
+		: this(SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier, objectIdentifier)
 	{
 	}
 
@@ -64,7 +64,7 @@ public struct ObjectIdentifier : IEquatable<ObjectIdentifier>
 	/// undefined.
 	/// </summary>
 	public ObjectIdentifier(EBACnetObjectType objectType, uint objectNumber)
-		: this(4194303u, ((uint)objectType << 22) | (objectNumber & 0x3FFFFF))
+		: this(SDUDefinitions.BACnet.UndefinedBACnetObjectIdentifier, ((uint)objectType << 22) | (objectNumber & 0x3FFFFF))
 	{
 	}
 

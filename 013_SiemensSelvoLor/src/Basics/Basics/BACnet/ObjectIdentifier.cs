@@ -30,12 +30,12 @@ public struct ObjectIdentifier : IEquatable<ObjectIdentifier>
 		{
 			// The top 10 bits hold the object type and the low 22 bits the instance number. Type
 			// codes not in the enum come back as AnyOrDummyValue.
-			uint num = (objectIdentifier & 0xFFC00000u) >> 22;
-			if (!Enum.IsDefined(typeof(EBACnetObjectType), num))
+			uint typeCode = (objectIdentifier & 0xFFC00000u) >> 22;
+			if (!Enum.IsDefined(typeof(EBACnetObjectType), typeCode))
 			{
 				return EBACnetObjectType.AnyOrDummyValue;
 			}
-			return (EBACnetObjectType)num;
+			return (EBACnetObjectType)typeCode;
 		}
 	}
 

@@ -134,10 +134,9 @@ namespace TelvoNix
 		private string DisplayValue(byte[] values)
 		{
 			string text = string.Empty;
-			byte[] array = values;
 			checked
 			{
-				foreach (byte b in array)
+				foreach (byte b in values)
 				{
 					text += string.Format("{0:X2} ", b);
 				}

@@ -89,10 +89,9 @@ namespace TelvoNix
 		private string Display(byte[] data)
 		{
 			string text = string.Empty;
-			byte[] array = data;
 			checked
 			{
-				foreach (byte b in array)
+				foreach (byte b in data)
 				{
 					text += string.Format("{0:X2} ", b);
 				}

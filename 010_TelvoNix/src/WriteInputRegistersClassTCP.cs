@@ -91,10 +91,9 @@ namespace TelvoNix
 		private string Display(byte[] frame)
 		{
 			string text = string.Empty;
-			byte[] array = frame;
 			checked
 			{
-				foreach (byte b in array)
+				foreach (byte b in frame)
 				{
 					text += string.Format("{0:X2} ", b);
 				}

@@ -20,12 +20,12 @@ namespace TelvoNix
 			{
 				try
 				{
-					byte b = 3;
+					byte functionCode = 3;
 					// The function code doubles as the transaction identifier, so every request
 					// from this class carries id 3.
-					ushort id = b;
+					ushort id = functionCode;
 					result = false;
-					byte[] array = CreaReadHoldingRegistersFrameTCP((byte)id, (byte)Slaveaddress, StartAddress, b, (ushort)NrOfPoint);
+					byte[] array = CreaReadHoldingRegistersFrameTCP((byte)id, (byte)Slaveaddress, StartAddress, functionCode, (ushort)NrOfPoint);
 					Display(array);
 					Write(array);
 					System.Threading.Thread.Sleep(100);
@@ -33,10 +33,10 @@ namespace TelvoNix
 					Information.IsDBNull(array2);
 					// Byte 8 is the reply's byte count. MBAP header (7), function and count byte
 					// plus data give 9 + count bytes; 2 registers give count 4 and 13 bytes shown.
-					byte b2 = array2[8];
-					if (b == array2[7])
+					byte byteCount = array2[8];
+					if (functionCode == array2[7])
 					{
-						byte[] array3 = new byte[8 + b2 + 1];
+						byte[] array3 = new byte[8 + byteCount + 1];
 						Array.Copy(array2, 0, array3, 0, array3.Length);
 						StringaRead = Display(array3);
 						result = true;

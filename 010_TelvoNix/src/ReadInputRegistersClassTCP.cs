@@ -21,20 +21,20 @@ namespace TelvoNix
 			{
 				try
 				{
-					byte b = 4;
+					byte functionCode = 4;
 					// The function code is also used as transaction id, so it is always 4.
-					ushort id = b;
+					ushort id = functionCode;
 					result = false;
-					byte[] array = CreaReadSingleRegistersFrameTCP((byte)id, (byte)Slaveaddress, StartAddress, b, (ushort)NrOfPoint, ShiftBitNegativo);
+					byte[] array = CreaReadSingleRegistersFrameTCP((byte)id, (byte)Slaveaddress, StartAddress, functionCode, (ushort)NrOfPoint, ShiftBitNegativo);
 					Display(array);
 					Write(array);
 					System.Threading.Thread.Sleep(100);
 					byte[] array2 = Read();
 					Information.IsDBNull(array2);
-					byte b2 = array2[8];
-					if (b == array2[7])
+					byte byteCount = array2[8];
+					if (functionCode == array2[7])
 					{
-						byte[] array3 = new byte[8 + b2 + 1];
+						byte[] array3 = new byte[8 + byteCount + 1];
 						Array.Copy(array2, 0, array3, 0, array3.Length);
 						StringaRead = Display(array3);
 						result = true;

@@ -20,11 +20,11 @@ namespace TelvoNix
 			{
 				try
 				{
-					byte b = 16;
+					byte functionCode = 16;
 					// The transaction id equals the function code, 16.
-					ushort id = b;
+					ushort id = functionCode;
 					byte[] byteArray = DataType.Word.ToByteArray(ValoreDaScrivere);
-					byte[] array = CreaWriteMultipleRegistersFrameTCP(id, (byte)slaveAddress, StartAddress, b, byteArray);
+					byte[] array = CreaWriteMultipleRegistersFrameTCP(id, (byte)slaveAddress, StartAddress, functionCode, byteArray);
 					StringaRead = Display(array);
 					Write(array);
 					System.Threading.Thread.Sleep(100);
@@ -45,27 +45,27 @@ namespace TelvoNix
 		{
 			checked
 			{
-				int num = data.Length;
+				int byteCount = data.Length;
 				// Frame size is 13 + n. The length field counts unit id, function, start (2),
 				// quantity (2), byte count and data: 7 + n. With n = 2 the length is 9, the
 				// quantity 1, the byte count 2 and the frame 15 bytes.
-				byte[] array = new byte[13 + num - 1 + 1];
+				byte[] array = new byte[13 + byteCount - 1 + 1];
 				array[0] = (byte)Math.Round((double)id / 256.0);
 				array[1] = (byte)((double)id % 256.0);
 				array[2] = 0;
 				array[3] = 0;
 				array[4] = 0;
-				array[5] = (byte)(7 + num);
+				array[5] = (byte)(7 + byteCount);
 				array[6] = slaveAddress;
 				array[7] = functionCode;
 				array[8] = (byte)(startAddress / 256);
 				array[9] = (byte)((double)startAddress % 256.0);
 				// Register quantity is half the data byte count.
-				ushort num2 = (ushort)Math.Round((double)num / 2.0);
-				array[10] = (byte)Math.Round((double)num2 / 256.0);
-				array[11] = (byte)((double)num2 % 256.0);
-				array[12] = (byte)num;
-				Array.Copy(data, 0, array, 13, num);
+				ushort registerCount = (ushort)Math.Round((double)byteCount / 2.0);
+				array[10] = (byte)Math.Round((double)registerCount / 256.0);
+				array[11] = (byte)((double)registerCount % 256.0);
+				array[12] = (byte)byteCount;
+				Array.Copy(data, 0, array, 13, byteCount);
 				return array;
 			}
 		}

@@ -19,10 +19,10 @@ namespace TelvoNix
 			{
 				try
 				{
-					byte b = 6;
+					byte functionCode = 6;
 					// The transaction id equals the function code, 6.
-					ushort id = b;
-					byte[] array = CreaWriteInputRegistersFrameTCP(id, (byte)slaveAddress, StartAddress, b, ValoreDaScrivere, ShiftBitNegativo);
+					ushort id = functionCode;
+					byte[] array = CreaWriteInputRegistersFrameTCP(id, (byte)slaveAddress, StartAddress, functionCode, ValoreDaScrivere, ShiftBitNegativo);
 					StringaRead = Display(array);
 					Write(array);
 					System.Threading.Thread.Sleep(100);

@@ -86,43 +86,43 @@ namespace TelvoNix
 		{
 			checked
 			{
-				ushort num = 65535;
-				byte b = 15;
-				byte b2 = byte.MaxValue;
-				int num2 = data.Length - 3;
-				int num3 = 0;
-				int num4;
+				ushort crc = 65535;
+				byte high = 15;
+				byte low = byte.MaxValue;
+				int lastIndex = data.Length - 3;
+				int index = 0;
+				int bit;
 				while (true)
 				{
-					if (num3 <= num2)
+					if (index <= lastIndex)
 					{
-						num = (ushort)((uint)num ^ (uint)data[num3]);
-						num4 = 0;
+						crc = (ushort)((uint)crc ^ (uint)data[index]);
+						bit = 0;
 						while (true)
 						{
-							char value = Strings.ChrW(num & 1);
-							num = (ushort)((num >> 1) & 0x7FFF);
+							char value = Strings.ChrW(crc & 1);
+							crc = (ushort)((crc >> 1) & 0x7FFF);
 							if (Convert.ToInt32(value) == 1)
 							{
-								num = (ushort)(num ^ 0xA001u);
+								crc = (ushort)(crc ^ 0xA001u);
 							}
-							num4++;
-							if (num4 > 7)
+							bit++;
+							if (bit > 7)
 							{
 								break;
 							}
 						}
-						num3++;
+						index++;
 						continue;
 					}
 					break;
 				}
-				b = (byte)((num >> 8) & 0xFF);
-				b2 = (byte)(num & 0xFF);
+				high = (byte)((crc >> 8) & 0xFF);
+				low = (byte)(crc & 0xFF);
 				return new byte[2]
 				{
-					b2,
-					b
+					low,
+					high
 				};
 			}
 		}

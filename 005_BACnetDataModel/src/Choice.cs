@@ -241,57 +241,37 @@ namespace BACnetDataModel
 
         public void SetIndexValue(string aLabel, object aValue)
         {
-            // Entering batch mode: the nested FireEvent calls only set EventFired to true.
-            EventFired = false;
-            try
-            {
-                ObjectASN1 lObject = SetIndexValue(aLabel);
-                // Throws if the label is unknown, because SetIndexValue then returns null.
-                lObject.SetValue(aValue);
-                if (EventFired.HasValue && EventFired.Value)
-                {
-                    // Batch mode is cleared before firing, so this call reaches the base and is not
-                    // swallowed by the override.
-                    EventFired = null;
-                    FireEvent();
-                }
-            }
-            finally
-            {
-                EventFired = null;
-            }
+            // Throws if the label is unknown, because SetIndexValue then returns null.
+            SetValueInBatch(() => SetIndexValue(aLabel), aValue);
         }
 
 
         public void SetIndexValue(uint aTag, object aValue)
         {
-            EventFired = false;
-            try
-            {
-                ObjectASN1 lObject = SetIndexValue(aTag);
-                lObject.SetValue(aValue);
-                if (EventFired.HasValue && EventFired.Value)
-                {
-                    EventFired = null;
-                    FireEvent();
-                }
-            }
-            finally
-            {
-                EventFired = null;
-            }
+            SetValueInBatch(() => SetIndexValue(aTag), aValue);
         }
 
         // Internal use... do not use this for CHOICE members
         public void SetIndexValue(int aIndex, object aValue)
         {
+            SetValueInBatch(() => InternalGetSetIndexValue(aIndex, true), aValue);
+        }
+
+        /// <summary>
+        /// Selects the alternative and sets its value in batch mode, so the nested change events
+        /// fire once, as one event of this choice. Batch mode ends even when setting throws.
+        /// </summary>
+        private void SetValueInBatch(System.Func<ObjectASN1> aSelect, object aValue)
+        {
+            // Entering batch mode: the nested FireEvent calls only set EventFired to true.
             EventFired = false;
             try
             {
-                ObjectASN1 lObject = InternalGetSetIndexValue(aIndex, true);
-                lObject.SetValue(aValue);
+                aSelect().SetValue(aValue);
                 if (EventFired.HasValue && EventFired.Value)
                 {
+                    // Batch mode is cleared before firing, so this call reaches the base and is not
+                    // swallowed by the override.
                     EventFired = null;
                     FireEvent();
                 }

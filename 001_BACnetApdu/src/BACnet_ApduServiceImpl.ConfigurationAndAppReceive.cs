@@ -819,12 +819,7 @@ namespace BACnetApdu
         {
             appRecvQueue.Enqueue(apduAppReceiveMsg);
 
-            // A release is already pending, so the worker will wake and drain anyway.
-            if (appRecvQueueLock.CurrentCount > 0)
-            {
-                return;
-            }
-
+            // With a release already pending, the worker will wake and drain anyway.
             if (appRecvQueueLock.CurrentCount == 0)
             {
                 appRecvQueueLock.Release();

@@ -82,8 +82,9 @@ namespace BACnetDataModel
 
             private bool Equals(BbmdConf other)
             {
-                  return (BdtEntries == null ? other.BdtEntries == null : other.BdtEntries != null && BdtEntries.Select(e => new { e.Address, e.SubnetMask, e.PeerBbmdAddress })
-                                 .SequenceEqual(other.BdtEntries.Select(e => new { e.Address, e.SubnetMask, e.PeerBbmdAddress })))
+                  // BdtEntry has no value equality, so the entries are compared by their members.
+                  Func<BdtEntry, object> entryValue = e => new { e.Address, e.SubnetMask, e.PeerBbmdAddress };
+                  return (BdtEntries == null ? other.BdtEntries == null : other.BdtEntries != null && BdtEntries.Select(entryValue).SequenceEqual(other.BdtEntries.Select(entryValue)))
                          && IsFdtPresent == other.IsFdtPresent && MaxFdtEntries == other.MaxFdtEntries;
             }
       }

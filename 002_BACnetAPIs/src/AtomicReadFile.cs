@@ -182,8 +182,8 @@ namespace BACnetAPIs
                 // only its own response.
 
                 // Returns without waiting. The result comes later through
-                // DeliverAtomicReadFileResult on whatever thread the stack uses.
-                request.AsynchronousSend(aOutgoingRequest => DeliverAtomicReadFileResult(aOutgoingRequest, callbackHandler));
+                // AtomicReadFileResponseHandler on whatever thread the stack uses.
+                request.AsynchronousSend(aOutgoingRequest => AtomicReadFileResponseHandler(aOutgoingRequest, callbackHandler));
                 // InvokeId is set only after the send, so it stays at its old value (null on a
                 // fresh instance) if the stack made no confirmed request PDU.
                 if (request.Request != null)
@@ -308,7 +308,7 @@ namespace BACnetAPIs
         /// </summary>
         /// <param name="aOutgoingRequest">OutgoingRequest for result data</param>
         /// <param name="callbackHandler">Callback of the request</param>
-        private void DeliverAtomicReadFileResult(ApduOutgoingData aOutgoingRequest,
+        private void AtomicReadFileResponseHandler(ApduOutgoingData aOutgoingRequest,
                                                  AtomicReadFileResultHandler callbackHandler)
         {
             try

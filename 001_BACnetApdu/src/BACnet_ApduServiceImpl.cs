@@ -951,6 +951,7 @@ namespace BACnetApdu
 
                 if (m_respApduNode != null)
                     IndicateResponseStatus(m_respApduNode, FenreTecStatus.StackNotInitialized);
+                return;
             }
             // The count is taken before enqueueing, so only the transition from empty wakes the
             // task and repeated releases are avoided.

@@ -353,11 +353,15 @@ namespace BACnetApdu
             data.DestinationAddress = new Address(aIncomingNpdu.GetLocalAddress());
             data.SetInvalidPacketPdu(bacnetInvokeId, FenreTecStatus.InvalidResponse);
             // The confirm is queued before the timer is removed and the TSM freed, so the
-            // application always receives a result for the request.
+            // application always receives a result for the request. After an abort,
+            // ApduClientSendAbort has freed the TSM already.
             ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.InvalidPacketPdu, clientTsm));
             FenreTecTimer.RemoveTimeout(clientTsm.apduTimer);
 
-            FreeClientTsm(clientTsm);
+            if (abortReason == null)
+            {
+                FreeClientTsm(clientTsm);
+            }
         }
 
         /// <summary>

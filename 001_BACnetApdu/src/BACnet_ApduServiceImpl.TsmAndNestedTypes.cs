@@ -73,13 +73,13 @@ namespace BACnetApdu
                     InitConfirmedServiceRequestClient(aApduConfirm, null);
                     AbortRequestServer(aIncomingApdu, BACnet_AbortReason.EnumChoice.InvalidApduInThisState, (byte?)aApduConfirm.GetBACnetInvokeId());
                 }
-                
+                serverTsmPoolDictionary.Remove(kvp.Key);
 
             }
 
 
-            // Entries that carried requests are not removed inside the loop, so this clear is what
-            // actually empties the dictionary.
+            // Each entry is removed once its requests are aborted, so the next pass takes the
+            // next peer. The clear catches anything left.
             serverTsmPoolDictionary.Clear();
         }
 

@@ -546,7 +546,7 @@ namespace TelvoNix
 			}
 			else if (Operators.ConditionalCompareObjectEqual(selectedItem, "Developer", false))
 			{
-				if (Operators.CompareString(StringaPassword, "000000", false) == 0)
+				if (Operators.CompareString(StringaPassword, ModuloGenerale.Decripta(ModuloGenerale.GetIni("SYSTEM", "DevPw", Application.StartupPath + "\\NRVUManagerConf.ini", "", false)), false) == 0)
 				{
 					result = true;
 					return result;

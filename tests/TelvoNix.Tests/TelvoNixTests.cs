@@ -363,6 +363,7 @@ namespace TelvoNix.Tests
             bool openedAsUser = false;
             string afterWrong = null;
             string afterRight = null;
+            string afterDeveloper = null;
             f.Ui(() =>
             {
                 Click(Forms.FormMain, "ButtonConfigurazione_Click");
@@ -377,12 +378,19 @@ namespace TelvoNix.Tests
                 Click(login, "ButtonAccedi_Click");
                 afterRight = Forms.FormMain.LabelUserType.Text;
                 Click(Forms.FormMain, "ButtonConfigurazione_Click");
+                login = Forms.FormCambioUser;
+                login.Show();
+                login.ComboBoxUtenti.SelectedItem = "Developer";
+                login.TextBoxPassword.Text = "000000";
+                Click(login, "ButtonAccedi_Click");
+                afterDeveloper = Forms.FormMain.LabelUserType.Text;
             });
             try
             {
                 Assert.False(openedAsUser);
                 Assert.Equal("User", afterWrong);
                 Assert.Equal("Service", afterRight);
+                Assert.Equal("Developer", afterDeveloper);
                 f.Ui(() => Assert.True(Forms.FormConfigurazione.Visible));
             }
             finally

@@ -312,6 +312,37 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void ParametriOnModbusSavesToTheRowsRegisterNotItsDisplayOrder()
+        {
+            string address = null;
+            f.Ui(() =>
+            {
+                Click(Forms.FormMain, "ButtonParametri_Click");
+                var page = Forms.FormParametri;
+                // A Modbus row: register 1543 in the Tag, display order 7 in the hidden column.
+                var row = new ListViewItem(new[] { "1543", "10", "", "7" }) { Tag = "1543" };
+                page.ListViewParametri.Items.Add(row);
+                row.Selected = true;
+                ModuloGenerale.ConnectionType = ModuloGenerale.SERIALE;
+                try
+                {
+                    Click(page, "ListViewParametri_Click");
+                    page.LabelMinValue.Text = "0";
+                    page.LabelMaxValue.Text = "100";
+                    // The check that ButtonSalva_Click runs before it writes to LabelAddressPar.
+                    page.GetType().GetMethod("VerificaValoreInserito", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, null);
+                    address = page.LabelAddressPar.Text;
+                }
+                finally
+                {
+                    ModuloGenerale.ConnectionType = ModuloGenerale.BACNETMODE;
+                    page.ListViewParametri.Items.Remove(row);
+                }
+            });
+            Assert.Equal("1543", address);
+        }
+
+        [Fact]
         public void ManutenzioneShowsFilterHoursAndSendsResetsAndCalibration()
         {
             int mark = f.Mark();

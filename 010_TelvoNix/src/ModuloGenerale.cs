@@ -102,7 +102,7 @@ internal static class ModuloGenerale
     {
         global::System.String strSections;
         global::System.Int32 i;
-        global::System.String strSection = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+        global::System.String strSection = null;
         global::System.String strKey = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
         global::System.String strDefault = "";
         strSections = new global::System.String(' ', 32000);
@@ -123,7 +123,7 @@ internal static class ModuloGenerale
     {
         global::System.String strKeys;
         global::System.Int32 i;
-        global::System.String strKey = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+        global::System.String strKey = null;
         global::System.String strDefault = "";
         strKeys = new global::System.String(' ', 32000);
         i = global::TelvoNix.ModuloGenerale.GetPrivateProfileString(ref Section, ref strKey, ref strDefault, ref strKeys, strKeys.Length, ref Filename);

@@ -3,7 +3,8 @@
 // ModuloGenerale forwards these calls here instead of binding the Windows library. It reads and
 // writes INI files ("[section]" lines, "key=value" lines, ';' comment lines) in UTF-8; sections and
 // keys match without regard to case or surrounding blanks. Only the forms the program uses are
-// supported: one key of one section.
+// supported: one key of one section, the key names of a section (no key) and the section names
+// (no section).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -18,16 +19,23 @@ namespace Kernel32
         private static readonly object FileLock = new object();
 
         /// <summary>Copies the value of Key in Section (or Default when there is none, also when the
-        /// file is missing) into ReturnedString and returns its length; at most Size - 1 characters.</summary>
+        /// file is missing) into ReturnedString and returns its length; at most Size - 1 characters.
+        /// As in Windows, a null AppName gives the section names and a null KeyName the section's
+        /// key names, each followed by '\0'.</summary>
         public static int GetPrivateProfileString(ref string AppName, ref string KeyName, ref string Default, ref string ReturnedString, int Size, ref string FileName)
         {
             string value = (Default ?? "").TrimEnd();
             lock (FileLock)
             {
                 string[] lines = File.Exists(FileName) ? File.ReadAllLines(FileName, Encoding.UTF8) : new string[0];
-                int index = FindKey(lines, AppName, KeyName, out int sectionEnd);
-                if (index >= 0)
-                    value = lines[index].Substring(lines[index].IndexOf('=') + 1).Trim();
+                if (AppName == null || KeyName == null)
+                    value = Names(lines, AppName);
+                else
+                {
+                    int index = FindKey(lines, AppName, KeyName, out int sectionEnd);
+                    if (index >= 0)
+                        value = lines[index].Substring(lines[index].IndexOf('=') + 1).Trim();
+                }
             }
             if (Size <= 0)
                 value = "";
@@ -75,6 +83,27 @@ namespace Kernel32
         public static long GetTickCount()
         {
             return Clock.ElapsedMilliseconds;
+        }
+
+        // The section names (section null) or the key names of the section, each followed by '\0'.
+        private static string Names(string[] lines, string section)
+        {
+            var names = new StringBuilder();
+            bool inSection = false;
+            foreach (string raw in lines)
+            {
+                string line = raw.Trim();
+                if (line.StartsWith("[") && line.EndsWith("]"))
+                {
+                    string name = line.Substring(1, line.Length - 2).Trim();
+                    inSection = section != null && string.Equals(name, section.Trim(), StringComparison.OrdinalIgnoreCase);
+                    if (section == null)
+                        names.Append(name).Append('\0');
+                }
+                else if (inSection && !line.StartsWith(";") && line.IndexOf('=') > 0)
+                    names.Append(line.Substring(0, line.IndexOf('=')).Trim()).Append('\0');
+            }
+            return names.ToString();
         }
 
         // Index of the key's line, or -1. sectionEnd is the index after the section's last

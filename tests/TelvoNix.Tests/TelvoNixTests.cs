@@ -479,6 +479,20 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void IniSectionAndKeyNamesAreListed()
+        {
+            string conf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NRVUManagerConf.ini");
+            string[] sections = null, keys = null;
+            f.Ui(() =>
+            {
+                sections = ModuloGenerale.GetSections(conf);
+                keys = ModuloGenerale.GetKeys(conf, "SYSTEM");
+            });
+            Assert.Equal(new[] { "SYSTEM" }, sections);
+            Assert.Equal(new[] { "AdminPw", "DevPw" }, keys);
+        }
+
+        [Fact]
         public void LanguageChangeIsSavedAndRelabelsTheMainButtons()
         {
             string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parametri.ini");

@@ -58,10 +58,10 @@ namespace  BACnetDataModel
 
         #region index 1 Methods
 
-   		public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElement GetBACnetListOfCovReferences()
+   		public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences GetBACnetListOfCovReferences()
         {
             // The cast mirrors the type passed to AddField for position 1. Change both together.
-            return (BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElement)GetIndexValue(EnumChoice.ListOfCovReferences);
+            return (BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences)GetIndexValue(EnumChoice.ListOfCovReferences);
         }
 
         public void SetBACnetListOfCovReferences(object aValue)
@@ -105,9 +105,9 @@ namespace  BACnetDataModel
         [BACnetLabelAttribute("ListOfCovReferences")]
         [BACnetTagAttribute(1)]
     	[PropertyOrder(1)]
-        [Description("BACnet Type = BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElement")]
+        [Description("BACnet Type = BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences")]
         [RefreshProperties(RefreshProperties.All)]
-        public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElement ListOfCovReferences
+        public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences ListOfCovReferences
         {
             get
             {
@@ -145,7 +145,7 @@ namespace  BACnetDataModel
             {
                 // Fields are registered in position order, and false marks each as required.
                 AddField("MonitoredObjectIdentifier", 0, BACnet_ObjectIdentifier.AsnType, false);
-                AddField("ListOfCovReferences", 1, BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElement.AsnType, false);
+                AddField("ListOfCovReferences", 1, BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences.AsnType, false);
             }
 
             #endregion
@@ -162,5 +162,94 @@ namespace  BACnetDataModel
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// The list-of-cov-references field of a subscription entry: a list of
+    /// BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement.
+    /// </summary>
+    public class BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences : SequenceOf
+    {
+        public static readonly TypeASN1 AsnType = new TypeASN1("BACnetCOVMultipleSubscription.list-of-cov-subscription-specifications_element.list-of-cov-references");
+        public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences() : this(AsnType) {}
+        protected BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences(TypeASN1 aTypeASN1) : base(aTypeASN1) {}
+        public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement GetBACnetElement(uint aIndex) { return GetIndexValue(aIndex) as BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement; }
+
+        new public class TypeASN1 : SequenceOf.TypeASN1
+        {
+            public TypeASN1(string aClassName) : base(aClassName, BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement.AsnType, null) {}
+
+            public override ObjectASN1 NewObjectASN1() { return new BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferences(this); }
+        }
+    }
+
+    /// <summary>
+    /// One COV reference: the monitored property at tag 0, the optional COV increment at tag 1 and
+    /// the timestamped flag at tag 2.
+    /// </summary>
+    public class BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement : Sequence
+    {
+        public static readonly TypeASN1 AsnType = new TypeASN1("BACnetCOVMultipleSubscription.list-of-cov-subscription-specifications_element.list-of-cov-references_element");
+        public BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement() : this(AsnType) {}
+        protected BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement(TypeASN1 aTypeASN1) : base(aTypeASN1) {}
+
+        public enum EnumChoice : uint
+        {
+            MonitoredProperty = 0,
+            CovIncrement = 1,
+            Timestamped = 2,
+        }
+
+        [BACnetLabel("MonitoredProperty")]
+        [BACnetTag(0)]
+        [PropertyOrder(0)]
+        [Description("BACnet Type = BACnet_PropertyReference")]
+        [RefreshProperties(RefreshProperties.All)]
+        public BACnet_PropertyReference MonitoredProperty { get { return GetBACnetMonitoredProperty(); } set { SetBACnetMonitoredProperty(value); } }
+
+        [BACnetLabel("CovIncrement")]
+        [BACnetTag(1)]
+        [BACnetOptional(true)]
+        [DisplayName("CovIncrement*")]
+        [PropertyOrder(1)]
+        [Description("BACnet Type = BACnet_Real")]
+        [RefreshProperties(RefreshProperties.All)]
+        public BACnet_Real CovIncrement { get { return GetBACnetCovIncrement(); } set { SetBACnetCovIncrement(value); } }
+
+        [BACnetLabel("Timestamped")]
+        [BACnetTag(2)]
+        [PropertyOrder(2)]
+        [Description("BACnet Type = BACnet_Boolean")]
+        [RefreshProperties(RefreshProperties.All)]
+        public BACnet_Boolean Timestamped { get { return GetBACnetTimestamped(); } set { SetBACnetTimestamped(value); } }
+
+        public BACnet_PropertyReference GetBACnetMonitoredProperty() { return (BACnet_PropertyReference)GetIndexValue(EnumChoice.MonitoredProperty); }
+        public BACnet_Real GetBACnetCovIncrement() { return (BACnet_Real)GetIndexValue(EnumChoice.CovIncrement); }
+        public BACnet_Boolean GetBACnetTimestamped() { return (BACnet_Boolean)GetIndexValue(EnumChoice.Timestamped); }
+        public void SetBACnetMonitoredProperty(object aValue) { SetIndexValue(EnumChoice.MonitoredProperty, aValue); }
+        public void SetBACnetCovIncrement(object aValue) { SetIndexValue(EnumChoice.CovIncrement, aValue); }
+        public void SetBACnetTimestamped(object aValue) { SetIndexValue(EnumChoice.Timestamped, aValue); }
+
+        public ObjectASN1 GetIndexValue(EnumChoice aIndex)
+        {
+            return InternalGetIndexValue((int)aIndex);
+        }
+
+        public void SetIndexValue(EnumChoice aIndex, object aValue)
+        {
+            InternalGetIndexValue((int)aIndex).SetValue(aValue);
+        }
+
+        public class TypeASN1 : Sequence.TypeASN1
+        {
+            public TypeASN1(string aClassName) : base(aClassName)
+            {
+                AddField("MonitoredProperty", 0, BACnet_PropertyReference.AsnType, false);
+                AddField("CovIncrement", 1, BACnet_Real.AsnType, true);
+                AddField("Timestamped", 2, BACnet_Boolean.AsnType, false);
+            }
+
+            public override ObjectASN1 NewObjectASN1() { return new BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElementListOfCovReferencesElement(this); }
+        }
     }
 }

@@ -135,6 +135,19 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void CovSubscriptionSpecificationDecodesItsListOfCovReferencesAndEncodesItBack()
+        {
+            // monitored-object-identifier [0], list-of-cov-references [1] { monitored-property [0] { present-value }, timestamped [2] FALSE }.
+            const string Entry = "0C 00800001 1E 0E 09 55 0F 29 00 1F";
+            var entry = new BACnet_COVMultipleSubscriptionListOfCovSubscriptionSpecificationsElement();
+            Assert.Equal(FenreTecStatus.Ok, BufferOf(Entry).DecodePer(entry));
+
+            var buffer = BACnet_Buffer.NewBuffer();
+            Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(entry));
+            Assert.Equal(Hex(Entry), buffer.GetByteArray());
+        }
+
+        [Fact]
         public void NamedBitStringCarriesAllItsBitsAndDecodesBack()
         {
             var flags = new BACnetStatusFlags();

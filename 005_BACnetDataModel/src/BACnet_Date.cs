@@ -31,6 +31,7 @@ namespace BACnetDataModel
         private const uint DAY_OF_WEEK_RANGE_START = 1;
         private const uint DAY_OF_WEEK_RANGE_END = 7;
         private const byte EXCEPT_VALUE = 0xFF;
+        public static readonly BACnet_Date.TypeASN1 AsnType = new BACnet_Date.TypeASN1("Date");
         /// <summary>
         /// Every field unspecified; DateTime uses it as the value for timestamps 0 and
         /// uint.MaxValue.
@@ -55,7 +56,6 @@ namespace BACnetDataModel
             }
         }
         #endregion AsnType class
-        public static readonly BACnet_Date.TypeASN1 AsnType = new BACnet_Date.TypeASN1("Date");
 
         #region Fields
         private static readonly object ObjectToLock = new object();

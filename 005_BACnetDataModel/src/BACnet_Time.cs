@@ -18,14 +18,14 @@ namespace BACnetDataModel
     public class BACnet_Time : BACnet_DataType, IConditionalEquatable, IConditionalComparable
     {
         /// <summary>
-        ///   <para> Any time </para>  
-        /// </summary>
-        public static readonly BACnet_Time AnyTime = new BACnet_Time(new byte[] { 0xFF, 0xFF, 0xFF, 0xFF });
-
-        /// <summary>
         ///   <para> Time asn.1 </para>  
         /// </summary>
         public static readonly TypeASN1 AsnType = new TypeASN1("Time");
+
+        /// <summary>
+        ///   <para> Any time </para>  
+        /// </summary>
+        public static readonly BACnet_Time AnyTime = new BACnet_Time(new byte[] { 0xFF, 0xFF, 0xFF, 0xFF });
 
         /// <summary>
         ///   <para> Time string expression -- four stars</para>  

@@ -148,6 +148,15 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void AnyDateAndAnyTimeEncodeAsDateAndTime()
+        {
+            var buffer = BACnet_Buffer.NewBuffer();
+            Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(BACnet_Date.AnyDate));
+            Assert.Equal(FenreTecStatus.Ok, buffer.EncodePer(BACnet_Time.AnyTime));
+            Assert.Equal(Hex("A4 FFFFFFFF B4 FFFFFFFF"), buffer.GetByteArray());
+        }
+
+        [Fact]
         public void NamedBitStringCarriesAllItsBitsAndDecodesBack()
         {
             var flags = new BACnetStatusFlags();

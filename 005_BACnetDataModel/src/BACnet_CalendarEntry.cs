@@ -39,7 +39,6 @@ namespace BACnetDataModel
             set { SetBACnetWeekNDay(value); }
         }
 
-        private byte[] internalValue;
         #region Constructors
         public BACnet_CalendarEntry()
             : this(AsnType)
@@ -170,11 +169,7 @@ namespace BACnetDataModel
             {
                 lock (ObjectToLock)
                 {
-                    if (this.internalValue == null)
-                        return;
-
-                    this.internalValue = null;
-                    FireEvent();
+                    base.SetValue(null);
                 }
             }
             else if (aObject is string)

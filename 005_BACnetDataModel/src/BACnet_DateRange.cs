@@ -103,7 +103,6 @@ namespace BACnetDataModel
 			SetBACnetEndDate(endDate);
 		}
 
-		private byte[] internalValue;
 		private static readonly Object ObjectToLock = new Object();
 		/// <summary>
 		/// Null clears, strings are parsed as JSON or as comma-separated dates, and another range
@@ -116,12 +115,7 @@ namespace BACnetDataModel
 				lock (ObjectToLock)
 				{
 					// Clearing an already cleared range returns without firing an event.
-					if (internalValue == null)
-					{
-						return;
-					}
-					internalValue = null;
-					FireEvent();
+					base.SetValue(null);
 				}
 			}
 			else if (aObject is string)
@@ -174,10 +168,6 @@ namespace BACnetDataModel
 								string end = dateRangeString[1] + "," + dateRangeString[2];
 								EndDate.SetValue(end);
 							}
-
-							// After setting the parts from an uneven split, the range itself is
-							// cleared.
-							SetValue(null);
 						}
 					}
 				}

@@ -7,7 +7,6 @@ namespace BACnetDataModel {
         public static readonly TypeASN1 AsnType = new TypeASN1("BACnetSpecialEvent.listOfTimeValues");
 
         private static readonly object ObjectToLock = new object();
-        private byte[] internalValue;
 
         public BACnet_SpecialEventListOfTimeValues()
           : this(AsnType) { }
@@ -38,10 +37,10 @@ namespace BACnetDataModel {
         public override void SetValue(object aObject) {
             if(aObject == null) {
                 lock(ObjectToLock) {
-                    if(internalValue == null) {
+                    if(InternalValue == null) {
                         return;
                     }
-                    internalValue = null;
+                    InternalValue = null;
                     FireEvent();
                 }
                 return;

@@ -10,7 +10,6 @@ namespace BACnetDataModel {
         public static readonly TypeASN1 AsnType = new TypeASN1("BACnetSpecialEvent.period");
 
         private static readonly object ObjectToLock = new object();
-        private byte[] internalValue;
 
         public BACnet_SpecialEventPeriod()
           : this(AsnType) { }
@@ -111,11 +110,7 @@ namespace BACnetDataModel {
         public override void SetValue(object aObject) {
             if(aObject == null) {
                 lock(ObjectToLock) {
-                    if(internalValue == null) {
-                        return;
-                    }
-                    internalValue = null;
-                    FireEvent();
+                    base.SetValue(null);
                 }
                 return;
             }

@@ -58,6 +58,17 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void DateRangeWithAnUnsetEndKeepsItsStartUntilItIsCleared()
+        {
+            var range = new BACnet_DateRange();
+            range.SetValue("2024-01-01,Monday," + CommonResources.VALUE_NOT_DEFINED_S);
+            Assert.True(range.StartDate.IsValid());
+
+            range.SetValue(null);
+            Assert.Equal(CommonResources.VALUE_NOT_DEFINED_S, range.ToString());
+        }
+
+        [Fact]
         public void ArrayWrittenPastItsEndGetsTheValueAtThatIndexOnly()
         {
             var texts = new BACnet_CommandActionText();

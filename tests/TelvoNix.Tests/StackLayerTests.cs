@@ -235,6 +235,55 @@ namespace TelvoNix.Tests
             }
         }
 
+        /// <summary>Client of a bare BIP driver: it records the connect confirms and is asked for nothing else.</summary>
+        private sealed class BipDriverClient : ILpduBipDriverClientItf, IDataLayerService
+        {
+            public readonly List<bool> Confirms = new List<bool>();
+
+            public void ConnectConfirm(IDataLayerService aLpduService, bool aStatus) { Confirms.Add(aStatus); }
+            public bool ConnectIndication(IDataLayerService aLpduService, byte[] aPassword) => false;
+            public void DataIndication(ILpduDataItf aIncomingLpdu) { }
+            public void DisconnectConfirm(IDataLayerService aLpduService) { }
+            public void DisconnectIndication(IDataLayerService aLpduService, DisconnectReason aReason) { }
+            public ILpduDataItf NewIncomingLpdu(BACnet_OctetString aPeerMacAddress, bool aBroadcast, BACnet_Buffer aIncomingBuffer) => null;
+            // The driver requires a client that is also a port; only its loopback path uses that.
+            public void ConnectRequest(string aDestinationAddress, byte[] aPassword) => throw new NotSupportedException();
+            public FenreTecStatus DataRequest(ILpduDataItf aOutgoingLpdu) => throw new NotSupportedException();
+            public void DisconnectRequest(DisconnectReason aReason) => throw new NotSupportedException();
+            public ILpduClientItf GetClientLpdu() => throw new NotSupportedException();
+            public BACnet_OctetString GetLocalBroadcastMacAddress() => throw new NotSupportedException();
+            public BACnet_OctetString GetLocalMacAddress() => throw new NotSupportedException();
+            public BACnet_OctetString GetPeerMacAddress() => throw new NotSupportedException();
+            public uint GetTimeout() => throw new NotSupportedException();
+            public ILpduDataItf NewOutgoingLpdu(BACnet_OctetString aPeerAddress) => throw new NotSupportedException();
+            public void RegisterLocalDevice(AbstractLocalDevice aLocalDevice) => throw new NotSupportedException();
+            public void SetTimeout(uint aTimeout) => throw new NotSupportedException();
+            public void Start() => throw new NotSupportedException();
+            public void Stop() => throw new NotSupportedException();
+            public BACnet_DataLink GetConfiguration() => throw new NotSupportedException();
+            public FenreTecStatus ExecuteIoRequest(FenreTecIoCtlReqType ioRequestType, object inData, ref object outData) => throw new NotSupportedException();
+            public IPAddress GetIpSubnetMask() => throw new NotSupportedException();
+            public void SetConfiguration(BACnet_DataLink dlData) => throw new NotSupportedException();
+            public bool UpdateDnetStatus(ushort dnet, DnetStatus dnetStatus) => throw new NotSupportedException();
+        }
+
+        [Fact]
+        public void BipDriverBuiltFromAddressAndMaskStarts()
+        {
+            var client = new BipDriverClient();
+            var type = typeof(BACnetLpdu.BACnet_LpduServiceImpl).Assembly.GetType("BACnetLpdu.BIPV4.BACnet_LpduBipDriverImpl");
+            var driver = (IDataLayerService)Activator.CreateInstance(type, client, "127.0.0.1:47843", "255.0.0.0");
+            try
+            {
+                driver.Start();
+                Assert.Equal(new[] { true }, client.Confirms);
+            }
+            finally
+            {
+                driver.Stop();
+            }
+        }
+
         [Fact]
         public void NpduGoesOverBclToTheCommunicationAgentAndBack()
         {

@@ -313,7 +313,10 @@ namespace BACnetLpdu.BIPV4
                 {
                     lpduClient.ConnectConfirm(this, true);
                 }
-                DlBipv4Data.Status = PortStatus.Connected;
+                if (DlBipv4Data != null)
+                {
+                    DlBipv4Data.Status = PortStatus.Connected;
+                }
                 lock (socketLock)
                 {
                     // Cancelling these tokens in DisconnectRequest closes the sockets, which ends
@@ -332,10 +335,13 @@ namespace BACnetLpdu.BIPV4
             {
                 Logger.WriteLog(Logger.LogType.Error, e);
                 lpduClient.ConnectConfirm(this, false);
-                DlBipv4Data.Status = PortStatus.PortBindFailed;
+                if (DlBipv4Data != null)
+                {
+                    DlBipv4Data.Status = PortStatus.PortBindFailed;
+                }
                 
-                // On any failure the client gets a failed confirm and the port is marked Fatal
-                // before CantBindToPort is thrown.
+                // On any failure the client gets a failed confirm and a configured port is marked
+                // PortBindFailed before CantBindToPort is thrown.
                 throw new CantBindToPort(e.Message);
             }
         }

@@ -872,7 +872,7 @@ namespace BACnetNpdu
                             source network provided in the Network-Number-Is message, this shall be logged as an error condition.
             */
 
-            if (lpduConfig.DnetStatus == DnetStatus.Learned ||
+            if (lpduConfig.DnetStatus == DnetStatus.Configured ||
                 (npduServiceImpl.IsNetLocal(new BACnet_Unsigned16(indicatedNetworkNumber)) && !lpduConfig.LocalAddress.BACnetNetworkNumber.Equals((ushort)indicatedNetworkNumber)))
             {
                 Logger.WriteLog(Logger.LogType.Info, "Received Network-Number-Is with DNET: " + indicatedNetworkNumber +

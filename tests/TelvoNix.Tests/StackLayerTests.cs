@@ -327,6 +327,40 @@ namespace TelvoNix.Tests
             return status;
         }
 
+        private static ushort NetworkNumberAfter(NpduClient stack, uint udpPort, params ushort[] announced)
+        {
+            using (var neighbour = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47840)))
+            {
+                foreach (var number in announced)
+                {
+                    // Network-Number-Is, flag 0 (learned), sent as a local unicast.
+                    neighbour.Send(new byte[] { 0x81, 0x0A, 0x00, 0x0A, 0x01, 0x80, 0x13, (byte)(number >> 8), (byte)number, 0x00 }, 10,
+                        new IPEndPoint(IPAddress.Loopback, (int)udpPort));
+                    Thread.Sleep(300);
+                }
+            }
+            return stack.Service.GetConfiguration().DlConf[0].LocalAddress.BACnetNetworkNumber;
+        }
+
+        [Fact]
+        public void NetworkNumberIsUpdatesALearnedNumberButNotAConfiguredOne()
+        {
+            var configured = Bip(47838);
+            configured.LocalAddress.BACnetNetworkNumber = 5;
+            var a = NewStack(configured);
+            var b = NewStack(Bip(47839));
+            try
+            {
+                Assert.Equal(5, NetworkNumberAfter(a, 47838, 9));
+                Assert.Equal(8, NetworkNumberAfter(b, 47839, 7, 8));
+            }
+            finally
+            {
+                a.Service.Stop();
+                b.Service.Stop();
+            }
+        }
+
         [Theory]
         [InlineData(true, PortStatus.Connected)]
         [InlineData(false, PortStatus.FdConnectionFailed)]

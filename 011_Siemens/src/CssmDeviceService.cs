@@ -255,7 +255,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
             message = lockDeviceResult1.ResultData.ResultCode.GetErrText();
 
             //9.	SDU1 Client triggers server to Update the last action
-            if (setActionResult.IsSuccessful)
+            if (cSSM_LockAquired)
             {
                 UpdateLastActionData updateLastActionData = new UpdateLastActionData();
                 updateLastActionData.SetCssmToken(lockCookie);

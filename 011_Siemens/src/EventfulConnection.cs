@@ -89,9 +89,9 @@ internal sealed class EventfulConnection : IBundleProcessor, ILifecycle
             throw new InvalidOperationException("Subscription failed because you already subscribed");
         }
 
-        // Start removes this object's handler from the service and Stop adds it, so source events
-        // are forwarded only in the Unsubscribed state.
-        m_smbSystemService.RemoveResultHandler(PublishEvent);
+        // Start adds this object's handler to the service and Stop removes it, so source events
+        // are forwarded only in the Subscribed state.
+        m_smbSystemService.AddResultHandler(PublishEvent);
         SetState(ConnectionState.Subscribed);
     }
 
@@ -102,7 +102,7 @@ internal sealed class EventfulConnection : IBundleProcessor, ILifecycle
             throw new InvalidOperationException("Unsubscription failed because you already unsubscribed");
         }
 
-        m_smbSystemService.AddResultHandler(PublishEvent);
+        m_smbSystemService.RemoveResultHandler(PublishEvent);
         SetState(ConnectionState.Unsubscribed);
     }
 

@@ -98,6 +98,24 @@ public class SiemensRulesTests
     }
 
     [Fact]
+    public void ConnectionForwardsSourceEventsOnlyWhileStarted()
+    {
+        var source = new NotifyingSource();
+        var connection = new EventfulConnection(source);
+        int received = 0;
+        connection.AddResultHandler((sender, e) => received++);
+        var raise = typeof(NotifyingSource).GetMethod("OnChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        connection.Start();
+        raise.Invoke(source, new object[] { new OperationEventArgs(ChangeKind.Changed) });
+        Assert.Equal(1, received);
+        connection.Stop();
+        raise.Invoke(source, new object[] { new OperationEventArgs(ChangeKind.Changed) });
+
+        Assert.Equal(1, received);
+    }
+
+    [Fact]
     public void VersionCheckComparesMajorBeforeMinor()
     {
         Assert.True(VersionChecker.IsVersionAtLeast("3.1.0", "2.5", true));

@@ -177,12 +177,12 @@ abstract class DicpServiceClient : IDicpServiceBase
                 // so it never carries a culture-specific digit form.
                 disDat.ScopeFilter = StringTable.Get(1032899862) + scopeValue.ToString(CultureInfo.InvariantCulture);
                 disDat.Origin = callbackKey;
-
-                int err = this.dicpClient.Discover(disDat);
-                // Drops any stale result left under this key before waiting, so only a reply to
-                // this request is returned.
+                // Drops any stale result left under this key before sending, so only a reply to
+                // this request is returned, however fast it arrives.
                 this.results.TryRemove(callbackKey, out result);
                 result = null;
+
+                int err = this.dicpClient.Discover(disDat);
                 // Fixed 3 s wait. A result is taken only if the send returned 0; on timeout result
                 // stays null.
                 waitHandle.WaitOne(3000);
@@ -223,7 +223,7 @@ abstract class DicpServiceClient : IDicpServiceBase
                 disDat.AuthToken = string.Empty;
                 disDat.ScopeFilter = StringTable.Get(1032899889) + ipAddress;
                 disDat.Origin = callbackKey;
-                // Here the stale entry is removed before sending, not after as in DeviceDiscovery.
+                // The stale entry is removed before sending, as in DeviceDiscovery.
                 this.results.TryRemove(callbackKey, out result);
                 result = null;
 
@@ -316,10 +316,10 @@ abstract class DicpServiceClient : IDicpServiceBase
                 disDat.AuthToken = string.Empty;
                 disDat.ScopeFilter = StringTable.Get(1032905413);
                 disDat.Origin = callbackKey;
-
-                int err = this.dicpClient.Discover(disDat);
                 this.results.TryRemove(callbackKey, out result);
                 result = null;
+
+                int err = this.dicpClient.Discover(disDat);
                 // The wait length is the caller's responseTime in ms, passed straight to WaitOne.
                 waitHandle.WaitOne(responseTime);
                 if (err == 0)

@@ -97,6 +97,37 @@ public class SiemensRulesTests
         Assert.Empty(codec.Decode(frame));
     }
 
+    private sealed class QuickDevice : Siemens.SelvoLor.Mobile.API.Win.ServiceHandlerBase
+    {
+        public DicpServiceClient Owner;
+        public override int Discover(DiscoverServiceData data)
+        {
+            var reply = new DeviceSearchResult(1, 0, "127.0.0.2", "n", "m", "v", "l", 0);
+            reply.SetOrigin(data.Origin);
+            Owner.HandleResponse(reply);
+            return 0;
+        }
+        public override int Wink(WinkServiceData data, bool confirmed) => 0;
+        public override int Configure(ConfigureServiceData data, bool confirmed) => 0;
+        public override int Unconfigure(UnconfigureServiceData data, bool confirmed) => 0;
+        public override int SetTime(SetTimeServiceData data, bool confirmed) => 0;
+        public override int SetPassword(SetPasswordServiceData data) => 0;
+    }
+
+    private sealed class QuickClient : DicpServiceClient
+    {
+        public QuickClient() { dicpClient = new QuickDevice { Owner = this }; }
+    }
+
+    [Fact]
+    public void DiscoveryKeepsAReplyThatArrivesDuringTheSend()
+    {
+        var client = new QuickClient();
+
+        Assert.NotNull(client.DeviceDiscovery(1));
+        Assert.NotNull(client.DiscoverAllWithTimeout(100));
+    }
+
     [Fact]
     public void ConnectionForwardsSourceEventsOnlyWhileStarted()
     {

@@ -25,14 +25,11 @@ internal sealed class ThreadDataStore
     /// Method for adding data to the slot.
     /// </summary>
     /// <typeparam name="T">Type of data that should be added to the slot.</typeparam>
-    /// <param name="data">Data of the registered type that should be saved in the slot. Should not be null.</param>
+    /// <param name="data">Data of the registered type that should be saved in the slot. Null clears the slot.</param>
     public void SetReference<T>(T data) where T : class
     {
-        // Assigned data should not be null
-        if (data != null)
-        {
-            Thread.SetData(m_dataStoreSlot, data);
-        }
+        // Null is stored too, so no value from an earlier call on this pooled thread stays behind
+        Thread.SetData(m_dataStoreSlot, data);
     }
 
     /// <summary>

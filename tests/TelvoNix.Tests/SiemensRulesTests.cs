@@ -147,6 +147,17 @@ public class SiemensRulesTests
     }
 
     [Fact]
+    public void ThreadSlotForgetsThePreviousCallersContext()
+    {
+        var store = new ThreadDataStore("SiemensRulesTests.Context");
+        store.SetReference("previous caller");
+
+        store.SetReference<string>(null);
+
+        Assert.Null(store.GetReference<string>());
+    }
+
+    [Fact]
     public void VersionCheckComparesMajorBeforeMinor()
     {
         Assert.True(VersionChecker.IsVersionAtLeast("3.1.0", "2.5", true));

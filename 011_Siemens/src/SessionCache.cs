@@ -10,16 +10,15 @@ internal sealed class SessionCache
 
 	public static IRequestProcessor GetOrCreate(string key)
 	{
-		ServiceHost existing;
-		// This read happens outside the lock, and two callers missing at once can each create a
-		// host, with the later one replacing the earlier in the map.
-		if (hosts.TryGetValue(key, out existing))
-		{
-			return existing;
-		}
-
 		lock (syncRoot)
 		{
+			ServiceHost existing;
+			// The read happens inside the lock, so two callers missing at once share one host.
+			if (hosts.TryGetValue(key, out existing))
+			{
+				return existing;
+			}
+
 			ServiceHost created = new ServiceHost(key);
 			hosts[key] = created;
 			return created;

@@ -158,7 +158,7 @@ internal sealed class DeviceSearchResult
         SetDeviceDescription(string.Empty);
         Details.Flag16 = false;
         SetLocationText(location);
-        Details.Flag17 = false;
+        Details.Flag17 = true;
         SetApplicationId(string.Empty);
         Details.Flag23 = false;
         SetEquipmentId(string.Empty);

@@ -129,6 +129,15 @@ public class SiemensRulesTests
     }
 
     [Fact]
+    public void SearchResultFromValuesFlagsTheGivenLocation()
+    {
+        var result = new DeviceSearchResult(1, 0, "127.0.0.2", "n", "m", "v", "Room 1", 0);
+
+        Assert.Equal("Room 1", result.GetLocationText());
+        Assert.True(result.Details.Flag17);
+    }
+
+    [Fact]
     public void ConnectionForwardsSourceEventsOnlyWhileStarted()
     {
         var source = new NotifyingSource();

@@ -496,10 +496,10 @@ namespace BACnetAPIs
         private void GetEnrollmentSummaryEventHandler(BACnet_GetEnrollmentSummaryRequest requestData,
             BACnet_Address aSrcAddress, BACnet_Address aDstAddress, uint? invokeId)
         {
-            // The acknowledgment and event-state filters must be present, or .Value throws. The
-            // event type filter stays nullable.
+            // The acknowledgment filter must be present, or .Value throws. An absent event-state
+            // filter means all, as GetEnrollmentSummary's default. The event type filter stays nullable.
             var acknowledgementFilter = requestData.AcknowledgmentFilter.GetEnumValue().Value;
-            var eventStateFilter = requestData.EventStateFilter.GetEnumValue().Value;
+            var eventStateFilter = requestData.EventStateFilter.GetEnumValue() ?? BACnet_GetEnrollmentSummaryRequestEventStateFilter.EnumChoice.All;
             var eventTypeFilter = requestData.EventTypeFilter.GetEnumValue();
             var enrollmentFilter = requestData.EnrollmentFilter;
             var priorityFilter = requestData.PriorityFilter;

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using BACnetAPIs;
 using BACnetAppFwk;
@@ -346,6 +348,19 @@ namespace TelvoNix.Tests
 
         [Fact]
         public void GetEnrollmentSummaryIsAnswered() => Ack(new GetEnrollmentSummary(BACnet_GetEnrollmentSummaryRequestAcknowledgmentFilter.EnumChoice.All).SendSync(fx.Peer));
+
+        [Fact]
+        public void GetEnrollmentSummaryWithoutAnEventStateFilterReachesTheHandlerAsAll()
+        {
+            using (var sender = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47848)))
+            {
+                // Confirmed GetEnrollmentSummary, invoke id 1, carrying only the acknowledgment filter (all).
+                var frame = new byte[] { 0x81, 0x0A, 0x00, 0x0C, 0x01, 0x04, 0x00, 0x05, 0x01, 0x04, 0x09, 0x00 };
+                var request = Wait<GetEnrollmentSummary>(h => fx.Api.GetEnrollmentSummaryEvent += new BACnetApi.GetEnrollmentSummaryHandler(h),
+                    () => sender.Send(frame, frame.Length, new IPEndPoint(IPAddress.Loopback, (int)BACnetPeerFixture.Port)));
+                Assert.Equal(BACnet_GetEnrollmentSummaryRequestEventStateFilter.EnumChoice.All, request.EventStateFilter);
+            }
+        }
 
         [Fact]
         public void GetAlarmSummaryIsAnsweredWithAnEmptyList() => Ack(new GetAlarmSummary().SendSync(fx.Peer));

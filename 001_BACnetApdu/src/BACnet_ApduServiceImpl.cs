@@ -152,7 +152,7 @@ namespace BACnetApdu
                 // Take in consideration time out to wait for client
                 uint nRetryTimeout =
                     pdu.GetBACnetApduSegmentTimeout().GetUInt32Value() ??
-                    CliMaxSegmentsAccepted;
+                    CliApduSegmentTimeout;
 
                 var buffer = cliTsm.GetBuffer();
 

@@ -532,6 +532,31 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void SegmentedRequestWithoutSegmentTimeoutWaitsTheConfiguredSegmentTimeout()
+        {
+            var conf = SmallApdus(1500, 0);
+            var client = new Device(47844, conf);
+            try
+            {
+                using (new UdpClient(new IPEndPoint(IPAddress.Loopback, 47845)))
+                {
+                    var request = new WriteFile(client, 47845, conf, 200);
+                    request.Request.GetBACnetConfirmedRequestPdu().SetBACnetApduSegmentTimeout(null);
+                    request.AsynchronousSend(r => { });
+
+                    // Without a segment timeout in the PDU the wait is the configured 1500 ms.
+                    Assert.False(request.Done.Wait(700));
+                    Assert.True(request.Done.Wait(5000));
+                    Assert.Equal(BACnet_AbortReason.EnumChoice.TsmTimeout, request.AbortReason);
+                }
+            }
+            finally
+            {
+                client.Stop();
+            }
+        }
+
+        [Fact]
         public void UnansweredRequestIsRetriedThenAbortedWithTsmTimeout()
         {
             var conf = SmallApdus(300, 2);

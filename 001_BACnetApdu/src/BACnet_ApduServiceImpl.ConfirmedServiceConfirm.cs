@@ -470,7 +470,7 @@ namespace BACnetApdu
 
 
         /// <summary>
-        /// Delivers an error reply to the application as BBC_ERROR with the raw bytes appended,
+        /// Delivers an error reply to the application as BBC_ERROR holding just the raw bytes,
         /// then frees the transaction. The timer is stopped first so it cannot fire afterwards.
         /// </summary>
         private void DecodeErrorAndSendIndicationToApp(INpduDataItf aIncomingNpdu, BACnet_ApduOutgoingDataImpl cliTsm, BACnet_ErrorPdu aErrorPdu)
@@ -482,6 +482,7 @@ namespace BACnetApdu
             FenreTecTimer.RemoveTimeout(cliTsm.apduTimer);
 
             /* for DCC and MCC */
+            cliTsm.GetBuffer().Reset();
             cliTsm.GetBuffer().PushByteArray(aIncomingNpdu.GetBuffer().GetByteArray());
 
             ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.ErrorPdu, cliTsm));

@@ -471,6 +471,15 @@ namespace TelvoNix.Tests
                 Done.Set();
                 return true;
             }
+
+            public int Errors;
+
+            protected override bool DataConfirmNak(ApduOutgoingData aOutgoingRequest, BACnetErrors aError)
+            {
+                Errors++;
+                Done.Set();
+                return true;
+            }
         }
 
         /// <summary>Server side of AtomicWriteFile: keeps the data received and answers with a simple ack, as 002's Response does.</summary>
@@ -548,6 +557,38 @@ namespace TelvoNix.Tests
                     Assert.False(request.Done.Wait(700));
                     Assert.True(request.Done.Wait(5000));
                     Assert.Equal(BACnet_AbortReason.EnumChoice.TsmTimeout, request.AbortReason);
+                }
+            }
+            finally
+            {
+                client.Stop();
+            }
+        }
+
+        [Fact]
+        public void ErrorToARequestSentAgainReachesTheClient()
+        {
+            var conf = SmallApdus(2000, 0);
+            var client = new Device(47846, conf);
+            try
+            {
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47847)))
+                {
+                    peer.Client.ReceiveTimeout = 5000;
+                    var request = new WriteFile(client, 47847, conf, 10);
+                    for (var i = 1; i <= 2; i++)
+                    {
+                        request.Done.Reset();
+                        request.AsynchronousSend(r => { });
+                        var from = new IPEndPoint(IPAddress.Any, 0);
+                        var sent = peer.Receive(ref from);
+                        // Error PDU for AtomicWriteFile: error class object (1), error code unknown-object (31).
+                        var error = new byte[] { 0x81, 0x0A, 0x00, 0x0D, 0x01, 0x00, 0x50, sent[8], 0x07, 0x91, 0x01, 0x91, 0x1F };
+                        peer.Send(error, error.Length, from);
+
+                        Assert.True(request.Done.Wait(5000));
+                        Assert.Equal(i, request.Errors);
+                    }
                 }
             }
             finally

@@ -614,6 +614,9 @@ namespace BACnetApdu
                     if (cliTsm.sentAllSegments)
                     {
                         FreeClientTsm(cliTsm);
+                        apduConfirm.SourceAddress = new Address(aIncomingNpdu.GetPeerAddress());
+                        apduConfirm.DestinationAddress = new Address(aIncomingNpdu.GetLocalAddress());
+                        apduConfirm.SetBACnetSimpleAckPdu(aSimpleAckPdu);
                         ApduPutToAppReceiveQueue(new ApduAppReceiveData(BACnet_Pdu.EnumChoice.SimpleAckPdu, cliTsm));
                     }
                     else

@@ -598,6 +598,35 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void SimpleAckWhoseFinalSegmentAckWasLostIsGivenToTheClient()
+        {
+            var conf = SmallApdus(2000, 0);
+            var client = new Device(47841, conf);
+            try
+            {
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47842)))
+                {
+                    peer.Client.ReceiveTimeout = 5000;
+                    var request = new WriteFile(client, 47842, conf, 60); // 2 segments
+                    request.AsynchronousSend(r => { });
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    var first = peer.Receive(ref from);
+                    // Segment ack for segment 0, window 2; the ack of the last segment is lost, only the simple ack arrives.
+                    peer.Send(new byte[] { 0x81, 0x0A, 0x00, 0x0A, 0x01, 0x00, 0x41, first[8], 0x00, 0x02 }, 10, from);
+                    peer.Receive(ref from);
+                    peer.Send(new byte[] { 0x81, 0x0A, 0x00, 0x09, 0x01, 0x00, 0x20, first[8], 0x07 }, 9, from);
+
+                    Assert.True(request.Done.Wait(5000));
+                    Assert.Equal((int)BACnet_Pdu.EnumChoice.SimpleAckPdu, request.Request.GetApduConfirm().GetChoiceIndex());
+                }
+            }
+            finally
+            {
+                client.Stop();
+            }
+        }
+
+        [Fact]
         public void UnansweredRequestIsRetriedThenAbortedWithTsmTimeout()
         {
             var conf = SmallApdus(300, 2);

@@ -540,13 +540,13 @@ namespace BACnetDataModel
             if (baValue != null)
             {
                 byte[] oldBaValue = internalValue;
+                // Range checks run before the buffer is reset, so a rejected array leaves the
+                // date as it was.
+                IsValidRangeDateParams(baValue);
+
                 // A short array leaves the remaining fields as 0xFF; bytes beyond the fourth are
                 // ignored.
                 internalValue = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
-
-                // Range checks run after the old value is put aside and the buffer is reset, so a
-                // rejected array leaves the date with all four fields unspecified.
-                IsValidRangeDateParams(baValue);
 
                 Buffer.BlockCopy(baValue, 0, internalValue, 0, baValue.Length < internalValue.Length ? baValue.Length : internalValue.Length);
                 bool changed;

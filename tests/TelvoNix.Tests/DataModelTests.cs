@@ -79,5 +79,14 @@ namespace TelvoNix.Tests
             Assert.False(texts.GetIndexValue(2u).IsValid());
             Assert.Equal("open", ((BACnet_CharacterString)texts.GetIndexValue(3u)).GetStringValue());
         }
+
+        [Fact]
+        public void DateKeepsItsValueWhenAnOutOfRangeArrayIsRejected()
+        {
+            var date = new BACnet_Date(new byte[] { 124, 3, 5, 2 });
+
+            Assert.Throws<ValueOutOfRange>(() => date.SetValue(new byte[] { 124, 20, 5, 2 }));
+            Assert.Equal("2024-03-05,Tuesday", date.ToString());
+        }
     }
 }

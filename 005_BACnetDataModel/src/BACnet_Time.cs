@@ -640,11 +640,12 @@ namespace BACnetDataModel
             if (aObject is byte[] byteArrayObj)
             {
                 var oldValue = internalValue;
+                // Check for minimum and maximum allowed values before the stored value is reset,
+                // so a rejected array leaves the time as it was.
+                IsValidRangeTimeParams(byteArrayObj);
+
                 // Starting from all 0xFF leaves any bytes missing from a short array unspecified.
                 internalValue = new byte[] { 0xFF, 0xFF, 0xFF, 0xFF };
-
-                // Check for minimum and maximum allowed values
-                IsValidRangeTimeParams(byteArrayObj);
 
                 // Copies at most four bytes: {13, 45} stores {13, 45, 0xFF, 0xFF}, and a six-byte
                 // array keeps only its first four bytes.

@@ -88,5 +88,14 @@ namespace TelvoNix.Tests
             Assert.Throws<ValueOutOfRange>(() => date.SetValue(new byte[] { 124, 20, 5, 2 }));
             Assert.Equal("2024-03-05,Tuesday", date.ToString());
         }
+
+        [Fact]
+        public void TimeKeepsItsValueWhenAnOutOfRangeArrayIsRejected()
+        {
+            var time = new BACnet_Time(new byte[] { 8, 30, 0, 0 });
+
+            Assert.Throws<ValueOutOfRange>(() => time.SetValue(new byte[] { 25, 0, 0, 0 }));
+            Assert.Equal("08:30:00.00", time.ToString());
+        }
     }
 }

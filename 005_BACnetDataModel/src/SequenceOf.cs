@@ -259,7 +259,9 @@ namespace BACnetDataModel
 
 		public ObjectASN1 NewElement(object aValue)
 		{
-			ObjectASN1 objectASN1 = this.NewElement();
+			// With no element type (SEQUENCE OF ANY) an element value is copied into a new
+			// instance of its own type.
+			ObjectASN1 objectASN1 = this.NewElement() ?? (aValue as ObjectASN1)?.GetTypeASN1().NewObjectASN1();
 			objectASN1.SetValue(aValue);
 			return objectASN1;
 		}

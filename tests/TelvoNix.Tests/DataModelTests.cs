@@ -97,5 +97,19 @@ namespace TelvoNix.Tests
             Assert.Throws<ValueOutOfRange>(() => time.SetValue(new byte[] { 25, 0, 0, 0 }));
             Assert.Equal("08:30:00.00", time.ToString());
         }
+
+        [Fact]
+        public void SequenceOfAnyTakesACopyOfAnElementThatBelongsToAnotherList()
+        {
+            var first = new SequenceOf(new SequenceOf.TypeASN1(null, null));
+            var second = new SequenceOf(new SequenceOf.TypeASN1(null, null));
+            var value = new BACnet_Unsigned(5u);
+            first.PushElement(value);
+
+            second.PushElement(value);
+
+            Assert.Equal("{5}", second.ToString());
+            Assert.Same(first, value.GetParent());
+        }
     }
 }

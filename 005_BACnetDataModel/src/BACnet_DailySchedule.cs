@@ -199,10 +199,10 @@ namespace BACnetDataModel
 			{
 				BACnetTimeValue timeValue = new BACnetTimeValue();
 
-				// Pushing and then removing an element leaves the sequence empty through its own
-				// element methods.
+				// Pushing an element and then removing all of them leaves the sequence empty
+				// through its own element methods, entries held before included.
 				DaySchedule.PushElement(timeValue);
-				DaySchedule.RemoveElement(timeValue);
+				DaySchedule.RemoveAllElements();
 			}
 		}
 

@@ -111,5 +111,15 @@ namespace TelvoNix.Tests
             Assert.Equal("{5}", second.ToString());
             Assert.Same(first, value.GetParent());
         }
+
+        [Fact]
+        public void DailyScheduleSetToEmptyBracesDropsItsEntries()
+        {
+            var schedule = new BACnet_DailySchedule(new ObjectASN1[] { new BACnetTimeValue(new BACnet_Time(new byte[] { 8, 0, 0, 0 }), new BACnet_Real(1f)) });
+
+            schedule.SetValue("{}");
+
+            Assert.Equal(0u, schedule.DaySchedule.GetLength());
+        }
     }
 }

@@ -178,6 +178,12 @@ namespace BACnetDataModel
 				if ((destinationType == typeof(InstanceDescriptor)) && (value is ObjectASN1))
 				{
 					ObjectASN1 masn = (ObjectASN1)value;
+					// A data type is recreated from its current value through the one-argument
+					// constructor that takes it, such as (object) or (string).
+					object current = masn.GetValue();
+					ConstructorInfo valueInfo = masn.GetType().GetConstructor(new Type[] { current == null ? typeof(object) : current.GetType() });
+					if ((masn is BACnet_DataType) && (valueInfo != null))
+						return new InstanceDescriptor(valueInfo, new object[] { current }, true);
 					ConstructorInfo info = null;
 					foreach (ConstructorInfo ci in masn.GetType().GetConstructors())
 					{
@@ -188,8 +194,8 @@ namespace BACnetDataModel
 							break;
 						}
 					}
-					// No arguments are passed and the descriptor is marked complete, so generated
-					// code recreates a default instance rather than the current contents.
+					// Any other value gets no arguments and the descriptor is marked complete, so
+					// generated code recreates a default instance rather than the current contents.
 					if (info != null)
 						return new InstanceDescriptor(info, new object[] { }, true);
 				}

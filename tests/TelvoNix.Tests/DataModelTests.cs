@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel.Design.Serialization;
 using BACnetDataModel;
 using Newtonsoft.Json;
 using Xunit;
@@ -120,6 +121,16 @@ namespace TelvoNix.Tests
             schedule.SetValue("{}");
 
             Assert.Equal(0u, schedule.DaySchedule.GetLength());
+        }
+
+        [Fact]
+        public void DesignerDescriptorOfADateRecreatesThatDate()
+        {
+            var date = new BACnet_Date(new byte[] { 124, 3, 5, 2 });
+
+            var descriptor = (InstanceDescriptor)new BACnetObjectTypeConverter().ConvertTo(date, typeof(InstanceDescriptor));
+
+            Assert.Equal("2024-03-05,Tuesday", descriptor.Invoke().ToString());
         }
     }
 }

@@ -906,14 +906,14 @@ namespace BACnetNpdu
             if (aIncomingNpdu == null || incomingBuffer == null)
                 return;
 
-            // The length of 4 is checked against a buffer whose first octet is skipped: the reason
-            // is read at index 1 and the network from indices 2 and 3.
-            if (incomingBuffer.GetLength() != 4)
+            // The message type was consumed with the NPCI, so the payload is the reason octet at
+            // index 0 and the network at indices 1 and 2, as SendRejectMessageToNetwork writes it.
+            if (incomingBuffer.GetLength() != 3)
                 return;
 
             BACnet_OctetString macAddress = aIncomingNpdu.GetDataLpdu().GetPeerMacAddress();
-            byte rejectionReason = incomingBuffer.GetByte(1);
-            var neighborDnet = new BACnet_Unsigned16(incomingBuffer.GetUnsgndIntgr(2, BACnet_Unsigned16.Length));
+            byte rejectionReason = incomingBuffer.GetByte(0);
+            var neighborDnet = new BACnet_Unsigned16(incomingBuffer.GetUnsgndIntgr(1, BACnet_Unsigned16.Length));
 
             // Throws InvalidParameter for a reason code not listed in the switch, so the routing
             // table is left unchanged for unknown reasons.

@@ -361,6 +361,38 @@ namespace TelvoNix.Tests
             }
         }
 
+        [Fact]
+        public void RejectMessageToNetworkMarksTheNetworkBusyOnARouter()
+        {
+            var port1 = Bip(47870);
+            port1.LocalAddress.BACnetNetworkNumber = 1;
+            var port2 = Bip(47871);
+            port2.LocalAddress.BACnetNetworkNumber = 2;
+            port2.Port = new BACnet_Unsigned8(3);
+            var router = NewStack(port1, port2);
+            try
+            {
+                using (var neighbour = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47872)))
+                {
+                    // Reject-Message-To-Network: reason 2 (router busy), DNET 9.
+                    neighbour.Send(new byte[] { 0x81, 0x0A, 0x00, 0x0A, 0x01, 0x80, 0x03, 0x02, 0x00, 0x09 }, 10,
+                        new IPEndPoint(IPAddress.Loopback, 47870));
+                }
+                List<RoutingTableEntry> busy = null;
+                for (var watch = Stopwatch.StartNew(); watch.ElapsedMilliseconds < 5000 && (busy == null || busy.Count == 0); Thread.Sleep(50))
+                {
+                    object outData = null;
+                    router.Service.ExecuteIoRequest(FenreTecIoCtlReqType.GetBusyNetNums, null, ref outData);
+                    busy = outData as List<RoutingTableEntry>;
+                }
+                Assert.Equal(9, Assert.Single(busy).Dnet);
+            }
+            finally
+            {
+                router.Service.Stop();
+            }
+        }
+
         [Theory]
         [InlineData(true, PortStatus.Connected)]
         [InlineData(false, PortStatus.FdConnectionFailed)]

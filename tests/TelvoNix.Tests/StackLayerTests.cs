@@ -285,6 +285,27 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void BipDriverBindsOnTheNextStartAfterAFailedBind()
+        {
+            var client = new BipDriverClient();
+            var type = typeof(BACnetLpdu.BACnet_LpduServiceImpl).Assembly.GetType("BACnetLpdu.BIPV4.BACnet_LpduBipDriverImpl");
+            var driver = (IDataLayerService)Activator.CreateInstance(type, client, "127.0.0.1:47873", "255.0.0.0");
+            try
+            {
+                using (new UdpClient(new IPEndPoint(IPAddress.Loopback, 47873)))
+                {
+                    Assert.Throws<CantBindToPort>(() => driver.Start());
+                }
+                driver.Start();
+                Assert.Equal(new[] { false, true }, client.Confirms);
+            }
+            finally
+            {
+                driver.Stop();
+            }
+        }
+
+        [Fact]
         public void NpduGoesOverBclToTheCommunicationAgentAndBack()
         {
             var bcl = new BCLDlConf(new Address("127.0.0.1", 47829), new Address("127.0.0.1", 47830), 1);

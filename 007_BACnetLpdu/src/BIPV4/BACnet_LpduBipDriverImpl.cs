@@ -334,6 +334,21 @@ namespace BACnetLpdu.BIPV4
             catch (Exception e)
             {
                 Logger.WriteLog(Logger.LogType.Error, e);
+                lock (socketLock)
+                {
+                    // A socket that failed to bind is released, so a later ConnectRequest binds
+                    // again instead of returning early.
+                    if (datagramSocket != null)
+                    {
+                        ((IDisposable)datagramSocket).Dispose();
+                        datagramSocket = null;
+                    }
+                    if (datagramSocketBroadcast != null)
+                    {
+                        ((IDisposable)datagramSocketBroadcast).Dispose();
+                        datagramSocketBroadcast = null;
+                    }
+                }
                 lpduClient.ConnectConfirm(this, false);
                 if (DlBipv4Data != null)
                 {

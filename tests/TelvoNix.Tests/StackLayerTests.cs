@@ -173,6 +173,28 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void RawPacketWithoutDestinationMacIsLoopedBack()
+        {
+            var a = NewStack(Bip(47874));
+            try
+            {
+                object outData = null;
+                // Original-Unicast-NPDU carrying Who-Is; an address without a MAC marks it loopback.
+                var raw = new RawPacket(new byte[] { 0x81, 0x0A, 0x00, 0x08, 0x01, 0x00, 0x10, 0x08 }, new Address());
+                Assert.Equal(FenreTecStatus.Ok, a.Service.ExecuteIoRequest(FenreTecIoCtlReqType.RawPacketTransmit, raw, ref outData));
+
+                INpduDataItf received;
+                do Assert.True(a.Received.TryTake(out received, 5000));
+                while (received.GetNetworkMessageType() != null);
+                Assert.Equal(new byte[] { 0x10, 0x08 }, received.GetBuffer().GetByteArray());
+            }
+            finally
+            {
+                a.Service.Stop();
+            }
+        }
+
+        [Fact]
         public void FrameWithWrongBvlcTypeOrLengthIsDropped()
         {
             var b = NewStack(Bip(47813));

@@ -69,6 +69,7 @@ namespace BACnetLpdu.BIPV4
             if (aLpduclient != null)
             {
                 lpduClient = aLpduclient;
+                lpduClientService = (IDataLayerService)aLpduclient;
             }
         }
         #region  Public properties

@@ -328,6 +328,15 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void VirtualPortGivesTheMacOfItsConfiguredLocalAddress()
+        {
+            var type = typeof(BACnetLpdu.BACnet_LpduServiceImpl).Assembly.GetType("BACnetLpdu.Virtual.BACnet_LpduVirtualServiceImpl");
+            var port = (IDataLayerService)Activator.CreateInstance(type, new object[] { null });
+            port.SetConfiguration(new VirtualDlConf(5) { LocalAddress = new Address(new BACnet_OctetString(new byte[] { 7 }), 5) });
+            Assert.Equal(new byte[] { 7 }, port.GetLocalMacAddress().GetByteArrayValue());
+        }
+
+        [Fact]
         public void NpduGoesOverBclToTheCommunicationAgentAndBack()
         {
             var bcl = new BCLDlConf(new Address("127.0.0.1", 47829), new Address("127.0.0.1", 47830), 1);

@@ -80,9 +80,9 @@ namespace BACnetLpdu.Virtual
 
 		BACnet_OctetString IDataLayerService.GetLocalMacAddress()
 		{
-			// Delegates to driverLpdu, which is never assigned in this class, so it is null unless
-			// set elsewhere.
-			return driverLpdu.GetLocalMacAddress();
+			// Delegates to driverLpdu when one is set. This class never assigns it, so otherwise the
+			// MAC of the configured local address is returned, the address the NPDU uses for the port.
+			return driverLpdu != null ? driverLpdu.GetLocalMacAddress() : VirtualLocalDlConf.LocalAddress.MacAddress;
 		}
 
 		BACnet_OctetString IDataLayerService.GetLocalBroadcastMacAddress()

@@ -2931,6 +2931,10 @@ namespace TelvoNix
             ValMinFound = Conversions.ToString(0);
             switch (TheType ?? "")
             {
+                // A limit row is bounded by the object's other limit, so it reads both limits
+                // as a present-value row does.
+                case "AVALMAX":
+                case "AVALMIN":
                 case "AVAL":
                     {
                         {

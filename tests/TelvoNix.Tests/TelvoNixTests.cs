@@ -343,6 +343,48 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void ParametriChecksALimitRowAgainstTheObjectsOtherLimit()
+        {
+            int mark = f.Mark();
+            int boxes = f.Boxes.Count;
+            string min = null, max = null;
+            f.Ui(() =>
+            {
+                Click(Forms.FormMain, "ButtonParametri_Click");
+                var page = Forms.FormParametri;
+                // The high and low limit rows of AV 183 (limits 0 and 100), as ParametriBacnet.ini lists them.
+                var high = new ListViewItem(new[] { "max", "100", "", "AVALMAX;183;", "2" });
+                var low = new ListViewItem(new[] { "min", "0", "", "AVALMIN;183;", "2" });
+                page.ListViewParametri.Items.AddRange(new[] { high, low });
+                try
+                {
+                    high.Selected = true;
+                    Click(page, "ListViewParametri_Click");
+                    min = page.LabelMinValue.Text;
+                    page.TextValueParSelezionato.Text = "-5";
+                    Click(page, "ButtonSalva_Click");
+                    high.Selected = false;
+                    low.Selected = true;
+                    Click(page, "ListViewParametri_Click");
+                    max = page.LabelMaxValue.Text;
+                    page.TextValueParSelezionato.Text = "150";
+                    Click(page, "ButtonSalva_Click");
+                }
+                finally
+                {
+                    page.ListViewParametri.Items.Remove(high);
+                    page.ListViewParametri.Items.Remove(low);
+                }
+            });
+            Assert.Equal("0", min);
+            Assert.Equal("100", max);
+            Thread.Sleep(500);
+            Assert.Contains(f.Boxes.Skip(boxes), b => b.Contains("minore"));
+            Assert.Contains(f.Boxes.Skip(boxes), b => b.Contains("massimo"));
+            Assert.False(f.Saw("write 2/183/", mark));
+        }
+
+        [Fact]
         public void ManutenzioneShowsFilterHoursAndSendsResetsAndCalibration()
         {
             int mark = f.Mark();

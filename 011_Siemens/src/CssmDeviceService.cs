@@ -119,6 +119,8 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
         bool isSuccessful = false;
         int lockCookie = -1;
         string message = string.Empty;
+        // True from a granted lock until the unlock step is sent; finally gives a held lock back.
+        bool lockHeld = false;
 
         OpResult<bool> result = new OpResult<bool>(true, true, string.Empty);
         try
@@ -139,6 +141,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
             // 8.   SDU1 Service sets the correct lock
             lockCookie = lockDeviceResult1.ResultData.CssmToken;
             isSuccessful = lockDeviceResult1.ResultData.ResultCode.GetErrCode() == 0;
+            lockHeld = isSuccessful;
             message = lockDeviceResult1.ResultData.ResultCode.GetErrText();
 
             //9.	SDU1 Client triggers server to Update the last action
@@ -191,6 +194,7 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
             {
                 UnlockDeviceData unlockDeviceData = new UnlockDeviceData();
                 unlockDeviceData.SetCssmToken(lockCookie);
+                lockHeld = false;
                 OpResult<UnlockDeviceResult> unlockDeviceResult =
                     this.UnlockDevice(unlockDeviceData);
                 if (!unlockDeviceResult.IsSuccessful)
@@ -213,6 +217,16 @@ internal sealed partial class CssmDeviceService : ICssmClient, IDisposable
         {
             this.DispatchMessage(exception.ToString(), MessageSeverity.Error, null);
             result = OpResult.GetFailed<bool>(false, exception, exception.Message);
+        }
+        finally
+        {
+            // A step after the lock failed or returned early, so the lock is given back here.
+            if (lockHeld)
+            {
+                UnlockDeviceData unlockDeviceData = new UnlockDeviceData();
+                unlockDeviceData.SetCssmToken(lockCookie);
+                this.UnlockDevice(unlockDeviceData);
+            }
         }
 
         return result;

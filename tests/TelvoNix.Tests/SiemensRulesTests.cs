@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using BACnetDataModel;
 using Siemens.BT.DICP;
@@ -171,5 +172,83 @@ public class SiemensRulesTests
     {
         Assert.True(VersionChecker.IsVersionAtLeast("3.1.0", "2.5", true));
         Assert.False(VersionChecker.IsVersionAtLeast("2.4", "2.5", true));
+    }
+
+    /// <summary>
+    /// The services of a device reached by IP with no path, in this process: each login is valid,
+    /// the lock is granted, the clear answers ClearCode; Unlocked tells whether the lock came back.
+    /// </summary>
+    private sealed class CssmDevice : Siemens.BT.CSSM.CSSM.ICssm, Siemens.BT.authentication.AuthenticationService.IAuthenticationService
+    {
+        public int ClearCode;
+        public bool Unlocked;
+
+        public CssmDevice(string host)
+        {
+            var services = (ServiceHost)SessionCache.GetOrCreate(host);
+            services.RegisterProcessor(StringTable.GetString(1032881345), string.Empty, new Siemens.BT.CSSM.CSSM.CssmProcessor(this));
+            services.RegisterProcessor(StringTable.GetString(1032910271), string.Empty, new Siemens.BT.authentication.AuthenticationService.AuthenticationProcessor(this));
+        }
+
+        private static Siemens.BT.CSSM.Result Code(int code)
+        {
+            var result = new Siemens.BT.CSSM.Result();
+            result.SetErrCode(code);
+            return result;
+        }
+
+        private static Siemens.BT.authentication.AuthenticationResult Valid()
+        {
+            var result = new Siemens.BT.authentication.AuthenticationResult();
+            result.SetState(Siemens.BT.authentication.AuthenticationState.VALID);
+            result.SetAuthenticationToken("token");
+            return result;
+        }
+
+        public string GetInterfaceVersion() => "1.0";
+        public Siemens.BT.CSSM.LockDeviceResult LockDevice(Siemens.BT.CSSM.LockDeviceData data) => new Siemens.BT.CSSM.LockDeviceResult { ResultCode = Code(0), CssmToken = 7 };
+        public Siemens.BT.CSSM.UpdateLastActionResult UpdateLastAction(Siemens.BT.CSSM.UpdateLastActionData data) { var r = new Siemens.BT.CSSM.UpdateLastActionResult(); r.SetResultCode(Code(0)); return r; }
+        public Siemens.BT.CSSM.ClearAppResult ClearApp(Siemens.BT.CSSM.ClearAppData data) { var r = new Siemens.BT.CSSM.ClearAppResult(); r.SetResultCode(Code(ClearCode)); return r; }
+        public Siemens.BT.CSSM.UnlockDeviceResult UnlockDevice(Siemens.BT.CSSM.UnlockDeviceData data) { Unlocked = true; var r = new Siemens.BT.CSSM.UnlockDeviceResult(); r.SetResultCode(Code(0)); return r; }
+        public Siemens.BT.CSSM.GetDeviceInfoResult GetDeviceInfo(Siemens.BT.CSSM.GetDeviceInfoData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.GetDeviceStatusResult GetDeviceStatus(Siemens.BT.CSSM.GetDeviceStatusData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.GetDirectoryInfoResult GetDirectoryInfo(Siemens.BT.CSSM.GetDirectoryInfoData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.PollDeviceStateResult PollDeviceState(Siemens.BT.CSSM.PollDeviceStateData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.EventResult ProcessEvent(Siemens.BT.CSSM.EventData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.ProgramChangeRequestResult ProgramChangeRequest(Siemens.BT.CSSM.ProgramChangeRequestData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.RestartDeviceResult RestartDevice(Siemens.BT.CSSM.RestartDeviceData data) => throw new NotSupportedException();
+        public Siemens.BT.CSSM.SetEvNotifInhibitResult SetEvNotifInhibit(Siemens.BT.CSSM.SetEvNotifInhibitData data) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult AuthenticateUsernamePassword(string username, string password) => Valid();
+        public Siemens.BT.authentication.AuthenticationResult AuthenticateUsernamePasswordStruct(string username, Siemens.BT.authentication.PasswordValue password) => Valid();
+        public Siemens.BT.authentication.AuthenticationResult Authenticate(string authToken) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult AuthenticateAndAuthorize(string authToken, Thrift.Collections.THashSet<string> requiredCapabilities) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult Login(string username, string password) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult LoginStruct(string username, Siemens.BT.authentication.PasswordValue password) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult LoginStructAndAuthorize(string username, Siemens.BT.authentication.PasswordValue password, Thrift.Collections.THashSet<string> requiredCapabilities) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult Logout(string authToken) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult ChangePassword(string authToken, string oldPassword, string newPassword) => throw new NotSupportedException();
+        public Siemens.BT.authentication.AuthenticationResult ChangePasswordStruct(string authToken, Siemens.BT.authentication.PasswordValue oldPassword, Siemens.BT.authentication.PasswordValue newPassword) => throw new NotSupportedException();
+        public Siemens.BT.authentication.PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
+    }
+
+    private static ConnectionCredentials3 Credentials(string host)
+    {
+        var credentials = new ConnectionCredentials3();
+        credentials.SetDeviceAddress(new ConnectionConfig(host, Siemens.SelvoLor.Services.DeviceAccessServices.ConnectionType.ConnectionTypeIP, 1, string.Empty, host));
+        credentials.SetPassword(new System.Security.SecureString());
+        credentials.SetPassphrase(new System.Security.SecureString());
+        return credentials;
+    }
+
+    [Fact]
+    public void FullDownloadGivesTheLockBackWhenALaterStepFails()
+    {
+        var device = new CssmDevice("cssm-full") { ClearCode = 1 };
+        using (var service = new CssmDeviceService("device"))
+        {
+            Assert.False(service.ExecuteFullDownload(Credentials("cssm-full")).IsSuccessful);
+        }
+
+        Assert.True(device.Unlocked);
     }
 }

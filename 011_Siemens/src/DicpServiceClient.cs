@@ -874,7 +874,7 @@ internal sealed class DeviceSession2 : IOperationDispatcher, IDisposable
     }
     public void CloseTransport()
     {
-        client.Disconnect();
+        client?.Disconnect();
     }
     /// <summary>
     /// The format adds deviceName as {0} and, when given, the exception text as {1}. Messages with

@@ -130,6 +130,12 @@ public class SiemensRulesTests
     }
 
     [Fact]
+    public void SessionDisposedBeforeAnyOperationClosesNothing()
+    {
+        Assert.Null(Xunit.Record.Exception(() => new DeviceSession2("device").Dispose()));
+    }
+
+    [Fact]
     public void SearchResultFromValuesFlagsTheGivenLocation()
     {
         var result = new DeviceSearchResult(1, 0, "127.0.0.2", "n", "m", "v", "Room 1", 0);

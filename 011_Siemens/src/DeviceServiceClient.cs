@@ -207,13 +207,13 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
             // UI thread.
             Thread.Sleep(60000);
 
-            // Polls every 5 seconds while the status is 1 or -1, with no upper limit, so a device
-            // that keeps reporting these statuses keeps this loop running.
+            // Polls every 5 seconds while the status is 1, as GetIdentifications does; any other
+            // status, the failure -1 too, ends the polling and is returned.
             do
             {
                 Thread.Sleep(5000);
                 result = manager.GetBaudRateErrors();
-            } while (result.GetReturnStatus() == 1 || result.GetReturnStatus() == -1);
+            } while (result.GetReturnStatus() == 1);
         }
         else
         {
@@ -276,7 +276,7 @@ internal sealed class DeviceServiceClient : DicpServiceClient, IDicpDeviceServic
             {
                 Thread.Sleep(5000);
                 result = manager.GetMaxMasterErrors();
-            } while (result.GetReturnStatus() == 1 || result.GetReturnStatus() == -1);
+            } while (result.GetReturnStatus() == 1);
         }
         else
         {

@@ -182,18 +182,22 @@ public class SiemensRulesTests
 
     /// <summary>
     /// The services of a device reached by IP with no path, in this process: each login is valid,
-    /// the lock is granted, the clear answers ClearCode; Unlocked tells whether the lock came back.
+    /// the lock is granted, the clear answers ClearCode, Unlocked tells whether the lock came back;
+    /// MS/TP settings are taken and their error polls answer the failure status -1.
     /// </summary>
-    private sealed class CssmDevice : Siemens.BT.CSSM.CSSM.ICssm, Siemens.BT.authentication.AuthenticationService.IAuthenticationService
+    private sealed class DeviceServices : Siemens.BT.CSSM.CSSM.ICssm, Siemens.BT.authentication.AuthenticationService.IAuthenticationService, DICPServiceProxy.IDICPService
     {
         public int ClearCode;
         public bool Unlocked;
 
-        public CssmDevice(string host)
+        public DeviceServices(string host)
         {
             var services = (ServiceHost)SessionCache.GetOrCreate(host);
+            var authentication = new Siemens.BT.authentication.AuthenticationService.AuthenticationProcessor(this);
             services.RegisterProcessor(StringTable.GetString(1032881345), string.Empty, new Siemens.BT.CSSM.CSSM.CssmProcessor(this));
-            services.RegisterProcessor(StringTable.GetString(1032910271), string.Empty, new Siemens.BT.authentication.AuthenticationService.AuthenticationProcessor(this));
+            services.RegisterProcessor(StringTable.GetString(1032910271), string.Empty, authentication);
+            services.RegisterProcessor("/svc/dicpservice", string.Empty, new DICPServiceProxy.ServiceProcessor(this));
+            services.RegisterProcessor("/svc/authenticationservice", string.Empty, authentication);
         }
 
         private static Siemens.BT.CSSM.Result Code(int code)
@@ -235,6 +239,20 @@ public class SiemensRulesTests
         public Siemens.BT.authentication.AuthenticationResult ChangePassword(string authToken, string oldPassword, string newPassword) => throw new NotSupportedException();
         public Siemens.BT.authentication.AuthenticationResult ChangePasswordStruct(string authToken, Siemens.BT.authentication.PasswordValue oldPassword, Siemens.BT.authentication.PasswordValue newPassword) => throw new NotSupportedException();
         public Siemens.BT.authentication.PasswordPolicy GetPasswordPolicy() => throw new NotSupportedException();
+        public int SetMSTPBaudRate(SetMSTPBaudRateData p0) => 0;
+        public int SetMSTPMaxMaster(SetMSTPMaxMasterData p0) => 0;
+        public GetBaudRateErrorsResult GetBaudRateErrors(GetBaudRateErrorsData p0) { var r = new GetBaudRateErrorsResult(); r.SetReturnStatus(-1); return r; }
+        public GetMaxMasterErrorsResult GetMaxMasterErrors(GetMaxMasterErrorsData p0) { var r = new GetMaxMasterErrorsResult(); r.SetReturnStatus(-1); return r; }
+        public int Discover(DiscoverServiceData p0) => throw new NotSupportedException();
+        public int Wink(WinkServiceData p0) => throw new NotSupportedException();
+        public int Configure(ConfigureServiceData p0) => throw new NotSupportedException();
+        public int Unconfigure(UnconfigureServiceData p0) => throw new NotSupportedException();
+        public int SetTime(SetTimeServiceData p0) => throw new NotSupportedException();
+        public int SetPassword(SetPasswordServiceData p0) => throw new NotSupportedException();
+        public GetIdentificationsResult GetIdentifications(GetIdentificationsData p0) => throw new NotSupportedException();
+        public WhoAreYouResult WhoAreYou(WhoAreYouServiceData p0) => throw new NotSupportedException();
+        public WhoIsResult WhoIs(WhoIsData p0) => throw new NotSupportedException();
+        public GetMSTPInfoResult GetMSTPInfo(GetMSTPInfoData p0) => throw new NotSupportedException();
     }
 
     private static ConnectionCredentials3 Credentials(string host)
@@ -249,12 +267,33 @@ public class SiemensRulesTests
     [Fact]
     public void FullDownloadGivesTheLockBackWhenALaterStepFails()
     {
-        var device = new CssmDevice("cssm-full") { ClearCode = 1 };
+        var device = new DeviceServices("cssm-full") { ClearCode = 1 };
         using (var service = new CssmDeviceService("device"))
         {
             Assert.False(service.ExecuteFullDownload(Credentials("cssm-full")).IsSuccessful);
         }
 
         Assert.True(device.Unlocked);
+    }
+
+    [Fact]
+    public void MstpErrorPollingEndsOnAFailureStatus()
+    {
+        var baudRate = new DeviceServiceClient();
+        var maxMaster = new DeviceServiceClient();
+        new DeviceServices("mstp-baud");
+        new DeviceServices("mstp-master");
+        Assert.Equal(0, baudRate.SendCommand(Credentials("mstp-baud").GetDeviceAddress()));
+        Assert.Equal(0, maxMaster.SendCommand(Credentials("mstp-master").GetDeviceAddress()));
+
+        // Each waits a minute and polls every 5 s; both run at once.
+        var polls = new[]
+        {
+            System.Threading.Tasks.Task.Run(() => baudRate.GetBaudRateErrors(64, false, new System.Security.SecureString(), new System.Security.SecureString()).GetReturnStatus()),
+            System.Threading.Tasks.Task.Run(() => maxMaster.GetMaxMasterErrors(64, new System.Security.SecureString(), new System.Security.SecureString()).GetReturnStatus()),
+        };
+
+        Assert.True(System.Threading.Tasks.Task.WaitAll(polls, 90000));
+        Assert.Equal(new[] { -1, -1 }, polls.Select(p => p.Result));
     }
 }

@@ -51,8 +51,8 @@ internal sealed class FunctionBlockSession : IFunctionBlockReader, IDisposable
     /// <returns>The <see cref="bool"/>.</returns>
     public bool IsValid()
     {
-        // Each call makes a new service and connects it. The previous one is replaced without
-        // being disconnected or disposed.
+        // Each call makes a new service and connects it. The previous one is disposed first.
+        Session?.Dispose();
         Session = new H1DebugSession(_port, timeout);
         return Session != null && Session.Connect();
     }

@@ -198,7 +198,7 @@ namespace Siemens.SelvoLor.Basics.Common
             /// <summary>
             /// Name of an unsigned integer value element
             /// </summary>
-            public const string UnsignedValue = "unsigned-value";
+            public const string UnsignedValue = "unsigned_value";
 
             /// <summary>
             /// Name of an signed integer value element

@@ -3058,8 +3058,10 @@ namespace TelvoNix
             string TypeObj = "";
             // ButtonSalva_Click reads LabelAddressPar.Text after this call, so the text set here
             // is the address the write uses: the "TYPE;number;" column on BACnet, the register
-            // number in the Tag on Modbus (as ListViewParametri_Click sets it).
-            LabelAddressPar.Text = ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE ? ListViewParametri.SelectedItems[0].SubItems[3].Text : Conversions.ToString(ListViewParametri.SelectedItems[0].Tag);
+            // number in the Tag on Modbus (as ListViewParametri_Click sets it). After a save the
+            // list is reloaded with no row selected, so the address set by the click is kept.
+            if (ListViewParametri.SelectedItems.Count > 0)
+                LabelAddressPar.Text = ModuloGenerale.ConnectionType == ModuloGenerale.BACNETMODE ? ListViewParametri.SelectedItems[0].SubItems[3].Text : Conversions.ToString(ListViewParametri.SelectedItems[0].Tag);
             if (Strings.InStr(LabelAddressPar.Text, ";", Microsoft.VisualBasic.CompareMethod.Binary) != 0)
             {
                 TypeObj = Strings.UCase(Strings.Mid(LabelAddressPar.Text, 1, Strings.InStr(LabelAddressPar.Text, ";", Microsoft.VisualBasic.CompareMethod.Binary) - 1));

@@ -309,6 +309,14 @@ namespace TelvoNix.Tests
                 Click(Forms.FormParametri, "ButtonSalva_Click");
             });
             Assert.True(f.Saw("write 2/183/85", mark));
+            // The save reloads the list with no row selected; Save again writes the shown parameter.
+            mark = f.Mark();
+            f.Ui(() =>
+            {
+                Forms.FormParametri.TextValueParSelezionato.Text = "60";
+                Click(Forms.FormParametri, "ButtonSalva_Click");
+            });
+            Assert.True(f.Saw("write 2/183/85", mark));
         }
 
         [Fact]

@@ -258,11 +258,11 @@ namespace BACnetApdu
 
             try
             {
-                // disableInitiation blocks only I-Am here, while disable blocks every unconfirmed
-                // service.
+                // disableInitiation blocks every unconfirmed service except I-Am here, while
+                // disable blocks every unconfirmed service.
                 if ((this.dccState == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.DisableInitiation
                      && unclTsm.UnconfirmedRequestPdu.ServiceChoice.GetEnumValue()
-                      == BACnet_UnconfirmedServiceChoice.EnumChoice.IAm)
+                      != BACnet_UnconfirmedServiceChoice.EnumChoice.IAm)
                     || this.dccState
                      == BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.Disable)
                 {

@@ -711,6 +711,38 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void UnderDisableInitiationIAmIsSentAndWhoIsRefused()
+        {
+            var device = new Device(47881, new ApduConf());
+            try
+            {
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47882)))
+                {
+                    device.SetDccState(BACnet_DeviceCommunicationControlRequestEnableDisable.EnumChoice.DisableInitiation);
+                    var to = new BACnet_Address(new BACnet_Unsigned16(0), Mac(47882));
+                    var iAm = InitiateUnconfirmedService.NewRequest(device.Apdu, to, BACnet_UnconfirmedServiceChoice.EnumChoice.IAm);
+                    var data = iAm.Request.GetBACnetUnconfirmedRequestPdu().GetBACnetServiceRequest().GetBACnetIAm();
+                    data.SetBACnetIAmDeviceIdentifier(new BACnet_ObjectIdentifier(BACnet_ObjectType.EnumChoice.Device, 5));
+                    data.SetBACnetMaxApduLengthAccepted(480u);
+                    data.SetBACnetSegmentationSupported(3u);
+                    data.SetBACnetVendorId(7u);
+                    iAm.Send();
+
+                    peer.Client.ReceiveTimeout = 5000;
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    var sent = peer.Receive(ref from);
+                    Assert.Equal(new byte[] { 0x10, 0x00 }, sent.Skip(6).Take(2).ToArray()); // I-Am after BVLC and NPCI
+                    Assert.Throws<DccNotEnabledException>(() =>
+                        InitiateUnconfirmedService.NewRequest(device.Apdu, to, BACnet_UnconfirmedServiceChoice.EnumChoice.WhoIs).Send());
+                }
+            }
+            finally
+            {
+                device.Stop();
+            }
+        }
+
+        [Fact]
         public void UnansweredRequestIsRetriedThenAbortedWithTsmTimeout()
         {
             var conf = SmallApdus(300, 2);

@@ -2418,7 +2418,7 @@ namespace TelvoNix
 
         /// <summary>
         /// Minimum allowed for a Modbus parameter, as text. Addresses outside 1503-1513 and
-        /// 1523-1541 read it from a "min;max" entry. Inside those ranges, each minimum is the
+        /// 1523-1533 read it from a "min;max" entry. Inside those ranges, each minimum is the
         /// current value of the next parameter in its chain, and the chain ends at an absolute
         /// entry.
         /// </summary>
@@ -2427,10 +2427,10 @@ namespace TelvoNix
             string ret = default;
             string TempLine = "";
             // In C#, & binds tighter than |. So this reads: below "1503", or strictly between
-            // "1513" and "1523", or above "1541". Those addresses use a fixed "min;max" entry.
-            // Addresses 1503-1513 and 1523-1541 get limits derived from other parameters. The
+            // "1513" and "1523", or above "1533". Those addresses use a fixed "min;max" entry.
+            // Addresses 1503-1513 and 1523-1533 get limits derived from other parameters. The
             // tests compare strings, so they follow numeric order only for four-digit addresses.
-            if (Operators.CompareString(ParNumber, "1503", false) < 0 | Operators.CompareString(ParNumber, "1513", false) > 0 & Operators.CompareString(ParNumber, "1523", false) < 0 | Operators.CompareString(ParNumber, "1541", false) > 0)
+            if (Operators.CompareString(ParNumber, "1503", false) < 0 | Operators.CompareString(ParNumber, "1513", false) > 0 & Operators.CompareString(ParNumber, "1523", false) < 0 | Operators.CompareString(ParNumber, "1533", false) > 0)
             {
                 // The section is named by TagliaENY, and the key is the address followed by that
                 // same text, e.g. "1543" + TagliaENY.
@@ -2591,7 +2591,7 @@ namespace TelvoNix
             string TempLine = "";
             int limit;
             // Same split of addresses as in FindMinLimPar.
-            if (Operators.CompareString(ParNumber, "1503", false) < 0 | Operators.CompareString(ParNumber, "1513", false) > 0 & Operators.CompareString(ParNumber, "1523", false) < 0 | Operators.CompareString(ParNumber, "1541", false) > 0)
+            if (Operators.CompareString(ParNumber, "1503", false) < 0 | Operators.CompareString(ParNumber, "1513", false) > 0 & Operators.CompareString(ParNumber, "1523", false) < 0 | Operators.CompareString(ParNumber, "1533", false) > 0)
             {
                 TempLine = ModuloGenerale.GetIni(ModuloGenerale.TagliaENY, ParNumber + ModuloGenerale.TagliaENY, Application.StartupPath + "\\Parametri.ini", "", false);
                 if (Operators.CompareString(TempLine, "", false) != 0)

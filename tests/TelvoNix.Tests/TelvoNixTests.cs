@@ -351,6 +351,48 @@ namespace TelvoNix.Tests
         }
 
         [Fact]
+        public void ParametriOnModbusTakesTheFixedLimitsOfAPressureParameterPastTheChains()
+        {
+            string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parametri.ini");
+            string saved = File.ReadAllText(ini);
+            string min = null, max = null;
+            object refused = null;
+            try
+            {
+                f.Ui(() =>
+                {
+                    File.AppendAllText(ini, "[" + ModuloGenerale.TagliaENY + "]\n1535" + ModuloGenerale.TagliaENY + "=10;90\n");
+                    Click(Forms.FormMain, "ButtonParametri_Click");
+                    var page = Forms.FormParametri;
+                    var row = new ListViewItem(new[] { "1535", "50", "", "" }) { Tag = "1535" };
+                    page.ListViewParametri.Items.Add(row);
+                    row.Selected = true;
+                    ModuloGenerale.ConnectionType = ModuloGenerale.SERIALE;
+                    try
+                    {
+                        Click(page, "ListViewParametri_Click");
+                        min = page.LabelMinValue.Text;
+                        max = page.LabelMaxValue.Text;
+                        // The check Save runs first: 50 lies within 10..90.
+                        refused = page.GetType().GetMethod("VerificaValoreInserito", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, null);
+                    }
+                    finally
+                    {
+                        ModuloGenerale.ConnectionType = ModuloGenerale.BACNETMODE;
+                        page.ListViewParametri.Items.Remove(row);
+                    }
+                });
+            }
+            finally
+            {
+                File.WriteAllText(ini, saved);
+            }
+            Assert.Equal("10", min);
+            Assert.Equal("90", max);
+            Assert.Equal(false, refused);
+        }
+
+        [Fact]
         public void ParametriChecksALimitRowAgainstTheObjectsOtherLimit()
         {
             int mark = f.Mark();

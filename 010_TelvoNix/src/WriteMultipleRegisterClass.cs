@@ -25,9 +25,7 @@ namespace TelvoNix
 					byte functionCode = 16;
 					if (ModuloGenerale.PortaAperta)
 					{
-						// Checked cast: a value below 0 or above 65535 throws OverflowException
-						// before anything is written to the port.
-						byte[] array = CreaWriteMultipleRegisterFrame((byte)slaveAddress, functionCode, StartAddress, (ushort)ValoreDaScrivere, ValoreNegativo);
+						byte[] array = CreaWriteMultipleRegisterFrame((byte)slaveAddress, functionCode, StartAddress, ValoreDaScrivere, ValoreNegativo);
 						DisplayValue(array);
 						MyProject.Forms.FormMain.SerialPort1.Write(array, 0, array.Length);
 						Thread.Sleep(150);
@@ -51,7 +49,7 @@ namespace TelvoNix
 			}
 		}
 
-		private byte[] CreaWriteMultipleRegisterFrame(byte slaveAddress, byte functionCode, ushort startAddress, ushort value, bool ValoreNegativo)
+		private byte[] CreaWriteMultipleRegisterFrame(byte slaveAddress, byte functionCode, ushort startAddress, long value, bool ValoreNegativo)
 		{
 			checked
 			{
@@ -61,7 +59,7 @@ namespace TelvoNix
 				int num = 2;
 				int num2 = 4;
 				byte[] array2 = new byte[5];
-				ModuloGenerale.IEEE754HexToBytes(Conversions.ToString((uint)value), ref array2);
+				ModuloGenerale.IEEE754HexToBytes(Conversions.ToString(value), ref array2);
 				array[0] = slaveAddress;
 				array[1] = functionCode;
 				if (!ValoreNegativo)
